@@ -32,13 +32,13 @@ namespace IL.FidelityFX {
 
         public static event global::MonoMod.Cil.ILContext.Manipulator Create {
             add {
-                HookEndpointManager.Modify<On.FidelityFX.Fsr3UpscalerContext.hook_Create>(typeof(global::FidelityFX.Fsr3UpscalerContext).GetMethod("Create", InstanceAnyVisibility, null, new System.Type[] { typeof(global::FidelityFX.Fsr3.ContextDescription) }, null), value);
+                HookEndpointManager.Modify(typeof(global::FidelityFX.Fsr3UpscalerContext).GetMethod("Create", InstanceAnyVisibility, null, new System.Type[] { typeof(global::FidelityFX.Fsr3.ContextDescription) }, null), value);
             }
             remove {
                 // This lookup must stay identical to the one in the add accessor. Otherwise the
                 // rewrite is removed from a different method than the one it was applied to. As
                 // with any event, the delegate passed here must equal the one that was added.
-                HookEndpointManager.Unmodify<On.FidelityFX.Fsr3UpscalerContext.hook_Create>(typeof(global::FidelityFX.Fsr3UpscalerContext).GetMethod("Create", InstanceAnyVisibility, null, new System.Type[] { typeof(global::FidelityFX.Fsr3.ContextDescription) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::FidelityFX.Fsr3UpscalerContext).GetMethod("Create", InstanceAnyVisibility, null, new System.Type[] { typeof(global::FidelityFX.Fsr3.ContextDescription) }, null), value);
             }
         }
         /// <summary>
@@ -46,18 +46,18 @@ namespace IL.FidelityFX {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator CreatePasses {
             add {
-                HookEndpointManager.Modify<On.FidelityFX.Fsr3UpscalerContext.hook_CreatePasses>(typeof(global::FidelityFX.Fsr3UpscalerContext).GetMethod("CreatePasses", InstanceAnyVisibility, null, new System.Type[] {  }, null), value);
+                HookEndpointManager.Modify(typeof(global::FidelityFX.Fsr3UpscalerContext).GetMethod("CreatePasses", InstanceAnyVisibility, null, new System.Type[] {  }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.FidelityFX.Fsr3UpscalerContext.hook_CreatePasses>(typeof(global::FidelityFX.Fsr3UpscalerContext).GetMethod("CreatePasses", InstanceAnyVisibility, null, new System.Type[] {  }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::FidelityFX.Fsr3UpscalerContext).GetMethod("CreatePasses", InstanceAnyVisibility, null, new System.Type[] {  }, null), value);
             }
         }
         public static event global::MonoMod.Cil.ILContext.Manipulator Destroy {
             add {
-                HookEndpointManager.Modify<On.FidelityFX.Fsr3UpscalerContext.hook_Destroy>(typeof(global::FidelityFX.Fsr3UpscalerContext).GetMethod("Destroy", InstanceAnyVisibility, null, new System.Type[] {  }, null), value);
+                HookEndpointManager.Modify(typeof(global::FidelityFX.Fsr3UpscalerContext).GetMethod("Destroy", InstanceAnyVisibility, null, new System.Type[] {  }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.FidelityFX.Fsr3UpscalerContext.hook_Destroy>(typeof(global::FidelityFX.Fsr3UpscalerContext).GetMethod("Destroy", InstanceAnyVisibility, null, new System.Type[] {  }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::FidelityFX.Fsr3UpscalerContext).GetMethod("Destroy", InstanceAnyVisibility, null, new System.Type[] {  }, null), value);
             }
         }
         /// <summary>
@@ -66,10 +66,10 @@ namespace IL.FidelityFX {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator Dispatch_DispatchDescription {
             add {
-                HookEndpointManager.Modify<On.FidelityFX.Fsr3UpscalerContext.hook_Dispatch_DispatchDescription>(typeof(global::FidelityFX.Fsr3UpscalerContext).GetMethod("Dispatch", InstanceAnyVisibility, null, new System.Type[] { typeof(global::FidelityFX.Fsr3.DispatchDescription) }, null), value);
+                HookEndpointManager.Modify(typeof(global::FidelityFX.Fsr3UpscalerContext).GetMethod("Dispatch", InstanceAnyVisibility, null, new System.Type[] { typeof(global::FidelityFX.Fsr3.DispatchDescription) }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.FidelityFX.Fsr3UpscalerContext.hook_Dispatch_DispatchDescription>(typeof(global::FidelityFX.Fsr3UpscalerContext).GetMethod("Dispatch", InstanceAnyVisibility, null, new System.Type[] { typeof(global::FidelityFX.Fsr3.DispatchDescription) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::FidelityFX.Fsr3UpscalerContext).GetMethod("Dispatch", InstanceAnyVisibility, null, new System.Type[] { typeof(global::FidelityFX.Fsr3.DispatchDescription) }, null), value);
             }
         }
         /// <summary>
@@ -78,10 +78,10 @@ namespace IL.FidelityFX {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator Dispatch_DispatchDescription_CommandBuffer {
             add {
-                HookEndpointManager.Modify<On.FidelityFX.Fsr3UpscalerContext.hook_Dispatch_DispatchDescription_CommandBuffer>(typeof(global::FidelityFX.Fsr3UpscalerContext).GetMethod("Dispatch", InstanceAnyVisibility, null, new System.Type[] { typeof(global::FidelityFX.Fsr3.DispatchDescription), typeof(global::UnityEngine.Rendering.CommandBuffer) }, null), value);
+                HookEndpointManager.Modify(typeof(global::FidelityFX.Fsr3UpscalerContext).GetMethod("Dispatch", InstanceAnyVisibility, null, new System.Type[] { typeof(global::FidelityFX.Fsr3.DispatchDescription), typeof(global::UnityEngine.Rendering.CommandBuffer) }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.FidelityFX.Fsr3UpscalerContext.hook_Dispatch_DispatchDescription_CommandBuffer>(typeof(global::FidelityFX.Fsr3UpscalerContext).GetMethod("Dispatch", InstanceAnyVisibility, null, new System.Type[] { typeof(global::FidelityFX.Fsr3.DispatchDescription), typeof(global::UnityEngine.Rendering.CommandBuffer) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::FidelityFX.Fsr3UpscalerContext).GetMethod("Dispatch", InstanceAnyVisibility, null, new System.Type[] { typeof(global::FidelityFX.Fsr3.DispatchDescription), typeof(global::UnityEngine.Rendering.CommandBuffer) }, null), value);
             }
         }
         /// <summary>
@@ -90,10 +90,10 @@ namespace IL.FidelityFX {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator GenerateReactiveMask_GenerateReactiveDescription {
             add {
-                HookEndpointManager.Modify<On.FidelityFX.Fsr3UpscalerContext.hook_GenerateReactiveMask_GenerateReactiveDescription>(typeof(global::FidelityFX.Fsr3UpscalerContext).GetMethod("GenerateReactiveMask", InstanceAnyVisibility, null, new System.Type[] { typeof(global::FidelityFX.Fsr3.GenerateReactiveDescription) }, null), value);
+                HookEndpointManager.Modify(typeof(global::FidelityFX.Fsr3UpscalerContext).GetMethod("GenerateReactiveMask", InstanceAnyVisibility, null, new System.Type[] { typeof(global::FidelityFX.Fsr3.GenerateReactiveDescription) }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.FidelityFX.Fsr3UpscalerContext.hook_GenerateReactiveMask_GenerateReactiveDescription>(typeof(global::FidelityFX.Fsr3UpscalerContext).GetMethod("GenerateReactiveMask", InstanceAnyVisibility, null, new System.Type[] { typeof(global::FidelityFX.Fsr3.GenerateReactiveDescription) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::FidelityFX.Fsr3UpscalerContext).GetMethod("GenerateReactiveMask", InstanceAnyVisibility, null, new System.Type[] { typeof(global::FidelityFX.Fsr3.GenerateReactiveDescription) }, null), value);
             }
         }
         /// <summary>
@@ -102,10 +102,10 @@ namespace IL.FidelityFX {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator GenerateReactiveMask_GenerateReactiveDescription_CommandBuffer {
             add {
-                HookEndpointManager.Modify<On.FidelityFX.Fsr3UpscalerContext.hook_GenerateReactiveMask_GenerateReactiveDescription_CommandBuffer>(typeof(global::FidelityFX.Fsr3UpscalerContext).GetMethod("GenerateReactiveMask", InstanceAnyVisibility, null, new System.Type[] { typeof(global::FidelityFX.Fsr3.GenerateReactiveDescription), typeof(global::UnityEngine.Rendering.CommandBuffer) }, null), value);
+                HookEndpointManager.Modify(typeof(global::FidelityFX.Fsr3UpscalerContext).GetMethod("GenerateReactiveMask", InstanceAnyVisibility, null, new System.Type[] { typeof(global::FidelityFX.Fsr3.GenerateReactiveDescription), typeof(global::UnityEngine.Rendering.CommandBuffer) }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.FidelityFX.Fsr3UpscalerContext.hook_GenerateReactiveMask_GenerateReactiveDescription_CommandBuffer>(typeof(global::FidelityFX.Fsr3UpscalerContext).GetMethod("GenerateReactiveMask", InstanceAnyVisibility, null, new System.Type[] { typeof(global::FidelityFX.Fsr3.GenerateReactiveDescription), typeof(global::UnityEngine.Rendering.CommandBuffer) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::FidelityFX.Fsr3UpscalerContext).GetMethod("GenerateReactiveMask", InstanceAnyVisibility, null, new System.Type[] { typeof(global::FidelityFX.Fsr3.GenerateReactiveDescription), typeof(global::UnityEngine.Rendering.CommandBuffer) }, null), value);
             }
         }
         /// <summary>
@@ -114,34 +114,34 @@ namespace IL.FidelityFX {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator GenerateTransparencyCompositionReactive {
             add {
-                HookEndpointManager.Modify<On.FidelityFX.Fsr3UpscalerContext.hook_GenerateTransparencyCompositionReactive>(typeof(global::FidelityFX.Fsr3UpscalerContext).GetMethod("GenerateTransparencyCompositionReactive", InstanceAnyVisibility, null, new System.Type[] { typeof(global::FidelityFX.Fsr3.DispatchDescription), typeof(global::UnityEngine.Rendering.CommandBuffer), typeof(int) }, null), value);
+                HookEndpointManager.Modify(typeof(global::FidelityFX.Fsr3UpscalerContext).GetMethod("GenerateTransparencyCompositionReactive", InstanceAnyVisibility, null, new System.Type[] { typeof(global::FidelityFX.Fsr3.DispatchDescription), typeof(global::UnityEngine.Rendering.CommandBuffer), typeof(int) }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.FidelityFX.Fsr3UpscalerContext.hook_GenerateTransparencyCompositionReactive>(typeof(global::FidelityFX.Fsr3UpscalerContext).GetMethod("GenerateTransparencyCompositionReactive", InstanceAnyVisibility, null, new System.Type[] { typeof(global::FidelityFX.Fsr3.DispatchDescription), typeof(global::UnityEngine.Rendering.CommandBuffer), typeof(int) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::FidelityFX.Fsr3UpscalerContext).GetMethod("GenerateTransparencyCompositionReactive", InstanceAnyVisibility, null, new System.Type[] { typeof(global::FidelityFX.Fsr3.DispatchDescription), typeof(global::UnityEngine.Rendering.CommandBuffer), typeof(int) }, null), value);
             }
         }
         public static event global::MonoMod.Cil.ILContext.Manipulator SetupConstants {
             add {
-                HookEndpointManager.Modify<On.FidelityFX.Fsr3UpscalerContext.hook_SetupConstants>(typeof(global::FidelityFX.Fsr3UpscalerContext).GetMethod("SetupConstants", InstanceAnyVisibility, null, new System.Type[] { typeof(global::FidelityFX.Fsr3.DispatchDescription), typeof(bool) }, null), value);
+                HookEndpointManager.Modify(typeof(global::FidelityFX.Fsr3UpscalerContext).GetMethod("SetupConstants", InstanceAnyVisibility, null, new System.Type[] { typeof(global::FidelityFX.Fsr3.DispatchDescription), typeof(bool) }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.FidelityFX.Fsr3UpscalerContext.hook_SetupConstants>(typeof(global::FidelityFX.Fsr3UpscalerContext).GetMethod("SetupConstants", InstanceAnyVisibility, null, new System.Type[] { typeof(global::FidelityFX.Fsr3.DispatchDescription), typeof(bool) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::FidelityFX.Fsr3UpscalerContext).GetMethod("SetupConstants", InstanceAnyVisibility, null, new System.Type[] { typeof(global::FidelityFX.Fsr3.DispatchDescription), typeof(bool) }, null), value);
             }
         }
         public static event global::MonoMod.Cil.ILContext.Manipulator SetupDeviceDepthToViewSpaceDepthParams {
             add {
-                HookEndpointManager.Modify<On.FidelityFX.Fsr3UpscalerContext.hook_SetupDeviceDepthToViewSpaceDepthParams>(typeof(global::FidelityFX.Fsr3UpscalerContext).GetMethod("SetupDeviceDepthToViewSpaceDepthParams", InstanceAnyVisibility, null, new System.Type[] { typeof(global::FidelityFX.Fsr3.DispatchDescription) }, null), value);
+                HookEndpointManager.Modify(typeof(global::FidelityFX.Fsr3UpscalerContext).GetMethod("SetupDeviceDepthToViewSpaceDepthParams", InstanceAnyVisibility, null, new System.Type[] { typeof(global::FidelityFX.Fsr3.DispatchDescription) }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.FidelityFX.Fsr3UpscalerContext.hook_SetupDeviceDepthToViewSpaceDepthParams>(typeof(global::FidelityFX.Fsr3UpscalerContext).GetMethod("SetupDeviceDepthToViewSpaceDepthParams", InstanceAnyVisibility, null, new System.Type[] { typeof(global::FidelityFX.Fsr3.DispatchDescription) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::FidelityFX.Fsr3UpscalerContext).GetMethod("SetupDeviceDepthToViewSpaceDepthParams", InstanceAnyVisibility, null, new System.Type[] { typeof(global::FidelityFX.Fsr3.DispatchDescription) }, null), value);
             }
         }
         public static event global::MonoMod.Cil.ILContext.Manipulator SetupRcasConstants {
             add {
-                HookEndpointManager.Modify<On.FidelityFX.Fsr3UpscalerContext.hook_SetupRcasConstants>(typeof(global::FidelityFX.Fsr3UpscalerContext).GetMethod("SetupRcasConstants", InstanceAnyVisibility, null, new System.Type[] { typeof(global::FidelityFX.Fsr3.DispatchDescription) }, null), value);
+                HookEndpointManager.Modify(typeof(global::FidelityFX.Fsr3UpscalerContext).GetMethod("SetupRcasConstants", InstanceAnyVisibility, null, new System.Type[] { typeof(global::FidelityFX.Fsr3.DispatchDescription) }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.FidelityFX.Fsr3UpscalerContext.hook_SetupRcasConstants>(typeof(global::FidelityFX.Fsr3UpscalerContext).GetMethod("SetupRcasConstants", InstanceAnyVisibility, null, new System.Type[] { typeof(global::FidelityFX.Fsr3.DispatchDescription) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::FidelityFX.Fsr3UpscalerContext).GetMethod("SetupRcasConstants", InstanceAnyVisibility, null, new System.Type[] { typeof(global::FidelityFX.Fsr3.DispatchDescription) }, null), value);
             }
         }
         /// <summary>
@@ -150,10 +150,10 @@ namespace IL.FidelityFX {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator SetupSpdConstants {
             add {
-                HookEndpointManager.Modify<On.FidelityFX.Fsr3UpscalerContext.hook_SetupSpdConstants>(typeof(global::FidelityFX.Fsr3UpscalerContext).GetMethod("SetupSpdConstants", InstanceAnyVisibility, null, new System.Type[] { typeof(global::FidelityFX.Fsr3.DispatchDescription), typeof(global::UnityEngine.Vector2Int).MakeByRefType() }, null), value);
+                HookEndpointManager.Modify(typeof(global::FidelityFX.Fsr3UpscalerContext).GetMethod("SetupSpdConstants", InstanceAnyVisibility, null, new System.Type[] { typeof(global::FidelityFX.Fsr3.DispatchDescription), typeof(global::UnityEngine.Vector2Int).MakeByRefType() }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.FidelityFX.Fsr3UpscalerContext.hook_SetupSpdConstants>(typeof(global::FidelityFX.Fsr3UpscalerContext).GetMethod("SetupSpdConstants", InstanceAnyVisibility, null, new System.Type[] { typeof(global::FidelityFX.Fsr3.DispatchDescription), typeof(global::UnityEngine.Vector2Int).MakeByRefType() }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::FidelityFX.Fsr3UpscalerContext).GetMethod("SetupSpdConstants", InstanceAnyVisibility, null, new System.Type[] { typeof(global::FidelityFX.Fsr3.DispatchDescription), typeof(global::UnityEngine.Vector2Int).MakeByRefType() }, null), value);
             }
         }
         /// <summary>
@@ -162,18 +162,18 @@ namespace IL.FidelityFX {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator SpdSetup {
             add {
-                HookEndpointManager.Modify<On.FidelityFX.Fsr3UpscalerContext.hook_SpdSetup>(typeof(global::FidelityFX.Fsr3UpscalerContext).GetMethod("SpdSetup", StaticAnyVisibility, null, new System.Type[] { typeof(global::UnityEngine.RectInt), typeof(global::UnityEngine.Vector2Int).MakeByRefType(), typeof(global::UnityEngine.Vector2Int).MakeByRefType(), typeof(global::UnityEngine.Vector2Int).MakeByRefType(), typeof(int) }, null), value);
+                HookEndpointManager.Modify(typeof(global::FidelityFX.Fsr3UpscalerContext).GetMethod("SpdSetup", StaticAnyVisibility, null, new System.Type[] { typeof(global::UnityEngine.RectInt), typeof(global::UnityEngine.Vector2Int).MakeByRefType(), typeof(global::UnityEngine.Vector2Int).MakeByRefType(), typeof(global::UnityEngine.Vector2Int).MakeByRefType(), typeof(int) }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.FidelityFX.Fsr3UpscalerContext.hook_SpdSetup>(typeof(global::FidelityFX.Fsr3UpscalerContext).GetMethod("SpdSetup", StaticAnyVisibility, null, new System.Type[] { typeof(global::UnityEngine.RectInt), typeof(global::UnityEngine.Vector2Int).MakeByRefType(), typeof(global::UnityEngine.Vector2Int).MakeByRefType(), typeof(global::UnityEngine.Vector2Int).MakeByRefType(), typeof(int) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::FidelityFX.Fsr3UpscalerContext).GetMethod("SpdSetup", StaticAnyVisibility, null, new System.Type[] { typeof(global::UnityEngine.RectInt), typeof(global::UnityEngine.Vector2Int).MakeByRefType(), typeof(global::UnityEngine.Vector2Int).MakeByRefType(), typeof(global::UnityEngine.Vector2Int).MakeByRefType(), typeof(int) }, null), value);
             }
         }
         public static event global::MonoMod.Cil.ILContext.Manipulator DebugCheckDispatch {
             add {
-                HookEndpointManager.Modify<On.FidelityFX.Fsr3UpscalerContext.hook_DebugCheckDispatch>(typeof(global::FidelityFX.Fsr3UpscalerContext).GetMethod("DebugCheckDispatch", InstanceAnyVisibility, null, new System.Type[] { typeof(global::FidelityFX.Fsr3.DispatchDescription) }, null), value);
+                HookEndpointManager.Modify(typeof(global::FidelityFX.Fsr3UpscalerContext).GetMethod("DebugCheckDispatch", InstanceAnyVisibility, null, new System.Type[] { typeof(global::FidelityFX.Fsr3.DispatchDescription) }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.FidelityFX.Fsr3UpscalerContext.hook_DebugCheckDispatch>(typeof(global::FidelityFX.Fsr3UpscalerContext).GetMethod("DebugCheckDispatch", InstanceAnyVisibility, null, new System.Type[] { typeof(global::FidelityFX.Fsr3.DispatchDescription) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::FidelityFX.Fsr3UpscalerContext).GetMethod("DebugCheckDispatch", InstanceAnyVisibility, null, new System.Type[] { typeof(global::FidelityFX.Fsr3.DispatchDescription) }, null), value);
             }
         }
         /// <summary>
@@ -181,10 +181,10 @@ namespace IL.FidelityFX {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator DestroyConstantBuffer {
             add {
-                HookEndpointManager.Modify<On.FidelityFX.Fsr3UpscalerContext.hook_DestroyConstantBuffer>(typeof(global::FidelityFX.Fsr3UpscalerContext).GetMethod("DestroyConstantBuffer", StaticAnyVisibility, null, new System.Type[] { typeof(global::UnityEngine.ComputeBuffer).MakeByRefType() }, null), value);
+                HookEndpointManager.Modify(typeof(global::FidelityFX.Fsr3UpscalerContext).GetMethod("DestroyConstantBuffer", StaticAnyVisibility, null, new System.Type[] { typeof(global::UnityEngine.ComputeBuffer).MakeByRefType() }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.FidelityFX.Fsr3UpscalerContext.hook_DestroyConstantBuffer>(typeof(global::FidelityFX.Fsr3UpscalerContext).GetMethod("DestroyConstantBuffer", StaticAnyVisibility, null, new System.Type[] { typeof(global::UnityEngine.ComputeBuffer).MakeByRefType() }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::FidelityFX.Fsr3UpscalerContext).GetMethod("DestroyConstantBuffer", StaticAnyVisibility, null, new System.Type[] { typeof(global::UnityEngine.ComputeBuffer).MakeByRefType() }, null), value);
             }
         }
         /// <summary>
@@ -192,10 +192,10 @@ namespace IL.FidelityFX {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator DestroyPass {
             add {
-                HookEndpointManager.Modify<On.FidelityFX.Fsr3UpscalerContext.hook_DestroyPass>(typeof(global::FidelityFX.Fsr3UpscalerContext).GetMethod("DestroyPass", StaticAnyVisibility, null, new System.Type[] { typeof(global::FidelityFX.Fsr3UpscalerPass).MakeByRefType() }, null), value);
+                HookEndpointManager.Modify(typeof(global::FidelityFX.Fsr3UpscalerContext).GetMethod("DestroyPass", StaticAnyVisibility, null, new System.Type[] { typeof(global::FidelityFX.Fsr3UpscalerPass).MakeByRefType() }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.FidelityFX.Fsr3UpscalerContext.hook_DestroyPass>(typeof(global::FidelityFX.Fsr3UpscalerContext).GetMethod("DestroyPass", StaticAnyVisibility, null, new System.Type[] { typeof(global::FidelityFX.Fsr3UpscalerPass).MakeByRefType() }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::FidelityFX.Fsr3UpscalerContext).GetMethod("DestroyPass", StaticAnyVisibility, null, new System.Type[] { typeof(global::FidelityFX.Fsr3UpscalerPass).MakeByRefType() }, null), value);
             }
         }
         /// <summary>
@@ -206,10 +206,10 @@ namespace IL.FidelityFX {
             add {
                 // GetConstructor returns null when no parameterless instance constructor exists,
                 // so the target type must keep one for this event to work.
-                HookEndpointManager.Modify<On.FidelityFX.Fsr3UpscalerContext.hook_ctor>(typeof(global::FidelityFX.Fsr3UpscalerContext).GetConstructor(InstanceAnyVisibility, null, new System.Type[] {  }, null), value);
+                HookEndpointManager.Modify(typeof(global::FidelityFX.Fsr3UpscalerContext).GetConstructor(InstanceAnyVisibility, null, new System.Type[] {  }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.FidelityFX.Fsr3UpscalerContext.hook_ctor>(typeof(global::FidelityFX.Fsr3UpscalerContext).GetConstructor(InstanceAnyVisibility, null, new System.Type[] {  }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::FidelityFX.Fsr3UpscalerContext).GetConstructor(InstanceAnyVisibility, null, new System.Type[] {  }, null), value);
             }
         }
     }

@@ -18,7 +18,7 @@ namespace IL.FidelityFX {
                 // GetConstructor takes no name, so the exact parameter list is the only thing that
                 // picks this constructor. If the target's parameter types or their order change,
                 // the lookup returns null.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.FidelityFX.Fsr3UpscalerPass.hook_ctor>(
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(
                     typeof(global::FidelityFX.Fsr3UpscalerPass).GetConstructor(
                         global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance,
                         null,
@@ -30,7 +30,7 @@ namespace IL.FidelityFX {
                 // Detaching resolves the constructor with the same flags and types as the add
                 // accessor. That way Unmodify is handed the same member that Modify received,
                 // along with the same manipulator value.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.FidelityFX.Fsr3UpscalerPass.hook_ctor>(
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(
                     typeof(global::FidelityFX.Fsr3UpscalerPass).GetConstructor(
                         global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance,
                         null,
@@ -51,7 +51,7 @@ namespace IL.FidelityFX {
             add {
                 // The empty Type array matches only a Dispose with no parameters. An overload that
                 // takes arguments would not be selected.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.FidelityFX.Fsr3UpscalerPass.hook_Dispose>(
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(
                     typeof(global::FidelityFX.Fsr3UpscalerPass).GetMethod("Dispose",
                         global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance,
                         null,
@@ -62,7 +62,7 @@ namespace IL.FidelityFX {
             remove {
                 // This repeats the add lookup for Dispose. If the two ever differed, removal would
                 // address a different member from the one modified.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.FidelityFX.Fsr3UpscalerPass.hook_Dispose>(
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(
                     typeof(global::FidelityFX.Fsr3UpscalerPass).GetMethod("Dispose",
                         global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance,
                         null,
@@ -84,7 +84,7 @@ namespace IL.FidelityFX {
                 // Instance together with Public and NonPublic finds the method at any access level
                 // but excludes static members. The flags are combined with OR, so their order has
                 // no effect.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.FidelityFX.Fsr3UpscalerPass.hook_ScheduleDispatch>(
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(
                     typeof(global::FidelityFX.Fsr3UpscalerPass).GetMethod("ScheduleDispatch",
                         global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance,
                         null,
@@ -96,7 +96,7 @@ namespace IL.FidelityFX {
                 // The five Type entries must follow ScheduleDispatch's declared order. The three
                 // ints are matched by position alone, so renaming them in the target, or swapping
                 // two of them, still lets this lookup succeed.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.FidelityFX.Fsr3UpscalerPass.hook_ScheduleDispatch>(
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(
                     typeof(global::FidelityFX.Fsr3UpscalerPass).GetMethod("ScheduleDispatch",
                         global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance,
                         null,
@@ -118,7 +118,7 @@ namespace IL.FidelityFX {
                 // This class hooks two InitComputeShader overloads. GetMethod given only the name
                 // and flags would be ambiguous between them, so the two-entry Type array selects
                 // the (string, ComputeShader) one.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.FidelityFX.Fsr3UpscalerPass.hook_InitComputeShader_string_ComputeShader>(
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(
                     typeof(global::FidelityFX.Fsr3UpscalerPass).GetMethod("InitComputeShader",
                         global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance,
                         null,
@@ -129,7 +129,7 @@ namespace IL.FidelityFX {
             remove {
                 // This uses the same two types as the add accessor, so it never detaches a
                 // manipulator from the three-parameter overload.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.FidelityFX.Fsr3UpscalerPass.hook_InitComputeShader_string_ComputeShader>(
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(
                     typeof(global::FidelityFX.Fsr3UpscalerPass).GetMethod("InitComputeShader",
                         global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance,
                         null,
@@ -151,7 +151,7 @@ namespace IL.FidelityFX {
                 // The third entry, InitializationFlags, separates this overload from the
                 // two-parameter one. The event name carries the full parameter list for the same
                 // reason.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.FidelityFX.Fsr3UpscalerPass.hook_InitComputeShader_string_ComputeShader_InitializationFlags>(
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(
                     typeof(global::FidelityFX.Fsr3UpscalerPass).GetMethod("InitComputeShader",
                         global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance,
                         null,
@@ -162,7 +162,7 @@ namespace IL.FidelityFX {
             remove {
                 // This is kept identical to the add lookup, including the InitializationFlags
                 // entry, so the manipulator is removed from the overload it was attached to.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.FidelityFX.Fsr3UpscalerPass.hook_InitComputeShader_string_ComputeShader_InitializationFlags>(
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(
                     typeof(global::FidelityFX.Fsr3UpscalerPass).GetMethod("InitComputeShader",
                         global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance,
                         null,

@@ -22,11 +22,11 @@ namespace IL.Shapes
 				// The add and remove accessors must resolve the same member and use the same hook
 				// type. Unmodify also needs the same delegate instance that was added, or the
 				// rewrite stays in place.
-				HookEndpointManager.Modify<On.Shapes.PolygonPath.hook_ctor>(typeof(global::Shapes.PolygonPath).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+				HookEndpointManager.Modify(typeof(global::Shapes.PolygonPath).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.Shapes.PolygonPath.hook_ctor>(typeof(global::Shapes.PolygonPath).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+				HookEndpointManager.Unmodify(typeof(global::Shapes.PolygonPath).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
 			}
 		}
 
@@ -36,7 +36,7 @@ namespace IL.Shapes
 			{
 				// Public and NonPublic let private members be found. Instance excludes static
 				// methods, even when a static method has the same name and parameters.
-				HookEndpointManager.Modify<On.Shapes.PolygonPath.hook_AddPoint>(typeof(global::Shapes.PolygonPath).GetMethod("AddPoint", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[2]
+				HookEndpointManager.Modify(typeof(global::Shapes.PolygonPath).GetMethod("AddPoint", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[2]
 				{
 					typeof(float),
 					typeof(float)
@@ -46,7 +46,7 @@ namespace IL.Shapes
 			{
 				// This type list must match the one in the add accessor. If the lists differ,
 				// GetMethod resolves another overload or returns null.
-				HookEndpointManager.Unmodify<On.Shapes.PolygonPath.hook_AddPoint>(typeof(global::Shapes.PolygonPath).GetMethod("AddPoint", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[2]
+				HookEndpointManager.Unmodify(typeof(global::Shapes.PolygonPath).GetMethod("AddPoint", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[2]
 				{
 					typeof(float),
 					typeof(float)
@@ -60,7 +60,7 @@ namespace IL.Shapes
 			{
 				// The two BezierTo overloads differ only in their last parameter, int versus
 				// float. The exact type array keeps them apart.
-				HookEndpointManager.Modify<On.Shapes.PolygonPath.hook_BezierTo_Vector2_Vector2_Vector2_int>(typeof(global::Shapes.PolygonPath).GetMethod("BezierTo", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[4]
+				HookEndpointManager.Modify(typeof(global::Shapes.PolygonPath).GetMethod("BezierTo", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[4]
 				{
 					typeof(Vector2),
 					typeof(Vector2),
@@ -70,7 +70,7 @@ namespace IL.Shapes
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.Shapes.PolygonPath.hook_BezierTo_Vector2_Vector2_Vector2_int>(typeof(global::Shapes.PolygonPath).GetMethod("BezierTo", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[4]
+				HookEndpointManager.Unmodify(typeof(global::Shapes.PolygonPath).GetMethod("BezierTo", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[4]
 				{
 					typeof(Vector2),
 					typeof(Vector2),
@@ -86,7 +86,7 @@ namespace IL.Shapes
 			{
 				// This is the float counterpart of the int overload above. Passing the int handler
 				// here would rewrite the wrong method.
-				HookEndpointManager.Modify<On.Shapes.PolygonPath.hook_BezierTo_Vector2_Vector2_Vector2_float>(typeof(global::Shapes.PolygonPath).GetMethod("BezierTo", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[4]
+				HookEndpointManager.Modify(typeof(global::Shapes.PolygonPath).GetMethod("BezierTo", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[4]
 				{
 					typeof(Vector2),
 					typeof(Vector2),
@@ -96,7 +96,7 @@ namespace IL.Shapes
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.Shapes.PolygonPath.hook_BezierTo_Vector2_Vector2_Vector2_float>(typeof(global::Shapes.PolygonPath).GetMethod("BezierTo", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[4]
+				HookEndpointManager.Unmodify(typeof(global::Shapes.PolygonPath).GetMethod("BezierTo", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[4]
 				{
 					typeof(Vector2),
 					typeof(Vector2),
@@ -112,7 +112,7 @@ namespace IL.Shapes
 			{
 				// ArcTo has four overloads that differ in count and in the types of their trailing
 				// parameters. Each array must list every parameter in declared order.
-				HookEndpointManager.Modify<On.Shapes.PolygonPath.hook_ArcTo_Vector2_Vector2_float_float>(typeof(global::Shapes.PolygonPath).GetMethod("ArcTo", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[4]
+				HookEndpointManager.Modify(typeof(global::Shapes.PolygonPath).GetMethod("ArcTo", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[4]
 				{
 					typeof(Vector2),
 					typeof(Vector2),
@@ -122,7 +122,7 @@ namespace IL.Shapes
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.Shapes.PolygonPath.hook_ArcTo_Vector2_Vector2_float_float>(typeof(global::Shapes.PolygonPath).GetMethod("ArcTo", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[4]
+				HookEndpointManager.Unmodify(typeof(global::Shapes.PolygonPath).GetMethod("ArcTo", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[4]
 				{
 					typeof(Vector2),
 					typeof(Vector2),
@@ -136,7 +136,7 @@ namespace IL.Shapes
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.Shapes.PolygonPath.hook_ArcTo_Vector2_Vector2_float_int>(typeof(global::Shapes.PolygonPath).GetMethod("ArcTo", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[4]
+				HookEndpointManager.Modify(typeof(global::Shapes.PolygonPath).GetMethod("ArcTo", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[4]
 				{
 					typeof(Vector2),
 					typeof(Vector2),
@@ -146,7 +146,7 @@ namespace IL.Shapes
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.Shapes.PolygonPath.hook_ArcTo_Vector2_Vector2_float_int>(typeof(global::Shapes.PolygonPath).GetMethod("ArcTo", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[4]
+				HookEndpointManager.Unmodify(typeof(global::Shapes.PolygonPath).GetMethod("ArcTo", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[4]
 				{
 					typeof(Vector2),
 					typeof(Vector2),
@@ -162,7 +162,7 @@ namespace IL.Shapes
 			{
 				// This is the three-parameter ArcTo. Only an array of exactly three types matches
 				// it.
-				HookEndpointManager.Modify<On.Shapes.PolygonPath.hook_ArcTo_Vector2_Vector2_float>(typeof(global::Shapes.PolygonPath).GetMethod("ArcTo", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[3]
+				HookEndpointManager.Modify(typeof(global::Shapes.PolygonPath).GetMethod("ArcTo", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[3]
 				{
 					typeof(Vector2),
 					typeof(Vector2),
@@ -171,7 +171,7 @@ namespace IL.Shapes
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.Shapes.PolygonPath.hook_ArcTo_Vector2_Vector2_float>(typeof(global::Shapes.PolygonPath).GetMethod("ArcTo", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[3]
+				HookEndpointManager.Unmodify(typeof(global::Shapes.PolygonPath).GetMethod("ArcTo", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[3]
 				{
 					typeof(Vector2),
 					typeof(Vector2),
@@ -186,7 +186,7 @@ namespace IL.Shapes
 			{
 				// This is the ArcTo overload that ends with a Color parameter. Without that last
 				// entry, the lookup resolves the four-parameter float overload.
-				HookEndpointManager.Modify<On.Shapes.PolygonPath.hook_ArcTo_Vector2_Vector2_float_float_Color>(typeof(global::Shapes.PolygonPath).GetMethod("ArcTo", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[5]
+				HookEndpointManager.Modify(typeof(global::Shapes.PolygonPath).GetMethod("ArcTo", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[5]
 				{
 					typeof(Vector2),
 					typeof(Vector2),
@@ -197,7 +197,7 @@ namespace IL.Shapes
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.Shapes.PolygonPath.hook_ArcTo_Vector2_Vector2_float_float_Color>(typeof(global::Shapes.PolygonPath).GetMethod("ArcTo", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[5]
+				HookEndpointManager.Unmodify(typeof(global::Shapes.PolygonPath).GetMethod("ArcTo", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[5]
 				{
 					typeof(Vector2),
 					typeof(Vector2),
@@ -214,7 +214,7 @@ namespace IL.Shapes
 			{
 				// AddArcPoints takes six parameters, and the bool sits fourth. Reordering the
 				// array makes the lookup miss.
-				HookEndpointManager.Modify<On.Shapes.PolygonPath.hook_AddArcPoints>(typeof(global::Shapes.PolygonPath).GetMethod("AddArcPoints", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[6]
+				HookEndpointManager.Modify(typeof(global::Shapes.PolygonPath).GetMethod("AddArcPoints", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[6]
 				{
 					typeof(Vector2),
 					typeof(Vector2),
@@ -226,7 +226,7 @@ namespace IL.Shapes
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.Shapes.PolygonPath.hook_AddArcPoints>(typeof(global::Shapes.PolygonPath).GetMethod("AddArcPoints", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[6]
+				HookEndpointManager.Unmodify(typeof(global::Shapes.PolygonPath).GetMethod("AddArcPoints", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[6]
 				{
 					typeof(Vector2),
 					typeof(Vector2),
@@ -244,7 +244,7 @@ namespace IL.Shapes
 			{
 				// The Mesh parameter is passed by reference, so MakeByRefType is required. A plain
 				// typeof(Mesh) matches no overload, and GetMethod returns null.
-				HookEndpointManager.Modify<On.Shapes.PolygonPath.hook_EnsureMeshIsReadyToRender>(typeof(global::Shapes.PolygonPath).GetMethod("EnsureMeshIsReadyToRender", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[2]
+				HookEndpointManager.Modify(typeof(global::Shapes.PolygonPath).GetMethod("EnsureMeshIsReadyToRender", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[2]
 				{
 					typeof(global::Shapes.PolygonTriangulation),
 					typeof(Mesh).MakeByRefType()
@@ -252,7 +252,7 @@ namespace IL.Shapes
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.Shapes.PolygonPath.hook_EnsureMeshIsReadyToRender>(typeof(global::Shapes.PolygonPath).GetMethod("EnsureMeshIsReadyToRender", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[2]
+				HookEndpointManager.Unmodify(typeof(global::Shapes.PolygonPath).GetMethod("EnsureMeshIsReadyToRender", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[2]
 				{
 					typeof(global::Shapes.PolygonTriangulation),
 					typeof(Mesh).MakeByRefType()
@@ -265,11 +265,11 @@ namespace IL.Shapes
 			add
 			{
 				// TryUpdateMesh is selected by its single PolygonTriangulation parameter.
-				HookEndpointManager.Modify<On.Shapes.PolygonPath.hook_TryUpdateMesh>(typeof(global::Shapes.PolygonPath).GetMethod("TryUpdateMesh", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1] { typeof(global::Shapes.PolygonTriangulation) }, null), value);
+				HookEndpointManager.Modify(typeof(global::Shapes.PolygonPath).GetMethod("TryUpdateMesh", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1] { typeof(global::Shapes.PolygonTriangulation) }, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.Shapes.PolygonPath.hook_TryUpdateMesh>(typeof(global::Shapes.PolygonPath).GetMethod("TryUpdateMesh", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1] { typeof(global::Shapes.PolygonTriangulation) }, null), value);
+				HookEndpointManager.Unmodify(typeof(global::Shapes.PolygonPath).GetMethod("TryUpdateMesh", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1] { typeof(global::Shapes.PolygonTriangulation) }, null), value);
 			}
 		}
 	}

@@ -13,13 +13,13 @@ namespace IL.Shapes {
         public static event ILContext.Manipulator HasJoinMesh {
             // A manipulator rewrites the target's instructions instead of wrapping it. To undo it,
             // remove the same delegate that was added.
-            add => HookEndpointManager.Modify<On.Shapes.PolylineJoinsExtensions.hook_HasJoinMesh>(typeof(global::Shapes.PolylineJoinsExtensions).GetMethod("HasJoinMesh", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new System.Type[] { typeof(global::Shapes.PolylineJoins) }, null), value);
-            remove => HookEndpointManager.Unmodify<On.Shapes.PolylineJoinsExtensions.hook_HasJoinMesh>(typeof(global::Shapes.PolylineJoinsExtensions).GetMethod("HasJoinMesh", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new System.Type[] { typeof(global::Shapes.PolylineJoins) }, null), value);
+            add => HookEndpointManager.Modify(typeof(global::Shapes.PolylineJoinsExtensions).GetMethod("HasJoinMesh", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new System.Type[] { typeof(global::Shapes.PolylineJoins) }, null), value);
+            remove => HookEndpointManager.Unmodify(typeof(global::Shapes.PolylineJoinsExtensions).GetMethod("HasJoinMesh", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new System.Type[] { typeof(global::Shapes.PolylineJoins) }, null), value);
         }
 
         public static event ILContext.Manipulator HasSimpleJoin {
-            add => HookEndpointManager.Modify<On.Shapes.PolylineJoinsExtensions.hook_HasSimpleJoin>(typeof(global::Shapes.PolylineJoinsExtensions).GetMethod("HasSimpleJoin", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new System.Type[] { typeof(global::Shapes.PolylineJoins) }, null), value);
-            remove => HookEndpointManager.Unmodify<On.Shapes.PolylineJoinsExtensions.hook_HasSimpleJoin>(typeof(global::Shapes.PolylineJoinsExtensions).GetMethod("HasSimpleJoin", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new System.Type[] { typeof(global::Shapes.PolylineJoins) }, null), value);
+            add => HookEndpointManager.Modify(typeof(global::Shapes.PolylineJoinsExtensions).GetMethod("HasSimpleJoin", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new System.Type[] { typeof(global::Shapes.PolylineJoins) }, null), value);
+            remove => HookEndpointManager.Unmodify(typeof(global::Shapes.PolylineJoinsExtensions).GetMethod("HasSimpleJoin", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new System.Type[] { typeof(global::Shapes.PolylineJoins) }, null), value);
         }
     }
 }

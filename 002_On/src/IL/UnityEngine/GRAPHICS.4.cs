@@ -32,7 +32,7 @@ namespace IL.UnityEngine
                 // flags include NonPublic, so a non-public DrawMeshInstanced with this exact
                 // parameter list would be found too. If no overload has this list, GetMethod
                 // returns null, and that null is what Modify receives.
-                HookEndpointManager.Modify<On.UnityEngine.Graphics.hook_DrawMeshInstanced_Mesh_int_Material_Matrix4x4Array>(typeof(global::UnityEngine.Graphics).GetMethod("DrawMeshInstanced", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
+                HookEndpointManager.Modify(typeof(global::UnityEngine.Graphics).GetMethod("DrawMeshInstanced", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
                 {
                 typeof(global::UnityEngine.Mesh),
                 typeof(int),
@@ -48,7 +48,7 @@ namespace IL.UnityEngine
                 // stay identical to the one in add, entry for entry and in the same order. If the
                 // two drift apart, removal looks up a different overload, or none at all, and the
                 // manipulator attached by add stays in place.
-                HookEndpointManager.Unmodify<On.UnityEngine.Graphics.hook_DrawMeshInstanced_Mesh_int_Material_Matrix4x4Array>(typeof(global::UnityEngine.Graphics).GetMethod("DrawMeshInstanced", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
+                HookEndpointManager.Unmodify(typeof(global::UnityEngine.Graphics).GetMethod("DrawMeshInstanced", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
                 {
                 typeof(global::UnityEngine.Mesh),
                 typeof(int),

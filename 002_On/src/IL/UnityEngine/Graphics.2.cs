@@ -26,12 +26,12 @@ namespace IL.UnityEngine
             // Type[] must list the parameters exactly and in declaration order. If no overload
             // matches, GetMethod returns null, and that null is what gets passed on. The lookup
             // runs again on every attach and nothing is cached.
-            add => HookEndpointManager.Modify<On.UnityEngine.Graphics.hook_Blit_Texture_RenderTexture_Vector2_Vector2_int_int>((MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("Blit", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::UnityEngine.Texture), typeof(global::UnityEngine.RenderTexture), typeof(global::UnityEngine.Vector2), typeof(global::UnityEngine.Vector2), typeof(int), typeof(int) }, null), value);
+            add => HookEndpointManager.Modify((MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("Blit", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::UnityEngine.Texture), typeof(global::UnityEngine.RenderTexture), typeof(global::UnityEngine.Vector2), typeof(global::UnityEngine.Vector2), typeof(int), typeof(int) }, null), value);
             // Detaching must use the same hook delegate type and the same parameter list as the
             // add accessor above. If the two differ, the removal targets another method and the
             // manipulator stays attached. The value is passed through unchanged, so a caller
             // should remove the same delegate instance it added.
-            remove => HookEndpointManager.Unmodify<On.UnityEngine.Graphics.hook_Blit_Texture_RenderTexture_Vector2_Vector2_int_int>((MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("Blit", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::UnityEngine.Texture), typeof(global::UnityEngine.RenderTexture), typeof(global::UnityEngine.Vector2), typeof(global::UnityEngine.Vector2), typeof(int), typeof(int) }, null), value);
+            remove => HookEndpointManager.Unmodify((MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("Blit", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::UnityEngine.Texture), typeof(global::UnityEngine.RenderTexture), typeof(global::UnityEngine.Vector2), typeof(global::UnityEngine.Vector2), typeof(int), typeof(int) }, null), value);
         }
 
         /// <summary>
@@ -42,8 +42,8 @@ namespace IL.UnityEngine
         {
             // The cast widens the MethodInfo from GetMethod to MethodBase, which is the type
             // handed to Modify. A null lookup result stays null through the cast.
-            add => HookEndpointManager.Modify<On.UnityEngine.Graphics.hook_Blit_Texture_RenderTexture_Material_int>((MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("Blit", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::UnityEngine.Texture), typeof(global::UnityEngine.RenderTexture), typeof(global::UnityEngine.Material), typeof(int) }, null), value);
-            remove => HookEndpointManager.Unmodify<On.UnityEngine.Graphics.hook_Blit_Texture_RenderTexture_Material_int>((MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("Blit", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::UnityEngine.Texture), typeof(global::UnityEngine.RenderTexture), typeof(global::UnityEngine.Material), typeof(int) }, null), value);
+            add => HookEndpointManager.Modify((MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("Blit", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::UnityEngine.Texture), typeof(global::UnityEngine.RenderTexture), typeof(global::UnityEngine.Material), typeof(int) }, null), value);
+            remove => HookEndpointManager.Unmodify((MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("Blit", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::UnityEngine.Texture), typeof(global::UnityEngine.RenderTexture), typeof(global::UnityEngine.Material), typeof(int) }, null), value);
         }
 
         /// <summary>
@@ -53,8 +53,8 @@ namespace IL.UnityEngine
         /// </summary>
         public static event ILContext.Manipulator Blit_Texture_RenderTexture_Material_int_int
         {
-            add => HookEndpointManager.Modify<On.UnityEngine.Graphics.hook_Blit_Texture_RenderTexture_Material_int_int>((MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("Blit", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::UnityEngine.Texture), typeof(global::UnityEngine.RenderTexture), typeof(global::UnityEngine.Material), typeof(int), typeof(int) }, null), value);
-            remove => HookEndpointManager.Unmodify<On.UnityEngine.Graphics.hook_Blit_Texture_RenderTexture_Material_int_int>((MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("Blit", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::UnityEngine.Texture), typeof(global::UnityEngine.RenderTexture), typeof(global::UnityEngine.Material), typeof(int), typeof(int) }, null), value);
+            add => HookEndpointManager.Modify((MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("Blit", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::UnityEngine.Texture), typeof(global::UnityEngine.RenderTexture), typeof(global::UnityEngine.Material), typeof(int), typeof(int) }, null), value);
+            remove => HookEndpointManager.Unmodify((MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("Blit", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::UnityEngine.Texture), typeof(global::UnityEngine.RenderTexture), typeof(global::UnityEngine.Material), typeof(int), typeof(int) }, null), value);
         }
 
         /// <summary>
@@ -63,8 +63,8 @@ namespace IL.UnityEngine
         /// </summary>
         public static event ILContext.Manipulator Blit_Texture_RenderTexture_Material
         {
-            add => HookEndpointManager.Modify<On.UnityEngine.Graphics.hook_Blit_Texture_RenderTexture_Material>((MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("Blit", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::UnityEngine.Texture), typeof(global::UnityEngine.RenderTexture), typeof(global::UnityEngine.Material) }, null), value);
-            remove => HookEndpointManager.Unmodify<On.UnityEngine.Graphics.hook_Blit_Texture_RenderTexture_Material>((MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("Blit", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::UnityEngine.Texture), typeof(global::UnityEngine.RenderTexture), typeof(global::UnityEngine.Material) }, null), value);
+            add => HookEndpointManager.Modify((MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("Blit", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::UnityEngine.Texture), typeof(global::UnityEngine.RenderTexture), typeof(global::UnityEngine.Material) }, null), value);
+            remove => HookEndpointManager.Unmodify((MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("Blit", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::UnityEngine.Texture), typeof(global::UnityEngine.RenderTexture), typeof(global::UnityEngine.Material) }, null), value);
         }
 
         /// <summary>
@@ -73,8 +73,8 @@ namespace IL.UnityEngine
         /// </summary>
         public static event ILContext.Manipulator Blit_Texture_Material_int
         {
-            add => HookEndpointManager.Modify<On.UnityEngine.Graphics.hook_Blit_Texture_Material_int>((MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("Blit", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::UnityEngine.Texture), typeof(global::UnityEngine.Material), typeof(int) }, null), value);
-            remove => HookEndpointManager.Unmodify<On.UnityEngine.Graphics.hook_Blit_Texture_Material_int>((MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("Blit", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::UnityEngine.Texture), typeof(global::UnityEngine.Material), typeof(int) }, null), value);
+            add => HookEndpointManager.Modify((MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("Blit", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::UnityEngine.Texture), typeof(global::UnityEngine.Material), typeof(int) }, null), value);
+            remove => HookEndpointManager.Unmodify((MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("Blit", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::UnityEngine.Texture), typeof(global::UnityEngine.Material), typeof(int) }, null), value);
         }
 
         /// <summary>
@@ -83,14 +83,14 @@ namespace IL.UnityEngine
         /// </summary>
         public static event ILContext.Manipulator Blit_Texture_Material_int_int
         {
-            add => HookEndpointManager.Modify<On.UnityEngine.Graphics.hook_Blit_Texture_Material_int_int>((MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("Blit", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::UnityEngine.Texture), typeof(global::UnityEngine.Material), typeof(int), typeof(int) }, null), value);
-            remove => HookEndpointManager.Unmodify<On.UnityEngine.Graphics.hook_Blit_Texture_Material_int_int>((MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("Blit", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::UnityEngine.Texture), typeof(global::UnityEngine.Material), typeof(int), typeof(int) }, null), value);
+            add => HookEndpointManager.Modify((MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("Blit", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::UnityEngine.Texture), typeof(global::UnityEngine.Material), typeof(int), typeof(int) }, null), value);
+            remove => HookEndpointManager.Unmodify((MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("Blit", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::UnityEngine.Texture), typeof(global::UnityEngine.Material), typeof(int), typeof(int) }, null), value);
         }
 
         public static event ILContext.Manipulator Blit_Texture_Material
         {
-            add => HookEndpointManager.Modify<On.UnityEngine.Graphics.hook_Blit_Texture_Material>((MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("Blit", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::UnityEngine.Texture), typeof(global::UnityEngine.Material) }, null), value);
-            remove => HookEndpointManager.Unmodify<On.UnityEngine.Graphics.hook_Blit_Texture_Material>((MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("Blit", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::UnityEngine.Texture), typeof(global::UnityEngine.Material) }, null), value);
+            add => HookEndpointManager.Modify((MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("Blit", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::UnityEngine.Texture), typeof(global::UnityEngine.Material) }, null), value);
+            remove => HookEndpointManager.Unmodify((MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("Blit", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::UnityEngine.Texture), typeof(global::UnityEngine.Material) }, null), value);
         }
         /// <summary>
         /// Vector2Array in the event name corresponds to typeof(Vector2[]) in the lookup. The array
@@ -99,8 +99,8 @@ namespace IL.UnityEngine
         /// </summary>
         public static event ILContext.Manipulator BlitMultiTap_Texture_RenderTexture_Material_Vector2Array
         {
-            add => HookEndpointManager.Modify<On.UnityEngine.Graphics.hook_BlitMultiTap_Texture_RenderTexture_Material_Vector2Array>((MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("BlitMultiTap", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::UnityEngine.Texture), typeof(global::UnityEngine.RenderTexture), typeof(global::UnityEngine.Material), typeof(global::UnityEngine.Vector2[]) }, null), value);
-            remove => HookEndpointManager.Unmodify<On.UnityEngine.Graphics.hook_BlitMultiTap_Texture_RenderTexture_Material_Vector2Array>((MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("BlitMultiTap", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::UnityEngine.Texture), typeof(global::UnityEngine.RenderTexture), typeof(global::UnityEngine.Material), typeof(global::UnityEngine.Vector2[]) }, null), value);
+            add => HookEndpointManager.Modify((MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("BlitMultiTap", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::UnityEngine.Texture), typeof(global::UnityEngine.RenderTexture), typeof(global::UnityEngine.Material), typeof(global::UnityEngine.Vector2[]) }, null), value);
+            remove => HookEndpointManager.Unmodify((MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("BlitMultiTap", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::UnityEngine.Texture), typeof(global::UnityEngine.RenderTexture), typeof(global::UnityEngine.Material), typeof(global::UnityEngine.Vector2[]) }, null), value);
         }
         /// <summary>
         /// Here the int sits between the Material and the array. Putting it after the array would
@@ -108,8 +108,8 @@ namespace IL.UnityEngine
         /// </summary>
         public static event ILContext.Manipulator BlitMultiTap_Texture_RenderTexture_Material_int_Vector2Array
         {
-            add => HookEndpointManager.Modify<On.UnityEngine.Graphics.hook_BlitMultiTap_Texture_RenderTexture_Material_int_Vector2Array>((MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("BlitMultiTap", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::UnityEngine.Texture), typeof(global::UnityEngine.RenderTexture), typeof(global::UnityEngine.Material), typeof(int), typeof(global::UnityEngine.Vector2[]) }, null), value);
-            remove => HookEndpointManager.Unmodify<On.UnityEngine.Graphics.hook_BlitMultiTap_Texture_RenderTexture_Material_int_Vector2Array>((MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("BlitMultiTap", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::UnityEngine.Texture), typeof(global::UnityEngine.RenderTexture), typeof(global::UnityEngine.Material), typeof(int), typeof(global::UnityEngine.Vector2[]) }, null), value);
+            add => HookEndpointManager.Modify((MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("BlitMultiTap", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::UnityEngine.Texture), typeof(global::UnityEngine.RenderTexture), typeof(global::UnityEngine.Material), typeof(int), typeof(global::UnityEngine.Vector2[]) }, null), value);
+            remove => HookEndpointManager.Unmodify((MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("BlitMultiTap", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::UnityEngine.Texture), typeof(global::UnityEngine.RenderTexture), typeof(global::UnityEngine.Material), typeof(int), typeof(global::UnityEngine.Vector2[]) }, null), value);
         }
         /// <summary>
         /// GraphicsTexture comes from UnityEngine.Rendering. This overload and the ones after it
@@ -118,8 +118,8 @@ namespace IL.UnityEngine
         /// </summary>
         public static event ILContext.Manipulator Blit_Texture_GraphicsTexture
         {
-            add => HookEndpointManager.Modify<On.UnityEngine.Graphics.hook_Blit_Texture_GraphicsTexture>((MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("Blit", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::UnityEngine.Texture), typeof(global::UnityEngine.Rendering.GraphicsTexture) }, null), value);
-            remove => HookEndpointManager.Unmodify<On.UnityEngine.Graphics.hook_Blit_Texture_GraphicsTexture>((MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("Blit", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::UnityEngine.Texture), typeof(global::UnityEngine.Rendering.GraphicsTexture) }, null), value);
+            add => HookEndpointManager.Modify((MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("Blit", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::UnityEngine.Texture), typeof(global::UnityEngine.Rendering.GraphicsTexture) }, null), value);
+            remove => HookEndpointManager.Unmodify((MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("Blit", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::UnityEngine.Texture), typeof(global::UnityEngine.Rendering.GraphicsTexture) }, null), value);
         }
         /// <summary>
         /// This has two ints and no Vector2 pair. Overloads of the same length but with different
@@ -127,8 +127,8 @@ namespace IL.UnityEngine
         /// </summary>
         public static event ILContext.Manipulator Blit_Texture_GraphicsTexture_int_int
         {
-            add => HookEndpointManager.Modify<On.UnityEngine.Graphics.hook_Blit_Texture_GraphicsTexture_int_int>((MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("Blit", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::UnityEngine.Texture), typeof(global::UnityEngine.Rendering.GraphicsTexture), typeof(int), typeof(int) }, null), value);
-            remove => HookEndpointManager.Unmodify<On.UnityEngine.Graphics.hook_Blit_Texture_GraphicsTexture_int_int>((MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("Blit", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::UnityEngine.Texture), typeof(global::UnityEngine.Rendering.GraphicsTexture), typeof(int), typeof(int) }, null), value);
+            add => HookEndpointManager.Modify((MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("Blit", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::UnityEngine.Texture), typeof(global::UnityEngine.Rendering.GraphicsTexture), typeof(int), typeof(int) }, null), value);
+            remove => HookEndpointManager.Unmodify((MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("Blit", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::UnityEngine.Texture), typeof(global::UnityEngine.Rendering.GraphicsTexture), typeof(int), typeof(int) }, null), value);
         }
         /// <summary>
         /// Both Vector2 entries are required. With only one Vector2 the list would have three
@@ -136,8 +136,8 @@ namespace IL.UnityEngine
         /// </summary>
         public static event ILContext.Manipulator Blit_Texture_GraphicsTexture_Vector2_Vector2
         {
-            add => HookEndpointManager.Modify<On.UnityEngine.Graphics.hook_Blit_Texture_GraphicsTexture_Vector2_Vector2>((MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("Blit", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::UnityEngine.Texture), typeof(global::UnityEngine.Rendering.GraphicsTexture), typeof(global::UnityEngine.Vector2), typeof(global::UnityEngine.Vector2) }, null), value);
-            remove => HookEndpointManager.Unmodify<On.UnityEngine.Graphics.hook_Blit_Texture_GraphicsTexture_Vector2_Vector2>((MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("Blit", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::UnityEngine.Texture), typeof(global::UnityEngine.Rendering.GraphicsTexture), typeof(global::UnityEngine.Vector2), typeof(global::UnityEngine.Vector2) }, null), value);
+            add => HookEndpointManager.Modify((MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("Blit", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::UnityEngine.Texture), typeof(global::UnityEngine.Rendering.GraphicsTexture), typeof(global::UnityEngine.Vector2), typeof(global::UnityEngine.Vector2) }, null), value);
+            remove => HookEndpointManager.Unmodify((MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("Blit", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::UnityEngine.Texture), typeof(global::UnityEngine.Rendering.GraphicsTexture), typeof(global::UnityEngine.Vector2), typeof(global::UnityEngine.Vector2) }, null), value);
         }
         /// <summary>
         /// This is the longest GraphicsTexture Blit: six entries. It matches the RenderTexture form
@@ -145,8 +145,8 @@ namespace IL.UnityEngine
         /// </summary>
         public static event ILContext.Manipulator Blit_Texture_GraphicsTexture_Vector2_Vector2_int_int
         {
-            add => HookEndpointManager.Modify<On.UnityEngine.Graphics.hook_Blit_Texture_GraphicsTexture_Vector2_Vector2_int_int>((MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("Blit", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::UnityEngine.Texture), typeof(global::UnityEngine.Rendering.GraphicsTexture), typeof(global::UnityEngine.Vector2), typeof(global::UnityEngine.Vector2), typeof(int), typeof(int) }, null), value);
-            remove => HookEndpointManager.Unmodify<On.UnityEngine.Graphics.hook_Blit_Texture_GraphicsTexture_Vector2_Vector2_int_int>((MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("Blit", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::UnityEngine.Texture), typeof(global::UnityEngine.Rendering.GraphicsTexture), typeof(global::UnityEngine.Vector2), typeof(global::UnityEngine.Vector2), typeof(int), typeof(int) }, null), value);
+            add => HookEndpointManager.Modify((MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("Blit", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::UnityEngine.Texture), typeof(global::UnityEngine.Rendering.GraphicsTexture), typeof(global::UnityEngine.Vector2), typeof(global::UnityEngine.Vector2), typeof(int), typeof(int) }, null), value);
+            remove => HookEndpointManager.Unmodify((MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("Blit", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::UnityEngine.Texture), typeof(global::UnityEngine.Rendering.GraphicsTexture), typeof(global::UnityEngine.Vector2), typeof(global::UnityEngine.Vector2), typeof(int), typeof(int) }, null), value);
         }
         /// <summary>
         /// This has Material followed by one int. Keep it distinct from the two-int form below when
@@ -154,13 +154,13 @@ namespace IL.UnityEngine
         /// </summary>
         public static event ILContext.Manipulator Blit_Texture_GraphicsTexture_Material_int
         {
-            add => HookEndpointManager.Modify<On.UnityEngine.Graphics.hook_Blit_Texture_GraphicsTexture_Material_int>((MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("Blit", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::UnityEngine.Texture), typeof(global::UnityEngine.Rendering.GraphicsTexture), typeof(global::UnityEngine.Material), typeof(int) }, null), value);
-            remove => HookEndpointManager.Unmodify<On.UnityEngine.Graphics.hook_Blit_Texture_GraphicsTexture_Material_int>((MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("Blit", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::UnityEngine.Texture), typeof(global::UnityEngine.Rendering.GraphicsTexture), typeof(global::UnityEngine.Material), typeof(int) }, null), value);
+            add => HookEndpointManager.Modify((MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("Blit", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::UnityEngine.Texture), typeof(global::UnityEngine.Rendering.GraphicsTexture), typeof(global::UnityEngine.Material), typeof(int) }, null), value);
+            remove => HookEndpointManager.Unmodify((MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("Blit", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::UnityEngine.Texture), typeof(global::UnityEngine.Rendering.GraphicsTexture), typeof(global::UnityEngine.Material), typeof(int) }, null), value);
         }
         public static event ILContext.Manipulator Blit_Texture_GraphicsTexture_Material_int_int
         {
-            add => HookEndpointManager.Modify<On.UnityEngine.Graphics.hook_Blit_Texture_GraphicsTexture_Material_int_int>((MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("Blit", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::UnityEngine.Texture), typeof(global::UnityEngine.Rendering.GraphicsTexture), typeof(global::UnityEngine.Material), typeof(int), typeof(int) }, null), value);
-            remove => HookEndpointManager.Unmodify<On.UnityEngine.Graphics.hook_Blit_Texture_GraphicsTexture_Material_int_int>((MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("Blit", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::UnityEngine.Texture), typeof(global::UnityEngine.Rendering.GraphicsTexture), typeof(global::UnityEngine.Material), typeof(int), typeof(int) }, null), value);
+            add => HookEndpointManager.Modify((MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("Blit", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::UnityEngine.Texture), typeof(global::UnityEngine.Rendering.GraphicsTexture), typeof(global::UnityEngine.Material), typeof(int), typeof(int) }, null), value);
+            remove => HookEndpointManager.Unmodify((MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("Blit", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::UnityEngine.Texture), typeof(global::UnityEngine.Rendering.GraphicsTexture), typeof(global::UnityEngine.Material), typeof(int), typeof(int) }, null), value);
         }
         /// <summary>
         /// This has no trailing int. It is a separate method from the int forms, so attaching here
@@ -168,8 +168,8 @@ namespace IL.UnityEngine
         /// </summary>
         public static event ILContext.Manipulator Blit_Texture_GraphicsTexture_Material
         {
-            add => HookEndpointManager.Modify<On.UnityEngine.Graphics.hook_Blit_Texture_GraphicsTexture_Material>((MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("Blit", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::UnityEngine.Texture), typeof(global::UnityEngine.Rendering.GraphicsTexture), typeof(global::UnityEngine.Material) }, null), value);
-            remove => HookEndpointManager.Unmodify<On.UnityEngine.Graphics.hook_Blit_Texture_GraphicsTexture_Material>((MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("Blit", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::UnityEngine.Texture), typeof(global::UnityEngine.Rendering.GraphicsTexture), typeof(global::UnityEngine.Material) }, null), value);
+            add => HookEndpointManager.Modify((MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("Blit", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::UnityEngine.Texture), typeof(global::UnityEngine.Rendering.GraphicsTexture), typeof(global::UnityEngine.Material) }, null), value);
+            remove => HookEndpointManager.Unmodify((MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("Blit", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::UnityEngine.Texture), typeof(global::UnityEngine.Rendering.GraphicsTexture), typeof(global::UnityEngine.Material) }, null), value);
         }
         /// <summary>
         /// BlitMultiTap is looked up by its own method name. The shared Type[] pattern with Blit
@@ -177,8 +177,8 @@ namespace IL.UnityEngine
         /// </summary>
         public static event ILContext.Manipulator BlitMultiTap_Texture_GraphicsTexture_Material_Vector2Array
         {
-            add => HookEndpointManager.Modify<On.UnityEngine.Graphics.hook_BlitMultiTap_Texture_GraphicsTexture_Material_Vector2Array>((MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("BlitMultiTap", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::UnityEngine.Texture), typeof(global::UnityEngine.Rendering.GraphicsTexture), typeof(global::UnityEngine.Material), typeof(global::UnityEngine.Vector2[]) }, null), value);
-            remove => HookEndpointManager.Unmodify<On.UnityEngine.Graphics.hook_BlitMultiTap_Texture_GraphicsTexture_Material_Vector2Array>((MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("BlitMultiTap", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::UnityEngine.Texture), typeof(global::UnityEngine.Rendering.GraphicsTexture), typeof(global::UnityEngine.Material), typeof(global::UnityEngine.Vector2[]) }, null), value);
+            add => HookEndpointManager.Modify((MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("BlitMultiTap", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::UnityEngine.Texture), typeof(global::UnityEngine.Rendering.GraphicsTexture), typeof(global::UnityEngine.Material), typeof(global::UnityEngine.Vector2[]) }, null), value);
+            remove => HookEndpointManager.Unmodify((MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("BlitMultiTap", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::UnityEngine.Texture), typeof(global::UnityEngine.Rendering.GraphicsTexture), typeof(global::UnityEngine.Material), typeof(global::UnityEngine.Vector2[]) }, null), value);
         }
         /// <summary>
         /// The int comes before the Vector2[] here, just as in the RenderTexture form of
@@ -186,8 +186,8 @@ namespace IL.UnityEngine
         /// </summary>
         public static event ILContext.Manipulator BlitMultiTap_Texture_GraphicsTexture_Material_int_Vector2Array
         {
-            add => HookEndpointManager.Modify<On.UnityEngine.Graphics.hook_BlitMultiTap_Texture_GraphicsTexture_Material_int_Vector2Array>((MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("BlitMultiTap", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::UnityEngine.Texture), typeof(global::UnityEngine.Rendering.GraphicsTexture), typeof(global::UnityEngine.Material), typeof(int), typeof(global::UnityEngine.Vector2[]) }, null), value);
-            remove => HookEndpointManager.Unmodify<On.UnityEngine.Graphics.hook_BlitMultiTap_Texture_GraphicsTexture_Material_int_Vector2Array>((MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("BlitMultiTap", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::UnityEngine.Texture), typeof(global::UnityEngine.Rendering.GraphicsTexture), typeof(global::UnityEngine.Material), typeof(int), typeof(global::UnityEngine.Vector2[]) }, null), value);
+            add => HookEndpointManager.Modify((MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("BlitMultiTap", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::UnityEngine.Texture), typeof(global::UnityEngine.Rendering.GraphicsTexture), typeof(global::UnityEngine.Material), typeof(int), typeof(global::UnityEngine.Vector2[]) }, null), value);
+            remove => HookEndpointManager.Unmodify((MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("BlitMultiTap", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::UnityEngine.Texture), typeof(global::UnityEngine.Rendering.GraphicsTexture), typeof(global::UnityEngine.Material), typeof(int), typeof(global::UnityEngine.Vector2[]) }, null), value);
         }
         /// <summary>
         /// The DrawMesh overloads form a chain in which each one adds a trailing parameter to the
@@ -196,8 +196,8 @@ namespace IL.UnityEngine
         /// </summary>
         public static event ILContext.Manipulator DrawMesh_Mesh_Vector3_Quaternion_Material_int
         {
-            add => HookEndpointManager.Modify<On.UnityEngine.Graphics.hook_DrawMesh_Mesh_Vector3_Quaternion_Material_int>((MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("DrawMesh", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::UnityEngine.Mesh), typeof(global::UnityEngine.Vector3), typeof(global::UnityEngine.Quaternion), typeof(global::UnityEngine.Material), typeof(int) }, null), value);
-            remove => HookEndpointManager.Unmodify<On.UnityEngine.Graphics.hook_DrawMesh_Mesh_Vector3_Quaternion_Material_int>((MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("DrawMesh", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::UnityEngine.Mesh), typeof(global::UnityEngine.Vector3), typeof(global::UnityEngine.Quaternion), typeof(global::UnityEngine.Material), typeof(int) }, null), value);
+            add => HookEndpointManager.Modify((MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("DrawMesh", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::UnityEngine.Mesh), typeof(global::UnityEngine.Vector3), typeof(global::UnityEngine.Quaternion), typeof(global::UnityEngine.Material), typeof(int) }, null), value);
+            remove => HookEndpointManager.Unmodify((MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("DrawMesh", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::UnityEngine.Mesh), typeof(global::UnityEngine.Vector3), typeof(global::UnityEngine.Quaternion), typeof(global::UnityEngine.Material), typeof(int) }, null), value);
         }
         /// <summary>
         /// This adds a Camera after the int. Removing that entry would target the five-parameter
@@ -205,16 +205,16 @@ namespace IL.UnityEngine
         /// </summary>
         public static event ILContext.Manipulator DrawMesh_Mesh_Vector3_Quaternion_Material_int_Camera
         {
-            add => HookEndpointManager.Modify<On.UnityEngine.Graphics.hook_DrawMesh_Mesh_Vector3_Quaternion_Material_int_Camera>((MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("DrawMesh", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::UnityEngine.Mesh), typeof(global::UnityEngine.Vector3), typeof(global::UnityEngine.Quaternion), typeof(global::UnityEngine.Material), typeof(int), typeof(global::UnityEngine.Camera) }, null), value);
-            remove => HookEndpointManager.Unmodify<On.UnityEngine.Graphics.hook_DrawMesh_Mesh_Vector3_Quaternion_Material_int_Camera>((MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("DrawMesh", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::UnityEngine.Mesh), typeof(global::UnityEngine.Vector3), typeof(global::UnityEngine.Quaternion), typeof(global::UnityEngine.Material), typeof(int), typeof(global::UnityEngine.Camera) }, null), value);
+            add => HookEndpointManager.Modify((MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("DrawMesh", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::UnityEngine.Mesh), typeof(global::UnityEngine.Vector3), typeof(global::UnityEngine.Quaternion), typeof(global::UnityEngine.Material), typeof(int), typeof(global::UnityEngine.Camera) }, null), value);
+            remove => HookEndpointManager.Unmodify((MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("DrawMesh", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::UnityEngine.Mesh), typeof(global::UnityEngine.Vector3), typeof(global::UnityEngine.Quaternion), typeof(global::UnityEngine.Material), typeof(int), typeof(global::UnityEngine.Camera) }, null), value);
         }
         /// <summary>
         /// The final int follows the Camera. An int placed before the Camera would match nothing.
         /// </summary>
         public static event ILContext.Manipulator DrawMesh_Mesh_Vector3_Quaternion_Material_int_Camera_int
         {
-            add => HookEndpointManager.Modify<On.UnityEngine.Graphics.hook_DrawMesh_Mesh_Vector3_Quaternion_Material_int_Camera_int>((MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("DrawMesh", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::UnityEngine.Mesh), typeof(global::UnityEngine.Vector3), typeof(global::UnityEngine.Quaternion), typeof(global::UnityEngine.Material), typeof(int), typeof(global::UnityEngine.Camera), typeof(int) }, null), value);
-            remove => HookEndpointManager.Unmodify<On.UnityEngine.Graphics.hook_DrawMesh_Mesh_Vector3_Quaternion_Material_int_Camera_int>((MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("DrawMesh", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::UnityEngine.Mesh), typeof(global::UnityEngine.Vector3), typeof(global::UnityEngine.Quaternion), typeof(global::UnityEngine.Material), typeof(int), typeof(global::UnityEngine.Camera), typeof(int) }, null), value);
+            add => HookEndpointManager.Modify((MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("DrawMesh", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::UnityEngine.Mesh), typeof(global::UnityEngine.Vector3), typeof(global::UnityEngine.Quaternion), typeof(global::UnityEngine.Material), typeof(int), typeof(global::UnityEngine.Camera), typeof(int) }, null), value);
+            remove => HookEndpointManager.Unmodify((MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("DrawMesh", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::UnityEngine.Mesh), typeof(global::UnityEngine.Vector3), typeof(global::UnityEngine.Quaternion), typeof(global::UnityEngine.Material), typeof(int), typeof(global::UnityEngine.Camera), typeof(int) }, null), value);
         }
         /// <summary>
         /// This is the longest DrawMesh list, with eight entries ending in MaterialPropertyBlock.
@@ -222,8 +222,8 @@ namespace IL.UnityEngine
         /// </summary>
         public static event ILContext.Manipulator DrawMesh_Mesh_Vector3_Quaternion_Material_int_Camera_int_MaterialPropertyBlock
         {
-            add => HookEndpointManager.Modify<On.UnityEngine.Graphics.hook_DrawMesh_Mesh_Vector3_Quaternion_Material_int_Camera_int_MaterialPropertyBlock>((MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("DrawMesh", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::UnityEngine.Mesh), typeof(global::UnityEngine.Vector3), typeof(global::UnityEngine.Quaternion), typeof(global::UnityEngine.Material), typeof(int), typeof(global::UnityEngine.Camera), typeof(int), typeof(global::UnityEngine.MaterialPropertyBlock) }, null), value);
-            remove => HookEndpointManager.Unmodify<On.UnityEngine.Graphics.hook_DrawMesh_Mesh_Vector3_Quaternion_Material_int_Camera_int_MaterialPropertyBlock>((MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("DrawMesh", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::UnityEngine.Mesh), typeof(global::UnityEngine.Vector3), typeof(global::UnityEngine.Quaternion), typeof(global::UnityEngine.Material), typeof(int), typeof(global::UnityEngine.Camera), typeof(int), typeof(global::UnityEngine.MaterialPropertyBlock) }, null), value);
+            add => HookEndpointManager.Modify((MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("DrawMesh", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::UnityEngine.Mesh), typeof(global::UnityEngine.Vector3), typeof(global::UnityEngine.Quaternion), typeof(global::UnityEngine.Material), typeof(int), typeof(global::UnityEngine.Camera), typeof(int), typeof(global::UnityEngine.MaterialPropertyBlock) }, null), value);
+            remove => HookEndpointManager.Unmodify((MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("DrawMesh", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::UnityEngine.Mesh), typeof(global::UnityEngine.Vector3), typeof(global::UnityEngine.Quaternion), typeof(global::UnityEngine.Material), typeof(int), typeof(global::UnityEngine.Camera), typeof(int), typeof(global::UnityEngine.MaterialPropertyBlock) }, null), value);
         }
     }
 }

@@ -21,14 +21,14 @@ namespace IL.UnityEngine
                 // reference. A plain typeof(RenderParams) matches no overload, and GetMethod then
                 // returns null instead of throwing. The binding flags cover public and non-public
                 // static members, so the target's visibility does not change the result.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.UnityEngine.Graphics.hook_RenderMeshIndirect>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("RenderMeshIndirect", global::System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::UnityEngine.RenderParams).MakeByRefType(), typeof(global::UnityEngine.Mesh), typeof(global::UnityEngine.GraphicsBuffer), typeof(int), typeof(int) }, null), (Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("RenderMeshIndirect", global::System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::UnityEngine.RenderParams).MakeByRefType(), typeof(global::UnityEngine.Mesh), typeof(global::UnityEngine.GraphicsBuffer), typeof(int), typeof(int) }, null), (Delegate)value);
             }
             remove
             {
                 // The method is resolved again on every remove rather than cached from the add. A
                 // handler that was never added is still passed to Unmodify, since nothing here
                 // checks it first.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.UnityEngine.Graphics.hook_RenderMeshIndirect>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("RenderMeshIndirect", global::System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::UnityEngine.RenderParams).MakeByRefType(), typeof(global::UnityEngine.Mesh), typeof(global::UnityEngine.GraphicsBuffer), typeof(int), typeof(int) }, null), (Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("RenderMeshIndirect", global::System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::UnityEngine.RenderParams).MakeByRefType(), typeof(global::UnityEngine.Mesh), typeof(global::UnityEngine.GraphicsBuffer), typeof(int), typeof(int) }, null), (Delegate)value);
             }
         }
         /// <summary>
@@ -39,11 +39,11 @@ namespace IL.UnityEngine
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.UnityEngine.Graphics.hook_RenderMeshPrimitives>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("RenderMeshPrimitives", global::System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::UnityEngine.RenderParams).MakeByRefType(), typeof(global::UnityEngine.Mesh), typeof(int), typeof(int) }, null), (Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("RenderMeshPrimitives", global::System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::UnityEngine.RenderParams).MakeByRefType(), typeof(global::UnityEngine.Mesh), typeof(int), typeof(int) }, null), (Delegate)value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.UnityEngine.Graphics.hook_RenderMeshPrimitives>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("RenderMeshPrimitives", global::System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::UnityEngine.RenderParams).MakeByRefType(), typeof(global::UnityEngine.Mesh), typeof(int), typeof(int) }, null), (Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("RenderMeshPrimitives", global::System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::UnityEngine.RenderParams).MakeByRefType(), typeof(global::UnityEngine.Mesh), typeof(int), typeof(int) }, null), (Delegate)value);
             }
         }
         /// <summary>
@@ -54,11 +54,11 @@ namespace IL.UnityEngine
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.UnityEngine.Graphics.hook_RenderPrimitives>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("RenderPrimitives", global::System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::UnityEngine.RenderParams).MakeByRefType(), typeof(MeshTopology), typeof(int), typeof(int) }, null), (Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("RenderPrimitives", global::System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::UnityEngine.RenderParams).MakeByRefType(), typeof(MeshTopology), typeof(int), typeof(int) }, null), (Delegate)value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.UnityEngine.Graphics.hook_RenderPrimitives>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("RenderPrimitives", global::System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::UnityEngine.RenderParams).MakeByRefType(), typeof(MeshTopology), typeof(int), typeof(int) }, null), (Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("RenderPrimitives", global::System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::UnityEngine.RenderParams).MakeByRefType(), typeof(MeshTopology), typeof(int), typeof(int) }, null), (Delegate)value);
             }
         }
         /// <summary>
@@ -69,11 +69,11 @@ namespace IL.UnityEngine
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.UnityEngine.Graphics.hook_RenderPrimitivesIndexed>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("RenderPrimitivesIndexed", global::System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::UnityEngine.RenderParams).MakeByRefType(), typeof(MeshTopology), typeof(global::UnityEngine.GraphicsBuffer), typeof(int), typeof(int), typeof(int) }, null), (Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("RenderPrimitivesIndexed", global::System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::UnityEngine.RenderParams).MakeByRefType(), typeof(MeshTopology), typeof(global::UnityEngine.GraphicsBuffer), typeof(int), typeof(int), typeof(int) }, null), (Delegate)value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.UnityEngine.Graphics.hook_RenderPrimitivesIndexed>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("RenderPrimitivesIndexed", global::System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::UnityEngine.RenderParams).MakeByRefType(), typeof(MeshTopology), typeof(global::UnityEngine.GraphicsBuffer), typeof(int), typeof(int), typeof(int) }, null), (Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("RenderPrimitivesIndexed", global::System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::UnityEngine.RenderParams).MakeByRefType(), typeof(MeshTopology), typeof(global::UnityEngine.GraphicsBuffer), typeof(int), typeof(int), typeof(int) }, null), (Delegate)value);
             }
         }
         /// <summary>
@@ -84,11 +84,11 @@ namespace IL.UnityEngine
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.UnityEngine.Graphics.hook_RenderPrimitivesIndirect>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("RenderPrimitivesIndirect", global::System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::UnityEngine.RenderParams).MakeByRefType(), typeof(MeshTopology), typeof(global::UnityEngine.GraphicsBuffer), typeof(int), typeof(int) }, null), (Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("RenderPrimitivesIndirect", global::System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::UnityEngine.RenderParams).MakeByRefType(), typeof(MeshTopology), typeof(global::UnityEngine.GraphicsBuffer), typeof(int), typeof(int) }, null), (Delegate)value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.UnityEngine.Graphics.hook_RenderPrimitivesIndirect>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("RenderPrimitivesIndirect", global::System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::UnityEngine.RenderParams).MakeByRefType(), typeof(MeshTopology), typeof(global::UnityEngine.GraphicsBuffer), typeof(int), typeof(int) }, null), (Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("RenderPrimitivesIndirect", global::System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::UnityEngine.RenderParams).MakeByRefType(), typeof(MeshTopology), typeof(global::UnityEngine.GraphicsBuffer), typeof(int), typeof(int) }, null), (Delegate)value);
             }
         }
         /// <summary>
@@ -99,11 +99,11 @@ namespace IL.UnityEngine
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.UnityEngine.Graphics.hook_RenderPrimitivesIndexedIndirect>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("RenderPrimitivesIndexedIndirect", global::System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::UnityEngine.RenderParams).MakeByRefType(), typeof(MeshTopology), typeof(global::UnityEngine.GraphicsBuffer), typeof(global::UnityEngine.GraphicsBuffer), typeof(int), typeof(int) }, null), (Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("RenderPrimitivesIndexedIndirect", global::System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::UnityEngine.RenderParams).MakeByRefType(), typeof(MeshTopology), typeof(global::UnityEngine.GraphicsBuffer), typeof(global::UnityEngine.GraphicsBuffer), typeof(int), typeof(int) }, null), (Delegate)value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.UnityEngine.Graphics.hook_RenderPrimitivesIndexedIndirect>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("RenderPrimitivesIndexedIndirect", global::System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::UnityEngine.RenderParams).MakeByRefType(), typeof(MeshTopology), typeof(global::UnityEngine.GraphicsBuffer), typeof(global::UnityEngine.GraphicsBuffer), typeof(int), typeof(int) }, null), (Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("RenderPrimitivesIndexedIndirect", global::System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::UnityEngine.RenderParams).MakeByRefType(), typeof(MeshTopology), typeof(global::UnityEngine.GraphicsBuffer), typeof(global::UnityEngine.GraphicsBuffer), typeof(int), typeof(int) }, null), (Delegate)value);
             }
         }
         /// <summary>
@@ -115,11 +115,11 @@ namespace IL.UnityEngine
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.UnityEngine.Graphics.hook_DrawMeshNow_Mesh_Vector3_Quaternion_int>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("DrawMeshNow", global::System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::UnityEngine.Mesh), typeof(global::UnityEngine.Vector3), typeof(global::UnityEngine.Quaternion), typeof(int) }, null), (Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("DrawMeshNow", global::System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::UnityEngine.Mesh), typeof(global::UnityEngine.Vector3), typeof(global::UnityEngine.Quaternion), typeof(int) }, null), (Delegate)value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.UnityEngine.Graphics.hook_DrawMeshNow_Mesh_Vector3_Quaternion_int>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("DrawMeshNow", global::System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::UnityEngine.Mesh), typeof(global::UnityEngine.Vector3), typeof(global::UnityEngine.Quaternion), typeof(int) }, null), (Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("DrawMeshNow", global::System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::UnityEngine.Mesh), typeof(global::UnityEngine.Vector3), typeof(global::UnityEngine.Quaternion), typeof(int) }, null), (Delegate)value);
             }
         }
         /// <summary>
@@ -130,11 +130,11 @@ namespace IL.UnityEngine
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.UnityEngine.Graphics.hook_DrawMeshNow_Mesh_Matrix4x4_int>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("DrawMeshNow", global::System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::UnityEngine.Mesh), typeof(Matrix4x4), typeof(int) }, null), (Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("DrawMeshNow", global::System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::UnityEngine.Mesh), typeof(Matrix4x4), typeof(int) }, null), (Delegate)value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.UnityEngine.Graphics.hook_DrawMeshNow_Mesh_Matrix4x4_int>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("DrawMeshNow", global::System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::UnityEngine.Mesh), typeof(Matrix4x4), typeof(int) }, null), (Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("DrawMeshNow", global::System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::UnityEngine.Mesh), typeof(Matrix4x4), typeof(int) }, null), (Delegate)value);
             }
         }
         /// <summary>
@@ -145,11 +145,11 @@ namespace IL.UnityEngine
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.UnityEngine.Graphics.hook_DrawMeshNow_Mesh_Vector3_Quaternion>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("DrawMeshNow", global::System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::UnityEngine.Mesh), typeof(global::UnityEngine.Vector3), typeof(global::UnityEngine.Quaternion) }, null), (Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("DrawMeshNow", global::System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::UnityEngine.Mesh), typeof(global::UnityEngine.Vector3), typeof(global::UnityEngine.Quaternion) }, null), (Delegate)value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.UnityEngine.Graphics.hook_DrawMeshNow_Mesh_Vector3_Quaternion>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("DrawMeshNow", global::System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::UnityEngine.Mesh), typeof(global::UnityEngine.Vector3), typeof(global::UnityEngine.Quaternion) }, null), (Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("DrawMeshNow", global::System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::UnityEngine.Mesh), typeof(global::UnityEngine.Vector3), typeof(global::UnityEngine.Quaternion) }, null), (Delegate)value);
             }
         }
         /// <summary>
@@ -159,11 +159,11 @@ namespace IL.UnityEngine
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.UnityEngine.Graphics.hook_DrawMeshNow_Mesh_Matrix4x4>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("DrawMeshNow", global::System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::UnityEngine.Mesh), typeof(Matrix4x4) }, null), (Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("DrawMeshNow", global::System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::UnityEngine.Mesh), typeof(Matrix4x4) }, null), (Delegate)value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.UnityEngine.Graphics.hook_DrawMeshNow_Mesh_Matrix4x4>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("DrawMeshNow", global::System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::UnityEngine.Mesh), typeof(Matrix4x4) }, null), (Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("DrawMeshNow", global::System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::UnityEngine.Mesh), typeof(Matrix4x4) }, null), (Delegate)value);
             }
         }
         /// <summary>
@@ -175,11 +175,11 @@ namespace IL.UnityEngine
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.UnityEngine.Graphics.hook_DrawMesh_Mesh_Vector3_Quaternion_Material_int_Camera_int_MaterialPropertyBlock_bool_bool_bool>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("DrawMesh", global::System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::UnityEngine.Mesh), typeof(global::UnityEngine.Vector3), typeof(global::UnityEngine.Quaternion), typeof(global::UnityEngine.Material), typeof(int), typeof(global::UnityEngine.Camera), typeof(int), typeof(MaterialPropertyBlock), typeof(bool), typeof(bool), typeof(bool) }, null), (Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("DrawMesh", global::System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::UnityEngine.Mesh), typeof(global::UnityEngine.Vector3), typeof(global::UnityEngine.Quaternion), typeof(global::UnityEngine.Material), typeof(int), typeof(global::UnityEngine.Camera), typeof(int), typeof(MaterialPropertyBlock), typeof(bool), typeof(bool), typeof(bool) }, null), (Delegate)value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.UnityEngine.Graphics.hook_DrawMesh_Mesh_Vector3_Quaternion_Material_int_Camera_int_MaterialPropertyBlock_bool_bool_bool>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("DrawMesh", global::System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::UnityEngine.Mesh), typeof(global::UnityEngine.Vector3), typeof(global::UnityEngine.Quaternion), typeof(global::UnityEngine.Material), typeof(int), typeof(global::UnityEngine.Camera), typeof(int), typeof(MaterialPropertyBlock), typeof(bool), typeof(bool), typeof(bool) }, null), (Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("DrawMesh", global::System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::UnityEngine.Mesh), typeof(global::UnityEngine.Vector3), typeof(global::UnityEngine.Quaternion), typeof(global::UnityEngine.Material), typeof(int), typeof(global::UnityEngine.Camera), typeof(int), typeof(MaterialPropertyBlock), typeof(bool), typeof(bool), typeof(bool) }, null), (Delegate)value);
             }
         }
         /// <summary>
@@ -190,11 +190,11 @@ namespace IL.UnityEngine
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.UnityEngine.Graphics.hook_DrawMesh_Mesh_Vector3_Quaternion_Material_int_Camera_int_MaterialPropertyBlock_ShadowCastingMode_bool_Transform_bool>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("DrawMesh", global::System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::UnityEngine.Mesh), typeof(global::UnityEngine.Vector3), typeof(global::UnityEngine.Quaternion), typeof(global::UnityEngine.Material), typeof(int), typeof(global::UnityEngine.Camera), typeof(int), typeof(MaterialPropertyBlock), typeof(global::UnityEngine.Rendering.ShadowCastingMode), typeof(bool), typeof(global::UnityEngine.Transform), typeof(bool) }, null), (Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("DrawMesh", global::System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::UnityEngine.Mesh), typeof(global::UnityEngine.Vector3), typeof(global::UnityEngine.Quaternion), typeof(global::UnityEngine.Material), typeof(int), typeof(global::UnityEngine.Camera), typeof(int), typeof(MaterialPropertyBlock), typeof(global::UnityEngine.Rendering.ShadowCastingMode), typeof(bool), typeof(global::UnityEngine.Transform), typeof(bool) }, null), (Delegate)value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.UnityEngine.Graphics.hook_DrawMesh_Mesh_Vector3_Quaternion_Material_int_Camera_int_MaterialPropertyBlock_ShadowCastingMode_bool_Transform_bool>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("DrawMesh", global::System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::UnityEngine.Mesh), typeof(global::UnityEngine.Vector3), typeof(global::UnityEngine.Quaternion), typeof(global::UnityEngine.Material), typeof(int), typeof(global::UnityEngine.Camera), typeof(int), typeof(MaterialPropertyBlock), typeof(global::UnityEngine.Rendering.ShadowCastingMode), typeof(bool), typeof(global::UnityEngine.Transform), typeof(bool) }, null), (Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("DrawMesh", global::System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::UnityEngine.Mesh), typeof(global::UnityEngine.Vector3), typeof(global::UnityEngine.Quaternion), typeof(global::UnityEngine.Material), typeof(int), typeof(global::UnityEngine.Camera), typeof(int), typeof(MaterialPropertyBlock), typeof(global::UnityEngine.Rendering.ShadowCastingMode), typeof(bool), typeof(global::UnityEngine.Transform), typeof(bool) }, null), (Delegate)value);
             }
         }
         /// <summary>
@@ -205,11 +205,11 @@ namespace IL.UnityEngine
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.UnityEngine.Graphics.hook_DrawMesh_Mesh_Matrix4x4_Material_int_Camera_int_MaterialPropertyBlock_bool_bool_bool>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("DrawMesh", global::System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::UnityEngine.Mesh), typeof(Matrix4x4), typeof(global::UnityEngine.Material), typeof(int), typeof(global::UnityEngine.Camera), typeof(int), typeof(MaterialPropertyBlock), typeof(bool), typeof(bool), typeof(bool) }, null), (Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("DrawMesh", global::System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::UnityEngine.Mesh), typeof(Matrix4x4), typeof(global::UnityEngine.Material), typeof(int), typeof(global::UnityEngine.Camera), typeof(int), typeof(MaterialPropertyBlock), typeof(bool), typeof(bool), typeof(bool) }, null), (Delegate)value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.UnityEngine.Graphics.hook_DrawMesh_Mesh_Matrix4x4_Material_int_Camera_int_MaterialPropertyBlock_bool_bool_bool>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("DrawMesh", global::System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::UnityEngine.Mesh), typeof(Matrix4x4), typeof(global::UnityEngine.Material), typeof(int), typeof(global::UnityEngine.Camera), typeof(int), typeof(MaterialPropertyBlock), typeof(bool), typeof(bool), typeof(bool) }, null), (Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("DrawMesh", global::System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::UnityEngine.Mesh), typeof(Matrix4x4), typeof(global::UnityEngine.Material), typeof(int), typeof(global::UnityEngine.Camera), typeof(int), typeof(MaterialPropertyBlock), typeof(bool), typeof(bool), typeof(bool) }, null), (Delegate)value);
             }
         }
         /// <summary>
@@ -220,11 +220,11 @@ namespace IL.UnityEngine
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.UnityEngine.Graphics.hook_DrawMesh_Mesh_Matrix4x4_Material_int_Camera_int_MaterialPropertyBlock_ShadowCastingMode_bool_Transform_LightProbeUsage_LightProbeProxyVolume>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("DrawMesh", global::System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::UnityEngine.Mesh), typeof(Matrix4x4), typeof(global::UnityEngine.Material), typeof(int), typeof(global::UnityEngine.Camera), typeof(int), typeof(MaterialPropertyBlock), typeof(global::UnityEngine.Rendering.ShadowCastingMode), typeof(bool), typeof(global::UnityEngine.Transform), typeof(global::UnityEngine.Rendering.LightProbeUsage), typeof(global::UnityEngine.LightProbeProxyVolume) }, null), (Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("DrawMesh", global::System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::UnityEngine.Mesh), typeof(Matrix4x4), typeof(global::UnityEngine.Material), typeof(int), typeof(global::UnityEngine.Camera), typeof(int), typeof(MaterialPropertyBlock), typeof(global::UnityEngine.Rendering.ShadowCastingMode), typeof(bool), typeof(global::UnityEngine.Transform), typeof(global::UnityEngine.Rendering.LightProbeUsage), typeof(global::UnityEngine.LightProbeProxyVolume) }, null), (Delegate)value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.UnityEngine.Graphics.hook_DrawMesh_Mesh_Matrix4x4_Material_int_Camera_int_MaterialPropertyBlock_ShadowCastingMode_bool_Transform_LightProbeUsage_LightProbeProxyVolume>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("DrawMesh", global::System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::UnityEngine.Mesh), typeof(Matrix4x4), typeof(global::UnityEngine.Material), typeof(int), typeof(global::UnityEngine.Camera), typeof(int), typeof(MaterialPropertyBlock), typeof(global::UnityEngine.Rendering.ShadowCastingMode), typeof(bool), typeof(global::UnityEngine.Transform), typeof(global::UnityEngine.Rendering.LightProbeUsage), typeof(global::UnityEngine.LightProbeProxyVolume) }, null), (Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("DrawMesh", global::System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::UnityEngine.Mesh), typeof(Matrix4x4), typeof(global::UnityEngine.Material), typeof(int), typeof(global::UnityEngine.Camera), typeof(int), typeof(MaterialPropertyBlock), typeof(global::UnityEngine.Rendering.ShadowCastingMode), typeof(bool), typeof(global::UnityEngine.Transform), typeof(global::UnityEngine.Rendering.LightProbeUsage), typeof(global::UnityEngine.LightProbeProxyVolume) }, null), (Delegate)value);
             }
         }
         /// <summary>
@@ -235,11 +235,11 @@ namespace IL.UnityEngine
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.UnityEngine.Graphics.hook_DrawMeshInstanced_Mesh_int_Material_Matrix4x4Array_int_MaterialPropertyBlock_ShadowCastingMode_bool_int_Camera_LightProbeUsage_LightProbeProxyVolume>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("DrawMeshInstanced", global::System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::UnityEngine.Mesh), typeof(int), typeof(global::UnityEngine.Material), typeof(Matrix4x4[]), typeof(int), typeof(MaterialPropertyBlock), typeof(global::UnityEngine.Rendering.ShadowCastingMode), typeof(bool), typeof(int), typeof(global::UnityEngine.Camera), typeof(global::UnityEngine.Rendering.LightProbeUsage), typeof(global::UnityEngine.LightProbeProxyVolume) }, null), (Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("DrawMeshInstanced", global::System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::UnityEngine.Mesh), typeof(int), typeof(global::UnityEngine.Material), typeof(Matrix4x4[]), typeof(int), typeof(MaterialPropertyBlock), typeof(global::UnityEngine.Rendering.ShadowCastingMode), typeof(bool), typeof(int), typeof(global::UnityEngine.Camera), typeof(global::UnityEngine.Rendering.LightProbeUsage), typeof(global::UnityEngine.LightProbeProxyVolume) }, null), (Delegate)value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.UnityEngine.Graphics.hook_DrawMeshInstanced_Mesh_int_Material_Matrix4x4Array_int_MaterialPropertyBlock_ShadowCastingMode_bool_int_Camera_LightProbeUsage_LightProbeProxyVolume>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("DrawMeshInstanced", global::System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::UnityEngine.Mesh), typeof(int), typeof(global::UnityEngine.Material), typeof(Matrix4x4[]), typeof(int), typeof(MaterialPropertyBlock), typeof(global::UnityEngine.Rendering.ShadowCastingMode), typeof(bool), typeof(int), typeof(global::UnityEngine.Camera), typeof(global::UnityEngine.Rendering.LightProbeUsage), typeof(global::UnityEngine.LightProbeProxyVolume) }, null), (Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("DrawMeshInstanced", global::System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::UnityEngine.Mesh), typeof(int), typeof(global::UnityEngine.Material), typeof(Matrix4x4[]), typeof(int), typeof(MaterialPropertyBlock), typeof(global::UnityEngine.Rendering.ShadowCastingMode), typeof(bool), typeof(int), typeof(global::UnityEngine.Camera), typeof(global::UnityEngine.Rendering.LightProbeUsage), typeof(global::UnityEngine.LightProbeProxyVolume) }, null), (Delegate)value);
             }
         }
         /// <summary>
@@ -251,11 +251,11 @@ namespace IL.UnityEngine
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.UnityEngine.Graphics.hook_DrawMeshInstanced_Mesh_int_Material_List1_MaterialPropertyBlock_ShadowCastingMode_bool_int_Camera_LightProbeUsage_LightProbeProxyVolume>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("DrawMeshInstanced", global::System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::UnityEngine.Mesh), typeof(int), typeof(global::UnityEngine.Material), typeof(global::System.Collections.Generic.List<Matrix4x4>), typeof(MaterialPropertyBlock), typeof(global::UnityEngine.Rendering.ShadowCastingMode), typeof(bool), typeof(int), typeof(global::UnityEngine.Camera), typeof(global::UnityEngine.Rendering.LightProbeUsage), typeof(global::UnityEngine.LightProbeProxyVolume) }, null), (Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("DrawMeshInstanced", global::System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::UnityEngine.Mesh), typeof(int), typeof(global::UnityEngine.Material), typeof(global::System.Collections.Generic.List<Matrix4x4>), typeof(MaterialPropertyBlock), typeof(global::UnityEngine.Rendering.ShadowCastingMode), typeof(bool), typeof(int), typeof(global::UnityEngine.Camera), typeof(global::UnityEngine.Rendering.LightProbeUsage), typeof(global::UnityEngine.LightProbeProxyVolume) }, null), (Delegate)value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.UnityEngine.Graphics.hook_DrawMeshInstanced_Mesh_int_Material_List1_MaterialPropertyBlock_ShadowCastingMode_bool_int_Camera_LightProbeUsage_LightProbeProxyVolume>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("DrawMeshInstanced", global::System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::UnityEngine.Mesh), typeof(int), typeof(global::UnityEngine.Material), typeof(global::System.Collections.Generic.List<Matrix4x4>), typeof(MaterialPropertyBlock), typeof(global::UnityEngine.Rendering.ShadowCastingMode), typeof(bool), typeof(int), typeof(global::UnityEngine.Camera), typeof(global::UnityEngine.Rendering.LightProbeUsage), typeof(global::UnityEngine.LightProbeProxyVolume) }, null), (Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("DrawMeshInstanced", global::System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::UnityEngine.Mesh), typeof(int), typeof(global::UnityEngine.Material), typeof(global::System.Collections.Generic.List<Matrix4x4>), typeof(MaterialPropertyBlock), typeof(global::UnityEngine.Rendering.ShadowCastingMode), typeof(bool), typeof(int), typeof(global::UnityEngine.Camera), typeof(global::UnityEngine.Rendering.LightProbeUsage), typeof(global::UnityEngine.LightProbeProxyVolume) }, null), (Delegate)value);
             }
         }
         /// <summary>
@@ -267,11 +267,11 @@ namespace IL.UnityEngine
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.UnityEngine.Graphics.hook_DrawMeshInstancedProcedural>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("DrawMeshInstancedProcedural", global::System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::UnityEngine.Mesh), typeof(int), typeof(global::UnityEngine.Material), typeof(global::UnityEngine.Bounds), typeof(int), typeof(MaterialPropertyBlock), typeof(global::UnityEngine.Rendering.ShadowCastingMode), typeof(bool), typeof(int), typeof(global::UnityEngine.Camera), typeof(global::UnityEngine.Rendering.LightProbeUsage), typeof(global::UnityEngine.LightProbeProxyVolume) }, null), (Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("DrawMeshInstancedProcedural", global::System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::UnityEngine.Mesh), typeof(int), typeof(global::UnityEngine.Material), typeof(global::UnityEngine.Bounds), typeof(int), typeof(MaterialPropertyBlock), typeof(global::UnityEngine.Rendering.ShadowCastingMode), typeof(bool), typeof(int), typeof(global::UnityEngine.Camera), typeof(global::UnityEngine.Rendering.LightProbeUsage), typeof(global::UnityEngine.LightProbeProxyVolume) }, null), (Delegate)value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.UnityEngine.Graphics.hook_DrawMeshInstancedProcedural>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("DrawMeshInstancedProcedural", global::System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::UnityEngine.Mesh), typeof(int), typeof(global::UnityEngine.Material), typeof(global::UnityEngine.Bounds), typeof(int), typeof(MaterialPropertyBlock), typeof(global::UnityEngine.Rendering.ShadowCastingMode), typeof(bool), typeof(int), typeof(global::UnityEngine.Camera), typeof(global::UnityEngine.Rendering.LightProbeUsage), typeof(global::UnityEngine.LightProbeProxyVolume) }, null), (Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("DrawMeshInstancedProcedural", global::System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::UnityEngine.Mesh), typeof(int), typeof(global::UnityEngine.Material), typeof(global::UnityEngine.Bounds), typeof(int), typeof(MaterialPropertyBlock), typeof(global::UnityEngine.Rendering.ShadowCastingMode), typeof(bool), typeof(int), typeof(global::UnityEngine.Camera), typeof(global::UnityEngine.Rendering.LightProbeUsage), typeof(global::UnityEngine.LightProbeProxyVolume) }, null), (Delegate)value);
             }
         }
     }

@@ -1,4 +1,3 @@
-[assembly: System.Reflection.AssemblyVersion("0.0.0.0")]
 
 namespace IL.UnityEngine
 {
@@ -32,7 +31,7 @@ namespace IL.UnityEngine
                 // The type argument is the hook type named for the same overload as this event.
                 // Keep it, the event name and the type array in step when the parameter list
                 // changes.
-                HookEndpointManager.Modify<OnGraphics.hook_DrawMeshInstancedIndirect_Mesh_int_Material_Bounds_GraphicsBuffer_int_MaterialPropertyBlock_ShadowCastingMode_bool_int_Camera_LightProbeUsage>(target, value);
+                HookEndpointManager.Modify(target, value);
             }
             remove
             {
@@ -43,7 +42,7 @@ namespace IL.UnityEngine
                     new Type[] { typeof(UE.Mesh), typeof(int), typeof(UE.Material), typeof(UE.Bounds), typeof(UE.GraphicsBuffer), typeof(int), typeof(UE.MaterialPropertyBlock), typeof(UERendering.ShadowCastingMode), typeof(bool), typeof(int), typeof(UE.Camera), typeof(UERendering.LightProbeUsage) }, null);
                 // value is the manipulator handed to the event's remove. Unmodify receives the
                 // same target and hook type as Modify did in add.
-                HookEndpointManager.Unmodify<OnGraphics.hook_DrawMeshInstancedIndirect_Mesh_int_Material_Bounds_GraphicsBuffer_int_MaterialPropertyBlock_ShadowCastingMode_bool_int_Camera_LightProbeUsage>(target, value);
+                HookEndpointManager.Unmodify(target, value);
             }
         }
 
@@ -58,13 +57,13 @@ namespace IL.UnityEngine
             {
                 MethodBase target = typeof(UE.Graphics).GetMethod("DrawTexture", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null,
                     new Type[] { typeof(UE.Rect), typeof(UE.Texture), typeof(UE.Rect), typeof(int), typeof(int), typeof(int), typeof(int), typeof(UE.Color), typeof(UE.Material) }, null);
-                HookEndpointManager.Modify<OnGraphics.hook_DrawTexture_Rect_Texture_Rect_int_int_int_int_Color_Material>(target, value);
+                HookEndpointManager.Modify(target, value);
             }
             remove
             {
                 MethodBase target = typeof(UE.Graphics).GetMethod("DrawTexture", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null,
                     new Type[] { typeof(UE.Rect), typeof(UE.Texture), typeof(UE.Rect), typeof(int), typeof(int), typeof(int), typeof(int), typeof(UE.Color), typeof(UE.Material) }, null);
-                HookEndpointManager.Unmodify<OnGraphics.hook_DrawTexture_Rect_Texture_Rect_int_int_int_int_Color_Material>(target, value);
+                HookEndpointManager.Unmodify(target, value);
             }
         }
 
@@ -77,13 +76,13 @@ namespace IL.UnityEngine
             {
                 MethodBase target = typeof(UE.Graphics).GetMethod("DrawTexture", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null,
                     new Type[] { typeof(UE.Rect), typeof(UE.Texture), typeof(UE.Rect), typeof(int), typeof(int), typeof(int), typeof(int), typeof(UE.Color) }, null);
-                HookEndpointManager.Modify<OnGraphics.hook_DrawTexture_Rect_Texture_Rect_int_int_int_int_Color>(target, value);
+                HookEndpointManager.Modify(target, value);
             }
             remove
             {
                 MethodBase target = typeof(UE.Graphics).GetMethod("DrawTexture", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null,
                     new Type[] { typeof(UE.Rect), typeof(UE.Texture), typeof(UE.Rect), typeof(int), typeof(int), typeof(int), typeof(int), typeof(UE.Color) }, null);
-                HookEndpointManager.Unmodify<OnGraphics.hook_DrawTexture_Rect_Texture_Rect_int_int_int_int_Color>(target, value);
+                HookEndpointManager.Unmodify(target, value);
             }
         }
 
@@ -96,13 +95,13 @@ namespace IL.UnityEngine
             {
                 MethodBase target = typeof(UE.Graphics).GetMethod("DrawTexture", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null,
                     new Type[] { typeof(UE.Rect), typeof(UE.Texture), typeof(UE.Rect), typeof(int), typeof(int), typeof(int), typeof(int), typeof(UE.Material) }, null);
-                HookEndpointManager.Modify<OnGraphics.hook_DrawTexture_Rect_Texture_Rect_int_int_int_int_Material>(target, value);
+                HookEndpointManager.Modify(target, value);
             }
             remove
             {
                 MethodBase target = typeof(UE.Graphics).GetMethod("DrawTexture", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null,
                     new Type[] { typeof(UE.Rect), typeof(UE.Texture), typeof(UE.Rect), typeof(int), typeof(int), typeof(int), typeof(int), typeof(UE.Material) }, null);
-                HookEndpointManager.Unmodify<OnGraphics.hook_DrawTexture_Rect_Texture_Rect_int_int_int_int_Material>(target, value);
+                HookEndpointManager.Unmodify(target, value);
             }
         }
 
@@ -115,13 +114,13 @@ namespace IL.UnityEngine
             {
                 MethodBase target = typeof(UE.Graphics).GetMethod("DrawTexture", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null,
                     new Type[] { typeof(UE.Rect), typeof(UE.Texture), typeof(UE.Rect), typeof(int), typeof(int), typeof(int), typeof(int) }, null);
-                HookEndpointManager.Modify<OnGraphics.hook_DrawTexture_Rect_Texture_Rect_int_int_int_int>(target, value);
+                HookEndpointManager.Modify(target, value);
             }
             remove
             {
                 MethodBase target = typeof(UE.Graphics).GetMethod("DrawTexture", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null,
                     new Type[] { typeof(UE.Rect), typeof(UE.Texture), typeof(UE.Rect), typeof(int), typeof(int), typeof(int), typeof(int) }, null);
-                HookEndpointManager.Unmodify<OnGraphics.hook_DrawTexture_Rect_Texture_Rect_int_int_int_int>(target, value);
+                HookEndpointManager.Unmodify(target, value);
             }
         }
 
@@ -136,13 +135,13 @@ namespace IL.UnityEngine
             {
                 MethodBase target = typeof(UE.Graphics).GetMethod("DrawTexture", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null,
                     new Type[] { typeof(UE.Rect), typeof(UE.Texture), typeof(int), typeof(int), typeof(int), typeof(int), typeof(UE.Material) }, null);
-                HookEndpointManager.Modify<OnGraphics.hook_DrawTexture_Rect_Texture_int_int_int_int_Material>(target, value);
+                HookEndpointManager.Modify(target, value);
             }
             remove
             {
                 MethodBase target = typeof(UE.Graphics).GetMethod("DrawTexture", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null,
                     new Type[] { typeof(UE.Rect), typeof(UE.Texture), typeof(int), typeof(int), typeof(int), typeof(int), typeof(UE.Material) }, null);
-                HookEndpointManager.Unmodify<OnGraphics.hook_DrawTexture_Rect_Texture_int_int_int_int_Material>(target, value);
+                HookEndpointManager.Unmodify(target, value);
             }
         }
 
@@ -155,13 +154,13 @@ namespace IL.UnityEngine
             {
                 MethodBase target = typeof(UE.Graphics).GetMethod("DrawTexture", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null,
                     new Type[] { typeof(UE.Rect), typeof(UE.Texture), typeof(int), typeof(int), typeof(int), typeof(int) }, null);
-                HookEndpointManager.Modify<OnGraphics.hook_DrawTexture_Rect_Texture_int_int_int_int>(target, value);
+                HookEndpointManager.Modify(target, value);
             }
             remove
             {
                 MethodBase target = typeof(UE.Graphics).GetMethod("DrawTexture", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null,
                     new Type[] { typeof(UE.Rect), typeof(UE.Texture), typeof(int), typeof(int), typeof(int), typeof(int) }, null);
-                HookEndpointManager.Unmodify<OnGraphics.hook_DrawTexture_Rect_Texture_int_int_int_int>(target, value);
+                HookEndpointManager.Unmodify(target, value);
             }
         }
 
@@ -175,13 +174,13 @@ namespace IL.UnityEngine
             {
                 MethodBase target = typeof(UE.Graphics).GetMethod("DrawTexture", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null,
                     new Type[] { typeof(UE.Rect), typeof(UE.Texture), typeof(UE.Material) }, null);
-                HookEndpointManager.Modify<OnGraphics.hook_DrawTexture_Rect_Texture_Material>(target, value);
+                HookEndpointManager.Modify(target, value);
             }
             remove
             {
                 MethodBase target = typeof(UE.Graphics).GetMethod("DrawTexture", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null,
                     new Type[] { typeof(UE.Rect), typeof(UE.Texture), typeof(UE.Material) }, null);
-                HookEndpointManager.Unmodify<OnGraphics.hook_DrawTexture_Rect_Texture_Material>(target, value);
+                HookEndpointManager.Unmodify(target, value);
             }
         }
 
@@ -194,13 +193,13 @@ namespace IL.UnityEngine
             {
                 MethodBase target = typeof(UE.Graphics).GetMethod("DrawTexture", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null,
                     new Type[] { typeof(UE.Rect), typeof(UE.Texture) }, null);
-                HookEndpointManager.Modify<OnGraphics.hook_DrawTexture_Rect_Texture>(target, value);
+                HookEndpointManager.Modify(target, value);
             }
             remove
             {
                 MethodBase target = typeof(UE.Graphics).GetMethod("DrawTexture", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null,
                     new Type[] { typeof(UE.Rect), typeof(UE.Texture) }, null);
-                HookEndpointManager.Unmodify<OnGraphics.hook_DrawTexture_Rect_Texture>(target, value);
+                HookEndpointManager.Unmodify(target, value);
             }
         }
 
@@ -331,13 +330,13 @@ namespace IL.UnityEngine
             {
                 MethodBase target = typeof(UE.Graphics).GetMethod("SetRandomWriteTarget", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null,
                     new Type[] { typeof(int), typeof(UE.ComputeBuffer) }, null);
-                HookEndpointManager.Modify<OnGraphics.hook_SetRandomWriteTarget_int_ComputeBuffer>(target, value);
+                HookEndpointManager.Modify(target, value);
             }
             remove
             {
                 MethodBase target = typeof(UE.Graphics).GetMethod("SetRandomWriteTarget", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null,
                     new Type[] { typeof(int), typeof(UE.ComputeBuffer) }, null);
-                HookEndpointManager.Unmodify<OnGraphics.hook_SetRandomWriteTarget_int_ComputeBuffer>(target, value);
+                HookEndpointManager.Unmodify(target, value);
             }
         }
 
@@ -351,13 +350,13 @@ namespace IL.UnityEngine
             {
                 MethodBase target = typeof(UE.Graphics).GetMethod("SetRandomWriteTarget", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null,
                     new Type[] { typeof(int), typeof(UE.GraphicsBuffer) }, null);
-                HookEndpointManager.Modify<OnGraphics.hook_SetRandomWriteTarget_int_GraphicsBuffer>(target, value);
+                HookEndpointManager.Modify(target, value);
             }
             remove
             {
                 MethodBase target = typeof(UE.Graphics).GetMethod("SetRandomWriteTarget", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null,
                     new Type[] { typeof(int), typeof(UE.GraphicsBuffer) }, null);
-                HookEndpointManager.Unmodify<OnGraphics.hook_SetRandomWriteTarget_int_GraphicsBuffer>(target, value);
+                HookEndpointManager.Unmodify(target, value);
             }
         }
 

@@ -47,20 +47,20 @@ namespace IL.UnityEngine
         {
             // No parameter types are listed here, so only a parameterless routine of this name can
             // match.
-            add { HookEndpointManager.Modify<On.UnityEngine.Graphics.hook_GetPreserveFramebufferAlpha>(FindMethod("GetPreserveFramebufferAlpha"), value); }
-            remove { HookEndpointManager.Unmodify<On.UnityEngine.Graphics.hook_GetPreserveFramebufferAlpha>(FindMethod("GetPreserveFramebufferAlpha"), value); }
+            add { HookEndpointManager.Modify(FindMethod("GetPreserveFramebufferAlpha"), value); }
+            remove { HookEndpointManager.Unmodify(FindMethod("GetPreserveFramebufferAlpha"), value); }
         }
 
         public static event ILContext.Manipulator GetMinOpenGLESVersion
         {
-            add { HookEndpointManager.Modify<On.UnityEngine.Graphics.hook_GetMinOpenGLESVersion>(FindMethod("GetMinOpenGLESVersion"), value); }
-            remove { HookEndpointManager.Unmodify<On.UnityEngine.Graphics.hook_GetMinOpenGLESVersion>(FindMethod("GetMinOpenGLESVersion"), value); }
+            add { HookEndpointManager.Modify(FindMethod("GetMinOpenGLESVersion"), value); }
+            remove { HookEndpointManager.Unmodify(FindMethod("GetMinOpenGLESVersion"), value); }
         }
 
         public static event ILContext.Manipulator ClearRandomWriteTargets
         {
-            add { HookEndpointManager.Modify<On.UnityEngine.Graphics.hook_ClearRandomWriteTargets>(FindMethod("ClearRandomWriteTargets"), value); }
-            remove { HookEndpointManager.Unmodify<On.UnityEngine.Graphics.hook_ClearRandomWriteTargets>(FindMethod("ClearRandomWriteTargets"), value); }
+            add { HookEndpointManager.Modify(FindMethod("ClearRandomWriteTargets"), value); }
+            remove { HookEndpointManager.Unmodify(FindMethod("ClearRandomWriteTargets"), value); }
         }
 
         /// <summary>
@@ -68,8 +68,8 @@ namespace IL.UnityEngine
         /// </summary>
         public static event ILContext.Manipulator Internal_DrawTexture
         {
-            add { HookEndpointManager.Modify<On.UnityEngine.Graphics.hook_Internal_DrawTexture>(FindMethod("Internal_DrawTexture", DrawTextureArgumentsByRef()), value); }
-            remove { HookEndpointManager.Unmodify<On.UnityEngine.Graphics.hook_Internal_DrawTexture>(FindMethod("Internal_DrawTexture", DrawTextureArgumentsByRef()), value); }
+            add { HookEndpointManager.Modify(FindMethod("Internal_DrawTexture", DrawTextureArgumentsByRef()), value); }
+            remove { HookEndpointManager.Unmodify(FindMethod("Internal_DrawTexture", DrawTextureArgumentsByRef()), value); }
         }
 
         /// <summary>
@@ -77,29 +77,29 @@ namespace IL.UnityEngine
         /// </summary>
         public static event ILContext.Manipulator ExecuteCommandBuffer
         {
-            add { HookEndpointManager.Modify<On.UnityEngine.Graphics.hook_ExecuteCommandBuffer>(FindMethod("ExecuteCommandBuffer", typeof(CommandBuffer)), value); }
-            remove { HookEndpointManager.Unmodify<On.UnityEngine.Graphics.hook_ExecuteCommandBuffer>(FindMethod("ExecuteCommandBuffer", typeof(CommandBuffer)), value); }
+            add { HookEndpointManager.Modify(FindMethod("ExecuteCommandBuffer", typeof(CommandBuffer)), value); }
+            remove { HookEndpointManager.Unmodify(FindMethod("ExecuteCommandBuffer", typeof(CommandBuffer)), value); }
         }
 
         public static event ILContext.Manipulator ExecuteCommandBufferAsync
         {
             // Both parameter types are needed. Leaving out ComputeQueueType would not reach this
             // routine.
-            add { HookEndpointManager.Modify<On.UnityEngine.Graphics.hook_ExecuteCommandBufferAsync>(FindMethod("ExecuteCommandBufferAsync", typeof(CommandBuffer), typeof(ComputeQueueType)), value); }
-            remove { HookEndpointManager.Unmodify<On.UnityEngine.Graphics.hook_ExecuteCommandBufferAsync>(FindMethod("ExecuteCommandBufferAsync", typeof(CommandBuffer), typeof(ComputeQueueType)), value); }
+            add { HookEndpointManager.Modify(FindMethod("ExecuteCommandBufferAsync", typeof(CommandBuffer), typeof(ComputeQueueType)), value); }
+            remove { HookEndpointManager.Unmodify(FindMethod("ExecuteCommandBufferAsync", typeof(CommandBuffer), typeof(ComputeQueueType)), value); }
         }
 
         public static event ILContext.Manipulator CheckLoadActionValid
         {
             // The string parameter is part of the signature and must stay in the type list.
-            add { HookEndpointManager.Modify<On.UnityEngine.Graphics.hook_CheckLoadActionValid>(FindMethod("CheckLoadActionValid", typeof(RenderBufferLoadAction), typeof(string)), value); }
-            remove { HookEndpointManager.Unmodify<On.UnityEngine.Graphics.hook_CheckLoadActionValid>(FindMethod("CheckLoadActionValid", typeof(RenderBufferLoadAction), typeof(string)), value); }
+            add { HookEndpointManager.Modify(FindMethod("CheckLoadActionValid", typeof(RenderBufferLoadAction), typeof(string)), value); }
+            remove { HookEndpointManager.Unmodify(FindMethod("CheckLoadActionValid", typeof(RenderBufferLoadAction), typeof(string)), value); }
         }
 
         public static event ILContext.Manipulator CheckStoreActionValid
         {
-            add { HookEndpointManager.Modify<On.UnityEngine.Graphics.hook_CheckStoreActionValid>(FindMethod("CheckStoreActionValid", typeof(RenderBufferStoreAction), typeof(string)), value); }
-            remove { HookEndpointManager.Unmodify<On.UnityEngine.Graphics.hook_CheckStoreActionValid>(FindMethod("CheckStoreActionValid", typeof(RenderBufferStoreAction), typeof(string)), value); }
+            add { HookEndpointManager.Modify(FindMethod("CheckStoreActionValid", typeof(RenderBufferStoreAction), typeof(string)), value); }
+            remove { HookEndpointManager.Unmodify(FindMethod("CheckStoreActionValid", typeof(RenderBufferStoreAction), typeof(string)), value); }
         }
 
         /// <summary>
@@ -185,20 +185,20 @@ namespace IL.UnityEngine
         /// </summary>
         public static event ILContext.Manipulator SetRandomWriteTarget_int_RenderTexture
         {
-            add { HookEndpointManager.Modify<On.UnityEngine.Graphics.hook_SetRandomWriteTarget_int_RenderTexture>(FindMethod("SetRandomWriteTarget", typeof(int), typeof(global::UnityEngine.RenderTexture)), value); }
-            remove { HookEndpointManager.Unmodify<On.UnityEngine.Graphics.hook_SetRandomWriteTarget_int_RenderTexture>(FindMethod("SetRandomWriteTarget", typeof(int), typeof(global::UnityEngine.RenderTexture)), value); }
+            add { HookEndpointManager.Modify(FindMethod("SetRandomWriteTarget", typeof(int), typeof(global::UnityEngine.RenderTexture)), value); }
+            remove { HookEndpointManager.Unmodify(FindMethod("SetRandomWriteTarget", typeof(int), typeof(global::UnityEngine.RenderTexture)), value); }
         }
 
         public static event ILContext.Manipulator SetRandomWriteTarget_int_ComputeBuffer_bool
         {
-            add { HookEndpointManager.Modify<On.UnityEngine.Graphics.hook_SetRandomWriteTarget_int_ComputeBuffer_bool>(FindMethod("SetRandomWriteTarget", typeof(int), typeof(global::UnityEngine.ComputeBuffer), typeof(bool)), value); }
-            remove { HookEndpointManager.Unmodify<On.UnityEngine.Graphics.hook_SetRandomWriteTarget_int_ComputeBuffer_bool>(FindMethod("SetRandomWriteTarget", typeof(int), typeof(global::UnityEngine.ComputeBuffer), typeof(bool)), value); }
+            add { HookEndpointManager.Modify(FindMethod("SetRandomWriteTarget", typeof(int), typeof(global::UnityEngine.ComputeBuffer), typeof(bool)), value); }
+            remove { HookEndpointManager.Unmodify(FindMethod("SetRandomWriteTarget", typeof(int), typeof(global::UnityEngine.ComputeBuffer), typeof(bool)), value); }
         }
 
         public static event ILContext.Manipulator SetRandomWriteTarget_int_GraphicsBuffer_bool
         {
-            add { HookEndpointManager.Modify<On.UnityEngine.Graphics.hook_SetRandomWriteTarget_int_GraphicsBuffer_bool>(FindMethod("SetRandomWriteTarget", typeof(int), typeof(global::UnityEngine.GraphicsBuffer), typeof(bool)), value); }
-            remove { HookEndpointManager.Unmodify<On.UnityEngine.Graphics.hook_SetRandomWriteTarget_int_GraphicsBuffer_bool>(FindMethod("SetRandomWriteTarget", typeof(int), typeof(global::UnityEngine.GraphicsBuffer), typeof(bool)), value); }
+            add { HookEndpointManager.Modify(FindMethod("SetRandomWriteTarget", typeof(int), typeof(global::UnityEngine.GraphicsBuffer), typeof(bool)), value); }
+            remove { HookEndpointManager.Unmodify(FindMethod("SetRandomWriteTarget", typeof(int), typeof(global::UnityEngine.GraphicsBuffer), typeof(bool)), value); }
         }
 
         /// <summary>
@@ -208,20 +208,20 @@ namespace IL.UnityEngine
         /// </summary>
         public static event ILContext.Manipulator CopyTexture_Texture_Texture
         {
-            add { HookEndpointManager.Modify<On.UnityEngine.Graphics.hook_CopyTexture_Texture_Texture>(FindMethod("CopyTexture", typeof(global::UnityEngine.Texture), typeof(global::UnityEngine.Texture)), value); }
-            remove { HookEndpointManager.Unmodify<On.UnityEngine.Graphics.hook_CopyTexture_Texture_Texture>(FindMethod("CopyTexture", typeof(global::UnityEngine.Texture), typeof(global::UnityEngine.Texture)), value); }
+            add { HookEndpointManager.Modify(FindMethod("CopyTexture", typeof(global::UnityEngine.Texture), typeof(global::UnityEngine.Texture)), value); }
+            remove { HookEndpointManager.Unmodify(FindMethod("CopyTexture", typeof(global::UnityEngine.Texture), typeof(global::UnityEngine.Texture)), value); }
         }
 
         public static event ILContext.Manipulator CopyTexture_Texture_int_Texture_int
         {
-            add { HookEndpointManager.Modify<On.UnityEngine.Graphics.hook_CopyTexture_Texture_int_Texture_int>(FindMethod("CopyTexture", typeof(global::UnityEngine.Texture), typeof(int), typeof(global::UnityEngine.Texture), typeof(int)), value); }
-            remove { HookEndpointManager.Unmodify<On.UnityEngine.Graphics.hook_CopyTexture_Texture_int_Texture_int>(FindMethod("CopyTexture", typeof(global::UnityEngine.Texture), typeof(int), typeof(global::UnityEngine.Texture), typeof(int)), value); }
+            add { HookEndpointManager.Modify(FindMethod("CopyTexture", typeof(global::UnityEngine.Texture), typeof(int), typeof(global::UnityEngine.Texture), typeof(int)), value); }
+            remove { HookEndpointManager.Unmodify(FindMethod("CopyTexture", typeof(global::UnityEngine.Texture), typeof(int), typeof(global::UnityEngine.Texture), typeof(int)), value); }
         }
 
         public static event ILContext.Manipulator CopyTexture_Texture_int_int_Texture_int_int
         {
-            add { HookEndpointManager.Modify<On.UnityEngine.Graphics.hook_CopyTexture_Texture_int_int_Texture_int_int>(FindMethod("CopyTexture", typeof(global::UnityEngine.Texture), typeof(int), typeof(int), typeof(global::UnityEngine.Texture), typeof(int), typeof(int)), value); }
-            remove { HookEndpointManager.Unmodify<On.UnityEngine.Graphics.hook_CopyTexture_Texture_int_int_Texture_int_int>(FindMethod("CopyTexture", typeof(global::UnityEngine.Texture), typeof(int), typeof(int), typeof(global::UnityEngine.Texture), typeof(int), typeof(int)), value); }
+            add { HookEndpointManager.Modify(FindMethod("CopyTexture", typeof(global::UnityEngine.Texture), typeof(int), typeof(int), typeof(global::UnityEngine.Texture), typeof(int), typeof(int)), value); }
+            remove { HookEndpointManager.Unmodify(FindMethod("CopyTexture", typeof(global::UnityEngine.Texture), typeof(int), typeof(int), typeof(global::UnityEngine.Texture), typeof(int), typeof(int)), value); }
         }
     }
 }

@@ -14,7 +14,7 @@ namespace IL.UnityEngine
             // AmbiguousMatchException. The type array picks one overload by its parameter types in
             // declaration order: a Texture, six ints, a second Texture, then four ints. Adding,
             // dropping or reordering an entry selects a different overload or none.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.UnityEngine.Graphics.hook_CopyTexture_Texture_int_int_int_int_int_int_Texture_int_int_int_int>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("CopyTexture", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("CopyTexture", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{
 typeof(global::UnityEngine.Texture),
 typeof(int),
 typeof(int),
@@ -30,7 +30,7 @@ typeof(int)}, null), value);
             // The method is looked up again here, not cached from add, so add and remove each
             // resolve it on their own. Both must name the same method and the same delegate type
             // for the withdrawal to reach the change that add made.
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.UnityEngine.Graphics.hook_CopyTexture_Texture_int_int_int_int_int_int_Texture_int_int_int_int>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("CopyTexture", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("CopyTexture", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{
 typeof(global::UnityEngine.Texture),
 typeof(int),
 typeof(int),
@@ -50,10 +50,10 @@ typeof(int)}, null), value);
         /// calls that bind to this signature, not the Texture or int-taking CopyTexture overloads.
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator CopyTexture_GraphicsTexture_GraphicsTexture {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.UnityEngine.Graphics.hook_CopyTexture_GraphicsTexture_GraphicsTexture>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("CopyTexture", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("CopyTexture", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{
 typeof(global::UnityEngine.Rendering.GraphicsTexture),
 typeof(global::UnityEngine.Rendering.GraphicsTexture)}, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.UnityEngine.Graphics.hook_CopyTexture_GraphicsTexture_GraphicsTexture>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("CopyTexture", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("CopyTexture", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{
 typeof(global::UnityEngine.Rendering.GraphicsTexture),
 typeof(global::UnityEngine.Rendering.GraphicsTexture)}, null), value);
         }
@@ -63,12 +63,12 @@ typeof(global::UnityEngine.Rendering.GraphicsTexture)}, null), value);
         /// only by one int per texture, so the number of int entries decides which is hooked.
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator CopyTexture_GraphicsTexture_int_GraphicsTexture_int {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.UnityEngine.Graphics.hook_CopyTexture_GraphicsTexture_int_GraphicsTexture_int>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("CopyTexture", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("CopyTexture", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{
 typeof(global::UnityEngine.Rendering.GraphicsTexture),
 typeof(int),
 typeof(global::UnityEngine.Rendering.GraphicsTexture),
 typeof(int)}, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.UnityEngine.Graphics.hook_CopyTexture_GraphicsTexture_int_GraphicsTexture_int>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("CopyTexture", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("CopyTexture", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{
 typeof(global::UnityEngine.Rendering.GraphicsTexture),
 typeof(int),
 typeof(global::UnityEngine.Rendering.GraphicsTexture),
@@ -76,14 +76,14 @@ typeof(int)}, null), value);
         }
         
         public static event MonoMod.Cil.ILContext.Manipulator CopyTexture_GraphicsTexture_int_int_GraphicsTexture_int_int {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.UnityEngine.Graphics.hook_CopyTexture_GraphicsTexture_int_int_GraphicsTexture_int_int>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("CopyTexture", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("CopyTexture", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{
 typeof(global::UnityEngine.Rendering.GraphicsTexture),
 typeof(int),
 typeof(int),
 typeof(global::UnityEngine.Rendering.GraphicsTexture),
 typeof(int),
 typeof(int)}, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.UnityEngine.Graphics.hook_CopyTexture_GraphicsTexture_int_int_GraphicsTexture_int_int>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("CopyTexture", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("CopyTexture", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{
 typeof(global::UnityEngine.Rendering.GraphicsTexture),
 typeof(int),
 typeof(int),
@@ -98,7 +98,7 @@ typeof(int)}, null), value);
         /// handler meant for both must be added to each event.
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator CopyTexture_GraphicsTexture_int_int_int_int_int_int_GraphicsTexture_int_int_int_int {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.UnityEngine.Graphics.hook_CopyTexture_GraphicsTexture_int_int_int_int_int_int_GraphicsTexture_int_int_int_int>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("CopyTexture", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("CopyTexture", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{
 typeof(global::UnityEngine.Rendering.GraphicsTexture),
 typeof(int),
 typeof(int),
@@ -111,7 +111,7 @@ typeof(int),
 typeof(int),
 typeof(int),
 typeof(int)}, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.UnityEngine.Graphics.hook_CopyTexture_GraphicsTexture_int_int_int_int_int_int_GraphicsTexture_int_int_int_int>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("CopyTexture", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("CopyTexture", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{
 typeof(global::UnityEngine.Rendering.GraphicsTexture),
 typeof(int),
 typeof(int),
@@ -132,10 +132,10 @@ typeof(int)}, null), value);
         /// resolve to different methods even though both take two textures.
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator ConvertTexture_Texture_Texture {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.UnityEngine.Graphics.hook_ConvertTexture_Texture_Texture>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("ConvertTexture", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("ConvertTexture", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{
 typeof(global::UnityEngine.Texture),
 typeof(global::UnityEngine.Texture)}, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.UnityEngine.Graphics.hook_ConvertTexture_Texture_Texture>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("ConvertTexture", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("ConvertTexture", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{
 typeof(global::UnityEngine.Texture),
 typeof(global::UnityEngine.Texture)}, null), value);
         }
@@ -145,12 +145,12 @@ typeof(global::UnityEngine.Texture)}, null), value);
         /// Texture in this list finds no ConvertTexture overload.
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator ConvertTexture_Texture_int_Texture_int {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.UnityEngine.Graphics.hook_ConvertTexture_Texture_int_Texture_int>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("ConvertTexture", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("ConvertTexture", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{
 typeof(global::UnityEngine.Texture),
 typeof(int),
 typeof(global::UnityEngine.Texture),
 typeof(int)}, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.UnityEngine.Graphics.hook_ConvertTexture_Texture_int_Texture_int>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("ConvertTexture", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("ConvertTexture", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{
 typeof(global::UnityEngine.Texture),
 typeof(int),
 typeof(global::UnityEngine.Texture),
@@ -158,21 +158,21 @@ typeof(int)}, null), value);
         }
         
         public static event MonoMod.Cil.ILContext.Manipulator ConvertTexture_GraphicsTexture_GraphicsTexture {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.UnityEngine.Graphics.hook_ConvertTexture_GraphicsTexture_GraphicsTexture>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("ConvertTexture", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("ConvertTexture", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{
 typeof(global::UnityEngine.Rendering.GraphicsTexture),
 typeof(global::UnityEngine.Rendering.GraphicsTexture)}, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.UnityEngine.Graphics.hook_ConvertTexture_GraphicsTexture_GraphicsTexture>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("ConvertTexture", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("ConvertTexture", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{
 typeof(global::UnityEngine.Rendering.GraphicsTexture),
 typeof(global::UnityEngine.Rendering.GraphicsTexture)}, null), value);
         }
         
         public static event MonoMod.Cil.ILContext.Manipulator ConvertTexture_GraphicsTexture_int_GraphicsTexture_int {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.UnityEngine.Graphics.hook_ConvertTexture_GraphicsTexture_int_GraphicsTexture_int>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("ConvertTexture", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("ConvertTexture", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{
 typeof(global::UnityEngine.Rendering.GraphicsTexture),
 typeof(int),
 typeof(global::UnityEngine.Rendering.GraphicsTexture),
 typeof(int)}, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.UnityEngine.Graphics.hook_ConvertTexture_GraphicsTexture_int_GraphicsTexture_int>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("ConvertTexture", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("ConvertTexture", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{
 typeof(global::UnityEngine.Rendering.GraphicsTexture),
 typeof(int),
 typeof(global::UnityEngine.Rendering.GraphicsTexture),
@@ -184,9 +184,9 @@ typeof(int)}, null), value);
         /// SynchronisationStage entry tells them apart.
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator CreateAsyncGraphicsFence_SynchronisationStage {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.UnityEngine.Graphics.hook_CreateAsyncGraphicsFence_SynchronisationStage>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("CreateAsyncGraphicsFence", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("CreateAsyncGraphicsFence", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{
 typeof(global::UnityEngine.Rendering.SynchronisationStage)}, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.UnityEngine.Graphics.hook_CreateAsyncGraphicsFence_SynchronisationStage>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("CreateAsyncGraphicsFence", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("CreateAsyncGraphicsFence", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{
 typeof(global::UnityEngine.Rendering.SynchronisationStage)}, null), value);
         }
         
@@ -194,8 +194,8 @@ typeof(global::UnityEngine.Rendering.SynchronisationStage)}, null), value);
             // The empty type array selects the parameterless overload, not the one taking a
             // SynchronisationStage. Passing null here is not the same thing, because GetMethod
             // throws ArgumentNullException for a null type array.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.UnityEngine.Graphics.hook_CreateAsyncGraphicsFence>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("CreateAsyncGraphicsFence", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{}, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.UnityEngine.Graphics.hook_CreateAsyncGraphicsFence>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("CreateAsyncGraphicsFence", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{}, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("CreateAsyncGraphicsFence", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{}, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("CreateAsyncGraphicsFence", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{}, null), value);
         }
         
         /// <summary>
@@ -203,10 +203,10 @@ typeof(global::UnityEngine.Rendering.SynchronisationStage)}, null), value);
         /// hooked. Here that is a GraphicsFenceType followed by SynchronisationStageFlags.
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator CreateGraphicsFence {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.UnityEngine.Graphics.hook_CreateGraphicsFence>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("CreateGraphicsFence", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("CreateGraphicsFence", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{
 typeof(global::UnityEngine.Rendering.GraphicsFenceType),
 typeof(global::UnityEngine.Rendering.SynchronisationStageFlags)}, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.UnityEngine.Graphics.hook_CreateGraphicsFence>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("CreateGraphicsFence", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("CreateGraphicsFence", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{
 typeof(global::UnityEngine.Rendering.GraphicsFenceType),
 typeof(global::UnityEngine.Rendering.SynchronisationStageFlags)}, null), value);
         }
@@ -251,10 +251,10 @@ typeof(global::UnityEngine.GraphicsBuffer)}, null), value);
         /// would send a handler to the wrong method.
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator CopyBuffer {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.UnityEngine.Graphics.hook_CopyBuffer>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("CopyBuffer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("CopyBuffer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{
 typeof(global::UnityEngine.GraphicsBuffer),
 typeof(global::UnityEngine.GraphicsBuffer)}, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.UnityEngine.Graphics.hook_CopyBuffer>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("CopyBuffer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("CopyBuffer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{
 typeof(global::UnityEngine.GraphicsBuffer),
 typeof(global::UnityEngine.GraphicsBuffer)}, null), value);
         }
@@ -265,7 +265,7 @@ typeof(global::UnityEngine.GraphicsBuffer)}, null), value);
         /// silently hook the overload below instead.
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator DrawTexture_Rect_Texture_Rect_int_int_int_int_Color_Material_int {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.UnityEngine.Graphics.hook_DrawTexture_Rect_Texture_Rect_int_int_int_int_Color_Material_int>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("DrawTexture", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("DrawTexture", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{
 typeof(global::UnityEngine.Rect),
 typeof(global::UnityEngine.Texture),
 typeof(global::UnityEngine.Rect),
@@ -276,7 +276,7 @@ typeof(int),
 typeof(global::UnityEngine.Color),
 typeof(global::UnityEngine.Material),
 typeof(int)}, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.UnityEngine.Graphics.hook_DrawTexture_Rect_Texture_Rect_int_int_int_int_Color_Material_int>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("DrawTexture", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("DrawTexture", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{
 typeof(global::UnityEngine.Rect),
 typeof(global::UnityEngine.Texture),
 typeof(global::UnityEngine.Rect),
@@ -290,7 +290,7 @@ typeof(int)}, null), value);
         }
         
         public static event MonoMod.Cil.ILContext.Manipulator DrawTexture_Rect_Texture_Rect_int_int_int_int_Material_int {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.UnityEngine.Graphics.hook_DrawTexture_Rect_Texture_Rect_int_int_int_int_Material_int>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("DrawTexture", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("DrawTexture", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{
 typeof(global::UnityEngine.Rect),
 typeof(global::UnityEngine.Texture),
 typeof(global::UnityEngine.Rect),
@@ -300,7 +300,7 @@ typeof(int),
 typeof(int),
 typeof(global::UnityEngine.Material),
 typeof(int)}, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.UnityEngine.Graphics.hook_DrawTexture_Rect_Texture_Rect_int_int_int_int_Material_int>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("DrawTexture", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("DrawTexture", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{
 typeof(global::UnityEngine.Rect),
 typeof(global::UnityEngine.Texture),
 typeof(global::UnityEngine.Rect),
@@ -318,7 +318,7 @@ typeof(int)}, null), value);
         /// resolve one of the other DrawTexture overloads.
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator DrawTexture_Rect_Texture_int_int_int_int_Material_int {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.UnityEngine.Graphics.hook_DrawTexture_Rect_Texture_int_int_int_int_Material_int>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("DrawTexture", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("DrawTexture", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{
 typeof(global::UnityEngine.Rect),
 typeof(global::UnityEngine.Texture),
 typeof(int),
@@ -327,7 +327,7 @@ typeof(int),
 typeof(int),
 typeof(global::UnityEngine.Material),
 typeof(int)}, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.UnityEngine.Graphics.hook_DrawTexture_Rect_Texture_int_int_int_int_Material_int>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("DrawTexture", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("DrawTexture", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{
 typeof(global::UnityEngine.Rect),
 typeof(global::UnityEngine.Texture),
 typeof(int),
@@ -343,12 +343,12 @@ typeof(int)}, null), value);
         /// is a separate method from the longer ones, so hooking it leaves their IL as it was.
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator DrawTexture_Rect_Texture_Material_int {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.UnityEngine.Graphics.hook_DrawTexture_Rect_Texture_Material_int>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("DrawTexture", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("DrawTexture", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{
 typeof(global::UnityEngine.Rect),
 typeof(global::UnityEngine.Texture),
 typeof(global::UnityEngine.Material),
 typeof(int)}, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.UnityEngine.Graphics.hook_DrawTexture_Rect_Texture_Material_int>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("DrawTexture", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("DrawTexture", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{
 typeof(global::UnityEngine.Rect),
 typeof(global::UnityEngine.Texture),
 typeof(global::UnityEngine.Material),
@@ -361,7 +361,7 @@ typeof(int)}, null), value);
             // lookup would find nothing. Reflection matches the full declared parameter list, so
             // the trailing Nullable<Matrix4x4> must be listed too, whether or not callers pass
             // that argument.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.UnityEngine.Graphics.hook_RenderMesh>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("RenderMesh", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("RenderMesh", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{
 typeof(global::UnityEngine.RenderParams).MakeByRefType(),
 typeof(global::UnityEngine.Mesh),
 typeof(int),
@@ -370,7 +370,7 @@ typeof(global::System.Nullable<global::UnityEngine.Matrix4x4>)}, null), value);
             // This has to repeat the add lookup exactly, including MakeByRefType and the nullable
             // matrix. If the two type lists drift apart, Unmodify is handed a different method, or
             // null, and the IL change made on add stays in place.
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.UnityEngine.Graphics.hook_RenderMesh>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("RenderMesh", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("RenderMesh", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{
 typeof(global::UnityEngine.RenderParams).MakeByRefType(),
 typeof(global::UnityEngine.Mesh),
 typeof(int),
@@ -383,9 +383,9 @@ typeof(global::System.Nullable<global::UnityEngine.Matrix4x4>)}, null), value);
         /// the whole method, whatever type value a caller later passes in.
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator GetCachedRenderInstancedDataLayout {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.UnityEngine.Graphics.hook_GetCachedRenderInstancedDataLayout>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("GetCachedRenderInstancedDataLayout", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("GetCachedRenderInstancedDataLayout", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{
 typeof(global::System.Type)}, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.UnityEngine.Graphics.hook_GetCachedRenderInstancedDataLayout>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("GetCachedRenderInstancedDataLayout", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Graphics).GetMethod("GetCachedRenderInstancedDataLayout", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{
 typeof(global::System.Type)}, null), value);
         }
         

@@ -398,7 +398,7 @@ public static class PhysicsShapeGroup2D
         // The target is found by this exact name string, suffix included, and only among static
         // methods. If the engine's Rotate helper carries a different name or is not static,
         // GetMethod returns null and that null is what reaches Modify.
-        add => HookEndpointManager.Modify<On.UnityEngine.PhysicsShapeGroup2D.hook_cdu>(typeof(global::UnityEngine.PhysicsShapeGroup2D).GetMethod("<AddBox>g__Rotate|28_0", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
+        add => HookEndpointManager.Modify(typeof(global::UnityEngine.PhysicsShapeGroup2D).GetMethod("<AddBox>g__Rotate|28_0", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
         {
             typeof(float),
             typeof(float),
@@ -406,7 +406,7 @@ public static class PhysicsShapeGroup2D
         }, null), (Delegate)value);
         // This must repeat the name string and the static flags used in add exactly. Otherwise it
         // resolves a different method, or null, and the manipulator added above stays attached.
-        remove => HookEndpointManager.Unmodify<On.UnityEngine.PhysicsShapeGroup2D.hook_cdu>(typeof(global::UnityEngine.PhysicsShapeGroup2D).GetMethod("<AddBox>g__Rotate|28_0", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
+        remove => HookEndpointManager.Unmodify(typeof(global::UnityEngine.PhysicsShapeGroup2D).GetMethod("<AddBox>g__Rotate|28_0", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
         {
             typeof(float),
             typeof(float),

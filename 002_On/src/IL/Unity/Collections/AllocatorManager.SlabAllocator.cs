@@ -62,11 +62,11 @@ namespace IL.Unity.Collections {
                 add {
                     // The hook type argument is used as it stands and must stay paired with this
                     // method in both add and remove.
-                    HookEndpointManager.Modify<On.Unity.Collections.AllocatorManager.SlabAllocator.vq>(typeof(global::Unity.Collections.AllocatorManager.SlabAllocator).GetMethod("Try$BurstManaged", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(System.IntPtr), typeof(global::Unity.Collections.AllocatorManager.Block).MakeByRefType() }, null), value);
+                    HookEndpointManager.Modify(typeof(global::Unity.Collections.AllocatorManager.SlabAllocator).GetMethod("Try$BurstManaged", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(System.IntPtr), typeof(global::Unity.Collections.AllocatorManager.Block).MakeByRefType() }, null), value);
                 }
 
                 remove {
-                    HookEndpointManager.Unmodify<On.Unity.Collections.AllocatorManager.SlabAllocator.vq>(typeof(global::Unity.Collections.AllocatorManager.SlabAllocator).GetMethod("Try$BurstManaged", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(System.IntPtr), typeof(global::Unity.Collections.AllocatorManager.Block).MakeByRefType() }, null), value);
+                    HookEndpointManager.Unmodify(typeof(global::Unity.Collections.AllocatorManager.SlabAllocator).GetMethod("Try$BurstManaged", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(System.IntPtr), typeof(global::Unity.Collections.AllocatorManager.Block).MakeByRefType() }, null), value);
                 }
             }
         }

@@ -66,11 +66,11 @@ namespace IL.Unity.Collections {
                 add {
                     // The hook type argument is used as it stands and must stay paired with this
                     // exact method in both add and remove.
-                    HookEndpointManager.Modify<On.Unity.Collections.AllocatorManager.StackAllocator.vl>(typeof(global::Unity.Collections.AllocatorManager.StackAllocator).GetMethod("Try$BurstManaged", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(System.IntPtr), typeof(global::Unity.Collections.AllocatorManager.Block).MakeByRefType() }, null), value);
+                    HookEndpointManager.Modify(typeof(global::Unity.Collections.AllocatorManager.StackAllocator).GetMethod("Try$BurstManaged", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(System.IntPtr), typeof(global::Unity.Collections.AllocatorManager.Block).MakeByRefType() }, null), value);
                 }
 
                 remove {
-                    HookEndpointManager.Unmodify<On.Unity.Collections.AllocatorManager.StackAllocator.vl>(typeof(global::Unity.Collections.AllocatorManager.StackAllocator).GetMethod("Try$BurstManaged", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(System.IntPtr), typeof(global::Unity.Collections.AllocatorManager.Block).MakeByRefType() }, null), value);
+                    HookEndpointManager.Unmodify(typeof(global::Unity.Collections.AllocatorManager.StackAllocator).GetMethod("Try$BurstManaged", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(System.IntPtr), typeof(global::Unity.Collections.AllocatorManager.Block).MakeByRefType() }, null), value);
                 }
             }
         }

@@ -198,18 +198,18 @@ namespace IL.Unity.Collections
         {
             // The name is matched literally, '$' included, and must stay exactly as the member is
             // named.
-            add => HookEndpointManager.Modify<On.Unity.Collections.xxHash3.hook_Hash64LongBurstManaged>(
+            add => HookEndpointManager.Modify(
                 Find("Hash64Long$BurstManaged", typeof(byte*), typeof(byte*), typeof(long), typeof(byte*)), value);
-            remove => HookEndpointManager.Unmodify<On.Unity.Collections.xxHash3.hook_Hash64LongBurstManaged>(
+            remove => HookEndpointManager.Unmodify(
                 Find("Hash64Long$BurstManaged", typeof(byte*), typeof(byte*), typeof(long), typeof(byte*)), value);
         }
 
         public static event ILContext.Manipulator Hash128LongBurstManaged
         {
             // The final parameter is by reference here too, in the same way as Hash128Internal.
-            add => HookEndpointManager.Modify<On.Unity.Collections.xxHash3.hook_Hash128LongBurstManaged>(
+            add => HookEndpointManager.Modify(
                 Find("Hash128Long$BurstManaged", typeof(byte*), typeof(byte*), typeof(long), typeof(byte*), typeof(uint4).MakeByRefType()), value);
-            remove => HookEndpointManager.Unmodify<On.Unity.Collections.xxHash3.hook_Hash128LongBurstManaged>(
+            remove => HookEndpointManager.Unmodify(
                 Find("Hash128Long$BurstManaged", typeof(byte*), typeof(byte*), typeof(long), typeof(byte*), typeof(uint4).MakeByRefType()), value);
         }
 

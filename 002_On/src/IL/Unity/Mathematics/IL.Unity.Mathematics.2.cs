@@ -244,13 +244,13 @@ namespace IL.Unity.Mathematics {
 		/// </summary>
 		public static event ILContext.Manipulator transpose_int4x4 {
 			add {
-				HookEndpointManager.Modify<global::On.Unity.Mathematics.math.hook_transpose_int4x4>(typeof(global::Unity.Mathematics.math).GetMethod("transpose", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+				HookEndpointManager.Modify(typeof(global::Unity.Mathematics.math).GetMethod("transpose", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
 				{
 					typeof(global::Unity.Mathematics.int4x4)
 				}, null), value);
 			}
 			remove {
-				HookEndpointManager.Unmodify<global::On.Unity.Mathematics.math.hook_transpose_int4x4>(typeof(global::Unity.Mathematics.math).GetMethod("transpose", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+				HookEndpointManager.Unmodify(typeof(global::Unity.Mathematics.math).GetMethod("transpose", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
 				{
 					typeof(global::Unity.Mathematics.int4x4)
 				}, null), value);
@@ -319,13 +319,13 @@ namespace IL.Unity.Mathematics {
 		/// </summary>
 		public static event ILContext.Manipulator asint_uint {
 			add {
-				HookEndpointManager.Modify<global::On.Unity.Mathematics.math.hook_asint_uint>(typeof(global::Unity.Mathematics.math).GetMethod("asint", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+				HookEndpointManager.Modify(typeof(global::Unity.Mathematics.math).GetMethod("asint", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
 				{
 					typeof(uint)
 				}, null), value);
 			}
 			remove {
-				HookEndpointManager.Unmodify<global::On.Unity.Mathematics.math.hook_asint_uint>(typeof(global::Unity.Mathematics.math).GetMethod("asint", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+				HookEndpointManager.Unmodify(typeof(global::Unity.Mathematics.math).GetMethod("asint", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
 				{
 					typeof(uint)
 				}, null), value);
@@ -338,13 +338,13 @@ namespace IL.Unity.Mathematics {
 		/// </summary>
 		public static event ILContext.Manipulator asint_uint2 {
 			add {
-				HookEndpointManager.Modify<global::On.Unity.Mathematics.math.hook_asint_uint2>(typeof(global::Unity.Mathematics.math).GetMethod("asint", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+				HookEndpointManager.Modify(typeof(global::Unity.Mathematics.math).GetMethod("asint", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
 				{
 					typeof(global::Unity.Mathematics.uint2)
 				}, null), value);
 			}
 			remove {
-				HookEndpointManager.Unmodify<global::On.Unity.Mathematics.math.hook_asint_uint2>(typeof(global::Unity.Mathematics.math).GetMethod("asint", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+				HookEndpointManager.Unmodify(typeof(global::Unity.Mathematics.math).GetMethod("asint", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
 				{
 					typeof(global::Unity.Mathematics.uint2)
 				}, null), value);
@@ -353,13 +353,13 @@ namespace IL.Unity.Mathematics {
 
 		public static event ILContext.Manipulator asint_uint3 {
 			add {
-				HookEndpointManager.Modify<global::On.Unity.Mathematics.math.hook_asint_uint3>(typeof(global::Unity.Mathematics.math).GetMethod("asint", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+				HookEndpointManager.Modify(typeof(global::Unity.Mathematics.math).GetMethod("asint", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
 				{
 					typeof(global::Unity.Mathematics.uint3)
 				}, null), value);
 			}
 			remove {
-				HookEndpointManager.Unmodify<global::On.Unity.Mathematics.math.hook_asint_uint3>(typeof(global::Unity.Mathematics.math).GetMethod("asint", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+				HookEndpointManager.Unmodify(typeof(global::Unity.Mathematics.math).GetMethod("asint", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
 				{
 					typeof(global::Unity.Mathematics.uint3)
 				}, null), value);
@@ -368,13 +368,13 @@ namespace IL.Unity.Mathematics {
 
 		public static event ILContext.Manipulator asint_uint4 {
 			add {
-				HookEndpointManager.Modify<global::On.Unity.Mathematics.math.hook_asint_uint4>(typeof(global::Unity.Mathematics.math).GetMethod("asint", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+				HookEndpointManager.Modify(typeof(global::Unity.Mathematics.math).GetMethod("asint", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
 				{
 					typeof(global::Unity.Mathematics.uint4)
 				}, null), value);
 			}
 			remove {
-				HookEndpointManager.Unmodify<global::On.Unity.Mathematics.math.hook_asint_uint4>(typeof(global::Unity.Mathematics.math).GetMethod("asint", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+				HookEndpointManager.Unmodify(typeof(global::Unity.Mathematics.math).GetMethod("asint", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
 				{
 					typeof(global::Unity.Mathematics.uint4)
 				}, null), value);
@@ -387,13 +387,13 @@ namespace IL.Unity.Mathematics {
 		/// </summary>
 		public static event ILContext.Manipulator asint_float {
 			add {
-				HookEndpointManager.Modify<global::On.Unity.Mathematics.math.hook_asint_float>(typeof(global::Unity.Mathematics.math).GetMethod("asint", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+				HookEndpointManager.Modify(typeof(global::Unity.Mathematics.math).GetMethod("asint", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
 				{
 					typeof(float)
 				}, null), value);
 			}
 			remove {
-				HookEndpointManager.Unmodify<global::On.Unity.Mathematics.math.hook_asint_float>(typeof(global::Unity.Mathematics.math).GetMethod("asint", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+				HookEndpointManager.Unmodify(typeof(global::Unity.Mathematics.math).GetMethod("asint", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
 				{
 					typeof(float)
 				}, null), value);
@@ -406,13 +406,13 @@ namespace IL.Unity.Mathematics {
 		/// </summary>
 		public static event ILContext.Manipulator asint_float2 {
 			add {
-				HookEndpointManager.Modify<global::On.Unity.Mathematics.math.hook_asint_float2>(typeof(global::Unity.Mathematics.math).GetMethod("asint", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+				HookEndpointManager.Modify(typeof(global::Unity.Mathematics.math).GetMethod("asint", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
 				{
 					typeof(global::Unity.Mathematics.float2)
 				}, null), value);
 			}
 			remove {
-				HookEndpointManager.Unmodify<global::On.Unity.Mathematics.math.hook_asint_float2>(typeof(global::Unity.Mathematics.math).GetMethod("asint", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+				HookEndpointManager.Unmodify(typeof(global::Unity.Mathematics.math).GetMethod("asint", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
 				{
 					typeof(global::Unity.Mathematics.float2)
 				}, null), value);
@@ -421,13 +421,13 @@ namespace IL.Unity.Mathematics {
 
 		public static event ILContext.Manipulator asint_float3 {
 			add {
-				HookEndpointManager.Modify<global::On.Unity.Mathematics.math.hook_asint_float3>(typeof(global::Unity.Mathematics.math).GetMethod("asint", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+				HookEndpointManager.Modify(typeof(global::Unity.Mathematics.math).GetMethod("asint", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
 				{
 					typeof(global::Unity.Mathematics.float3)
 				}, null), value);
 			}
 			remove {
-				HookEndpointManager.Unmodify<global::On.Unity.Mathematics.math.hook_asint_float3>(typeof(global::Unity.Mathematics.math).GetMethod("asint", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+				HookEndpointManager.Unmodify(typeof(global::Unity.Mathematics.math).GetMethod("asint", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
 				{
 					typeof(global::Unity.Mathematics.float3)
 				}, null), value);
@@ -436,13 +436,13 @@ namespace IL.Unity.Mathematics {
 
 		public static event ILContext.Manipulator asint_float4 {
 			add {
-				HookEndpointManager.Modify<global::On.Unity.Mathematics.math.hook_asint_float4>(typeof(global::Unity.Mathematics.math).GetMethod("asint", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+				HookEndpointManager.Modify(typeof(global::Unity.Mathematics.math).GetMethod("asint", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
 				{
 					typeof(global::Unity.Mathematics.float4)
 				}, null), value);
 			}
 			remove {
-				HookEndpointManager.Unmodify<global::On.Unity.Mathematics.math.hook_asint_float4>(typeof(global::Unity.Mathematics.math).GetMethod("asint", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+				HookEndpointManager.Unmodify(typeof(global::Unity.Mathematics.math).GetMethod("asint", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
 				{
 					typeof(global::Unity.Mathematics.float4)
 				}, null), value);
@@ -455,13 +455,13 @@ namespace IL.Unity.Mathematics {
 		/// </summary>
 		public static event ILContext.Manipulator asuint_int {
 			add {
-				HookEndpointManager.Modify<global::On.Unity.Mathematics.math.hook_asuint_int>(typeof(global::Unity.Mathematics.math).GetMethod("asuint", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+				HookEndpointManager.Modify(typeof(global::Unity.Mathematics.math).GetMethod("asuint", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
 				{
 					typeof(int)
 				}, null), value);
 			}
 			remove {
-				HookEndpointManager.Unmodify<global::On.Unity.Mathematics.math.hook_asuint_int>(typeof(global::Unity.Mathematics.math).GetMethod("asuint", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+				HookEndpointManager.Unmodify(typeof(global::Unity.Mathematics.math).GetMethod("asuint", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
 				{
 					typeof(int)
 				}, null), value);
@@ -474,13 +474,13 @@ namespace IL.Unity.Mathematics {
 		/// </summary>
 		public static event ILContext.Manipulator asuint_int2 {
 			add {
-				HookEndpointManager.Modify<global::On.Unity.Mathematics.math.hook_asuint_int2>(typeof(global::Unity.Mathematics.math).GetMethod("asuint", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+				HookEndpointManager.Modify(typeof(global::Unity.Mathematics.math).GetMethod("asuint", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
 				{
 					typeof(global::Unity.Mathematics.int2)
 				}, null), value);
 			}
 			remove {
-				HookEndpointManager.Unmodify<global::On.Unity.Mathematics.math.hook_asuint_int2>(typeof(global::Unity.Mathematics.math).GetMethod("asuint", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+				HookEndpointManager.Unmodify(typeof(global::Unity.Mathematics.math).GetMethod("asuint", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
 				{
 					typeof(global::Unity.Mathematics.int2)
 				}, null), value);
@@ -489,13 +489,13 @@ namespace IL.Unity.Mathematics {
 
 		public static event ILContext.Manipulator asuint_int3 {
 			add {
-				HookEndpointManager.Modify<global::On.Unity.Mathematics.math.hook_asuint_int3>(typeof(global::Unity.Mathematics.math).GetMethod("asuint", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+				HookEndpointManager.Modify(typeof(global::Unity.Mathematics.math).GetMethod("asuint", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
 				{
 					typeof(global::Unity.Mathematics.int3)
 				}, null), value);
 			}
 			remove {
-				HookEndpointManager.Unmodify<global::On.Unity.Mathematics.math.hook_asuint_int3>(typeof(global::Unity.Mathematics.math).GetMethod("asuint", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+				HookEndpointManager.Unmodify(typeof(global::Unity.Mathematics.math).GetMethod("asuint", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
 				{
 					typeof(global::Unity.Mathematics.int3)
 				}, null), value);
@@ -504,13 +504,13 @@ namespace IL.Unity.Mathematics {
 
 		public static event ILContext.Manipulator asuint_int4 {
 			add {
-				HookEndpointManager.Modify<global::On.Unity.Mathematics.math.hook_asuint_int4>(typeof(global::Unity.Mathematics.math).GetMethod("asuint", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+				HookEndpointManager.Modify(typeof(global::Unity.Mathematics.math).GetMethod("asuint", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
 				{
 					typeof(global::Unity.Mathematics.int4)
 				}, null), value);
 			}
 			remove {
-				HookEndpointManager.Unmodify<global::On.Unity.Mathematics.math.hook_asuint_int4>(typeof(global::Unity.Mathematics.math).GetMethod("asuint", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+				HookEndpointManager.Unmodify(typeof(global::Unity.Mathematics.math).GetMethod("asuint", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
 				{
 					typeof(global::Unity.Mathematics.int4)
 				}, null), value);
@@ -523,13 +523,13 @@ namespace IL.Unity.Mathematics {
 		/// </summary>
 		public static event ILContext.Manipulator asuint_float {
 			add {
-				HookEndpointManager.Modify<global::On.Unity.Mathematics.math.hook_asuint_float>(typeof(global::Unity.Mathematics.math).GetMethod("asuint", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+				HookEndpointManager.Modify(typeof(global::Unity.Mathematics.math).GetMethod("asuint", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
 				{
 					typeof(float)
 				}, null), value);
 			}
 			remove {
-				HookEndpointManager.Unmodify<global::On.Unity.Mathematics.math.hook_asuint_float>(typeof(global::Unity.Mathematics.math).GetMethod("asuint", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+				HookEndpointManager.Unmodify(typeof(global::Unity.Mathematics.math).GetMethod("asuint", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
 				{
 					typeof(float)
 				}, null), value);
@@ -541,13 +541,13 @@ namespace IL.Unity.Mathematics {
 		/// </summary>
 		public static event ILContext.Manipulator asuint_float2 {
 			add {
-				HookEndpointManager.Modify<global::On.Unity.Mathematics.math.hook_asuint_float2>(typeof(global::Unity.Mathematics.math).GetMethod("asuint", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+				HookEndpointManager.Modify(typeof(global::Unity.Mathematics.math).GetMethod("asuint", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
 				{
 					typeof(global::Unity.Mathematics.float2)
 				}, null), value);
 			}
 			remove {
-				HookEndpointManager.Unmodify<global::On.Unity.Mathematics.math.hook_asuint_float2>(typeof(global::Unity.Mathematics.math).GetMethod("asuint", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+				HookEndpointManager.Unmodify(typeof(global::Unity.Mathematics.math).GetMethod("asuint", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
 				{
 					typeof(global::Unity.Mathematics.float2)
 				}, null), value);
@@ -556,13 +556,13 @@ namespace IL.Unity.Mathematics {
 
 		public static event ILContext.Manipulator asuint_float3 {
 			add {
-				HookEndpointManager.Modify<global::On.Unity.Mathematics.math.hook_asuint_float3>(typeof(global::Unity.Mathematics.math).GetMethod("asuint", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+				HookEndpointManager.Modify(typeof(global::Unity.Mathematics.math).GetMethod("asuint", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
 				{
 					typeof(global::Unity.Mathematics.float3)
 				}, null), value);
 			}
 			remove {
-				HookEndpointManager.Unmodify<global::On.Unity.Mathematics.math.hook_asuint_float3>(typeof(global::Unity.Mathematics.math).GetMethod("asuint", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+				HookEndpointManager.Unmodify(typeof(global::Unity.Mathematics.math).GetMethod("asuint", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
 				{
 					typeof(global::Unity.Mathematics.float3)
 				}, null), value);

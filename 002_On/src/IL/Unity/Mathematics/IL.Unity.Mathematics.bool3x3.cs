@@ -19,10 +19,10 @@ public static class bool3x3
     {
         // The delegate type given here is the matching On hook type. It selects the target even
         // though the value passed in is an IL manipulator.
-        add => HookEndpointManager.Modify<global::On.Unity.Mathematics.bool3x3.hook_ctor_bool3_bool3_bool3>(typeof(global::Unity.Mathematics.bool3x3).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new []{typeof(global::Unity.Mathematics.bool3), typeof(global::Unity.Mathematics.bool3), typeof(global::Unity.Mathematics.bool3)}, null), value);
+        add => HookEndpointManager.Modify(typeof(global::Unity.Mathematics.bool3x3).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new []{typeof(global::Unity.Mathematics.bool3), typeof(global::Unity.Mathematics.bool3), typeof(global::Unity.Mathematics.bool3)}, null), value);
         // Removal repeats the same lookup and must receive the same manipulator instance that was
         // added, or nothing is undone.
-        remove => HookEndpointManager.Unmodify<global::On.Unity.Mathematics.bool3x3.hook_ctor_bool3_bool3_bool3>(typeof(global::Unity.Mathematics.bool3x3).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new []{typeof(global::Unity.Mathematics.bool3), typeof(global::Unity.Mathematics.bool3), typeof(global::Unity.Mathematics.bool3)}, null), value);
+        remove => HookEndpointManager.Unmodify(typeof(global::Unity.Mathematics.bool3x3).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new []{typeof(global::Unity.Mathematics.bool3), typeof(global::Unity.Mathematics.bool3), typeof(global::Unity.Mathematics.bool3)}, null), value);
     }
 
     /// <summary>
@@ -30,8 +30,8 @@ public static class bool3x3
     /// </summary>
     public static event ILContext.Manipulator ctor_bool_bool_bool_bool_bool_bool_bool_bool_bool
     {
-        add => HookEndpointManager.Modify<global::On.Unity.Mathematics.bool3x3.hook_ctor_bool_bool_bool_bool_bool_bool_bool_bool_bool>(typeof(global::Unity.Mathematics.bool3x3).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new []{typeof(bool), typeof(bool), typeof(bool), typeof(bool), typeof(bool), typeof(bool), typeof(bool), typeof(bool), typeof(bool)}, null), value);
-        remove => HookEndpointManager.Unmodify<global::On.Unity.Mathematics.bool3x3.hook_ctor_bool_bool_bool_bool_bool_bool_bool_bool_bool>(typeof(global::Unity.Mathematics.bool3x3).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new []{typeof(bool), typeof(bool), typeof(bool), typeof(bool), typeof(bool), typeof(bool), typeof(bool), typeof(bool), typeof(bool)}, null), value);
+        add => HookEndpointManager.Modify(typeof(global::Unity.Mathematics.bool3x3).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new []{typeof(bool), typeof(bool), typeof(bool), typeof(bool), typeof(bool), typeof(bool), typeof(bool), typeof(bool), typeof(bool)}, null), value);
+        remove => HookEndpointManager.Unmodify(typeof(global::Unity.Mathematics.bool3x3).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new []{typeof(bool), typeof(bool), typeof(bool), typeof(bool), typeof(bool), typeof(bool), typeof(bool), typeof(bool), typeof(bool)}, null), value);
     }
 
     /// <summary>
@@ -40,8 +40,8 @@ public static class bool3x3
     /// </summary>
     public static event ILContext.Manipulator ctor_bool
     {
-        add => HookEndpointManager.Modify<global::On.Unity.Mathematics.bool3x3.hook_ctor_bool>(typeof(global::Unity.Mathematics.bool3x3).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new []{typeof(bool)}, null), value);
-        remove => HookEndpointManager.Unmodify<global::On.Unity.Mathematics.bool3x3.hook_ctor_bool>(typeof(global::Unity.Mathematics.bool3x3).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new []{typeof(bool)}, null), value);
+        add => HookEndpointManager.Modify(typeof(global::Unity.Mathematics.bool3x3).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new []{typeof(bool)}, null), value);
+        remove => HookEndpointManager.Unmodify(typeof(global::Unity.Mathematics.bool3x3).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new []{typeof(bool)}, null), value);
     }
 
     /// <summary>
@@ -50,14 +50,14 @@ public static class bool3x3
     /// </summary>
     public static event ILContext.Manipulator Equals_bool3x3
     {
-        add => HookEndpointManager.Modify<global::On.Unity.Mathematics.bool3x3.hook_Equals_bool3x3>(typeof(global::Unity.Mathematics.bool3x3).GetMethod("Equals", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new []{typeof(global::Unity.Mathematics.bool3x3)}, null), value);
-        remove => HookEndpointManager.Unmodify<global::On.Unity.Mathematics.bool3x3.hook_Equals_bool3x3>(typeof(global::Unity.Mathematics.bool3x3).GetMethod("Equals", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new []{typeof(global::Unity.Mathematics.bool3x3)}, null), value);
+        add => HookEndpointManager.Modify(typeof(global::Unity.Mathematics.bool3x3).GetMethod("Equals", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new []{typeof(global::Unity.Mathematics.bool3x3)}, null), value);
+        remove => HookEndpointManager.Unmodify(typeof(global::Unity.Mathematics.bool3x3).GetMethod("Equals", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new []{typeof(global::Unity.Mathematics.bool3x3)}, null), value);
     }
 
     public static event ILContext.Manipulator Equals_object
     {
-        add => HookEndpointManager.Modify<global::On.Unity.Mathematics.bool3x3.hook_Equals_object>(typeof(global::Unity.Mathematics.bool3x3).GetMethod("Equals", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new []{typeof(object)}, null), value);
-        remove => HookEndpointManager.Unmodify<global::On.Unity.Mathematics.bool3x3.hook_Equals_object>(typeof(global::Unity.Mathematics.bool3x3).GetMethod("Equals", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new []{typeof(object)}, null), value);
+        add => HookEndpointManager.Modify(typeof(global::Unity.Mathematics.bool3x3).GetMethod("Equals", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new []{typeof(object)}, null), value);
+        remove => HookEndpointManager.Unmodify(typeof(global::Unity.Mathematics.bool3x3).GetMethod("Equals", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new []{typeof(object)}, null), value);
     }
 
     /// <summary>
@@ -66,8 +66,8 @@ public static class bool3x3
     /// </summary>
     public static event ILContext.Manipulator GetHashCode
     {
-        add => HookEndpointManager.Modify<global::On.Unity.Mathematics.bool3x3.hook_GetHashCode>(typeof(global::Unity.Mathematics.bool3x3).GetMethod("GetHashCode", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[0], null), value);
-        remove => HookEndpointManager.Unmodify<global::On.Unity.Mathematics.bool3x3.hook_GetHashCode>(typeof(global::Unity.Mathematics.bool3x3).GetMethod("GetHashCode", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[0], null), value);
+        add => HookEndpointManager.Modify(typeof(global::Unity.Mathematics.bool3x3).GetMethod("GetHashCode", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[0], null), value);
+        remove => HookEndpointManager.Unmodify(typeof(global::Unity.Mathematics.bool3x3).GetMethod("GetHashCode", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[0], null), value);
     }
 
     /// <summary>
@@ -76,7 +76,7 @@ public static class bool3x3
     /// </summary>
     public static event ILContext.Manipulator ToString
     {
-        add => HookEndpointManager.Modify<global::On.Unity.Mathematics.bool3x3.hook_ToString>(typeof(global::Unity.Mathematics.bool3x3).GetMethod("ToString", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[0], null), value);
-        remove => HookEndpointManager.Unmodify<global::On.Unity.Mathematics.bool3x3.hook_ToString>(typeof(global::Unity.Mathematics.bool3x3).GetMethod("ToString", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[0], null), value);
+        add => HookEndpointManager.Modify(typeof(global::Unity.Mathematics.bool3x3).GetMethod("ToString", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[0], null), value);
+        remove => HookEndpointManager.Unmodify(typeof(global::Unity.Mathematics.bool3x3).GetMethod("ToString", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[0], null), value);
     }
 }

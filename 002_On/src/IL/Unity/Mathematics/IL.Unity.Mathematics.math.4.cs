@@ -233,14 +233,14 @@ namespace IL.Unity.Mathematics {
         /// </summary>
         public static event ILContext.Manipulator unlerp_float_float_float {
             add {
-                HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_unlerp_float_float_float>(typeof(global::Unity.Mathematics.math).GetMethod("unlerp", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new System.Type[] {
+                HookEndpointManager.Modify(typeof(global::Unity.Mathematics.math).GetMethod("unlerp", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new System.Type[] {
                     typeof(float),
                     typeof(float),
                     typeof(float)
                 }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_unlerp_float_float_float>(typeof(global::Unity.Mathematics.math).GetMethod("unlerp", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new System.Type[] {
+                HookEndpointManager.Unmodify(typeof(global::Unity.Mathematics.math).GetMethod("unlerp", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new System.Type[] {
                     typeof(float),
                     typeof(float),
                     typeof(float)
@@ -254,14 +254,14 @@ namespace IL.Unity.Mathematics {
         /// </summary>
         public static event ILContext.Manipulator unlerp_float2_float2_float2 {
             add {
-                HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_unlerp_float2_float2_float2>(typeof(global::Unity.Mathematics.math).GetMethod("unlerp", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new System.Type[] {
+                HookEndpointManager.Modify(typeof(global::Unity.Mathematics.math).GetMethod("unlerp", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new System.Type[] {
                     typeof(global::Unity.Mathematics.float2),
                     typeof(global::Unity.Mathematics.float2),
                     typeof(global::Unity.Mathematics.float2)
                 }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_unlerp_float2_float2_float2>(typeof(global::Unity.Mathematics.math).GetMethod("unlerp", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new System.Type[] {
+                HookEndpointManager.Unmodify(typeof(global::Unity.Mathematics.math).GetMethod("unlerp", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new System.Type[] {
                     typeof(global::Unity.Mathematics.float2),
                     typeof(global::Unity.Mathematics.float2),
                     typeof(global::Unity.Mathematics.float2)
@@ -270,14 +270,14 @@ namespace IL.Unity.Mathematics {
         }
         public static event ILContext.Manipulator unlerp_float3_float3_float3 {
             add {
-                HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_unlerp_float3_float3_float3>(typeof(global::Unity.Mathematics.math).GetMethod("unlerp", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new System.Type[] {
+                HookEndpointManager.Modify(typeof(global::Unity.Mathematics.math).GetMethod("unlerp", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new System.Type[] {
                     typeof(global::Unity.Mathematics.float3),
                     typeof(global::Unity.Mathematics.float3),
                     typeof(global::Unity.Mathematics.float3)
                 }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_unlerp_float3_float3_float3>(typeof(global::Unity.Mathematics.math).GetMethod("unlerp", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new System.Type[] {
+                HookEndpointManager.Unmodify(typeof(global::Unity.Mathematics.math).GetMethod("unlerp", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new System.Type[] {
                     typeof(global::Unity.Mathematics.float3),
                     typeof(global::Unity.Mathematics.float3),
                     typeof(global::Unity.Mathematics.float3)
@@ -286,14 +286,14 @@ namespace IL.Unity.Mathematics {
         }
         public static event ILContext.Manipulator unlerp_float4_float4_float4 {
             add {
-                HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_unlerp_float4_float4_float4>(typeof(global::Unity.Mathematics.math).GetMethod("unlerp", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new System.Type[] {
+                HookEndpointManager.Modify(typeof(global::Unity.Mathematics.math).GetMethod("unlerp", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new System.Type[] {
                     typeof(global::Unity.Mathematics.float4),
                     typeof(global::Unity.Mathematics.float4),
                     typeof(global::Unity.Mathematics.float4)
                 }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_unlerp_float4_float4_float4>(typeof(global::Unity.Mathematics.math).GetMethod("unlerp", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new System.Type[] {
+                HookEndpointManager.Unmodify(typeof(global::Unity.Mathematics.math).GetMethod("unlerp", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new System.Type[] {
                     typeof(global::Unity.Mathematics.float4),
                     typeof(global::Unity.Mathematics.float4),
                     typeof(global::Unity.Mathematics.float4)
@@ -306,14 +306,14 @@ namespace IL.Unity.Mathematics {
         /// </summary>
         public static event ILContext.Manipulator unlerp_double_double_double {
             add {
-                HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_unlerp_double_double_double>(typeof(global::Unity.Mathematics.math).GetMethod("unlerp", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new System.Type[] {
+                HookEndpointManager.Modify(typeof(global::Unity.Mathematics.math).GetMethod("unlerp", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new System.Type[] {
                     typeof(double),
                     typeof(double),
                     typeof(double)
                 }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_unlerp_double_double_double>(typeof(global::Unity.Mathematics.math).GetMethod("unlerp", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new System.Type[] {
+                HookEndpointManager.Unmodify(typeof(global::Unity.Mathematics.math).GetMethod("unlerp", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new System.Type[] {
                     typeof(double),
                     typeof(double),
                     typeof(double)
@@ -322,14 +322,14 @@ namespace IL.Unity.Mathematics {
         }
         public static event ILContext.Manipulator unlerp_double2_double2_double2 {
             add {
-                HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_unlerp_double2_double2_double2>(typeof(global::Unity.Mathematics.math).GetMethod("unlerp", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new System.Type[] {
+                HookEndpointManager.Modify(typeof(global::Unity.Mathematics.math).GetMethod("unlerp", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new System.Type[] {
                     typeof(global::Unity.Mathematics.double2),
                     typeof(global::Unity.Mathematics.double2),
                     typeof(global::Unity.Mathematics.double2)
                 }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_unlerp_double2_double2_double2>(typeof(global::Unity.Mathematics.math).GetMethod("unlerp", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new System.Type[] {
+                HookEndpointManager.Unmodify(typeof(global::Unity.Mathematics.math).GetMethod("unlerp", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new System.Type[] {
                     typeof(global::Unity.Mathematics.double2),
                     typeof(global::Unity.Mathematics.double2),
                     typeof(global::Unity.Mathematics.double2)
@@ -338,14 +338,14 @@ namespace IL.Unity.Mathematics {
         }
         public static event ILContext.Manipulator unlerp_double3_double3_double3 {
             add {
-                HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_unlerp_double3_double3_double3>(typeof(global::Unity.Mathematics.math).GetMethod("unlerp", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new System.Type[] {
+                HookEndpointManager.Modify(typeof(global::Unity.Mathematics.math).GetMethod("unlerp", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new System.Type[] {
                     typeof(global::Unity.Mathematics.double3),
                     typeof(global::Unity.Mathematics.double3),
                     typeof(global::Unity.Mathematics.double3)
                 }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_unlerp_double3_double3_double3>(typeof(global::Unity.Mathematics.math).GetMethod("unlerp", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new System.Type[] {
+                HookEndpointManager.Unmodify(typeof(global::Unity.Mathematics.math).GetMethod("unlerp", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new System.Type[] {
                     typeof(global::Unity.Mathematics.double3),
                     typeof(global::Unity.Mathematics.double3),
                     typeof(global::Unity.Mathematics.double3)
@@ -354,14 +354,14 @@ namespace IL.Unity.Mathematics {
         }
         public static event ILContext.Manipulator unlerp_double4_double4_double4 {
             add {
-                HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_unlerp_double4_double4_double4>(typeof(global::Unity.Mathematics.math).GetMethod("unlerp", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new System.Type[] {
+                HookEndpointManager.Modify(typeof(global::Unity.Mathematics.math).GetMethod("unlerp", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new System.Type[] {
                     typeof(global::Unity.Mathematics.double4),
                     typeof(global::Unity.Mathematics.double4),
                     typeof(global::Unity.Mathematics.double4)
                 }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_unlerp_double4_double4_double4>(typeof(global::Unity.Mathematics.math).GetMethod("unlerp", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new System.Type[] {
+                HookEndpointManager.Unmodify(typeof(global::Unity.Mathematics.math).GetMethod("unlerp", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new System.Type[] {
                     typeof(global::Unity.Mathematics.double4),
                     typeof(global::Unity.Mathematics.double4),
                     typeof(global::Unity.Mathematics.double4)

@@ -285,7 +285,7 @@ namespace IL.Unity.Mathematics
 			add
 			{
 				// ShuffleComponent is nested inside math, so its type is named through math here.
-				HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_shuffle_bool4_bool4_ShuffleComponent>(typeof(global::Unity.Mathematics.math).GetMethod("shuffle", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[3]
+				HookEndpointManager.Modify(typeof(global::Unity.Mathematics.math).GetMethod("shuffle", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[3]
 				{
 					typeof(global::Unity.Mathematics.bool4),
 					typeof(global::Unity.Mathematics.bool4),
@@ -294,7 +294,7 @@ namespace IL.Unity.Mathematics
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_shuffle_bool4_bool4_ShuffleComponent>(typeof(global::Unity.Mathematics.math).GetMethod("shuffle", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[3]
+				HookEndpointManager.Unmodify(typeof(global::Unity.Mathematics.math).GetMethod("shuffle", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[3]
 				{
 					typeof(global::Unity.Mathematics.bool4),
 					typeof(global::Unity.Mathematics.bool4),
@@ -310,7 +310,7 @@ namespace IL.Unity.Mathematics
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_shuffle_bool4_bool4_ShuffleComponent_ShuffleComponent>(typeof(global::Unity.Mathematics.math).GetMethod("shuffle", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[4]
+				HookEndpointManager.Modify(typeof(global::Unity.Mathematics.math).GetMethod("shuffle", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[4]
 				{
 					typeof(global::Unity.Mathematics.bool4),
 					typeof(global::Unity.Mathematics.bool4),
@@ -320,7 +320,7 @@ namespace IL.Unity.Mathematics
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_shuffle_bool4_bool4_ShuffleComponent_ShuffleComponent>(typeof(global::Unity.Mathematics.math).GetMethod("shuffle", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[4]
+				HookEndpointManager.Unmodify(typeof(global::Unity.Mathematics.math).GetMethod("shuffle", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[4]
 				{
 					typeof(global::Unity.Mathematics.bool4),
 					typeof(global::Unity.Mathematics.bool4),
@@ -337,7 +337,7 @@ namespace IL.Unity.Mathematics
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_shuffle_bool4_bool4_ShuffleComponent_ShuffleComponent_ShuffleComponent>(typeof(global::Unity.Mathematics.math).GetMethod("shuffle", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[5]
+				HookEndpointManager.Modify(typeof(global::Unity.Mathematics.math).GetMethod("shuffle", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[5]
 				{
 					typeof(global::Unity.Mathematics.bool4),
 					typeof(global::Unity.Mathematics.bool4),
@@ -348,7 +348,7 @@ namespace IL.Unity.Mathematics
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_shuffle_bool4_bool4_ShuffleComponent_ShuffleComponent_ShuffleComponent>(typeof(global::Unity.Mathematics.math).GetMethod("shuffle", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[5]
+				HookEndpointManager.Unmodify(typeof(global::Unity.Mathematics.math).GetMethod("shuffle", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[5]
 				{
 					typeof(global::Unity.Mathematics.bool4),
 					typeof(global::Unity.Mathematics.bool4),
@@ -366,7 +366,7 @@ namespace IL.Unity.Mathematics
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_shuffle_bool4_bool4_ShuffleComponent_ShuffleComponent_ShuffleComponent_ShuffleComponent>(typeof(global::Unity.Mathematics.math).GetMethod("shuffle", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[6]
+				HookEndpointManager.Modify(typeof(global::Unity.Mathematics.math).GetMethod("shuffle", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[6]
 				{
 					typeof(global::Unity.Mathematics.bool4),
 					typeof(global::Unity.Mathematics.bool4),
@@ -378,7 +378,7 @@ namespace IL.Unity.Mathematics
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_shuffle_bool4_bool4_ShuffleComponent_ShuffleComponent_ShuffleComponent_ShuffleComponent>(typeof(global::Unity.Mathematics.math).GetMethod("shuffle", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[6]
+				HookEndpointManager.Unmodify(typeof(global::Unity.Mathematics.math).GetMethod("shuffle", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[6]
 				{
 					typeof(global::Unity.Mathematics.bool4),
 					typeof(global::Unity.Mathematics.bool4),
@@ -499,11 +499,11 @@ namespace IL.Unity.Mathematics
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_transpose_bool4x2>(typeof(global::Unity.Mathematics.math).GetMethod("transpose", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(global::Unity.Mathematics.bool4x2) }, null), (Delegate)value);
+				HookEndpointManager.Modify(typeof(global::Unity.Mathematics.math).GetMethod("transpose", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(global::Unity.Mathematics.bool4x2) }, null), (Delegate)value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_transpose_bool4x2>(typeof(global::Unity.Mathematics.math).GetMethod("transpose", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(global::Unity.Mathematics.bool4x2) }, null), (Delegate)value);
+				HookEndpointManager.Unmodify(typeof(global::Unity.Mathematics.math).GetMethod("transpose", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(global::Unity.Mathematics.bool4x2) }, null), (Delegate)value);
 			}
 		}
 

@@ -142,11 +142,11 @@ public static event MonoMod.Cil.ILContext.Manipulator transpose_float3x2
 {
 	add
 	{
-		HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_transpose_float3x2>(typeof(global::Unity.Mathematics.math).GetMethod("transpose", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(global::Unity.Mathematics.float3x2) }, null), (Delegate)value);
+		HookEndpointManager.Modify(typeof(global::Unity.Mathematics.math).GetMethod("transpose", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(global::Unity.Mathematics.float3x2) }, null), (Delegate)value);
 	}
 	remove
 	{
-		HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_transpose_float3x2>(typeof(global::Unity.Mathematics.math).GetMethod("transpose", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(global::Unity.Mathematics.float3x2) }, null), (Delegate)value);
+		HookEndpointManager.Unmodify(typeof(global::Unity.Mathematics.math).GetMethod("transpose", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(global::Unity.Mathematics.float3x2) }, null), (Delegate)value);
 	}
 }
 public static event MonoMod.Cil.ILContext.Manipulator hash_float3x2
@@ -342,11 +342,11 @@ public static event MonoMod.Cil.ILContext.Manipulator transpose_float3x3
 {
 	add
 	{
-		HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_transpose_float3x3>(typeof(global::Unity.Mathematics.math).GetMethod("transpose", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(global::Unity.Mathematics.float3x3) }, null), (Delegate)value);
+		HookEndpointManager.Modify(typeof(global::Unity.Mathematics.math).GetMethod("transpose", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(global::Unity.Mathematics.float3x3) }, null), (Delegate)value);
 	}
 	remove
 	{
-		HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_transpose_float3x3>(typeof(global::Unity.Mathematics.math).GetMethod("transpose", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(global::Unity.Mathematics.float3x3) }, null), (Delegate)value);
+		HookEndpointManager.Unmodify(typeof(global::Unity.Mathematics.math).GetMethod("transpose", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(global::Unity.Mathematics.float3x3) }, null), (Delegate)value);
 	}
 }
 public static event MonoMod.Cil.ILContext.Manipulator inverse_float3x3

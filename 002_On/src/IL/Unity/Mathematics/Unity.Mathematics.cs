@@ -24,7 +24,7 @@ namespace IL.Unity.Mathematics
                 // left out, so no instance member can match. A null binder means the Type array
                 // must match exactly, and GetMethod returns null when no overload has exactly
                 // these types.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_shuffle_bool2_bool2_ShuffleComponent_ShuffleComponent_ShuffleComponent>(
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(
                     typeof(global::Unity.Mathematics.math).GetMethod("shuffle", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new System.Type[] {typeof(global::Unity.Mathematics.bool2), 
                 typeof(global::Unity.Mathematics.bool2), 
                 typeof(global::Unity.Mathematics.math.ShuffleComponent), 
@@ -36,7 +36,7 @@ namespace IL.Unity.Mathematics
             // place. Pass the same delegate that was added.
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_shuffle_bool2_bool2_ShuffleComponent_ShuffleComponent_ShuffleComponent>(
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(
                     typeof(global::Unity.Mathematics.math).GetMethod("shuffle", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new System.Type[] {typeof(global::Unity.Mathematics.bool2), 
                 typeof(global::Unity.Mathematics.bool2), 
                 typeof(global::Unity.Mathematics.math.ShuffleComponent), 
@@ -55,7 +55,7 @@ namespace IL.Unity.Mathematics
             {
                 // The generic argument is the On hook delegate type for this exact signature. Keep
                 // it paired with the Type array, because both name the same overload.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_shuffle_bool2_bool2_ShuffleComponent_ShuffleComponent_ShuffleComponent_ShuffleComponent>(
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(
                     typeof(global::Unity.Mathematics.math).GetMethod("shuffle", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new System.Type[] {typeof(global::Unity.Mathematics.bool2), 
                 typeof(global::Unity.Mathematics.bool2), 
                 typeof(global::Unity.Mathematics.math.ShuffleComponent), 
@@ -65,7 +65,7 @@ namespace IL.Unity.Mathematics
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_shuffle_bool2_bool2_ShuffleComponent_ShuffleComponent_ShuffleComponent_ShuffleComponent>(
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(
                     typeof(global::Unity.Mathematics.math).GetMethod("shuffle", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new System.Type[] {typeof(global::Unity.Mathematics.bool2), 
                 typeof(global::Unity.Mathematics.bool2), 
                 typeof(global::Unity.Mathematics.math.ShuffleComponent), 
@@ -163,12 +163,12 @@ namespace IL.Unity.Mathematics
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_transpose_bool2x2>(
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(
                     typeof(global::Unity.Mathematics.math).GetMethod("transpose", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new System.Type[] {typeof(global::Unity.Mathematics.bool2x2)}, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_transpose_bool2x2>(
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(
                     typeof(global::Unity.Mathematics.math).GetMethod("transpose", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new System.Type[] {typeof(global::Unity.Mathematics.bool2x2)}, null), value);
             }
         }
@@ -284,12 +284,12 @@ namespace IL.Unity.Mathematics
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_transpose_bool2x3>(
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(
                     typeof(global::Unity.Mathematics.math).GetMethod("transpose", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new System.Type[] {typeof(global::Unity.Mathematics.bool2x3)}, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_transpose_bool2x3>(
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(
                     typeof(global::Unity.Mathematics.math).GetMethod("transpose", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new System.Type[] {typeof(global::Unity.Mathematics.bool2x3)}, null), value);
             }
         }
@@ -408,12 +408,12 @@ namespace IL.Unity.Mathematics
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_transpose_bool2x4>(
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(
                     typeof(global::Unity.Mathematics.math).GetMethod("transpose", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new System.Type[] {typeof(global::Unity.Mathematics.bool2x4)}, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_transpose_bool2x4>(
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(
                     typeof(global::Unity.Mathematics.math).GetMethod("transpose", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new System.Type[] {typeof(global::Unity.Mathematics.bool2x4)}, null), value);
             }
         }

@@ -106,8 +106,8 @@ namespace IL.Unity.Mathematics
         /// </summary>
         public static event ILContext.Manipulator shuffle_double3_double3_ShuffleComponent
         {
-            add { HookEndpointManager.Modify<Hooks.hook_shuffle_double3_double3_ShuffleComponent>(typeof(MathType).GetMethod("shuffle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new[] { typeof(Double3), typeof(Double3), typeof(ShuffleComponent) }, null), value); }
-            remove { HookEndpointManager.Unmodify<Hooks.hook_shuffle_double3_double3_ShuffleComponent>(typeof(MathType).GetMethod("shuffle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new[] { typeof(Double3), typeof(Double3), typeof(ShuffleComponent) }, null), value); }
+            add { HookEndpointManager.Modify(typeof(MathType).GetMethod("shuffle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new[] { typeof(Double3), typeof(Double3), typeof(ShuffleComponent) }, null), value); }
+            remove { HookEndpointManager.Unmodify(typeof(MathType).GetMethod("shuffle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new[] { typeof(Double3), typeof(Double3), typeof(ShuffleComponent) }, null), value); }
         }
 
         /// <summary>
@@ -115,8 +115,8 @@ namespace IL.Unity.Mathematics
         /// </summary>
         public static event ILContext.Manipulator shuffle_double3_double3_ShuffleComponent_ShuffleComponent
         {
-            add { HookEndpointManager.Modify<Hooks.hook_shuffle_double3_double3_ShuffleComponent_ShuffleComponent>(typeof(MathType).GetMethod("shuffle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new[] { typeof(Double3), typeof(Double3), typeof(ShuffleComponent), typeof(ShuffleComponent) }, null), value); }
-            remove { HookEndpointManager.Unmodify<Hooks.hook_shuffle_double3_double3_ShuffleComponent_ShuffleComponent>(typeof(MathType).GetMethod("shuffle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new[] { typeof(Double3), typeof(Double3), typeof(ShuffleComponent), typeof(ShuffleComponent) }, null), value); }
+            add { HookEndpointManager.Modify(typeof(MathType).GetMethod("shuffle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new[] { typeof(Double3), typeof(Double3), typeof(ShuffleComponent), typeof(ShuffleComponent) }, null), value); }
+            remove { HookEndpointManager.Unmodify(typeof(MathType).GetMethod("shuffle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new[] { typeof(Double3), typeof(Double3), typeof(ShuffleComponent), typeof(ShuffleComponent) }, null), value); }
         }
 
         /// <summary>
@@ -124,8 +124,8 @@ namespace IL.Unity.Mathematics
         /// </summary>
         public static event ILContext.Manipulator shuffle_double3_double3_ShuffleComponent_ShuffleComponent_ShuffleComponent
         {
-            add { HookEndpointManager.Modify<Hooks.hook_shuffle_double3_double3_ShuffleComponent_ShuffleComponent_ShuffleComponent>(typeof(MathType).GetMethod("shuffle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new[] { typeof(Double3), typeof(Double3), typeof(ShuffleComponent), typeof(ShuffleComponent), typeof(ShuffleComponent) }, null), value); }
-            remove { HookEndpointManager.Unmodify<Hooks.hook_shuffle_double3_double3_ShuffleComponent_ShuffleComponent_ShuffleComponent>(typeof(MathType).GetMethod("shuffle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new[] { typeof(Double3), typeof(Double3), typeof(ShuffleComponent), typeof(ShuffleComponent), typeof(ShuffleComponent) }, null), value); }
+            add { HookEndpointManager.Modify(typeof(MathType).GetMethod("shuffle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new[] { typeof(Double3), typeof(Double3), typeof(ShuffleComponent), typeof(ShuffleComponent), typeof(ShuffleComponent) }, null), value); }
+            remove { HookEndpointManager.Unmodify(typeof(MathType).GetMethod("shuffle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new[] { typeof(Double3), typeof(Double3), typeof(ShuffleComponent), typeof(ShuffleComponent), typeof(ShuffleComponent) }, null), value); }
         }
 
         /// <summary>
@@ -134,8 +134,8 @@ namespace IL.Unity.Mathematics
         /// </summary>
         public static event ILContext.Manipulator shuffle_double3_double3_ShuffleComponent_ShuffleComponent_ShuffleComponent_ShuffleComponent
         {
-            add { HookEndpointManager.Modify<Hooks.hook_shuffle_double3_double3_ShuffleComponent_ShuffleComponent_ShuffleComponent_ShuffleComponent>(typeof(MathType).GetMethod("shuffle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new[] { typeof(Double3), typeof(Double3), typeof(ShuffleComponent), typeof(ShuffleComponent), typeof(ShuffleComponent), typeof(ShuffleComponent) }, null), value); }
-            remove { HookEndpointManager.Unmodify<Hooks.hook_shuffle_double3_double3_ShuffleComponent_ShuffleComponent_ShuffleComponent_ShuffleComponent>(typeof(MathType).GetMethod("shuffle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new[] { typeof(Double3), typeof(Double3), typeof(ShuffleComponent), typeof(ShuffleComponent), typeof(ShuffleComponent), typeof(ShuffleComponent) }, null), value); }
+            add { HookEndpointManager.Modify(typeof(MathType).GetMethod("shuffle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new[] { typeof(Double3), typeof(Double3), typeof(ShuffleComponent), typeof(ShuffleComponent), typeof(ShuffleComponent), typeof(ShuffleComponent) }, null), value); }
+            remove { HookEndpointManager.Unmodify(typeof(MathType).GetMethod("shuffle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new[] { typeof(Double3), typeof(Double3), typeof(ShuffleComponent), typeof(ShuffleComponent), typeof(ShuffleComponent), typeof(ShuffleComponent) }, null), value); }
         }
 
         /// <summary>
@@ -240,8 +240,8 @@ namespace IL.Unity.Mathematics
         /// </summary>
         public static event ILContext.Manipulator transpose_double3x2
         {
-            add { HookEndpointManager.Modify<Hooks.hook_transpose_double3x2>(typeof(MathType).GetMethod("transpose", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new[] { typeof(Double3x2) }, null), value); }
-            remove { HookEndpointManager.Unmodify<Hooks.hook_transpose_double3x2>(typeof(MathType).GetMethod("transpose", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new[] { typeof(Double3x2) }, null), value); }
+            add { HookEndpointManager.Modify(typeof(MathType).GetMethod("transpose", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new[] { typeof(Double3x2) }, null), value); }
+            remove { HookEndpointManager.Unmodify(typeof(MathType).GetMethod("transpose", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new[] { typeof(Double3x2) }, null), value); }
         }
 
         /// <summary>

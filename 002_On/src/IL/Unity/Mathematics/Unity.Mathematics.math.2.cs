@@ -57,8 +57,8 @@ namespace IL.Unity.Mathematics {
     /// are not touched by this entry.
     /// </summary>
     public static event ILContext.Manipulator transpose_double2x3 {
-      add { HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_transpose_double2x3>(typeof(global::Unity.Mathematics.math).GetMethod("transpose", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.double2x3) }, null), value); }
-      remove { HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_transpose_double2x3>(typeof(global::Unity.Mathematics.math).GetMethod("transpose", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.double2x3) }, null), value); }
+      add { HookEndpointManager.Modify(typeof(global::Unity.Mathematics.math).GetMethod("transpose", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.double2x3) }, null), value); }
+      remove { HookEndpointManager.Unmodify(typeof(global::Unity.Mathematics.math).GetMethod("transpose", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.double2x3) }, null), value); }
     }
     
     public static event ILContext.Manipulator hash_double2x3 {
@@ -150,8 +150,8 @@ namespace IL.Unity.Mathematics {
     /// Same rules as the double2x3 transpose entry: the match is on the double2x4 parameter only.
     /// </summary>
     public static event ILContext.Manipulator transpose_double2x4 {
-      add { HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_transpose_double2x4>(typeof(global::Unity.Mathematics.math).GetMethod("transpose", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.double2x4) }, null), value); }
-      remove { HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_transpose_double2x4>(typeof(global::Unity.Mathematics.math).GetMethod("transpose", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.double2x4) }, null), value); }
+      add { HookEndpointManager.Modify(typeof(global::Unity.Mathematics.math).GetMethod("transpose", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.double2x4) }, null), value); }
+      remove { HookEndpointManager.Unmodify(typeof(global::Unity.Mathematics.math).GetMethod("transpose", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.double2x4) }, null), value); }
     }
     
     public static event ILContext.Manipulator hash_double2x4 {

@@ -17,13 +17,13 @@ namespace IL.Unity.Mathematics {
                 // With a null binder, the lookup is driven by these parameter types. If no static
                 // method matches, GetMethod returns null rather than throwing, so this list must
                 // track the library signature exactly.
-                HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_uint2x3_bool>(typeof(global::Unity.Mathematics.math).GetMethod("uint2x3", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(bool) }, null), value);
+                HookEndpointManager.Modify(typeof(global::Unity.Mathematics.math).GetMethod("uint2x3", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(bool) }, null), value);
             }
             remove {
                 // Remove repeats the add lookup exactly, with the same hook type argument, so both
                 // sides name the same method. An edit to one side must be copied to the other, or
                 // add and remove will refer to different targets.
-                HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_uint2x3_bool>(typeof(global::Unity.Mathematics.math).GetMethod("uint2x3", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(bool) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::Unity.Mathematics.math).GetMethod("uint2x3", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(bool) }, null), value);
             }
         }
 
@@ -34,10 +34,10 @@ namespace IL.Unity.Mathematics {
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator uint2x3_bool2x3 {
             add {
-                HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_uint2x3_bool2x3>(typeof(global::Unity.Mathematics.math).GetMethod("uint2x3", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.bool2x3) }, null), value);
+                HookEndpointManager.Modify(typeof(global::Unity.Mathematics.math).GetMethod("uint2x3", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.bool2x3) }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_uint2x3_bool2x3>(typeof(global::Unity.Mathematics.math).GetMethod("uint2x3", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.bool2x3) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::Unity.Mathematics.math).GetMethod("uint2x3", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.bool2x3) }, null), value);
             }
         }
 
@@ -46,10 +46,10 @@ namespace IL.Unity.Mathematics {
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator uint2x3_int {
             add {
-                HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_uint2x3_int>(typeof(global::Unity.Mathematics.math).GetMethod("uint2x3", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(int) }, null), value);
+                HookEndpointManager.Modify(typeof(global::Unity.Mathematics.math).GetMethod("uint2x3", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(int) }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_uint2x3_int>(typeof(global::Unity.Mathematics.math).GetMethod("uint2x3", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(int) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::Unity.Mathematics.math).GetMethod("uint2x3", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(int) }, null), value);
             }
         }
 
@@ -59,10 +59,10 @@ namespace IL.Unity.Mathematics {
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator uint2x3_int2x3 {
             add {
-                HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_uint2x3_int2x3>(typeof(global::Unity.Mathematics.math).GetMethod("uint2x3", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.int2x3) }, null), value);
+                HookEndpointManager.Modify(typeof(global::Unity.Mathematics.math).GetMethod("uint2x3", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.int2x3) }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_uint2x3_int2x3>(typeof(global::Unity.Mathematics.math).GetMethod("uint2x3", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.int2x3) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::Unity.Mathematics.math).GetMethod("uint2x3", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.int2x3) }, null), value);
             }
         }
 
@@ -72,10 +72,10 @@ namespace IL.Unity.Mathematics {
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator uint2x3_float {
             add {
-                HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_uint2x3_float>(typeof(global::Unity.Mathematics.math).GetMethod("uint2x3", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float) }, null), value);
+                HookEndpointManager.Modify(typeof(global::Unity.Mathematics.math).GetMethod("uint2x3", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float) }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_uint2x3_float>(typeof(global::Unity.Mathematics.math).GetMethod("uint2x3", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::Unity.Mathematics.math).GetMethod("uint2x3", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float) }, null), value);
             }
         }
 
@@ -84,10 +84,10 @@ namespace IL.Unity.Mathematics {
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator uint2x3_float2x3 {
             add {
-                HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_uint2x3_float2x3>(typeof(global::Unity.Mathematics.math).GetMethod("uint2x3", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.float2x3) }, null), value);
+                HookEndpointManager.Modify(typeof(global::Unity.Mathematics.math).GetMethod("uint2x3", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.float2x3) }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_uint2x3_float2x3>(typeof(global::Unity.Mathematics.math).GetMethod("uint2x3", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.float2x3) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::Unity.Mathematics.math).GetMethod("uint2x3", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.float2x3) }, null), value);
             }
         }
 
@@ -96,10 +96,10 @@ namespace IL.Unity.Mathematics {
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator uint2x3_double {
             add {
-                HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_uint2x3_double>(typeof(global::Unity.Mathematics.math).GetMethod("uint2x3", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(double) }, null), value);
+                HookEndpointManager.Modify(typeof(global::Unity.Mathematics.math).GetMethod("uint2x3", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(double) }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_uint2x3_double>(typeof(global::Unity.Mathematics.math).GetMethod("uint2x3", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(double) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::Unity.Mathematics.math).GetMethod("uint2x3", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(double) }, null), value);
             }
         }
 
@@ -109,10 +109,10 @@ namespace IL.Unity.Mathematics {
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator uint2x3_double2x3 {
             add {
-                HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_uint2x3_double2x3>(typeof(global::Unity.Mathematics.math).GetMethod("uint2x3", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.double2x3) }, null), value);
+                HookEndpointManager.Modify(typeof(global::Unity.Mathematics.math).GetMethod("uint2x3", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.double2x3) }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_uint2x3_double2x3>(typeof(global::Unity.Mathematics.math).GetMethod("uint2x3", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.double2x3) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::Unity.Mathematics.math).GetMethod("uint2x3", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.double2x3) }, null), value);
             }
         }
 
@@ -122,10 +122,10 @@ namespace IL.Unity.Mathematics {
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator transpose_uint2x3 {
             add {
-                HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_transpose_uint2x3>(typeof(global::Unity.Mathematics.math).GetMethod("transpose", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.uint2x3) }, null), value);
+                HookEndpointManager.Modify(typeof(global::Unity.Mathematics.math).GetMethod("transpose", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.uint2x3) }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_transpose_uint2x3>(typeof(global::Unity.Mathematics.math).GetMethod("transpose", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.uint2x3) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::Unity.Mathematics.math).GetMethod("transpose", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.uint2x3) }, null), value);
             }
         }
 
@@ -159,10 +159,10 @@ namespace IL.Unity.Mathematics {
             add {
                 // This overload takes four uint2 parameters. It differs from the eight-uint
                 // overload below only in the types and count in this array.
-                HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_uint2x4_uint2_uint2_uint2_uint2>(typeof(global::Unity.Mathematics.math).GetMethod("uint2x4", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.uint2), typeof(global::Unity.Mathematics.uint2), typeof(global::Unity.Mathematics.uint2), typeof(global::Unity.Mathematics.uint2) }, null), value);
+                HookEndpointManager.Modify(typeof(global::Unity.Mathematics.math).GetMethod("uint2x4", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.uint2), typeof(global::Unity.Mathematics.uint2), typeof(global::Unity.Mathematics.uint2), typeof(global::Unity.Mathematics.uint2) }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_uint2x4_uint2_uint2_uint2_uint2>(typeof(global::Unity.Mathematics.math).GetMethod("uint2x4", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.uint2), typeof(global::Unity.Mathematics.uint2), typeof(global::Unity.Mathematics.uint2), typeof(global::Unity.Mathematics.uint2) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::Unity.Mathematics.math).GetMethod("uint2x4", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.uint2), typeof(global::Unity.Mathematics.uint2), typeof(global::Unity.Mathematics.uint2), typeof(global::Unity.Mathematics.uint2) }, null), value);
             }
         }
 
@@ -170,10 +170,10 @@ namespace IL.Unity.Mathematics {
             add {
                 // The eight uint entries stand for the eight parameters, in order. A shorter or
                 // reordered array would select a different overload or none at all.
-                HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_uint2x4_uint_uint_uint_uint_uint_uint_uint_uint>(typeof(global::Unity.Mathematics.math).GetMethod("uint2x4", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(uint), typeof(uint), typeof(uint), typeof(uint), typeof(uint), typeof(uint), typeof(uint), typeof(uint) }, null), value);
+                HookEndpointManager.Modify(typeof(global::Unity.Mathematics.math).GetMethod("uint2x4", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(uint), typeof(uint), typeof(uint), typeof(uint), typeof(uint), typeof(uint), typeof(uint), typeof(uint) }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_uint2x4_uint_uint_uint_uint_uint_uint_uint_uint>(typeof(global::Unity.Mathematics.math).GetMethod("uint2x4", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(uint), typeof(uint), typeof(uint), typeof(uint), typeof(uint), typeof(uint), typeof(uint), typeof(uint) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::Unity.Mathematics.math).GetMethod("uint2x4", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(uint), typeof(uint), typeof(uint), typeof(uint), typeof(uint), typeof(uint), typeof(uint), typeof(uint) }, null), value);
             }
         }
 
@@ -183,10 +183,10 @@ namespace IL.Unity.Mathematics {
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator uint2x4_uint {
             add {
-                HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_uint2x4_uint>(typeof(global::Unity.Mathematics.math).GetMethod("uint2x4", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(uint) }, null), value);
+                HookEndpointManager.Modify(typeof(global::Unity.Mathematics.math).GetMethod("uint2x4", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(uint) }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_uint2x4_uint>(typeof(global::Unity.Mathematics.math).GetMethod("uint2x4", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(uint) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::Unity.Mathematics.math).GetMethod("uint2x4", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(uint) }, null), value);
             }
         }
 
@@ -196,10 +196,10 @@ namespace IL.Unity.Mathematics {
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator uint2x4_bool {
             add {
-                HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_uint2x4_bool>(typeof(global::Unity.Mathematics.math).GetMethod("uint2x4", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(bool) }, null), value);
+                HookEndpointManager.Modify(typeof(global::Unity.Mathematics.math).GetMethod("uint2x4", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(bool) }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_uint2x4_bool>(typeof(global::Unity.Mathematics.math).GetMethod("uint2x4", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(bool) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::Unity.Mathematics.math).GetMethod("uint2x4", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(bool) }, null), value);
             }
         }
 
@@ -209,10 +209,10 @@ namespace IL.Unity.Mathematics {
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator uint2x4_bool2x4 {
             add {
-                HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_uint2x4_bool2x4>(typeof(global::Unity.Mathematics.math).GetMethod("uint2x4", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.bool2x4) }, null), value);
+                HookEndpointManager.Modify(typeof(global::Unity.Mathematics.math).GetMethod("uint2x4", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.bool2x4) }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_uint2x4_bool2x4>(typeof(global::Unity.Mathematics.math).GetMethod("uint2x4", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.bool2x4) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::Unity.Mathematics.math).GetMethod("uint2x4", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.bool2x4) }, null), value);
             }
         }
 
@@ -221,10 +221,10 @@ namespace IL.Unity.Mathematics {
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator uint2x4_int {
             add {
-                HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_uint2x4_int>(typeof(global::Unity.Mathematics.math).GetMethod("uint2x4", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(int) }, null), value);
+                HookEndpointManager.Modify(typeof(global::Unity.Mathematics.math).GetMethod("uint2x4", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(int) }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_uint2x4_int>(typeof(global::Unity.Mathematics.math).GetMethod("uint2x4", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(int) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::Unity.Mathematics.math).GetMethod("uint2x4", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(int) }, null), value);
             }
         }
 
@@ -233,10 +233,10 @@ namespace IL.Unity.Mathematics {
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator uint2x4_int2x4 {
             add {
-                HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_uint2x4_int2x4>(typeof(global::Unity.Mathematics.math).GetMethod("uint2x4", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.int2x4) }, null), value);
+                HookEndpointManager.Modify(typeof(global::Unity.Mathematics.math).GetMethod("uint2x4", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.int2x4) }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_uint2x4_int2x4>(typeof(global::Unity.Mathematics.math).GetMethod("uint2x4", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.int2x4) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::Unity.Mathematics.math).GetMethod("uint2x4", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.int2x4) }, null), value);
             }
         }
 
@@ -245,10 +245,10 @@ namespace IL.Unity.Mathematics {
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator uint2x4_float {
             add {
-                HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_uint2x4_float>(typeof(global::Unity.Mathematics.math).GetMethod("uint2x4", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float) }, null), value);
+                HookEndpointManager.Modify(typeof(global::Unity.Mathematics.math).GetMethod("uint2x4", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float) }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_uint2x4_float>(typeof(global::Unity.Mathematics.math).GetMethod("uint2x4", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::Unity.Mathematics.math).GetMethod("uint2x4", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float) }, null), value);
             }
         }
 
@@ -257,10 +257,10 @@ namespace IL.Unity.Mathematics {
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator uint2x4_float2x4 {
             add {
-                HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_uint2x4_float2x4>(typeof(global::Unity.Mathematics.math).GetMethod("uint2x4", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.float2x4) }, null), value);
+                HookEndpointManager.Modify(typeof(global::Unity.Mathematics.math).GetMethod("uint2x4", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.float2x4) }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_uint2x4_float2x4>(typeof(global::Unity.Mathematics.math).GetMethod("uint2x4", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.float2x4) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::Unity.Mathematics.math).GetMethod("uint2x4", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.float2x4) }, null), value);
             }
         }
 
@@ -269,10 +269,10 @@ namespace IL.Unity.Mathematics {
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator uint2x4_double {
             add {
-                HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_uint2x4_double>(typeof(global::Unity.Mathematics.math).GetMethod("uint2x4", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(double) }, null), value);
+                HookEndpointManager.Modify(typeof(global::Unity.Mathematics.math).GetMethod("uint2x4", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(double) }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_uint2x4_double>(typeof(global::Unity.Mathematics.math).GetMethod("uint2x4", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(double) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::Unity.Mathematics.math).GetMethod("uint2x4", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(double) }, null), value);
             }
         }
 
@@ -281,10 +281,10 @@ namespace IL.Unity.Mathematics {
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator uint2x4_double2x4 {
             add {
-                HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_uint2x4_double2x4>(typeof(global::Unity.Mathematics.math).GetMethod("uint2x4", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.double2x4) }, null), value);
+                HookEndpointManager.Modify(typeof(global::Unity.Mathematics.math).GetMethod("uint2x4", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.double2x4) }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_uint2x4_double2x4>(typeof(global::Unity.Mathematics.math).GetMethod("uint2x4", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.double2x4) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::Unity.Mathematics.math).GetMethod("uint2x4", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.double2x4) }, null), value);
             }
         }
 
@@ -294,10 +294,10 @@ namespace IL.Unity.Mathematics {
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator transpose_uint2x4 {
             add {
-                HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_transpose_uint2x4>(typeof(global::Unity.Mathematics.math).GetMethod("transpose", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.uint2x4) }, null), value);
+                HookEndpointManager.Modify(typeof(global::Unity.Mathematics.math).GetMethod("transpose", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.uint2x4) }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_transpose_uint2x4>(typeof(global::Unity.Mathematics.math).GetMethod("transpose", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.uint2x4) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::Unity.Mathematics.math).GetMethod("transpose", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.uint2x4) }, null), value);
             }
         }
 
@@ -332,10 +332,10 @@ namespace IL.Unity.Mathematics {
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator uint3_uint_uint_uint {
             add {
-                HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_uint3_uint_uint_uint>(typeof(global::Unity.Mathematics.math).GetMethod("uint3", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(uint), typeof(uint), typeof(uint) }, null), value);
+                HookEndpointManager.Modify(typeof(global::Unity.Mathematics.math).GetMethod("uint3", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(uint), typeof(uint), typeof(uint) }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_uint3_uint_uint_uint>(typeof(global::Unity.Mathematics.math).GetMethod("uint3", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(uint), typeof(uint), typeof(uint) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::Unity.Mathematics.math).GetMethod("uint3", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(uint), typeof(uint), typeof(uint) }, null), value);
             }
         }
 
@@ -344,10 +344,10 @@ namespace IL.Unity.Mathematics {
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator uint3_uint_uint2 {
             add {
-                HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_uint3_uint_uint2>(typeof(global::Unity.Mathematics.math).GetMethod("uint3", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(uint), typeof(global::Unity.Mathematics.uint2) }, null), value);
+                HookEndpointManager.Modify(typeof(global::Unity.Mathematics.math).GetMethod("uint3", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(uint), typeof(global::Unity.Mathematics.uint2) }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_uint3_uint_uint2>(typeof(global::Unity.Mathematics.math).GetMethod("uint3", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(uint), typeof(global::Unity.Mathematics.uint2) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::Unity.Mathematics.math).GetMethod("uint3", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(uint), typeof(global::Unity.Mathematics.uint2) }, null), value);
             }
         }
 
@@ -358,10 +358,10 @@ namespace IL.Unity.Mathematics {
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator uint3_uint2_uint {
             add {
-                HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_uint3_uint2_uint>(typeof(global::Unity.Mathematics.math).GetMethod("uint3", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.uint2), typeof(uint) }, null), value);
+                HookEndpointManager.Modify(typeof(global::Unity.Mathematics.math).GetMethod("uint3", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.uint2), typeof(uint) }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_uint3_uint2_uint>(typeof(global::Unity.Mathematics.math).GetMethod("uint3", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.uint2), typeof(uint) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::Unity.Mathematics.math).GetMethod("uint3", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.uint2), typeof(uint) }, null), value);
             }
         }
     }

@@ -40,9 +40,9 @@ namespace IL.Unity.Mathematics
         /// </summary>
         public static event ILContext.Manipulator ctor_double4_double4_double4_double4
         {
-            add => HookEndpointManager.Modify<On.Unity.Mathematics.double4x4.hook_ctor_double4_double4_double4_double4>(
+            add => HookEndpointManager.Modify(
                 Ctor(typeof(global::Unity.Mathematics.double4), typeof(global::Unity.Mathematics.double4), typeof(global::Unity.Mathematics.double4), typeof(global::Unity.Mathematics.double4)), value);
-            remove => HookEndpointManager.Unmodify<On.Unity.Mathematics.double4x4.hook_ctor_double4_double4_double4_double4>(
+            remove => HookEndpointManager.Unmodify(
                 Ctor(typeof(global::Unity.Mathematics.double4), typeof(global::Unity.Mathematics.double4), typeof(global::Unity.Mathematics.double4), typeof(global::Unity.Mathematics.double4)), value);
         }
         /// <summary>
@@ -52,12 +52,12 @@ namespace IL.Unity.Mathematics
         /// </summary>
         public static event ILContext.Manipulator ctor_double_double_double_double_double_double_double_double_double_double_double_double_double_double_double_double
         {
-            add => HookEndpointManager.Modify<On.Unity.Mathematics.double4x4.hook_ctor_double_double_double_double_double_double_double_double_double_double_double_double_double_double_double_double>(
+            add => HookEndpointManager.Modify(
                 Ctor(typeof(double), typeof(double), typeof(double), typeof(double),
                      typeof(double), typeof(double), typeof(double), typeof(double),
                      typeof(double), typeof(double), typeof(double), typeof(double),
                      typeof(double), typeof(double), typeof(double), typeof(double)), value);
-            remove => HookEndpointManager.Unmodify<On.Unity.Mathematics.double4x4.hook_ctor_double_double_double_double_double_double_double_double_double_double_double_double_double_double_double_double>(
+            remove => HookEndpointManager.Unmodify(
                 Ctor(typeof(double), typeof(double), typeof(double), typeof(double),
                      typeof(double), typeof(double), typeof(double), typeof(double),
                      typeof(double), typeof(double), typeof(double), typeof(double),
@@ -70,87 +70,87 @@ namespace IL.Unity.Mathematics
         /// </summary>
         public static event ILContext.Manipulator ctor_double
         {
-            add => HookEndpointManager.Modify<On.Unity.Mathematics.double4x4.hook_ctor_double>(
+            add => HookEndpointManager.Modify(
                 Ctor(typeof(double)), value);
-            remove => HookEndpointManager.Unmodify<On.Unity.Mathematics.double4x4.hook_ctor_double>(
+            remove => HookEndpointManager.Unmodify(
                 Ctor(typeof(double)), value);
         }
 
         public static event ILContext.Manipulator ctor_bool
         {
-            add => HookEndpointManager.Modify<On.Unity.Mathematics.double4x4.hook_ctor_bool>(
+            add => HookEndpointManager.Modify(
                 Ctor(typeof(bool)), value);
-            remove => HookEndpointManager.Unmodify<On.Unity.Mathematics.double4x4.hook_ctor_bool>(
+            remove => HookEndpointManager.Unmodify(
                 Ctor(typeof(bool)), value);
         }
         public static event ILContext.Manipulator ctor_bool4x4
         {
-            add => HookEndpointManager.Modify<On.Unity.Mathematics.double4x4.hook_ctor_bool4x4>(
+            add => HookEndpointManager.Modify(
                 Ctor(typeof(bool4x4)), value);
-            remove => HookEndpointManager.Unmodify<On.Unity.Mathematics.double4x4.hook_ctor_bool4x4>(
+            remove => HookEndpointManager.Unmodify(
                 Ctor(typeof(bool4x4)), value);
         }
 
         public static event ILContext.Manipulator ctor_int
         {
-            add => HookEndpointManager.Modify<On.Unity.Mathematics.double4x4.hook_ctor_int>(
+            add => HookEndpointManager.Modify(
                 Ctor(typeof(int)), value);
-            remove => HookEndpointManager.Unmodify<On.Unity.Mathematics.double4x4.hook_ctor_int>(
+            remove => HookEndpointManager.Unmodify(
                 Ctor(typeof(int)), value);
         }
         public static event ILContext.Manipulator ctor_int4x4
         {
-            add => HookEndpointManager.Modify<On.Unity.Mathematics.double4x4.hook_ctor_int4x4>(
+            add => HookEndpointManager.Modify(
                 Ctor(typeof(int4x4)), value);
-            remove => HookEndpointManager.Unmodify<On.Unity.Mathematics.double4x4.hook_ctor_int4x4>(
+            remove => HookEndpointManager.Unmodify(
                 Ctor(typeof(int4x4)), value);
         }
 
 
         public static event ILContext.Manipulator ctor_uint
         {
-            add => HookEndpointManager.Modify<On.Unity.Mathematics.double4x4.hook_ctor_uint>(
+            add => HookEndpointManager.Modify(
                 Ctor(typeof(uint)), value);
-            remove => HookEndpointManager.Unmodify<On.Unity.Mathematics.double4x4.hook_ctor_uint>(
+            remove => HookEndpointManager.Unmodify(
                 Ctor(typeof(uint)), value);
         }
         public static event ILContext.Manipulator ctor_uint4x4
         {
-            add => HookEndpointManager.Modify<On.Unity.Mathematics.double4x4.hook_ctor_uint4x4>(
+            add => HookEndpointManager.Modify(
                 Ctor(typeof(global::Unity.Mathematics.uint4x4)), value);
-            remove => HookEndpointManager.Unmodify<On.Unity.Mathematics.double4x4.hook_ctor_uint4x4>(
+            remove => HookEndpointManager.Unmodify(
                 Ctor(typeof(global::Unity.Mathematics.uint4x4)), value);
         }
 
 
         public static event ILContext.Manipulator ctor_float
         {
-            add => HookEndpointManager.Modify<On.Unity.Mathematics.double4x4.hook_ctor_float>(
+            add => HookEndpointManager.Modify(
                 Ctor(typeof(float)), value);
-            remove => HookEndpointManager.Unmodify<On.Unity.Mathematics.double4x4.hook_ctor_float>(
+            remove => HookEndpointManager.Unmodify(
                 Ctor(typeof(float)), value);
         }
         public static event ILContext.Manipulator ctor_float4x4
         {
-            add => HookEndpointManager.Modify<On.Unity.Mathematics.double4x4.hook_ctor_float4x4>(
+            add => HookEndpointManager.Modify(
                 Ctor(typeof(float4x4)), value);
-            remove => HookEndpointManager.Unmodify<On.Unity.Mathematics.double4x4.hook_ctor_float4x4>(
+            remove => HookEndpointManager.Unmodify(
                 Ctor(typeof(float4x4)), value);
         }
 
 
         public static event ILContext.Manipulator Equals_double4x4
         {
-             add => HookEndpointManager.Modify<On.Unity.Mathematics.double4x4.hook_Equals_double4x4>(
+             add => HookEndpointManager.Modify(
                  Method("Equals", typeof(global::Unity.Mathematics.double4x4)), value);
-             remove => HookEndpointManager.Unmodify<On.Unity.Mathematics.double4x4.hook_Equals_double4x4>(
+             remove => HookEndpointManager.Unmodify(
                  Method("Equals", typeof(global::Unity.Mathematics.double4x4)), value);
         }
         public static event ILContext.Manipulator Equals_object
         {
-             add => HookEndpointManager.Modify<On.Unity.Mathematics.double4x4.hook_Equals_object>(
+             add => HookEndpointManager.Modify(
                  Method("Equals", typeof(object)), value);
-             remove => HookEndpointManager.Unmodify<On.Unity.Mathematics.double4x4.hook_Equals_object>(
+             remove => HookEndpointManager.Unmodify(
                  Method("Equals", typeof(object)), value);
         }
         
@@ -161,9 +161,9 @@ namespace IL.Unity.Mathematics
         /// </summary>
         public static event ILContext.Manipulator GetHashCode
         {
-             add => HookEndpointManager.Modify<On.Unity.Mathematics.double4x4.hook_GetHashCode>(
+             add => HookEndpointManager.Modify(
                  Method("GetHashCode"), value);
-             remove => HookEndpointManager.Unmodify<On.Unity.Mathematics.double4x4.hook_GetHashCode>(
+             remove => HookEndpointManager.Unmodify(
                  Method("GetHashCode"), value);
         }
 
@@ -175,9 +175,9 @@ namespace IL.Unity.Mathematics
         /// </summary>
         public static event ILContext.Manipulator ToString
         {
-             add => HookEndpointManager.Modify<On.Unity.Mathematics.double4x4.hook_ToString>(
+             add => HookEndpointManager.Modify(
                  Method("ToString"), value);
-             remove => HookEndpointManager.Unmodify<On.Unity.Mathematics.double4x4.hook_ToString>(
+             remove => HookEndpointManager.Unmodify(
                  Method("ToString"), value);
         }
         /// <summary>
@@ -186,9 +186,9 @@ namespace IL.Unity.Mathematics
         /// </summary>
         public static event ILContext.Manipulator ToString_string_IFormatProvider
         {
-             add => HookEndpointManager.Modify<On.Unity.Mathematics.double4x4.hook_ToString_string_IFormatProvider>(
+             add => HookEndpointManager.Modify(
                  Method("ToString", typeof(string), typeof(IFormatProvider)), value);
-             remove => HookEndpointManager.Unmodify<On.Unity.Mathematics.double4x4.hook_ToString_string_IFormatProvider>(
+             remove => HookEndpointManager.Unmodify(
                  Method("ToString", typeof(string), typeof(IFormatProvider)), value);
         }
     }

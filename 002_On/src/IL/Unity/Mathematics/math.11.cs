@@ -14,7 +14,7 @@ namespace IL.Unity.Mathematics {
                 // two-int2-plus-one-ShuffleComponent overload of shuffle and none of the longer
                 // ones. If that overload is ever renamed or its parameters change, GetMethod
                 // returns null rather than picking a near match.
-                HookEndpointManager.Modify<_On_Unity_Mathematics.math.hook_shuffle_int2_int2_ShuffleComponent>(typeof(_Unity_Mathematics.math).GetMethod("shuffle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[3] {
+                HookEndpointManager.Modify(typeof(_Unity_Mathematics.math).GetMethod("shuffle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[3] {
                 typeof(_Unity_Mathematics.int2),
                 typeof(_Unity_Mathematics.int2),
                 typeof(_Unity_Mathematics.math.ShuffleComponent)
@@ -25,7 +25,7 @@ namespace IL.Unity.Mathematics {
             // relies on passing back the manipulator that was attached. Keep both accessors'
             // signatures identical whenever one is edited.
             remove {
-                HookEndpointManager.Unmodify<_On_Unity_Mathematics.math.hook_shuffle_int2_int2_ShuffleComponent>(typeof(_Unity_Mathematics.math).GetMethod("shuffle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[3] {
+                HookEndpointManager.Unmodify(typeof(_Unity_Mathematics.math).GetMethod("shuffle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[3] {
                 typeof(_Unity_Mathematics.int2),
                 typeof(_Unity_Mathematics.int2),
                 typeof(_Unity_Mathematics.math.ShuffleComponent)
@@ -39,7 +39,7 @@ namespace IL.Unity.Mathematics {
             // three-argument event above. The array length of four must match the number of typeof
             // entries, or the array initializer will not compile.
             add {
-                HookEndpointManager.Modify<_On_Unity_Mathematics.math.hook_shuffle_int2_int2_ShuffleComponent_ShuffleComponent>(typeof(_Unity_Mathematics.math).GetMethod("shuffle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[4] {
+                HookEndpointManager.Modify(typeof(_Unity_Mathematics.math).GetMethod("shuffle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[4] {
                 typeof(_Unity_Mathematics.int2),
                 typeof(_Unity_Mathematics.int2),
                 typeof(_Unity_Mathematics.math.ShuffleComponent),
@@ -49,7 +49,7 @@ namespace IL.Unity.Mathematics {
             // This mirrors the add accessor's four-entry signature so that detaching targets the
             // same overload that was patched.
             remove {
-                HookEndpointManager.Unmodify<_On_Unity_Mathematics.math.hook_shuffle_int2_int2_ShuffleComponent_ShuffleComponent>(typeof(_Unity_Mathematics.math).GetMethod("shuffle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[4] {
+                HookEndpointManager.Unmodify(typeof(_Unity_Mathematics.math).GetMethod("shuffle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[4] {
                 typeof(_Unity_Mathematics.int2),
                 typeof(_Unity_Mathematics.int2),
                 typeof(_Unity_Mathematics.math.ShuffleComponent),
@@ -64,7 +64,7 @@ namespace IL.Unity.Mathematics {
             // selectors. Each overload of shuffle is patched separately, so a manipulator attached
             // here leaves the other shuffle overloads untouched.
             add {
-                HookEndpointManager.Modify<_On_Unity_Mathematics.math.hook_shuffle_int2_int2_ShuffleComponent_ShuffleComponent_ShuffleComponent>(typeof(_Unity_Mathematics.math).GetMethod("shuffle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[5] {
+                HookEndpointManager.Modify(typeof(_Unity_Mathematics.math).GetMethod("shuffle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[5] {
                 typeof(_Unity_Mathematics.int2),
                 typeof(_Unity_Mathematics.int2),
                 typeof(_Unity_Mathematics.math.ShuffleComponent),
@@ -75,7 +75,7 @@ namespace IL.Unity.Mathematics {
             // This must keep the same five types in the same order as the add accessor. A
             // reordered list resolves a different overload or none at all.
             remove {
-                HookEndpointManager.Unmodify<_On_Unity_Mathematics.math.hook_shuffle_int2_int2_ShuffleComponent_ShuffleComponent_ShuffleComponent>(typeof(_Unity_Mathematics.math).GetMethod("shuffle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[5] {
+                HookEndpointManager.Unmodify(typeof(_Unity_Mathematics.math).GetMethod("shuffle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[5] {
                 typeof(_Unity_Mathematics.int2),
                 typeof(_Unity_Mathematics.int2),
                 typeof(_Unity_Mathematics.math.ShuffleComponent),
@@ -91,7 +91,7 @@ namespace IL.Unity.Mathematics {
             // overload hooked in this file. The generic argument names the matching hook delegate
             // type for this exact overload, so the two must be changed together.
             add {
-                HookEndpointManager.Modify<_On_Unity_Mathematics.math.hook_shuffle_int2_int2_ShuffleComponent_ShuffleComponent_ShuffleComponent_ShuffleComponent>(typeof(_Unity_Mathematics.math).GetMethod("shuffle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[6] {
+                HookEndpointManager.Modify(typeof(_Unity_Mathematics.math).GetMethod("shuffle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[6] {
                 typeof(_Unity_Mathematics.int2),
                 typeof(_Unity_Mathematics.int2),
                 typeof(_Unity_Mathematics.math.ShuffleComponent),
@@ -103,7 +103,7 @@ namespace IL.Unity.Mathematics {
             // Detaching uses the identical six-type lookup, keeping add and remove paired on one
             // MethodInfo.
             remove {
-                HookEndpointManager.Unmodify<_On_Unity_Mathematics.math.hook_shuffle_int2_int2_ShuffleComponent_ShuffleComponent_ShuffleComponent_ShuffleComponent>(typeof(_Unity_Mathematics.math).GetMethod("shuffle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[6] {
+                HookEndpointManager.Unmodify(typeof(_Unity_Mathematics.math).GetMethod("shuffle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[6] {
                 typeof(_Unity_Mathematics.int2),
                 typeof(_Unity_Mathematics.int2),
                 typeof(_Unity_Mathematics.math.ShuffleComponent),
@@ -334,14 +334,14 @@ namespace IL.Unity.Mathematics {
             add {
                 // transpose is looked up with only the int2x2 parameter, so transpose overloads
                 // for other matrix types stay unpatched.
-                HookEndpointManager.Modify<_On_Unity_Mathematics.math.hook_transpose_int2x2>(typeof(_Unity_Mathematics.math).GetMethod("transpose", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[1] {
+                HookEndpointManager.Modify(typeof(_Unity_Mathematics.math).GetMethod("transpose", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[1] {
                 typeof(_Unity_Mathematics.int2x2)
         }, null), (Delegate)value);
             }
             // The remove lookup matches the add accessor so that the same transpose overload is
             // detached.
             remove {
-                HookEndpointManager.Unmodify<_On_Unity_Mathematics.math.hook_transpose_int2x2>(typeof(_Unity_Mathematics.math).GetMethod("transpose", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[1] {
+                HookEndpointManager.Unmodify(typeof(_Unity_Mathematics.math).GetMethod("transpose", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[1] {
                 typeof(_Unity_Mathematics.int2x2)
         }, null), (Delegate)value);
             }

@@ -90,11 +90,11 @@ namespace IL.Unity.Mathematics {
     /// </summary>
     public static event ILContext.Manipulator transpose_int2x3 {
       add {
-        HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_transpose_int2x3>(typeof(global::Unity.Mathematics.math).GetMethod("transpose", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, Type.DefaultBinder, new[]{typeof(global::Unity.Mathematics.int2x3)}, null), value);
+        HookEndpointManager.Modify(typeof(global::Unity.Mathematics.math).GetMethod("transpose", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, Type.DefaultBinder, new[]{typeof(global::Unity.Mathematics.int2x3)}, null), value);
       }
 
       remove {
-        HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_transpose_int2x3>(typeof(global::Unity.Mathematics.math).GetMethod("transpose", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, Type.DefaultBinder, new[]{typeof(global::Unity.Mathematics.int2x3)}, null), value);
+        HookEndpointManager.Unmodify(typeof(global::Unity.Mathematics.math).GetMethod("transpose", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, Type.DefaultBinder, new[]{typeof(global::Unity.Mathematics.int2x3)}, null), value);
       }
     }
 
@@ -264,11 +264,11 @@ namespace IL.Unity.Mathematics {
     /// </summary>
     public static event ILContext.Manipulator transpose_int2x4 {
       add {
-        HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_transpose_int2x4>(typeof(global::Unity.Mathematics.math).GetMethod("transpose", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, Type.DefaultBinder, new[]{typeof(global::Unity.Mathematics.int2x4)}, null), value);
+        HookEndpointManager.Modify(typeof(global::Unity.Mathematics.math).GetMethod("transpose", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, Type.DefaultBinder, new[]{typeof(global::Unity.Mathematics.int2x4)}, null), value);
       }
 
       remove {
-        HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_transpose_int2x4>(typeof(global::Unity.Mathematics.math).GetMethod("transpose", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, Type.DefaultBinder, new[]{typeof(global::Unity.Mathematics.int2x4)}, null), value);
+        HookEndpointManager.Unmodify(typeof(global::Unity.Mathematics.math).GetMethod("transpose", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, Type.DefaultBinder, new[]{typeof(global::Unity.Mathematics.int2x4)}, null), value);
       }
     }
 

@@ -184,11 +184,11 @@ namespace IL.Unity.Mathematics
         {
             add
             {
-                HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_transpose_int3x3>(typeof(global::Unity.Mathematics.math).GetMethod("transpose", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.int3x3) }, null), value);
+                HookEndpointManager.Modify(typeof(global::Unity.Mathematics.math).GetMethod("transpose", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.int3x3) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_transpose_int3x3>(typeof(global::Unity.Mathematics.math).GetMethod("transpose", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.int3x3) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::Unity.Mathematics.math).GetMethod("transpose", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.int3x3) }, null), value);
             }
         }
 
@@ -400,11 +400,11 @@ namespace IL.Unity.Mathematics
         {
             add
             {
-                HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_transpose_int3x4>(typeof(global::Unity.Mathematics.math).GetMethod("transpose", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.int3x4) }, null), value);
+                HookEndpointManager.Modify(typeof(global::Unity.Mathematics.math).GetMethod("transpose", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.int3x4) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_transpose_int3x4>(typeof(global::Unity.Mathematics.math).GetMethod("transpose", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.int3x4) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::Unity.Mathematics.math).GetMethod("transpose", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.int3x4) }, null), value);
             }
         }
 

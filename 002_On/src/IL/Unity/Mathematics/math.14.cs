@@ -451,7 +451,7 @@ namespace IL.Unity.Mathematics
                 // the alias All. The four shuffle events differ only in how many ShuffleComponent
                 // arguments follow the two int4 inputs, from one up to four. Each extra entry
                 // selects a different overload.
-                HookEndpointManager.Modify<Hooks.hook_shuffle_int4_int4_ShuffleComponent>(typeof(All).GetMethod("shuffle", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
+                HookEndpointManager.Modify(typeof(All).GetMethod("shuffle", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
                 {
                     typeof(global::Unity.Mathematics.int4),
                     typeof(global::Unity.Mathematics.int4),
@@ -460,7 +460,7 @@ namespace IL.Unity.Mathematics
             }
             remove
             {
-                HookEndpointManager.Unmodify<Hooks.hook_shuffle_int4_int4_ShuffleComponent>(typeof(All).GetMethod("shuffle", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
+                HookEndpointManager.Unmodify(typeof(All).GetMethod("shuffle", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
                 {
                     typeof(global::Unity.Mathematics.int4),
                     typeof(global::Unity.Mathematics.int4),
@@ -475,7 +475,7 @@ namespace IL.Unity.Mathematics
             {
                 // Two ShuffleComponent entries are needed here. Dropping one resolves the
                 // one-component overload instead.
-                HookEndpointManager.Modify<Hooks.hook_shuffle_int4_int4_ShuffleComponent_ShuffleComponent>(typeof(All).GetMethod("shuffle", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
+                HookEndpointManager.Modify(typeof(All).GetMethod("shuffle", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
                 {
                     typeof(global::Unity.Mathematics.int4),
                     typeof(global::Unity.Mathematics.int4),
@@ -485,7 +485,7 @@ namespace IL.Unity.Mathematics
             }
             remove
             {
-                HookEndpointManager.Unmodify<Hooks.hook_shuffle_int4_int4_ShuffleComponent_ShuffleComponent>(typeof(All).GetMethod("shuffle", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
+                HookEndpointManager.Unmodify(typeof(All).GetMethod("shuffle", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
                 {
                     typeof(global::Unity.Mathematics.int4),
                     typeof(global::Unity.Mathematics.int4),
@@ -500,7 +500,7 @@ namespace IL.Unity.Mathematics
             add
             {
                 // Three ShuffleComponent entries select the three-component shuffle overload.
-                HookEndpointManager.Modify<Hooks.hook_shuffle_int4_int4_ShuffleComponent_ShuffleComponent_ShuffleComponent>(typeof(All).GetMethod("shuffle", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
+                HookEndpointManager.Modify(typeof(All).GetMethod("shuffle", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
                 {
                     typeof(global::Unity.Mathematics.int4),
                     typeof(global::Unity.Mathematics.int4),
@@ -511,7 +511,7 @@ namespace IL.Unity.Mathematics
             }
             remove
             {
-                HookEndpointManager.Unmodify<Hooks.hook_shuffle_int4_int4_ShuffleComponent_ShuffleComponent_ShuffleComponent>(typeof(All).GetMethod("shuffle", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
+                HookEndpointManager.Unmodify(typeof(All).GetMethod("shuffle", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
                 {
                     typeof(global::Unity.Mathematics.int4),
                     typeof(global::Unity.Mathematics.int4),
@@ -528,7 +528,7 @@ namespace IL.Unity.Mathematics
             {
                 // Four ShuffleComponent entries select the four-component shuffle overload, the
                 // longest type list in this class.
-                HookEndpointManager.Modify<Hooks.hook_shuffle_int4_int4_ShuffleComponent_ShuffleComponent_ShuffleComponent_ShuffleComponent>(typeof(All).GetMethod("shuffle", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
+                HookEndpointManager.Modify(typeof(All).GetMethod("shuffle", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
                 {
                     typeof(global::Unity.Mathematics.int4),
                     typeof(global::Unity.Mathematics.int4),
@@ -540,7 +540,7 @@ namespace IL.Unity.Mathematics
             }
             remove
             {
-                HookEndpointManager.Unmodify<Hooks.hook_shuffle_int4_int4_ShuffleComponent_ShuffleComponent_ShuffleComponent_ShuffleComponent>(typeof(All).GetMethod("shuffle", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
+                HookEndpointManager.Unmodify(typeof(All).GetMethod("shuffle", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
                 {
                     typeof(global::Unity.Mathematics.int4),
                     typeof(global::Unity.Mathematics.int4),
@@ -559,7 +559,7 @@ namespace IL.Unity.Mathematics
                 // The lookup includes NonPublic, so this method is found whatever its visibility.
                 // It takes the same parameter types as the one-component shuffle, and only the
                 // method name string separates the two.
-                HookEndpointManager.Modify<Hooks.hook_select_shuffle_component_int4_int4_ShuffleComponent>(typeof(All).GetMethod("select_shuffle_component", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
+                HookEndpointManager.Modify(typeof(All).GetMethod("select_shuffle_component", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
                 {
                     typeof(global::Unity.Mathematics.int4),
                     typeof(global::Unity.Mathematics.int4),
@@ -568,7 +568,7 @@ namespace IL.Unity.Mathematics
             }
             remove
             {
-                HookEndpointManager.Unmodify<Hooks.hook_select_shuffle_component_int4_int4_ShuffleComponent>(typeof(All).GetMethod("select_shuffle_component", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
+                HookEndpointManager.Unmodify(typeof(All).GetMethod("select_shuffle_component", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
                 {
                     typeof(global::Unity.Mathematics.int4),
                     typeof(global::Unity.Mathematics.int4),

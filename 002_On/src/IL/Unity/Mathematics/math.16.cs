@@ -307,11 +307,11 @@ namespace IL.Unity.Mathematics
 			{
 				// abs is hooked per element type. This block covers int, its vector forms and
 				// long; no other abs overloads are reachable through these events.
-				HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_abs_int>(typeof(UnityMath).GetMethod("abs", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(int) }, null), value);
+				HookEndpointManager.Modify(typeof(UnityMath).GetMethod("abs", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(int) }, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_abs_int>(typeof(UnityMath).GetMethod("abs", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(int) }, null), value);
+				HookEndpointManager.Unmodify(typeof(UnityMath).GetMethod("abs", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(int) }, null), value);
 			}
 		}
 
@@ -321,11 +321,11 @@ namespace IL.Unity.Mathematics
 			{
 				// The int2, int3 and int4 lookups use the vector struct types from the library
 				// namespace, not arrays of int. Each vector width has its own abs overload.
-				HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_abs_int2>(typeof(UnityMath).GetMethod("abs", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.int2) }, null), value);
+				HookEndpointManager.Modify(typeof(UnityMath).GetMethod("abs", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.int2) }, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_abs_int2>(typeof(UnityMath).GetMethod("abs", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.int2) }, null), value);
+				HookEndpointManager.Unmodify(typeof(UnityMath).GetMethod("abs", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.int2) }, null), value);
 			}
 		}
 
@@ -333,11 +333,11 @@ namespace IL.Unity.Mathematics
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_abs_int3>(typeof(UnityMath).GetMethod("abs", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.int3) }, null), value);
+				HookEndpointManager.Modify(typeof(UnityMath).GetMethod("abs", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.int3) }, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_abs_int3>(typeof(UnityMath).GetMethod("abs", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.int3) }, null), value);
+				HookEndpointManager.Unmodify(typeof(UnityMath).GetMethod("abs", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.int3) }, null), value);
 			}
 		}
 
@@ -345,11 +345,11 @@ namespace IL.Unity.Mathematics
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_abs_int4>(typeof(UnityMath).GetMethod("abs", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.int4) }, null), value);
+				HookEndpointManager.Modify(typeof(UnityMath).GetMethod("abs", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.int4) }, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_abs_int4>(typeof(UnityMath).GetMethod("abs", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.int4) }, null), value);
+				HookEndpointManager.Unmodify(typeof(UnityMath).GetMethod("abs", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.int4) }, null), value);
 			}
 		}
 
@@ -359,11 +359,11 @@ namespace IL.Unity.Mathematics
 			{
 				// The long abs overload has no vector counterparts among these events, so only
 				// scalar long calls can be rewritten here.
-				HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_abs_long>(typeof(UnityMath).GetMethod("abs", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(long) }, null), value);
+				HookEndpointManager.Modify(typeof(UnityMath).GetMethod("abs", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(long) }, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_abs_long>(typeof(UnityMath).GetMethod("abs", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(long) }, null), value);
+				HookEndpointManager.Unmodify(typeof(UnityMath).GetMethod("abs", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(long) }, null), value);
 			}
 		}
 	}

@@ -308,13 +308,13 @@ namespace IL.Unity.Mathematics
         {
             // typeof(System.Single) stands for the float keyword, so this finds the scalar float
             // overload and no vector one.
-            add => HookEndpointManager.Modify<global::On.Unity.Mathematics.math.hook_acos_float>(typeof(global::Unity.Mathematics.math).GetMethod("acos",
+            add => HookEndpointManager.Modify(typeof(global::Unity.Mathematics.math).GetMethod("acos",
                 BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic,
                 null,
                 new Type[] { typeof(System.Single) },
                 null), value);
             // Must repeat the add lookup unchanged so the same registration is removed.
-            remove => HookEndpointManager.Unmodify<global::On.Unity.Mathematics.math.hook_acos_float>(typeof(global::Unity.Mathematics.math).GetMethod("acos",
+            remove => HookEndpointManager.Unmodify(typeof(global::Unity.Mathematics.math).GetMethod("acos",
                 BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic,
                 null,
                 new Type[] { typeof(System.Single) },
@@ -326,12 +326,12 @@ namespace IL.Unity.Mathematics
         /// </summary>
         public static event ILContext.Manipulator acos_float2
         {
-            add => HookEndpointManager.Modify<global::On.Unity.Mathematics.math.hook_acos_float2>(typeof(global::Unity.Mathematics.math).GetMethod("acos",
+            add => HookEndpointManager.Modify(typeof(global::Unity.Mathematics.math).GetMethod("acos",
                 BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic,
                 null,
                 new Type[] { typeof(global::Unity.Mathematics.float2) },
                 null), value);
-            remove => HookEndpointManager.Unmodify<global::On.Unity.Mathematics.math.hook_acos_float2>(typeof(global::Unity.Mathematics.math).GetMethod("acos",
+            remove => HookEndpointManager.Unmodify(typeof(global::Unity.Mathematics.math).GetMethod("acos",
                 BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic,
                 null,
                 new Type[] { typeof(global::Unity.Mathematics.float2) },
@@ -343,12 +343,12 @@ namespace IL.Unity.Mathematics
         /// </summary>
         public static event ILContext.Manipulator acos_float3
         {
-            add => HookEndpointManager.Modify<global::On.Unity.Mathematics.math.hook_acos_float3>(typeof(global::Unity.Mathematics.math).GetMethod("acos",
+            add => HookEndpointManager.Modify(typeof(global::Unity.Mathematics.math).GetMethod("acos",
                 BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic,
                 null,
                 new Type[] { typeof(global::Unity.Mathematics.float3) },
                 null), value);
-            remove => HookEndpointManager.Unmodify<global::On.Unity.Mathematics.math.hook_acos_float3>(typeof(global::Unity.Mathematics.math).GetMethod("acos",
+            remove => HookEndpointManager.Unmodify(typeof(global::Unity.Mathematics.math).GetMethod("acos",
                 BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic,
                 null,
                 new Type[] { typeof(global::Unity.Mathematics.float3) },
@@ -360,12 +360,12 @@ namespace IL.Unity.Mathematics
         /// </summary>
         public static event ILContext.Manipulator acos_float4
         {
-            add => HookEndpointManager.Modify<global::On.Unity.Mathematics.math.hook_acos_float4>(typeof(global::Unity.Mathematics.math).GetMethod("acos",
+            add => HookEndpointManager.Modify(typeof(global::Unity.Mathematics.math).GetMethod("acos",
                 BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic,
                 null,
                 new Type[] { typeof(global::Unity.Mathematics.float4) },
                 null), value);
-            remove => HookEndpointManager.Unmodify<global::On.Unity.Mathematics.math.hook_acos_float4>(typeof(global::Unity.Mathematics.math).GetMethod("acos",
+            remove => HookEndpointManager.Unmodify(typeof(global::Unity.Mathematics.math).GetMethod("acos",
                 BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic,
                 null,
                 new Type[] { typeof(global::Unity.Mathematics.float4) },
@@ -377,12 +377,12 @@ namespace IL.Unity.Mathematics
         /// </summary>
         public static event ILContext.Manipulator acos_double
         {
-            add => HookEndpointManager.Modify<global::On.Unity.Mathematics.math.hook_acos_double>(typeof(global::Unity.Mathematics.math).GetMethod("acos",
+            add => HookEndpointManager.Modify(typeof(global::Unity.Mathematics.math).GetMethod("acos",
                 BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic,
                 null,
                 new Type[] { typeof(System.Double) },
                 null), value);
-            remove => HookEndpointManager.Unmodify<global::On.Unity.Mathematics.math.hook_acos_double>(typeof(global::Unity.Mathematics.math).GetMethod("acos",
+            remove => HookEndpointManager.Unmodify(typeof(global::Unity.Mathematics.math).GetMethod("acos",
                 BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic,
                 null,
                 new Type[] { typeof(System.Double) },
@@ -394,12 +394,12 @@ namespace IL.Unity.Mathematics
         /// </summary>
         public static event ILContext.Manipulator acos_double2
         {
-            add => HookEndpointManager.Modify<global::On.Unity.Mathematics.math.hook_acos_double2>(typeof(global::Unity.Mathematics.math).GetMethod("acos",
+            add => HookEndpointManager.Modify(typeof(global::Unity.Mathematics.math).GetMethod("acos",
                 BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic,
                 null,
                 new Type[] { typeof(global::Unity.Mathematics.double2) },
                 null), value);
-            remove => HookEndpointManager.Unmodify<global::On.Unity.Mathematics.math.hook_acos_double2>(typeof(global::Unity.Mathematics.math).GetMethod("acos",
+            remove => HookEndpointManager.Unmodify(typeof(global::Unity.Mathematics.math).GetMethod("acos",
                 BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic,
                 null,
                 new Type[] { typeof(global::Unity.Mathematics.double2) },
@@ -411,12 +411,12 @@ namespace IL.Unity.Mathematics
         /// </summary>
         public static event ILContext.Manipulator acos_double3
         {
-            add => HookEndpointManager.Modify<global::On.Unity.Mathematics.math.hook_acos_double3>(typeof(global::Unity.Mathematics.math).GetMethod("acos",
+            add => HookEndpointManager.Modify(typeof(global::Unity.Mathematics.math).GetMethod("acos",
                 BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic,
                 null,
                 new Type[] { typeof(global::Unity.Mathematics.double3) },
                 null), value);
-            remove => HookEndpointManager.Unmodify<global::On.Unity.Mathematics.math.hook_acos_double3>(typeof(global::Unity.Mathematics.math).GetMethod("acos",
+            remove => HookEndpointManager.Unmodify(typeof(global::Unity.Mathematics.math).GetMethod("acos",
                 BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic,
                 null,
                 new Type[] { typeof(global::Unity.Mathematics.double3) },
@@ -428,12 +428,12 @@ namespace IL.Unity.Mathematics
         /// </summary>
         public static event ILContext.Manipulator acos_double4
         {
-            add => HookEndpointManager.Modify<global::On.Unity.Mathematics.math.hook_acos_double4>(typeof(global::Unity.Mathematics.math).GetMethod("acos",
+            add => HookEndpointManager.Modify(typeof(global::Unity.Mathematics.math).GetMethod("acos",
                 BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic,
                 null,
                 new Type[] { typeof(global::Unity.Mathematics.double4) },
                 null), value);
-            remove => HookEndpointManager.Unmodify<global::On.Unity.Mathematics.math.hook_acos_double4>(typeof(global::Unity.Mathematics.math).GetMethod("acos",
+            remove => HookEndpointManager.Unmodify(typeof(global::Unity.Mathematics.math).GetMethod("acos",
                 BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic,
                 null,
                 new Type[] { typeof(global::Unity.Mathematics.double4) },
@@ -450,13 +450,13 @@ namespace IL.Unity.Mathematics
         {
             // The Type array holds System.Single, so only sin(float) is matched; the vector and
             // double overloads need their own events.
-            add => HookEndpointManager.Modify<global::On.Unity.Mathematics.math.hook_sin_float>(typeof(global::Unity.Mathematics.math).GetMethod("sin",
+            add => HookEndpointManager.Modify(typeof(global::Unity.Mathematics.math).GetMethod("sin",
                 BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic,
                 null,
                 new Type[] { typeof(System.Single) },
                 null), value);
             // Kept identical to the add lookup so that Unmodify finds the method Modify was given.
-            remove => HookEndpointManager.Unmodify<global::On.Unity.Mathematics.math.hook_sin_float>(typeof(global::Unity.Mathematics.math).GetMethod("sin",
+            remove => HookEndpointManager.Unmodify(typeof(global::Unity.Mathematics.math).GetMethod("sin",
                 BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic,
                 null,
                 new Type[] { typeof(System.Single) },
@@ -468,12 +468,12 @@ namespace IL.Unity.Mathematics
         /// </summary>
         public static event ILContext.Manipulator sin_float2
         {
-            add => HookEndpointManager.Modify<global::On.Unity.Mathematics.math.hook_sin_float2>(typeof(global::Unity.Mathematics.math).GetMethod("sin",
+            add => HookEndpointManager.Modify(typeof(global::Unity.Mathematics.math).GetMethod("sin",
                 BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic,
                 null,
                 new Type[] { typeof(global::Unity.Mathematics.float2) },
                 null), value);
-            remove => HookEndpointManager.Unmodify<global::On.Unity.Mathematics.math.hook_sin_float2>(typeof(global::Unity.Mathematics.math).GetMethod("sin",
+            remove => HookEndpointManager.Unmodify(typeof(global::Unity.Mathematics.math).GetMethod("sin",
                 BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic,
                 null,
                 new Type[] { typeof(global::Unity.Mathematics.float2) },
@@ -485,12 +485,12 @@ namespace IL.Unity.Mathematics
         /// </summary>
         public static event ILContext.Manipulator sin_float3
         {
-            add => HookEndpointManager.Modify<global::On.Unity.Mathematics.math.hook_sin_float3>(typeof(global::Unity.Mathematics.math).GetMethod("sin",
+            add => HookEndpointManager.Modify(typeof(global::Unity.Mathematics.math).GetMethod("sin",
                 BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic,
                 null,
                 new Type[] { typeof(global::Unity.Mathematics.float3) },
                 null), value);
-            remove => HookEndpointManager.Unmodify<global::On.Unity.Mathematics.math.hook_sin_float3>(typeof(global::Unity.Mathematics.math).GetMethod("sin",
+            remove => HookEndpointManager.Unmodify(typeof(global::Unity.Mathematics.math).GetMethod("sin",
                 BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic,
                 null,
                 new Type[] { typeof(global::Unity.Mathematics.float3) },
@@ -502,12 +502,12 @@ namespace IL.Unity.Mathematics
         /// </summary>
         public static event ILContext.Manipulator sin_float4
         {
-            add => HookEndpointManager.Modify<global::On.Unity.Mathematics.math.hook_sin_float4>(typeof(global::Unity.Mathematics.math).GetMethod("sin",
+            add => HookEndpointManager.Modify(typeof(global::Unity.Mathematics.math).GetMethod("sin",
                 BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic,
                 null,
                 new Type[] { typeof(global::Unity.Mathematics.float4) },
                 null), value);
-            remove => HookEndpointManager.Unmodify<global::On.Unity.Mathematics.math.hook_sin_float4>(typeof(global::Unity.Mathematics.math).GetMethod("sin",
+            remove => HookEndpointManager.Unmodify(typeof(global::Unity.Mathematics.math).GetMethod("sin",
                 BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic,
                 null,
                 new Type[] { typeof(global::Unity.Mathematics.float4) },
@@ -519,12 +519,12 @@ namespace IL.Unity.Mathematics
         /// </summary>
         public static event ILContext.Manipulator sin_double
         {
-            add => HookEndpointManager.Modify<global::On.Unity.Mathematics.math.hook_sin_double>(typeof(global::Unity.Mathematics.math).GetMethod("sin",
+            add => HookEndpointManager.Modify(typeof(global::Unity.Mathematics.math).GetMethod("sin",
                 BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic,
                 null,
                 new Type[] { typeof(System.Double) },
                 null), value);
-            remove => HookEndpointManager.Unmodify<global::On.Unity.Mathematics.math.hook_sin_double>(typeof(global::Unity.Mathematics.math).GetMethod("sin",
+            remove => HookEndpointManager.Unmodify(typeof(global::Unity.Mathematics.math).GetMethod("sin",
                 BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic,
                 null,
                 new Type[] { typeof(System.Double) },
@@ -536,12 +536,12 @@ namespace IL.Unity.Mathematics
         /// </summary>
         public static event ILContext.Manipulator sin_double2
         {
-            add => HookEndpointManager.Modify<global::On.Unity.Mathematics.math.hook_sin_double2>(typeof(global::Unity.Mathematics.math).GetMethod("sin",
+            add => HookEndpointManager.Modify(typeof(global::Unity.Mathematics.math).GetMethod("sin",
                 BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic,
                 null,
                 new Type[] { typeof(global::Unity.Mathematics.double2) },
                 null), value);
-            remove => HookEndpointManager.Unmodify<global::On.Unity.Mathematics.math.hook_sin_double2>(typeof(global::Unity.Mathematics.math).GetMethod("sin",
+            remove => HookEndpointManager.Unmodify(typeof(global::Unity.Mathematics.math).GetMethod("sin",
                 BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic,
                 null,
                 new Type[] { typeof(global::Unity.Mathematics.double2) },
@@ -553,12 +553,12 @@ namespace IL.Unity.Mathematics
         /// </summary>
         public static event ILContext.Manipulator sin_double3
         {
-            add => HookEndpointManager.Modify<global::On.Unity.Mathematics.math.hook_sin_double3>(typeof(global::Unity.Mathematics.math).GetMethod("sin",
+            add => HookEndpointManager.Modify(typeof(global::Unity.Mathematics.math).GetMethod("sin",
                 BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic,
                 null,
                 new Type[] { typeof(global::Unity.Mathematics.double3) },
                 null), value);
-            remove => HookEndpointManager.Unmodify<global::On.Unity.Mathematics.math.hook_sin_double3>(typeof(global::Unity.Mathematics.math).GetMethod("sin",
+            remove => HookEndpointManager.Unmodify(typeof(global::Unity.Mathematics.math).GetMethod("sin",
                 BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic,
                 null,
                 new Type[] { typeof(global::Unity.Mathematics.double3) },

@@ -23,14 +23,14 @@ public static partial class math
         // taking that type is matched. Looking it up by name alone would be ambiguous, because
         // math declares several overloads of sin, and reflection throws AmbiguousMatchException
         // when a name-only lookup finds more than one.
-        add => HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_sin_double4>(typeof(global::Unity.Mathematics.math).GetMethod("sin", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]
+        add => HookEndpointManager.Modify(typeof(global::Unity.Mathematics.math).GetMethod("sin", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]
         {
             typeof(global::Unity.Mathematics.double4)
         }, null), (Delegate)value);
         // Removal repeats the same lookup as add, so the manager is handed the same target method
         // a manipulator was registered on. If the two lookups ever differed in name, flags or
         // parameter type, unsubscribing would not detach the rewriter that add attached.
-        remove => HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_sin_double4>(typeof(global::Unity.Mathematics.math).GetMethod("sin", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]
+        remove => HookEndpointManager.Unmodify(typeof(global::Unity.Mathematics.math).GetMethod("sin", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]
         {
             typeof(global::Unity.Mathematics.double4)
         }, null), (Delegate)value);
@@ -43,13 +43,13 @@ public static partial class math
     {
         // The flags accept public and non-public static methods, so the lookup still finds the
         // overload if its visibility changes, but it never matches instance methods.
-        add => HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_sinh_float>(typeof(global::Unity.Mathematics.math).GetMethod("sinh", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]
+        add => HookEndpointManager.Modify(typeof(global::Unity.Mathematics.math).GetMethod("sinh", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]
         {
             typeof(float)
         }, null), (Delegate)value);
         // The MethodInfo is resolved again on every remove instead of being cached, so add and
         // remove stay symmetrical without shared state.
-        remove => HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_sinh_float>(typeof(global::Unity.Mathematics.math).GetMethod("sinh", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]
+        remove => HookEndpointManager.Unmodify(typeof(global::Unity.Mathematics.math).GetMethod("sinh", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]
         {
             typeof(float)
         }, null), (Delegate)value);
@@ -62,13 +62,13 @@ public static partial class math
     {
         // value is the subscriber's ILContext.Manipulator, cast to Delegate because Modify and
         // Unmodify take the untyped delegate.
-        add => HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_sinh_float2>(typeof(global::Unity.Mathematics.math).GetMethod("sinh", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]
+        add => HookEndpointManager.Modify(typeof(global::Unity.Mathematics.math).GetMethod("sinh", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]
         {
             typeof(global::Unity.Mathematics.float2)
         }, null), (Delegate)value);
         // Unmodify needs the same delegate instance that was passed to add, so a subscriber should
         // keep its own reference to unsubscribe later.
-        remove => HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_sinh_float2>(typeof(global::Unity.Mathematics.math).GetMethod("sinh", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]
+        remove => HookEndpointManager.Unmodify(typeof(global::Unity.Mathematics.math).GetMethod("sinh", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]
         {
             typeof(global::Unity.Mathematics.float2)
         }, null), (Delegate)value);
@@ -79,11 +79,11 @@ public static partial class math
     /// </summary>
     public static event ILContext.Manipulator sinh_float3
     {
-        add => HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_sinh_float3>(typeof(global::Unity.Mathematics.math).GetMethod("sinh", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]
+        add => HookEndpointManager.Modify(typeof(global::Unity.Mathematics.math).GetMethod("sinh", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]
         {
             typeof(global::Unity.Mathematics.float3)
         }, null), (Delegate)value);
-        remove => HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_sinh_float3>(typeof(global::Unity.Mathematics.math).GetMethod("sinh", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]
+        remove => HookEndpointManager.Unmodify(typeof(global::Unity.Mathematics.math).GetMethod("sinh", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]
         {
             typeof(global::Unity.Mathematics.float3)
         }, null), (Delegate)value);
@@ -93,11 +93,11 @@ public static partial class math
     /// </summary>
     public static event ILContext.Manipulator sinh_float4
     {
-        add => HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_sinh_float4>(typeof(global::Unity.Mathematics.math).GetMethod("sinh", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]
+        add => HookEndpointManager.Modify(typeof(global::Unity.Mathematics.math).GetMethod("sinh", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]
         {
             typeof(global::Unity.Mathematics.float4)
         }, null), (Delegate)value);
-        remove => HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_sinh_float4>(typeof(global::Unity.Mathematics.math).GetMethod("sinh", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]
+        remove => HookEndpointManager.Unmodify(typeof(global::Unity.Mathematics.math).GetMethod("sinh", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]
         {
             typeof(global::Unity.Mathematics.float4)
         }, null), (Delegate)value);
@@ -108,11 +108,11 @@ public static partial class math
     /// </summary>
     public static event ILContext.Manipulator sinh_double
     {
-        add => HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_sinh_double>(typeof(global::Unity.Mathematics.math).GetMethod("sinh", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]
+        add => HookEndpointManager.Modify(typeof(global::Unity.Mathematics.math).GetMethod("sinh", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]
         {
             typeof(double)
         }, null), (Delegate)value);
-        remove => HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_sinh_double>(typeof(global::Unity.Mathematics.math).GetMethod("sinh", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]
+        remove => HookEndpointManager.Unmodify(typeof(global::Unity.Mathematics.math).GetMethod("sinh", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]
         {
             typeof(double)
         }, null), (Delegate)value);
@@ -122,11 +122,11 @@ public static partial class math
     /// </summary>
     public static event ILContext.Manipulator sinh_double2
     {
-        add => HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_sinh_double2>(typeof(global::Unity.Mathematics.math).GetMethod("sinh", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]
+        add => HookEndpointManager.Modify(typeof(global::Unity.Mathematics.math).GetMethod("sinh", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]
         {
             typeof(global::Unity.Mathematics.double2)
         }, null), (Delegate)value);
-        remove => HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_sinh_double2>(typeof(global::Unity.Mathematics.math).GetMethod("sinh", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]
+        remove => HookEndpointManager.Unmodify(typeof(global::Unity.Mathematics.math).GetMethod("sinh", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]
         {
             typeof(global::Unity.Mathematics.double2)
         }, null), (Delegate)value);
@@ -136,11 +136,11 @@ public static partial class math
     /// </summary>
     public static event ILContext.Manipulator sinh_double3
     {
-        add => HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_sinh_double3>(typeof(global::Unity.Mathematics.math).GetMethod("sinh", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]
+        add => HookEndpointManager.Modify(typeof(global::Unity.Mathematics.math).GetMethod("sinh", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]
         {
             typeof(global::Unity.Mathematics.double3)
         }, null), (Delegate)value);
-        remove => HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_sinh_double3>(typeof(global::Unity.Mathematics.math).GetMethod("sinh", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]
+        remove => HookEndpointManager.Unmodify(typeof(global::Unity.Mathematics.math).GetMethod("sinh", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]
         {
             typeof(global::Unity.Mathematics.double3)
         }, null), (Delegate)value);
@@ -150,11 +150,11 @@ public static partial class math
     /// </summary>
     public static event ILContext.Manipulator sinh_double4
     {
-        add => HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_sinh_double4>(typeof(global::Unity.Mathematics.math).GetMethod("sinh", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]
+        add => HookEndpointManager.Modify(typeof(global::Unity.Mathematics.math).GetMethod("sinh", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]
         {
             typeof(global::Unity.Mathematics.double4)
         }, null), (Delegate)value);
-        remove => HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_sinh_double4>(typeof(global::Unity.Mathematics.math).GetMethod("sinh", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]
+        remove => HookEndpointManager.Unmodify(typeof(global::Unity.Mathematics.math).GetMethod("sinh", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]
         {
             typeof(global::Unity.Mathematics.double4)
         }, null), (Delegate)value);
@@ -168,11 +168,11 @@ public static partial class math
         // Finding the method by its name string means a rename in Unity.Mathematics is not caught
         // at compile time. The lookup then returns null, and the failure only appears when the
         // manager is called.
-        add => HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_asin_float>(typeof(global::Unity.Mathematics.math).GetMethod("asin", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]
+        add => HookEndpointManager.Modify(typeof(global::Unity.Mathematics.math).GetMethod("asin", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]
         {
             typeof(float)
         }, null), (Delegate)value);
-        remove => HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_asin_float>(typeof(global::Unity.Mathematics.math).GetMethod("asin", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]
+        remove => HookEndpointManager.Unmodify(typeof(global::Unity.Mathematics.math).GetMethod("asin", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]
         {
             typeof(float)
         }, null), (Delegate)value);
@@ -182,11 +182,11 @@ public static partial class math
     /// </summary>
     public static event ILContext.Manipulator asin_float2
     {
-        add => HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_asin_float2>(typeof(global::Unity.Mathematics.math).GetMethod("asin", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]
+        add => HookEndpointManager.Modify(typeof(global::Unity.Mathematics.math).GetMethod("asin", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]
         {
             typeof(global::Unity.Mathematics.float2)
         }, null), (Delegate)value);
-        remove => HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_asin_float2>(typeof(global::Unity.Mathematics.math).GetMethod("asin", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]
+        remove => HookEndpointManager.Unmodify(typeof(global::Unity.Mathematics.math).GetMethod("asin", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]
         {
             typeof(global::Unity.Mathematics.float2)
         }, null), (Delegate)value);
@@ -196,11 +196,11 @@ public static partial class math
     /// </summary>
     public static event ILContext.Manipulator asin_float3
     {
-        add => HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_asin_float3>(typeof(global::Unity.Mathematics.math).GetMethod("asin", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]
+        add => HookEndpointManager.Modify(typeof(global::Unity.Mathematics.math).GetMethod("asin", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]
         {
             typeof(global::Unity.Mathematics.float3)
         }, null), (Delegate)value);
-        remove => HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_asin_float3>(typeof(global::Unity.Mathematics.math).GetMethod("asin", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]
+        remove => HookEndpointManager.Unmodify(typeof(global::Unity.Mathematics.math).GetMethod("asin", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]
         {
             typeof(global::Unity.Mathematics.float3)
         }, null), (Delegate)value);
@@ -210,11 +210,11 @@ public static partial class math
     /// </summary>
     public static event ILContext.Manipulator asin_float4
     {
-        add => HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_asin_float4>(typeof(global::Unity.Mathematics.math).GetMethod("asin", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]
+        add => HookEndpointManager.Modify(typeof(global::Unity.Mathematics.math).GetMethod("asin", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]
         {
             typeof(global::Unity.Mathematics.float4)
         }, null), (Delegate)value);
-        remove => HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_asin_float4>(typeof(global::Unity.Mathematics.math).GetMethod("asin", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]
+        remove => HookEndpointManager.Unmodify(typeof(global::Unity.Mathematics.math).GetMethod("asin", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]
         {
             typeof(global::Unity.Mathematics.float4)
         }, null), (Delegate)value);
@@ -224,11 +224,11 @@ public static partial class math
     /// </summary>
     public static event ILContext.Manipulator asin_double
     {
-        add => HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_asin_double>(typeof(global::Unity.Mathematics.math).GetMethod("asin", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]
+        add => HookEndpointManager.Modify(typeof(global::Unity.Mathematics.math).GetMethod("asin", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]
         {
             typeof(double)
         }, null), (Delegate)value);
-        remove => HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_asin_double>(typeof(global::Unity.Mathematics.math).GetMethod("asin", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]
+        remove => HookEndpointManager.Unmodify(typeof(global::Unity.Mathematics.math).GetMethod("asin", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]
         {
             typeof(double)
         }, null), (Delegate)value);
@@ -238,11 +238,11 @@ public static partial class math
     /// </summary>
     public static event ILContext.Manipulator asin_double2
     {
-        add => HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_asin_double2>(typeof(global::Unity.Mathematics.math).GetMethod("asin", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]
+        add => HookEndpointManager.Modify(typeof(global::Unity.Mathematics.math).GetMethod("asin", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]
         {
             typeof(global::Unity.Mathematics.double2)
         }, null), (Delegate)value);
-        remove => HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_asin_double2>(typeof(global::Unity.Mathematics.math).GetMethod("asin", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]
+        remove => HookEndpointManager.Unmodify(typeof(global::Unity.Mathematics.math).GetMethod("asin", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]
         {
             typeof(global::Unity.Mathematics.double2)
         }, null), (Delegate)value);
@@ -252,11 +252,11 @@ public static partial class math
     /// </summary>
     public static event ILContext.Manipulator asin_double3
     {
-        add => HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_asin_double3>(typeof(global::Unity.Mathematics.math).GetMethod("asin", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]
+        add => HookEndpointManager.Modify(typeof(global::Unity.Mathematics.math).GetMethod("asin", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]
         {
             typeof(global::Unity.Mathematics.double3)
         }, null), (Delegate)value);
-        remove => HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_asin_double3>(typeof(global::Unity.Mathematics.math).GetMethod("asin", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]
+        remove => HookEndpointManager.Unmodify(typeof(global::Unity.Mathematics.math).GetMethod("asin", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]
         {
             typeof(global::Unity.Mathematics.double3)
         }, null), (Delegate)value);
@@ -266,11 +266,11 @@ public static partial class math
     /// </summary>
     public static event ILContext.Manipulator asin_double4
     {
-        add => HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_asin_double4>(typeof(global::Unity.Mathematics.math).GetMethod("asin", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]
+        add => HookEndpointManager.Modify(typeof(global::Unity.Mathematics.math).GetMethod("asin", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]
         {
             typeof(global::Unity.Mathematics.double4)
         }, null), (Delegate)value);
-        remove => HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_asin_double4>(typeof(global::Unity.Mathematics.math).GetMethod("asin", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]
+        remove => HookEndpointManager.Unmodify(typeof(global::Unity.Mathematics.math).GetMethod("asin", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]
         {
             typeof(global::Unity.Mathematics.double4)
         }, null), (Delegate)value);

@@ -313,7 +313,7 @@ namespace IL.Unity.Mathematics
         /// </summary>
         public static event ILContext.Manipulator? trunc_float
         {
-            add => HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_trunc_float>(
+            add => HookEndpointManager.Modify(
                 typeof(global::Unity.Mathematics.math).GetMethod(
                     "trunc",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static,
@@ -322,7 +322,7 @@ namespace IL.Unity.Mathematics
                         typeof(float)},
                     null),
                 value);
-            remove => HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_trunc_float>(
+            remove => HookEndpointManager.Unmodify(
                 typeof(global::Unity.Mathematics.math).GetMethod(
                     "trunc",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static,
@@ -339,7 +339,7 @@ namespace IL.Unity.Mathematics
         /// </summary>
         public static event ILContext.Manipulator? trunc_float2
         {
-            add => HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_trunc_float2>(
+            add => HookEndpointManager.Modify(
                 typeof(global::Unity.Mathematics.math).GetMethod(
                     "trunc",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static,
@@ -348,7 +348,7 @@ namespace IL.Unity.Mathematics
                         typeof(global::Unity.Mathematics.float2)},
                     null),
                 value);
-            remove => HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_trunc_float2>(
+            remove => HookEndpointManager.Unmodify(
                 typeof(global::Unity.Mathematics.math).GetMethod(
                     "trunc",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static,
@@ -365,7 +365,7 @@ namespace IL.Unity.Mathematics
         /// </summary>
         public static event ILContext.Manipulator? trunc_float3
         {
-            add => HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_trunc_float3>(
+            add => HookEndpointManager.Modify(
                 typeof(global::Unity.Mathematics.math).GetMethod(
                     "trunc",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static,
@@ -374,7 +374,7 @@ namespace IL.Unity.Mathematics
                         typeof(global::Unity.Mathematics.float3)},
                     null),
                 value);
-            remove => HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_trunc_float3>(
+            remove => HookEndpointManager.Unmodify(
                 typeof(global::Unity.Mathematics.math).GetMethod(
                     "trunc",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static,
@@ -390,7 +390,7 @@ namespace IL.Unity.Mathematics
         /// </summary>
         public static event ILContext.Manipulator? trunc_float4
         {
-            add => HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_trunc_float4>(
+            add => HookEndpointManager.Modify(
                 typeof(global::Unity.Mathematics.math).GetMethod(
                     "trunc",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static,
@@ -399,7 +399,7 @@ namespace IL.Unity.Mathematics
                         typeof(global::Unity.Mathematics.float4)},
                     null),
                 value);
-            remove => HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_trunc_float4>(
+            remove => HookEndpointManager.Unmodify(
                 typeof(global::Unity.Mathematics.math).GetMethod(
                     "trunc",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static,
@@ -416,7 +416,7 @@ namespace IL.Unity.Mathematics
         /// </summary>
         public static event ILContext.Manipulator? trunc_double
         {
-            add => HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_trunc_double>(
+            add => HookEndpointManager.Modify(
                 typeof(global::Unity.Mathematics.math).GetMethod(
                     "trunc",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static,
@@ -425,7 +425,7 @@ namespace IL.Unity.Mathematics
                         typeof(double)},
                     null),
                 value);
-            remove => HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_trunc_double>(
+            remove => HookEndpointManager.Unmodify(
                 typeof(global::Unity.Mathematics.math).GetMethod(
                     "trunc",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static,
@@ -442,7 +442,7 @@ namespace IL.Unity.Mathematics
         /// </summary>
         public static event ILContext.Manipulator? trunc_double2
         {
-            add => HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_trunc_double2>(
+            add => HookEndpointManager.Modify(
                 typeof(global::Unity.Mathematics.math).GetMethod(
                     "trunc",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static,
@@ -451,7 +451,7 @@ namespace IL.Unity.Mathematics
                         typeof(global::Unity.Mathematics.double2)},
                     null),
                 value);
-            remove => HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_trunc_double2>(
+            remove => HookEndpointManager.Unmodify(
                 typeof(global::Unity.Mathematics.math).GetMethod(
                     "trunc",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static,
@@ -468,7 +468,7 @@ namespace IL.Unity.Mathematics
         /// </summary>
         public static event ILContext.Manipulator? trunc_double3
         {
-            add => HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_trunc_double3>(
+            add => HookEndpointManager.Modify(
                 typeof(global::Unity.Mathematics.math).GetMethod(
                     "trunc",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static,
@@ -477,7 +477,7 @@ namespace IL.Unity.Mathematics
                         typeof(global::Unity.Mathematics.double3)},
                     null),
                 value);
-            remove => HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_trunc_double3>(
+            remove => HookEndpointManager.Unmodify(
                 typeof(global::Unity.Mathematics.math).GetMethod(
                     "trunc",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static,
@@ -494,7 +494,7 @@ namespace IL.Unity.Mathematics
         /// </summary>
         public static event ILContext.Manipulator? trunc_double4
         {
-            add => HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_trunc_double4>(
+            add => HookEndpointManager.Modify(
                 typeof(global::Unity.Mathematics.math).GetMethod(
                     "trunc",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static,
@@ -503,7 +503,7 @@ namespace IL.Unity.Mathematics
                         typeof(global::Unity.Mathematics.double4)},
                     null),
                 value);
-            remove => HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_trunc_double4>(
+            remove => HookEndpointManager.Unmodify(
                 typeof(global::Unity.Mathematics.math).GetMethod(
                     "trunc",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static,

@@ -62,14 +62,14 @@ namespace IL.Unity.Mathematics
             {
                 // GetMethod with a null binder needs the parameter types to match exactly. If no
                 // overload matches, it returns null and the call hands Modify a null method.
-                HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_sqrt_float>((MethodBase)typeof(global::Unity.Mathematics.math).GetMethod("sqrt", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float) }, null), value);
+                HookEndpointManager.Modify((MethodBase)typeof(global::Unity.Mathematics.math).GetMethod("sqrt", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float) }, null), value);
             }
 
             remove
             {
                 // The remove accessor repeats the lookup and the flags from the add accessor.
                 // Removing a handler that was never added is left to HookEndpointManager.
-                HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_sqrt_float>((MethodBase)typeof(global::Unity.Mathematics.math).GetMethod("sqrt", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float) }, null), value);
+                HookEndpointManager.Unmodify((MethodBase)typeof(global::Unity.Mathematics.math).GetMethod("sqrt", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float) }, null), value);
             }
         }
 
@@ -81,12 +81,12 @@ namespace IL.Unity.Mathematics
         {
             add
             {
-                HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_sqrt_float2>((MethodBase)typeof(global::Unity.Mathematics.math).GetMethod("sqrt", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.float2) }, null), value);
+                HookEndpointManager.Modify((MethodBase)typeof(global::Unity.Mathematics.math).GetMethod("sqrt", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.float2) }, null), value);
             }
 
             remove
             {
-                HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_sqrt_float2>((MethodBase)typeof(global::Unity.Mathematics.math).GetMethod("sqrt", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.float2) }, null), value);
+                HookEndpointManager.Unmodify((MethodBase)typeof(global::Unity.Mathematics.math).GetMethod("sqrt", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.float2) }, null), value);
             }
         }
 
@@ -94,12 +94,12 @@ namespace IL.Unity.Mathematics
         {
             add
             {
-                HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_sqrt_float3>((MethodBase)typeof(global::Unity.Mathematics.math).GetMethod("sqrt", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.float3) }, null), value);
+                HookEndpointManager.Modify((MethodBase)typeof(global::Unity.Mathematics.math).GetMethod("sqrt", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.float3) }, null), value);
             }
 
             remove
             {
-                HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_sqrt_float3>((MethodBase)typeof(global::Unity.Mathematics.math).GetMethod("sqrt", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.float3) }, null), value);
+                HookEndpointManager.Unmodify((MethodBase)typeof(global::Unity.Mathematics.math).GetMethod("sqrt", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.float3) }, null), value);
             }
         }
 
@@ -107,12 +107,12 @@ namespace IL.Unity.Mathematics
         {
             add
             {
-                HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_sqrt_float4>((MethodBase)typeof(global::Unity.Mathematics.math).GetMethod("sqrt", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.float4) }, null), value);
+                HookEndpointManager.Modify((MethodBase)typeof(global::Unity.Mathematics.math).GetMethod("sqrt", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.float4) }, null), value);
             }
 
             remove
             {
-                HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_sqrt_float4>((MethodBase)typeof(global::Unity.Mathematics.math).GetMethod("sqrt", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.float4) }, null), value);
+                HookEndpointManager.Unmodify((MethodBase)typeof(global::Unity.Mathematics.math).GetMethod("sqrt", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.float4) }, null), value);
             }
         }
 
@@ -124,12 +124,12 @@ namespace IL.Unity.Mathematics
         {
             add
             {
-                HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_sqrt_double>((MethodBase)typeof(global::Unity.Mathematics.math).GetMethod("sqrt", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(double) }, null), value);
+                HookEndpointManager.Modify((MethodBase)typeof(global::Unity.Mathematics.math).GetMethod("sqrt", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(double) }, null), value);
             }
 
             remove
             {
-                HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_sqrt_double>((MethodBase)typeof(global::Unity.Mathematics.math).GetMethod("sqrt", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(double) }, null), value);
+                HookEndpointManager.Unmodify((MethodBase)typeof(global::Unity.Mathematics.math).GetMethod("sqrt", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(double) }, null), value);
             }
         }
 
@@ -137,12 +137,12 @@ namespace IL.Unity.Mathematics
         {
             add
             {
-                HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_sqrt_double2>((MethodBase)typeof(global::Unity.Mathematics.math).GetMethod("sqrt", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.double2) }, null), value);
+                HookEndpointManager.Modify((MethodBase)typeof(global::Unity.Mathematics.math).GetMethod("sqrt", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.double2) }, null), value);
             }
 
             remove
             {
-                HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_sqrt_double2>((MethodBase)typeof(global::Unity.Mathematics.math).GetMethod("sqrt", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.double2) }, null), value);
+                HookEndpointManager.Unmodify((MethodBase)typeof(global::Unity.Mathematics.math).GetMethod("sqrt", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.double2) }, null), value);
             }
         }
 
@@ -150,12 +150,12 @@ namespace IL.Unity.Mathematics
         {
             add
             {
-                HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_sqrt_double3>((MethodBase)typeof(global::Unity.Mathematics.math).GetMethod("sqrt", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.double3) }, null), value);
+                HookEndpointManager.Modify((MethodBase)typeof(global::Unity.Mathematics.math).GetMethod("sqrt", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.double3) }, null), value);
             }
 
             remove
             {
-                HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_sqrt_double3>((MethodBase)typeof(global::Unity.Mathematics.math).GetMethod("sqrt", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.double3) }, null), value);
+                HookEndpointManager.Unmodify((MethodBase)typeof(global::Unity.Mathematics.math).GetMethod("sqrt", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.double3) }, null), value);
             }
         }
 
@@ -163,12 +163,12 @@ namespace IL.Unity.Mathematics
         {
             add
             {
-                HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_sqrt_double4>((MethodBase)typeof(global::Unity.Mathematics.math).GetMethod("sqrt", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.double4) }, null), value);
+                HookEndpointManager.Modify((MethodBase)typeof(global::Unity.Mathematics.math).GetMethod("sqrt", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.double4) }, null), value);
             }
 
             remove
             {
-                HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_sqrt_double4>((MethodBase)typeof(global::Unity.Mathematics.math).GetMethod("sqrt", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.double4) }, null), value);
+                HookEndpointManager.Unmodify((MethodBase)typeof(global::Unity.Mathematics.math).GetMethod("sqrt", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.double4) }, null), value);
             }
         }
 

@@ -90,23 +90,23 @@ namespace IL.Unity.Mathematics
         /// </summary>
         public static event ILContext.Manipulator smoothstep_float_float_float
         {
-            add => HookEndpointManager.Modify<global::On.Unity.Mathematics.math.hook_smoothstep_float_float_float>(typeof(global::Unity.Mathematics.math).GetMethod("smoothstep", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float), typeof(float) }, null), value);
-            remove => HookEndpointManager.Unmodify<global::On.Unity.Mathematics.math.hook_smoothstep_float_float_float>(typeof(global::Unity.Mathematics.math).GetMethod("smoothstep", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float), typeof(float) }, null), value);
+            add => HookEndpointManager.Modify(typeof(global::Unity.Mathematics.math).GetMethod("smoothstep", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float), typeof(float) }, null), value);
+            remove => HookEndpointManager.Unmodify(typeof(global::Unity.Mathematics.math).GetMethod("smoothstep", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float), typeof(float) }, null), value);
         }
         public static event ILContext.Manipulator smoothstep_float2_float2_float2
         {
-            add => HookEndpointManager.Modify<global::On.Unity.Mathematics.math.hook_smoothstep_float2_float2_float2>(typeof(global::Unity.Mathematics.math).GetMethod("smoothstep", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.float2), typeof(global::Unity.Mathematics.float2), typeof(global::Unity.Mathematics.float2) }, null), value);
-            remove => HookEndpointManager.Unmodify<global::On.Unity.Mathematics.math.hook_smoothstep_float2_float2_float2>(typeof(global::Unity.Mathematics.math).GetMethod("smoothstep", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.float2), typeof(global::Unity.Mathematics.float2), typeof(global::Unity.Mathematics.float2) }, null), value);
+            add => HookEndpointManager.Modify(typeof(global::Unity.Mathematics.math).GetMethod("smoothstep", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.float2), typeof(global::Unity.Mathematics.float2), typeof(global::Unity.Mathematics.float2) }, null), value);
+            remove => HookEndpointManager.Unmodify(typeof(global::Unity.Mathematics.math).GetMethod("smoothstep", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.float2), typeof(global::Unity.Mathematics.float2), typeof(global::Unity.Mathematics.float2) }, null), value);
         }
         public static event ILContext.Manipulator smoothstep_float3_float3_float3
         {
-            add => HookEndpointManager.Modify<global::On.Unity.Mathematics.math.hook_smoothstep_float3_float3_float3>(typeof(global::Unity.Mathematics.math).GetMethod("smoothstep", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.float3), typeof(global::Unity.Mathematics.float3), typeof(global::Unity.Mathematics.float3) }, null), value);
-            remove => HookEndpointManager.Unmodify<global::On.Unity.Mathematics.math.hook_smoothstep_float3_float3_float3>(typeof(global::Unity.Mathematics.math).GetMethod("smoothstep", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.float3), typeof(global::Unity.Mathematics.float3), typeof(global::Unity.Mathematics.float3) }, null), value);
+            add => HookEndpointManager.Modify(typeof(global::Unity.Mathematics.math).GetMethod("smoothstep", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.float3), typeof(global::Unity.Mathematics.float3), typeof(global::Unity.Mathematics.float3) }, null), value);
+            remove => HookEndpointManager.Unmodify(typeof(global::Unity.Mathematics.math).GetMethod("smoothstep", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.float3), typeof(global::Unity.Mathematics.float3), typeof(global::Unity.Mathematics.float3) }, null), value);
         }
         public static event ILContext.Manipulator smoothstep_float4_float4_float4
         {
-            add => HookEndpointManager.Modify<global::On.Unity.Mathematics.math.hook_smoothstep_float4_float4_float4>(typeof(global::Unity.Mathematics.math).GetMethod("smoothstep", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.float4), typeof(global::Unity.Mathematics.float4), typeof(global::Unity.Mathematics.float4) }, null), value);
-            remove => HookEndpointManager.Unmodify<global::On.Unity.Mathematics.math.hook_smoothstep_float4_float4_float4>(typeof(global::Unity.Mathematics.math).GetMethod("smoothstep", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.float4), typeof(global::Unity.Mathematics.float4), typeof(global::Unity.Mathematics.float4) }, null), value);
+            add => HookEndpointManager.Modify(typeof(global::Unity.Mathematics.math).GetMethod("smoothstep", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.float4), typeof(global::Unity.Mathematics.float4), typeof(global::Unity.Mathematics.float4) }, null), value);
+            remove => HookEndpointManager.Unmodify(typeof(global::Unity.Mathematics.math).GetMethod("smoothstep", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.float4), typeof(global::Unity.Mathematics.float4), typeof(global::Unity.Mathematics.float4) }, null), value);
         }
         /// <summary>
         /// The scalar double smoothstep uses the built-in double for all three arguments, matching
@@ -114,23 +114,23 @@ namespace IL.Unity.Mathematics
         /// </summary>
         public static event ILContext.Manipulator smoothstep_double_double_double
         {
-            add => HookEndpointManager.Modify<global::On.Unity.Mathematics.math.hook_smoothstep_double_double_double>(typeof(global::Unity.Mathematics.math).GetMethod("smoothstep", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(double), typeof(double), typeof(double) }, null), value);
-            remove => HookEndpointManager.Unmodify<global::On.Unity.Mathematics.math.hook_smoothstep_double_double_double>(typeof(global::Unity.Mathematics.math).GetMethod("smoothstep", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(double), typeof(double), typeof(double) }, null), value);
+            add => HookEndpointManager.Modify(typeof(global::Unity.Mathematics.math).GetMethod("smoothstep", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(double), typeof(double), typeof(double) }, null), value);
+            remove => HookEndpointManager.Unmodify(typeof(global::Unity.Mathematics.math).GetMethod("smoothstep", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(double), typeof(double), typeof(double) }, null), value);
         }
         public static event ILContext.Manipulator smoothstep_double2_double2_double2
         {
-            add => HookEndpointManager.Modify<global::On.Unity.Mathematics.math.hook_smoothstep_double2_double2_double2>(typeof(global::Unity.Mathematics.math).GetMethod("smoothstep", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.double2), typeof(global::Unity.Mathematics.double2), typeof(global::Unity.Mathematics.double2) }, null), value);
-            remove => HookEndpointManager.Unmodify<global::On.Unity.Mathematics.math.hook_smoothstep_double2_double2_double2>(typeof(global::Unity.Mathematics.math).GetMethod("smoothstep", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.double2), typeof(global::Unity.Mathematics.double2), typeof(global::Unity.Mathematics.double2) }, null), value);
+            add => HookEndpointManager.Modify(typeof(global::Unity.Mathematics.math).GetMethod("smoothstep", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.double2), typeof(global::Unity.Mathematics.double2), typeof(global::Unity.Mathematics.double2) }, null), value);
+            remove => HookEndpointManager.Unmodify(typeof(global::Unity.Mathematics.math).GetMethod("smoothstep", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.double2), typeof(global::Unity.Mathematics.double2), typeof(global::Unity.Mathematics.double2) }, null), value);
         }
         public static event ILContext.Manipulator smoothstep_double3_double3_double3
         {
-            add => HookEndpointManager.Modify<global::On.Unity.Mathematics.math.hook_smoothstep_double3_double3_double3>(typeof(global::Unity.Mathematics.math).GetMethod("smoothstep", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.double3), typeof(global::Unity.Mathematics.double3), typeof(global::Unity.Mathematics.double3) }, null), value);
-            remove => HookEndpointManager.Unmodify<global::On.Unity.Mathematics.math.hook_smoothstep_double3_double3_double3>(typeof(global::Unity.Mathematics.math).GetMethod("smoothstep", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.double3), typeof(global::Unity.Mathematics.double3), typeof(global::Unity.Mathematics.double3) }, null), value);
+            add => HookEndpointManager.Modify(typeof(global::Unity.Mathematics.math).GetMethod("smoothstep", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.double3), typeof(global::Unity.Mathematics.double3), typeof(global::Unity.Mathematics.double3) }, null), value);
+            remove => HookEndpointManager.Unmodify(typeof(global::Unity.Mathematics.math).GetMethod("smoothstep", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.double3), typeof(global::Unity.Mathematics.double3), typeof(global::Unity.Mathematics.double3) }, null), value);
         }
         public static event ILContext.Manipulator smoothstep_double4_double4_double4
         {
-            add => HookEndpointManager.Modify<global::On.Unity.Mathematics.math.hook_smoothstep_double4_double4_double4>(typeof(global::Unity.Mathematics.math).GetMethod("smoothstep", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.double4), typeof(global::Unity.Mathematics.double4), typeof(global::Unity.Mathematics.double4) }, null), value);
-            remove => HookEndpointManager.Unmodify<global::On.Unity.Mathematics.math.hook_smoothstep_double4_double4_double4>(typeof(global::Unity.Mathematics.math).GetMethod("smoothstep", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.double4), typeof(global::Unity.Mathematics.double4), typeof(global::Unity.Mathematics.double4) }, null), value);
+            add => HookEndpointManager.Modify(typeof(global::Unity.Mathematics.math).GetMethod("smoothstep", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.double4), typeof(global::Unity.Mathematics.double4), typeof(global::Unity.Mathematics.double4) }, null), value);
+            remove => HookEndpointManager.Unmodify(typeof(global::Unity.Mathematics.math).GetMethod("smoothstep", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.double4), typeof(global::Unity.Mathematics.double4), typeof(global::Unity.Mathematics.double4) }, null), value);
         }
         /// <summary>
         /// any is overloaded on both bool and numeric vector types. The single parameter type is
@@ -139,18 +139,18 @@ namespace IL.Unity.Mathematics
         /// </summary>
         public static event ILContext.Manipulator any_bool2
         {
-            add => HookEndpointManager.Modify<global::On.Unity.Mathematics.math.hook_any_bool2>(typeof(global::Unity.Mathematics.math).GetMethod("any", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.bool2) }, null), value);
-            remove => HookEndpointManager.Unmodify<global::On.Unity.Mathematics.math.hook_any_bool2>(typeof(global::Unity.Mathematics.math).GetMethod("any", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.bool2) }, null), value);
+            add => HookEndpointManager.Modify(typeof(global::Unity.Mathematics.math).GetMethod("any", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.bool2) }, null), value);
+            remove => HookEndpointManager.Unmodify(typeof(global::Unity.Mathematics.math).GetMethod("any", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.bool2) }, null), value);
         }
         public static event ILContext.Manipulator any_bool3
         {
-            add => HookEndpointManager.Modify<global::On.Unity.Mathematics.math.hook_any_bool3>(typeof(global::Unity.Mathematics.math).GetMethod("any", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.bool3) }, null), value);
-            remove => HookEndpointManager.Unmodify<global::On.Unity.Mathematics.math.hook_any_bool3>(typeof(global::Unity.Mathematics.math).GetMethod("any", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.bool3) }, null), value);
+            add => HookEndpointManager.Modify(typeof(global::Unity.Mathematics.math).GetMethod("any", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.bool3) }, null), value);
+            remove => HookEndpointManager.Unmodify(typeof(global::Unity.Mathematics.math).GetMethod("any", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.bool3) }, null), value);
         }
         public static event ILContext.Manipulator any_bool4
         {
-            add => HookEndpointManager.Modify<global::On.Unity.Mathematics.math.hook_any_bool4>(typeof(global::Unity.Mathematics.math).GetMethod("any", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.bool4) }, null), value);
-            remove => HookEndpointManager.Unmodify<global::On.Unity.Mathematics.math.hook_any_bool4>(typeof(global::Unity.Mathematics.math).GetMethod("any", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.bool4) }, null), value);
+            add => HookEndpointManager.Modify(typeof(global::Unity.Mathematics.math).GetMethod("any", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.bool4) }, null), value);
+            remove => HookEndpointManager.Unmodify(typeof(global::Unity.Mathematics.math).GetMethod("any", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.bool4) }, null), value);
         }
         /// <summary>
         /// The int, uint and float variants of any follow the same rule. The event suffix and the
@@ -159,33 +159,33 @@ namespace IL.Unity.Mathematics
         /// </summary>
         public static event ILContext.Manipulator any_int2
         {
-            add => HookEndpointManager.Modify<global::On.Unity.Mathematics.math.hook_any_int2>(typeof(global::Unity.Mathematics.math).GetMethod("any", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.int2) }, null), value);
-            remove => HookEndpointManager.Unmodify<global::On.Unity.Mathematics.math.hook_any_int2>(typeof(global::Unity.Mathematics.math).GetMethod("any", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.int2) }, null), value);
+            add => HookEndpointManager.Modify(typeof(global::Unity.Mathematics.math).GetMethod("any", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.int2) }, null), value);
+            remove => HookEndpointManager.Unmodify(typeof(global::Unity.Mathematics.math).GetMethod("any", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.int2) }, null), value);
         }
         public static event ILContext.Manipulator any_int3
         {
-            add => HookEndpointManager.Modify<global::On.Unity.Mathematics.math.hook_any_int3>(typeof(global::Unity.Mathematics.math).GetMethod("any", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.int3) }, null), value);
-            remove => HookEndpointManager.Unmodify<global::On.Unity.Mathematics.math.hook_any_int3>(typeof(global::Unity.Mathematics.math).GetMethod("any", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.int3) }, null), value);
+            add => HookEndpointManager.Modify(typeof(global::Unity.Mathematics.math).GetMethod("any", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.int3) }, null), value);
+            remove => HookEndpointManager.Unmodify(typeof(global::Unity.Mathematics.math).GetMethod("any", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.int3) }, null), value);
         }
         public static event ILContext.Manipulator any_int4
         {
-            add => HookEndpointManager.Modify<global::On.Unity.Mathematics.math.hook_any_int4>(typeof(global::Unity.Mathematics.math).GetMethod("any", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.int4) }, null), value);
-            remove => HookEndpointManager.Unmodify<global::On.Unity.Mathematics.math.hook_any_int4>(typeof(global::Unity.Mathematics.math).GetMethod("any", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.int4) }, null), value);
+            add => HookEndpointManager.Modify(typeof(global::Unity.Mathematics.math).GetMethod("any", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.int4) }, null), value);
+            remove => HookEndpointManager.Unmodify(typeof(global::Unity.Mathematics.math).GetMethod("any", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.int4) }, null), value);
         }
         public static event ILContext.Manipulator any_uint2
         {
-            add => HookEndpointManager.Modify<global::On.Unity.Mathematics.math.hook_any_uint2>(typeof(global::Unity.Mathematics.math).GetMethod("any", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.uint2) }, null), value);
-            remove => HookEndpointManager.Unmodify<global::On.Unity.Mathematics.math.hook_any_uint2>(typeof(global::Unity.Mathematics.math).GetMethod("any", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.uint2) }, null), value);
+            add => HookEndpointManager.Modify(typeof(global::Unity.Mathematics.math).GetMethod("any", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.uint2) }, null), value);
+            remove => HookEndpointManager.Unmodify(typeof(global::Unity.Mathematics.math).GetMethod("any", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.uint2) }, null), value);
         }
         public static event ILContext.Manipulator any_uint3
         {
-            add => HookEndpointManager.Modify<global::On.Unity.Mathematics.math.hook_any_uint3>(typeof(global::Unity.Mathematics.math).GetMethod("any", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.uint3) }, null), value);
-            remove => HookEndpointManager.Unmodify<global::On.Unity.Mathematics.math.hook_any_uint3>(typeof(global::Unity.Mathematics.math).GetMethod("any", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.uint3) }, null), value);
+            add => HookEndpointManager.Modify(typeof(global::Unity.Mathematics.math).GetMethod("any", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.uint3) }, null), value);
+            remove => HookEndpointManager.Unmodify(typeof(global::Unity.Mathematics.math).GetMethod("any", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.uint3) }, null), value);
         }
         public static event ILContext.Manipulator any_uint4
         {
-            add => HookEndpointManager.Modify<global::On.Unity.Mathematics.math.hook_any_uint4>(typeof(global::Unity.Mathematics.math).GetMethod("any", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.uint4) }, null), value);
-            remove => HookEndpointManager.Unmodify<global::On.Unity.Mathematics.math.hook_any_uint4>(typeof(global::Unity.Mathematics.math).GetMethod("any", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.uint4) }, null), value);
+            add => HookEndpointManager.Modify(typeof(global::Unity.Mathematics.math).GetMethod("any", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.uint4) }, null), value);
+            remove => HookEndpointManager.Unmodify(typeof(global::Unity.Mathematics.math).GetMethod("any", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.uint4) }, null), value);
         }
         /// <summary>
         /// The float variants of any are looked up the same way as the integer ones. An edit
@@ -194,13 +194,13 @@ namespace IL.Unity.Mathematics
         /// </summary>
         public static event ILContext.Manipulator any_float2
         {
-            add => HookEndpointManager.Modify<global::On.Unity.Mathematics.math.hook_any_float2>(typeof(global::Unity.Mathematics.math).GetMethod("any", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.float2) }, null), value);
-            remove => HookEndpointManager.Unmodify<global::On.Unity.Mathematics.math.hook_any_float2>(typeof(global::Unity.Mathematics.math).GetMethod("any", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.float2) }, null), value);
+            add => HookEndpointManager.Modify(typeof(global::Unity.Mathematics.math).GetMethod("any", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.float2) }, null), value);
+            remove => HookEndpointManager.Unmodify(typeof(global::Unity.Mathematics.math).GetMethod("any", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.float2) }, null), value);
         }
         public static event ILContext.Manipulator any_float3
         {
-            add => HookEndpointManager.Modify<global::On.Unity.Mathematics.math.hook_any_float3>(typeof(global::Unity.Mathematics.math).GetMethod("any", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.float3) }, null), value);
-            remove => HookEndpointManager.Unmodify<global::On.Unity.Mathematics.math.hook_any_float3>(typeof(global::Unity.Mathematics.math).GetMethod("any", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.float3) }, null), value);
+            add => HookEndpointManager.Modify(typeof(global::Unity.Mathematics.math).GetMethod("any", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.float3) }, null), value);
+            remove => HookEndpointManager.Unmodify(typeof(global::Unity.Mathematics.math).GetMethod("any", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.float3) }, null), value);
         }
     }
 }

@@ -24,7 +24,7 @@ namespace IL.Unity.Mathematics {
                 // ambiguous. global:: is required because, inside namespace IL.Unity.Mathematics,
                 // the name Unity binds to IL.Unity, and a bare math binds to this class rather
                 // than the library's.
-                HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_any_float4>(typeof(global::Unity.Mathematics.math).GetMethod("any", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.float4) }, null), value);
+                HookEndpointManager.Modify(typeof(global::Unity.Mathematics.math).GetMethod("any", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.float4) }, null), value);
             }
             // This repeats the lookup from add so that Unmodify gets the same MethodInfo that
             // Modify received. If only one accessor's type list is edited, removal is aimed at a
@@ -35,7 +35,7 @@ namespace IL.Unity.Mathematics {
                 // Static must stay in the flags because the target methods are static. Without it,
                 // GetMethod would match none of them. NonPublic lets the lookup match whatever the
                 // target's visibility is.
-                HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_any_float4>(typeof(global::Unity.Mathematics.math).GetMethod("any", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.float4) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::Unity.Mathematics.math).GetMethod("any", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.float4) }, null), value);
             }
         }
         /// <summary>
@@ -44,10 +44,10 @@ namespace IL.Unity.Mathematics {
         /// </summary>
         public static event ILContext.Manipulator any_double2 {
             add {
-                HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_any_double2>(typeof(global::Unity.Mathematics.math).GetMethod("any", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.double2) }, null), value);
+                HookEndpointManager.Modify(typeof(global::Unity.Mathematics.math).GetMethod("any", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.double2) }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_any_double2>(typeof(global::Unity.Mathematics.math).GetMethod("any", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.double2) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::Unity.Mathematics.math).GetMethod("any", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.double2) }, null), value);
             }
         }
         /// <summary>
@@ -56,18 +56,18 @@ namespace IL.Unity.Mathematics {
         /// </summary>
         public static event ILContext.Manipulator any_double3 {
             add {
-                HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_any_double3>(typeof(global::Unity.Mathematics.math).GetMethod("any", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.double3) }, null), value);
+                HookEndpointManager.Modify(typeof(global::Unity.Mathematics.math).GetMethod("any", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.double3) }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_any_double3>(typeof(global::Unity.Mathematics.math).GetMethod("any", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.double3) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::Unity.Mathematics.math).GetMethod("any", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.double3) }, null), value);
             }
         }
         public static event ILContext.Manipulator any_double4 {
             add {
-                HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_any_double4>(typeof(global::Unity.Mathematics.math).GetMethod("any", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.double4) }, null), value);
+                HookEndpointManager.Modify(typeof(global::Unity.Mathematics.math).GetMethod("any", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.double4) }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_any_double4>(typeof(global::Unity.Mathematics.math).GetMethod("any", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.double4) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::Unity.Mathematics.math).GetMethod("any", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.double4) }, null), value);
             }
         }
         /// <summary>
@@ -77,26 +77,26 @@ namespace IL.Unity.Mathematics {
         /// </summary>
         public static event ILContext.Manipulator all_bool2 {
             add {
-                HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_all_bool2>(typeof(global::Unity.Mathematics.math).GetMethod("all", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.bool2) }, null), value);
+                HookEndpointManager.Modify(typeof(global::Unity.Mathematics.math).GetMethod("all", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.bool2) }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_all_bool2>(typeof(global::Unity.Mathematics.math).GetMethod("all", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.bool2) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::Unity.Mathematics.math).GetMethod("all", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.bool2) }, null), value);
             }
         }
         public static event ILContext.Manipulator all_bool3 {
             add {
-                HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_all_bool3>(typeof(global::Unity.Mathematics.math).GetMethod("all", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.bool3) }, null), value);
+                HookEndpointManager.Modify(typeof(global::Unity.Mathematics.math).GetMethod("all", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.bool3) }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_all_bool3>(typeof(global::Unity.Mathematics.math).GetMethod("all", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.bool3) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::Unity.Mathematics.math).GetMethod("all", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.bool3) }, null), value);
             }
         }
         public static event ILContext.Manipulator all_bool4 {
             add {
-                HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_all_bool4>(typeof(global::Unity.Mathematics.math).GetMethod("all", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.bool4) }, null), value);
+                HookEndpointManager.Modify(typeof(global::Unity.Mathematics.math).GetMethod("all", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.bool4) }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_all_bool4>(typeof(global::Unity.Mathematics.math).GetMethod("all", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.bool4) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::Unity.Mathematics.math).GetMethod("all", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.bool4) }, null), value);
             }
         }
         /// <summary>
@@ -105,26 +105,26 @@ namespace IL.Unity.Mathematics {
         /// </summary>
         public static event ILContext.Manipulator all_int2 {
             add {
-                HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_all_int2>(typeof(global::Unity.Mathematics.math).GetMethod("all", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.int2) }, null), value);
+                HookEndpointManager.Modify(typeof(global::Unity.Mathematics.math).GetMethod("all", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.int2) }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_all_int2>(typeof(global::Unity.Mathematics.math).GetMethod("all", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.int2) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::Unity.Mathematics.math).GetMethod("all", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.int2) }, null), value);
             }
         }
         public static event ILContext.Manipulator all_int3 {
             add {
-                HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_all_int3>(typeof(global::Unity.Mathematics.math).GetMethod("all", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.int3) }, null), value);
+                HookEndpointManager.Modify(typeof(global::Unity.Mathematics.math).GetMethod("all", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.int3) }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_all_int3>(typeof(global::Unity.Mathematics.math).GetMethod("all", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.int3) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::Unity.Mathematics.math).GetMethod("all", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.int3) }, null), value);
             }
         }
         public static event ILContext.Manipulator all_int4 {
             add {
-                HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_all_int4>(typeof(global::Unity.Mathematics.math).GetMethod("all", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.int4) }, null), value);
+                HookEndpointManager.Modify(typeof(global::Unity.Mathematics.math).GetMethod("all", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.int4) }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_all_int4>(typeof(global::Unity.Mathematics.math).GetMethod("all", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.int4) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::Unity.Mathematics.math).GetMethod("all", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.int4) }, null), value);
             }
         }
         /// <summary>
@@ -133,26 +133,26 @@ namespace IL.Unity.Mathematics {
         /// </summary>
         public static event ILContext.Manipulator all_uint2 {
             add {
-                HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_all_uint2>(typeof(global::Unity.Mathematics.math).GetMethod("all", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.uint2) }, null), value);
+                HookEndpointManager.Modify(typeof(global::Unity.Mathematics.math).GetMethod("all", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.uint2) }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_all_uint2>(typeof(global::Unity.Mathematics.math).GetMethod("all", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.uint2) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::Unity.Mathematics.math).GetMethod("all", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.uint2) }, null), value);
             }
         }
         public static event ILContext.Manipulator all_uint3 {
             add {
-                HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_all_uint3>(typeof(global::Unity.Mathematics.math).GetMethod("all", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.uint3) }, null), value);
+                HookEndpointManager.Modify(typeof(global::Unity.Mathematics.math).GetMethod("all", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.uint3) }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_all_uint3>(typeof(global::Unity.Mathematics.math).GetMethod("all", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.uint3) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::Unity.Mathematics.math).GetMethod("all", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.uint3) }, null), value);
             }
         }
         public static event ILContext.Manipulator all_uint4 {
             add {
-                HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_all_uint4>(typeof(global::Unity.Mathematics.math).GetMethod("all", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.uint4) }, null), value);
+                HookEndpointManager.Modify(typeof(global::Unity.Mathematics.math).GetMethod("all", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.uint4) }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_all_uint4>(typeof(global::Unity.Mathematics.math).GetMethod("all", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.uint4) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::Unity.Mathematics.math).GetMethod("all", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.uint4) }, null), value);
             }
         }
         /// <summary>
@@ -161,50 +161,50 @@ namespace IL.Unity.Mathematics {
         /// </summary>
         public static event ILContext.Manipulator all_float2 {
             add {
-                HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_all_float2>(typeof(global::Unity.Mathematics.math).GetMethod("all", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.float2) }, null), value);
+                HookEndpointManager.Modify(typeof(global::Unity.Mathematics.math).GetMethod("all", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.float2) }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_all_float2>(typeof(global::Unity.Mathematics.math).GetMethod("all", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.float2) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::Unity.Mathematics.math).GetMethod("all", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.float2) }, null), value);
             }
         }
         public static event ILContext.Manipulator all_float3 {
             add {
-                HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_all_float3>(typeof(global::Unity.Mathematics.math).GetMethod("all", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.float3) }, null), value);
+                HookEndpointManager.Modify(typeof(global::Unity.Mathematics.math).GetMethod("all", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.float3) }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_all_float3>(typeof(global::Unity.Mathematics.math).GetMethod("all", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.float3) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::Unity.Mathematics.math).GetMethod("all", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.float3) }, null), value);
             }
         }
         public static event ILContext.Manipulator all_float4 {
             add {
-                HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_all_float4>(typeof(global::Unity.Mathematics.math).GetMethod("all", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.float4) }, null), value);
+                HookEndpointManager.Modify(typeof(global::Unity.Mathematics.math).GetMethod("all", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.float4) }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_all_float4>(typeof(global::Unity.Mathematics.math).GetMethod("all", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.float4) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::Unity.Mathematics.math).GetMethod("all", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.float4) }, null), value);
             }
         }
         public static event ILContext.Manipulator all_double2 {
             add {
-                HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_all_double2>(typeof(global::Unity.Mathematics.math).GetMethod("all", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.double2) }, null), value);
+                HookEndpointManager.Modify(typeof(global::Unity.Mathematics.math).GetMethod("all", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.double2) }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_all_double2>(typeof(global::Unity.Mathematics.math).GetMethod("all", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.double2) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::Unity.Mathematics.math).GetMethod("all", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.double2) }, null), value);
             }
         }
         public static event ILContext.Manipulator all_double3 {
             add {
-                HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_all_double3>(typeof(global::Unity.Mathematics.math).GetMethod("all", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.double3) }, null), value);
+                HookEndpointManager.Modify(typeof(global::Unity.Mathematics.math).GetMethod("all", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.double3) }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_all_double3>(typeof(global::Unity.Mathematics.math).GetMethod("all", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.double3) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::Unity.Mathematics.math).GetMethod("all", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.double3) }, null), value);
             }
         }
         public static event ILContext.Manipulator all_double4 {
             add {
-                HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_all_double4>(typeof(global::Unity.Mathematics.math).GetMethod("all", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.double4) }, null), value);
+                HookEndpointManager.Modify(typeof(global::Unity.Mathematics.math).GetMethod("all", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.double4) }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_all_double4>(typeof(global::Unity.Mathematics.math).GetMethod("all", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.double4) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::Unity.Mathematics.math).GetMethod("all", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.double4) }, null), value);
             }
         }
         /// <summary>
@@ -291,10 +291,10 @@ namespace IL.Unity.Mathematics {
         /// </summary>
         public static event ILContext.Manipulator select_uint_uint_bool {
             add {
-                HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_select_uint_uint_bool>(typeof(global::Unity.Mathematics.math).GetMethod("select", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(uint), typeof(uint), typeof(bool) }, null), value);
+                HookEndpointManager.Modify(typeof(global::Unity.Mathematics.math).GetMethod("select", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(uint), typeof(uint), typeof(bool) }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_select_uint_uint_bool>(typeof(global::Unity.Mathematics.math).GetMethod("select", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(uint), typeof(uint), typeof(bool) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::Unity.Mathematics.math).GetMethod("select", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(uint), typeof(uint), typeof(bool) }, null), value);
             }
         }
         /// <summary>
@@ -303,10 +303,10 @@ namespace IL.Unity.Mathematics {
         /// </summary>
         public static event ILContext.Manipulator select_uint2_uint2_bool {
             add {
-                HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_select_uint2_uint2_bool>(typeof(global::Unity.Mathematics.math).GetMethod("select", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.uint2), typeof(global::Unity.Mathematics.uint2), typeof(bool) }, null), value);
+                HookEndpointManager.Modify(typeof(global::Unity.Mathematics.math).GetMethod("select", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.uint2), typeof(global::Unity.Mathematics.uint2), typeof(bool) }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_select_uint2_uint2_bool>(typeof(global::Unity.Mathematics.math).GetMethod("select", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.uint2), typeof(global::Unity.Mathematics.uint2), typeof(bool) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::Unity.Mathematics.math).GetMethod("select", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.uint2), typeof(global::Unity.Mathematics.uint2), typeof(bool) }, null), value);
             }
         }
     }

@@ -90,10 +90,10 @@ namespace IL.Unity.Mathematics {
             add {
                 // In this single-float overload the built-in float appears as Single in the event
                 // and hook names, and typeof(float) is used in the lookup.
-                HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_sincos_float_refSingle_refSingle>(typeof(UM.math).GetMethod("sincos", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float).MakeByRefType(), typeof(float).MakeByRefType() }, null), value);
+                HookEndpointManager.Modify(typeof(UM.math).GetMethod("sincos", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float).MakeByRefType(), typeof(float).MakeByRefType() }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_sincos_float_refSingle_refSingle>(typeof(UM.math).GetMethod("sincos", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float).MakeByRefType(), typeof(float).MakeByRefType() }, null), value);
+                HookEndpointManager.Unmodify(typeof(UM.math).GetMethod("sincos", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float).MakeByRefType(), typeof(float).MakeByRefType() }, null), value);
             }
         }
         /// <summary>
@@ -102,26 +102,26 @@ namespace IL.Unity.Mathematics {
         /// </summary>
         public static event ILContext.Manipulator sincos_float2_reffloat2_reffloat2 {
             add {
-                HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_sincos_float2_reffloat2_reffloat2>(typeof(UM.math).GetMethod("sincos", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(UM.float2), typeof(UM.float2).MakeByRefType(), typeof(UM.float2).MakeByRefType() }, null), value);
+                HookEndpointManager.Modify(typeof(UM.math).GetMethod("sincos", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(UM.float2), typeof(UM.float2).MakeByRefType(), typeof(UM.float2).MakeByRefType() }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_sincos_float2_reffloat2_reffloat2>(typeof(UM.math).GetMethod("sincos", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(UM.float2), typeof(UM.float2).MakeByRefType(), typeof(UM.float2).MakeByRefType() }, null), value);
+                HookEndpointManager.Unmodify(typeof(UM.math).GetMethod("sincos", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(UM.float2), typeof(UM.float2).MakeByRefType(), typeof(UM.float2).MakeByRefType() }, null), value);
             }
         }
         public static event ILContext.Manipulator sincos_float3_reffloat3_reffloat3 {
             add {
-                HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_sincos_float3_reffloat3_reffloat3>(typeof(UM.math).GetMethod("sincos", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(UM.float3), typeof(UM.float3).MakeByRefType(), typeof(UM.float3).MakeByRefType() }, null), value);
+                HookEndpointManager.Modify(typeof(UM.math).GetMethod("sincos", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(UM.float3), typeof(UM.float3).MakeByRefType(), typeof(UM.float3).MakeByRefType() }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_sincos_float3_reffloat3_reffloat3>(typeof(UM.math).GetMethod("sincos", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(UM.float3), typeof(UM.float3).MakeByRefType(), typeof(UM.float3).MakeByRefType() }, null), value);
+                HookEndpointManager.Unmodify(typeof(UM.math).GetMethod("sincos", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(UM.float3), typeof(UM.float3).MakeByRefType(), typeof(UM.float3).MakeByRefType() }, null), value);
             }
         }
         public static event ILContext.Manipulator sincos_float4_reffloat4_reffloat4 {
             add {
-                HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_sincos_float4_reffloat4_reffloat4>(typeof(UM.math).GetMethod("sincos", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(UM.float4), typeof(UM.float4).MakeByRefType(), typeof(UM.float4).MakeByRefType() }, null), value);
+                HookEndpointManager.Modify(typeof(UM.math).GetMethod("sincos", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(UM.float4), typeof(UM.float4).MakeByRefType(), typeof(UM.float4).MakeByRefType() }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_sincos_float4_reffloat4_reffloat4>(typeof(UM.math).GetMethod("sincos", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(UM.float4), typeof(UM.float4).MakeByRefType(), typeof(UM.float4).MakeByRefType() }, null), value);
+                HookEndpointManager.Unmodify(typeof(UM.math).GetMethod("sincos", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(UM.float4), typeof(UM.float4).MakeByRefType(), typeof(UM.float4).MakeByRefType() }, null), value);
             }
         }
         /// <summary>
@@ -130,34 +130,34 @@ namespace IL.Unity.Mathematics {
         /// </summary>
         public static event ILContext.Manipulator sincos_double_refDouble_refDouble {
             add {
-                HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_sincos_double_refDouble_refDouble>(typeof(UM.math).GetMethod("sincos", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(double), typeof(double).MakeByRefType(), typeof(double).MakeByRefType() }, null), value);
+                HookEndpointManager.Modify(typeof(UM.math).GetMethod("sincos", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(double), typeof(double).MakeByRefType(), typeof(double).MakeByRefType() }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_sincos_double_refDouble_refDouble>(typeof(UM.math).GetMethod("sincos", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(double), typeof(double).MakeByRefType(), typeof(double).MakeByRefType() }, null), value);
+                HookEndpointManager.Unmodify(typeof(UM.math).GetMethod("sincos", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(double), typeof(double).MakeByRefType(), typeof(double).MakeByRefType() }, null), value);
             }
         }
         public static event ILContext.Manipulator sincos_double2_refdouble2_refdouble2 {
             add {
-                HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_sincos_double2_refdouble2_refdouble2>(typeof(UM.math).GetMethod("sincos", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(UM.double2), typeof(UM.double2).MakeByRefType(), typeof(UM.double2).MakeByRefType() }, null), value);
+                HookEndpointManager.Modify(typeof(UM.math).GetMethod("sincos", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(UM.double2), typeof(UM.double2).MakeByRefType(), typeof(UM.double2).MakeByRefType() }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_sincos_double2_refdouble2_refdouble2>(typeof(UM.math).GetMethod("sincos", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(UM.double2), typeof(UM.double2).MakeByRefType(), typeof(UM.double2).MakeByRefType() }, null), value);
+                HookEndpointManager.Unmodify(typeof(UM.math).GetMethod("sincos", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(UM.double2), typeof(UM.double2).MakeByRefType(), typeof(UM.double2).MakeByRefType() }, null), value);
             }
         }
         public static event ILContext.Manipulator sincos_double3_refdouble3_refdouble3 {
             add {
-                HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_sincos_double3_refdouble3_refdouble3>(typeof(UM.math).GetMethod("sincos", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(UM.double3), typeof(UM.double3).MakeByRefType(), typeof(UM.double3).MakeByRefType() }, null), value);
+                HookEndpointManager.Modify(typeof(UM.math).GetMethod("sincos", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(UM.double3), typeof(UM.double3).MakeByRefType(), typeof(UM.double3).MakeByRefType() }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_sincos_double3_refdouble3_refdouble3>(typeof(UM.math).GetMethod("sincos", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(UM.double3), typeof(UM.double3).MakeByRefType(), typeof(UM.double3).MakeByRefType() }, null), value);
+                HookEndpointManager.Unmodify(typeof(UM.math).GetMethod("sincos", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(UM.double3), typeof(UM.double3).MakeByRefType(), typeof(UM.double3).MakeByRefType() }, null), value);
             }
         }
         public static event ILContext.Manipulator sincos_double4_refdouble4_refdouble4 {
             add {
-                HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_sincos_double4_refdouble4_refdouble4>(typeof(UM.math).GetMethod("sincos", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(UM.double4), typeof(UM.double4).MakeByRefType(), typeof(UM.double4).MakeByRefType() }, null), value);
+                HookEndpointManager.Modify(typeof(UM.math).GetMethod("sincos", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(UM.double4), typeof(UM.double4).MakeByRefType(), typeof(UM.double4).MakeByRefType() }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_sincos_double4_refdouble4_refdouble4>(typeof(UM.math).GetMethod("sincos", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(UM.double4), typeof(UM.double4).MakeByRefType(), typeof(UM.double4).MakeByRefType() }, null), value);
+                HookEndpointManager.Unmodify(typeof(UM.math).GetMethod("sincos", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(UM.double4), typeof(UM.double4).MakeByRefType(), typeof(UM.double4).MakeByRefType() }, null), value);
             }
         }
         /// <summary>

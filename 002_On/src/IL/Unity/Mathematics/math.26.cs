@@ -79,76 +79,76 @@ namespace IL.Unity.Mathematics {
         /// separates square(float) from square(float2) and the other vector forms.
         /// </summary>
         public static event ILContext.Manipulator square_float {
-            add { HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_square_float>(typeof(UM.math).GetMethod("square", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float) }, null), value); }
-            remove { HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_square_float>(typeof(UM.math).GetMethod("square", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float) }, null), value); }
+            add { HookEndpointManager.Modify(typeof(UM.math).GetMethod("square", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float) }, null), value); }
+            remove { HookEndpointManager.Unmodify(typeof(UM.math).GetMethod("square", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float) }, null), value); }
         }
         public static event ILContext.Manipulator square_float2 {
-            add { HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_square_float2>(typeof(UM.math).GetMethod("square", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(UM.float2) }, null), value); }
-            remove { HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_square_float2>(typeof(UM.math).GetMethod("square", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(UM.float2) }, null), value); }
+            add { HookEndpointManager.Modify(typeof(UM.math).GetMethod("square", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(UM.float2) }, null), value); }
+            remove { HookEndpointManager.Unmodify(typeof(UM.math).GetMethod("square", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(UM.float2) }, null), value); }
         }
         public static event ILContext.Manipulator square_float3 {
-            add { HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_square_float3>(typeof(UM.math).GetMethod("square", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(UM.float3) }, null), value); }
-            remove { HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_square_float3>(typeof(UM.math).GetMethod("square", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(UM.float3) }, null), value); }
+            add { HookEndpointManager.Modify(typeof(UM.math).GetMethod("square", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(UM.float3) }, null), value); }
+            remove { HookEndpointManager.Unmodify(typeof(UM.math).GetMethod("square", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(UM.float3) }, null), value); }
         }
         public static event ILContext.Manipulator square_float4 {
-            add { HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_square_float4>(typeof(UM.math).GetMethod("square", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(UM.float4) }, null), value); }
-            remove { HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_square_float4>(typeof(UM.math).GetMethod("square", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(UM.float4) }, null), value); }
+            add { HookEndpointManager.Modify(typeof(UM.math).GetMethod("square", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(UM.float4) }, null), value); }
+            remove { HookEndpointManager.Unmodify(typeof(UM.math).GetMethod("square", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(UM.float4) }, null), value); }
         }
         /// <summary>
         /// typeof(double) selects only the scalar double overload. A mod wanting every double
         /// square must subscribe to this and the three vector events.
         /// </summary>
         public static event ILContext.Manipulator square_double {
-            add { HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_square_double>(typeof(UM.math).GetMethod("square", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(double) }, null), value); }
-            remove { HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_square_double>(typeof(UM.math).GetMethod("square", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(double) }, null), value); }
+            add { HookEndpointManager.Modify(typeof(UM.math).GetMethod("square", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(double) }, null), value); }
+            remove { HookEndpointManager.Unmodify(typeof(UM.math).GetMethod("square", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(double) }, null), value); }
         }
         public static event ILContext.Manipulator square_double2 {
-            add { HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_square_double2>(typeof(UM.math).GetMethod("square", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(UM.double2) }, null), value); }
-            remove { HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_square_double2>(typeof(UM.math).GetMethod("square", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(UM.double2) }, null), value); }
+            add { HookEndpointManager.Modify(typeof(UM.math).GetMethod("square", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(UM.double2) }, null), value); }
+            remove { HookEndpointManager.Unmodify(typeof(UM.math).GetMethod("square", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(UM.double2) }, null), value); }
         }
         public static event ILContext.Manipulator square_double3 {
-            add { HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_square_double3>(typeof(UM.math).GetMethod("square", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(UM.double3) }, null), value); }
-            remove { HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_square_double3>(typeof(UM.math).GetMethod("square", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(UM.double3) }, null), value); }
+            add { HookEndpointManager.Modify(typeof(UM.math).GetMethod("square", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(UM.double3) }, null), value); }
+            remove { HookEndpointManager.Unmodify(typeof(UM.math).GetMethod("square", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(UM.double3) }, null), value); }
         }
         public static event ILContext.Manipulator square_double4 {
-            add { HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_square_double4>(typeof(UM.math).GetMethod("square", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(UM.double4) }, null), value); }
-            remove { HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_square_double4>(typeof(UM.math).GetMethod("square", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(UM.double4) }, null), value); }
+            add { HookEndpointManager.Modify(typeof(UM.math).GetMethod("square", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(UM.double4) }, null), value); }
+            remove { HookEndpointManager.Unmodify(typeof(UM.math).GetMethod("square", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(UM.double4) }, null), value); }
         }
         /// <summary>
         /// Both square_int and square_uint exist, so the name suffix and the type argument must
         /// both say int here. Otherwise the uint method is the one rewritten.
         /// </summary>
         public static event ILContext.Manipulator square_int {
-            add { HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_square_int>(typeof(UM.math).GetMethod("square", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(int) }, null), value); }
-            remove { HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_square_int>(typeof(UM.math).GetMethod("square", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(int) }, null), value); }
+            add { HookEndpointManager.Modify(typeof(UM.math).GetMethod("square", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(int) }, null), value); }
+            remove { HookEndpointManager.Unmodify(typeof(UM.math).GetMethod("square", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(int) }, null), value); }
         }
         public static event ILContext.Manipulator square_int2 {
-            add { HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_square_int2>(typeof(UM.math).GetMethod("square", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(UM.int2) }, null), value); }
-            remove { HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_square_int2>(typeof(UM.math).GetMethod("square", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(UM.int2) }, null), value); }
+            add { HookEndpointManager.Modify(typeof(UM.math).GetMethod("square", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(UM.int2) }, null), value); }
+            remove { HookEndpointManager.Unmodify(typeof(UM.math).GetMethod("square", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(UM.int2) }, null), value); }
         }
         public static event ILContext.Manipulator square_int3 {
-            add { HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_square_int3>(typeof(UM.math).GetMethod("square", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(UM.int3) }, null), value); }
-            remove { HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_square_int3>(typeof(UM.math).GetMethod("square", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(UM.int3) }, null), value); }
+            add { HookEndpointManager.Modify(typeof(UM.math).GetMethod("square", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(UM.int3) }, null), value); }
+            remove { HookEndpointManager.Unmodify(typeof(UM.math).GetMethod("square", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(UM.int3) }, null), value); }
         }
         public static event ILContext.Manipulator square_int4 {
-            add { HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_square_int4>(typeof(UM.math).GetMethod("square", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(UM.int4) }, null), value); }
-            remove { HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_square_int4>(typeof(UM.math).GetMethod("square", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(UM.int4) }, null), value); }
+            add { HookEndpointManager.Modify(typeof(UM.math).GetMethod("square", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(UM.int4) }, null), value); }
+            remove { HookEndpointManager.Unmodify(typeof(UM.math).GetMethod("square", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(UM.int4) }, null), value); }
         }
         public static event ILContext.Manipulator square_uint {
-            add { HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_square_uint>(typeof(UM.math).GetMethod("square", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(uint) }, null), value); }
-            remove { HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_square_uint>(typeof(UM.math).GetMethod("square", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(uint) }, null), value); }
+            add { HookEndpointManager.Modify(typeof(UM.math).GetMethod("square", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(uint) }, null), value); }
+            remove { HookEndpointManager.Unmodify(typeof(UM.math).GetMethod("square", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(uint) }, null), value); }
         }
         public static event ILContext.Manipulator square_uint2 {
-            add { HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_square_uint2>(typeof(UM.math).GetMethod("square", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(UM.uint2) }, null), value); }
-            remove { HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_square_uint2>(typeof(UM.math).GetMethod("square", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(UM.uint2) }, null), value); }
+            add { HookEndpointManager.Modify(typeof(UM.math).GetMethod("square", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(UM.uint2) }, null), value); }
+            remove { HookEndpointManager.Unmodify(typeof(UM.math).GetMethod("square", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(UM.uint2) }, null), value); }
         }
         public static event ILContext.Manipulator square_uint3 {
-            add { HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_square_uint3>(typeof(UM.math).GetMethod("square", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(UM.uint3) }, null), value); }
-            remove { HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_square_uint3>(typeof(UM.math).GetMethod("square", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(UM.uint3) }, null), value); }
+            add { HookEndpointManager.Modify(typeof(UM.math).GetMethod("square", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(UM.uint3) }, null), value); }
+            remove { HookEndpointManager.Unmodify(typeof(UM.math).GetMethod("square", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(UM.uint3) }, null), value); }
         }
         public static event ILContext.Manipulator square_uint4 {
-            add { HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_square_uint4>(typeof(UM.math).GetMethod("square", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(UM.uint4) }, null), value); }
-            remove { HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_square_uint4>(typeof(UM.math).GetMethod("square", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(UM.uint4) }, null), value); }
+            add { HookEndpointManager.Modify(typeof(UM.math).GetMethod("square", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(UM.uint4) }, null), value); }
+            remove { HookEndpointManager.Unmodify(typeof(UM.math).GetMethod("square", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(UM.uint4) }, null), value); }
         }
         /// <summary>
         /// The suffix ptrInt32 stands for the first parameter type int*. typeof(int*) yields a

@@ -20,10 +20,10 @@ namespace IL.Unity.Mathematics
 			// signature is the only Euler this event can touch. The NonPublic flag lets the lookup
 			// also find members that are not public. Static is required because every target is a
 			// static member of math.
-			add => HookEndpointManager.Modify<global::On.Unity.Mathematics.math.hook_Euler>(typeof(global::Unity.Mathematics.math).GetMethod("Euler", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new System.Type[]{typeof(global::Unity.Mathematics.quaternion),typeof(global::Unity.Mathematics.math.RotationOrder)}, null), value);
+			add => HookEndpointManager.Modify(typeof(global::Unity.Mathematics.math).GetMethod("Euler", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new System.Type[]{typeof(global::Unity.Mathematics.quaternion),typeof(global::Unity.Mathematics.math.RotationOrder)}, null), value);
 			// This must repeat the lookup in the add accessor unchanged, so that Unmodify
 			// identifies the same method that Modify received.
-			remove => HookEndpointManager.Unmodify<global::On.Unity.Mathematics.math.hook_Euler>(typeof(global::Unity.Mathematics.math).GetMethod("Euler", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new System.Type[]{typeof(global::Unity.Mathematics.quaternion),typeof(global::Unity.Mathematics.math.RotationOrder)}, null), value);
+			remove => HookEndpointManager.Unmodify(typeof(global::Unity.Mathematics.math).GetMethod("Euler", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new System.Type[]{typeof(global::Unity.Mathematics.quaternion),typeof(global::Unity.Mathematics.math.RotationOrder)}, null), value);
 		}
 
 		/// <summary>
@@ -59,8 +59,8 @@ namespace IL.Unity.Mathematics
 		{
 			// There are two float4 parameters, so this binds the float4 overload, not the double4
 			// one handled by the next event.
-			add => HookEndpointManager.Modify<global::On.Unity.Mathematics.math.hook_unpacklo_float4_float4>(typeof(global::Unity.Mathematics.math).GetMethod("unpacklo", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new System.Type[]{typeof(global::Unity.Mathematics.float4),typeof(global::Unity.Mathematics.float4)}, null), value);
-			remove => HookEndpointManager.Unmodify<global::On.Unity.Mathematics.math.hook_unpacklo_float4_float4>(typeof(global::Unity.Mathematics.math).GetMethod("unpacklo", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new System.Type[]{typeof(global::Unity.Mathematics.float4),typeof(global::Unity.Mathematics.float4)}, null), value);
+			add => HookEndpointManager.Modify(typeof(global::Unity.Mathematics.math).GetMethod("unpacklo", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new System.Type[]{typeof(global::Unity.Mathematics.float4),typeof(global::Unity.Mathematics.float4)}, null), value);
+			remove => HookEndpointManager.Unmodify(typeof(global::Unity.Mathematics.math).GetMethod("unpacklo", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new System.Type[]{typeof(global::Unity.Mathematics.float4),typeof(global::Unity.Mathematics.float4)}, null), value);
 		}
 
 		/// <summary>
@@ -69,8 +69,8 @@ namespace IL.Unity.Mathematics
 		/// </summary>
 		public static event ILContext.Manipulator unpacklo_double4_double4
 		{
-			add => HookEndpointManager.Modify<global::On.Unity.Mathematics.math.hook_unpacklo_double4_double4>(typeof(global::Unity.Mathematics.math).GetMethod("unpacklo", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new System.Type[]{typeof(global::Unity.Mathematics.double4),typeof(global::Unity.Mathematics.double4)}, null), value);
-			remove => HookEndpointManager.Unmodify<global::On.Unity.Mathematics.math.hook_unpacklo_double4_double4>(typeof(global::Unity.Mathematics.math).GetMethod("unpacklo", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new System.Type[]{typeof(global::Unity.Mathematics.double4),typeof(global::Unity.Mathematics.double4)}, null), value);
+			add => HookEndpointManager.Modify(typeof(global::Unity.Mathematics.math).GetMethod("unpacklo", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new System.Type[]{typeof(global::Unity.Mathematics.double4),typeof(global::Unity.Mathematics.double4)}, null), value);
+			remove => HookEndpointManager.Unmodify(typeof(global::Unity.Mathematics.math).GetMethod("unpacklo", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new System.Type[]{typeof(global::Unity.Mathematics.double4),typeof(global::Unity.Mathematics.double4)}, null), value);
 		}
 
 		/// <summary>
@@ -79,8 +79,8 @@ namespace IL.Unity.Mathematics
 		/// </summary>
 		public static event ILContext.Manipulator unpackhi_float4_float4
 		{
-			add => HookEndpointManager.Modify<global::On.Unity.Mathematics.math.hook_unpackhi_float4_float4>(typeof(global::Unity.Mathematics.math).GetMethod("unpackhi", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new System.Type[]{typeof(global::Unity.Mathematics.float4),typeof(global::Unity.Mathematics.float4)}, null), value);
-			remove => HookEndpointManager.Unmodify<global::On.Unity.Mathematics.math.hook_unpackhi_float4_float4>(typeof(global::Unity.Mathematics.math).GetMethod("unpackhi", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new System.Type[]{typeof(global::Unity.Mathematics.float4),typeof(global::Unity.Mathematics.float4)}, null), value);
+			add => HookEndpointManager.Modify(typeof(global::Unity.Mathematics.math).GetMethod("unpackhi", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new System.Type[]{typeof(global::Unity.Mathematics.float4),typeof(global::Unity.Mathematics.float4)}, null), value);
+			remove => HookEndpointManager.Unmodify(typeof(global::Unity.Mathematics.math).GetMethod("unpackhi", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new System.Type[]{typeof(global::Unity.Mathematics.float4),typeof(global::Unity.Mathematics.float4)}, null), value);
 		}
 
 		/// <summary>
@@ -89,8 +89,8 @@ namespace IL.Unity.Mathematics
 		/// </summary>
 		public static event ILContext.Manipulator unpackhi_double4_double4
 		{
-			add => HookEndpointManager.Modify<global::On.Unity.Mathematics.math.hook_unpackhi_double4_double4>(typeof(global::Unity.Mathematics.math).GetMethod("unpackhi", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new System.Type[]{typeof(global::Unity.Mathematics.double4),typeof(global::Unity.Mathematics.double4)}, null), value);
-			remove => HookEndpointManager.Unmodify<global::On.Unity.Mathematics.math.hook_unpackhi_double4_double4>(typeof(global::Unity.Mathematics.math).GetMethod("unpackhi", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new System.Type[]{typeof(global::Unity.Mathematics.double4),typeof(global::Unity.Mathematics.double4)}, null), value);
+			add => HookEndpointManager.Modify(typeof(global::Unity.Mathematics.math).GetMethod("unpackhi", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new System.Type[]{typeof(global::Unity.Mathematics.double4),typeof(global::Unity.Mathematics.double4)}, null), value);
+			remove => HookEndpointManager.Unmodify(typeof(global::Unity.Mathematics.math).GetMethod("unpackhi", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new System.Type[]{typeof(global::Unity.Mathematics.double4),typeof(global::Unity.Mathematics.double4)}, null), value);
 		}
 
 		/// <summary>

@@ -26,7 +26,7 @@ namespace IL.Unity.Mathematics
 				// only matches an overload whose parameter list equals this array exactly. A
 				// different length or order selects another overload or none at all. The generic
 				// argument names the On hook delegate type tied to this same overload.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_shuffle_double2_double2_ShuffleComponent_ShuffleComponent_ShuffleComponent>(typeof(global::Unity.Mathematics.math).GetMethod("shuffle", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Unity.Mathematics.math).GetMethod("shuffle", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 				{
 					typeof(global::Unity.Mathematics.double2),
 					typeof(global::Unity.Mathematics.double2),
@@ -43,7 +43,7 @@ namespace IL.Unity.Mathematics
 				// Pass the same delegate instance that was added. Delegate equality decides which
 				// registration is removed, so an equivalent but separately created lambda does not
 				// match.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_shuffle_double2_double2_ShuffleComponent_ShuffleComponent_ShuffleComponent>(typeof(global::Unity.Mathematics.math).GetMethod("shuffle", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Unity.Mathematics.math).GetMethod("shuffle", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 				{
 					typeof(global::Unity.Mathematics.double2),
 					typeof(global::Unity.Mathematics.double2),
@@ -66,7 +66,7 @@ namespace IL.Unity.Mathematics
 				// The array holds four ShuffleComponent entries after the two double2 entries.
 				// Dropping one would resolve the three-selector overload, and the handler would
 				// land on the wrong method.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_shuffle_double2_double2_ShuffleComponent_ShuffleComponent_ShuffleComponent_ShuffleComponent>(typeof(global::Unity.Mathematics.math).GetMethod("shuffle", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Unity.Mathematics.math).GetMethod("shuffle", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 				{
 					typeof(global::Unity.Mathematics.double2),
 					typeof(global::Unity.Mathematics.double2),
@@ -80,7 +80,7 @@ namespace IL.Unity.Mathematics
 			{
 				// This must mirror the four-entry array in add exactly, or the remove targets a
 				// different overload than the one registered.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_shuffle_double2_double2_ShuffleComponent_ShuffleComponent_ShuffleComponent_ShuffleComponent>(typeof(global::Unity.Mathematics.math).GetMethod("shuffle", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Unity.Mathematics.math).GetMethod("shuffle", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 				{
 					typeof(global::Unity.Mathematics.double2),
 					typeof(global::Unity.Mathematics.double2),
@@ -371,14 +371,14 @@ namespace IL.Unity.Mathematics
 		{
 			add
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_transpose_double2x2>(typeof(global::Unity.Mathematics.math).GetMethod("transpose", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Unity.Mathematics.math).GetMethod("transpose", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 				{
 					typeof(global::Unity.Mathematics.double2x2)
 				}, null), value);
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_transpose_double2x2>(typeof(global::Unity.Mathematics.math).GetMethod("transpose", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Unity.Mathematics.math).GetMethod("transpose", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 				{
 					typeof(global::Unity.Mathematics.double2x2)
 				}, null), value);

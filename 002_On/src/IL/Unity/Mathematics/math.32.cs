@@ -47,14 +47,14 @@ public static partial class math
 
     public static event ILContext.Manipulator slerp
     {
-        add => HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_slerp>(typeof(UM.math).GetMethod("slerp", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(UM.quaternion), typeof(UM.quaternion), typeof(float) }, null), value);
-        remove => HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_slerp>(typeof(UM.math).GetMethod("slerp", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(UM.quaternion), typeof(UM.quaternion), typeof(float) }, null), value);
+        add => HookEndpointManager.Modify(typeof(UM.math).GetMethod("slerp", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(UM.quaternion), typeof(UM.quaternion), typeof(float) }, null), value);
+        remove => HookEndpointManager.Unmodify(typeof(UM.math).GetMethod("slerp", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(UM.quaternion), typeof(UM.quaternion), typeof(float) }, null), value);
     }
 
     public static event ILContext.Manipulator angle
     {
-        add => HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_angle>(typeof(UM.math).GetMethod("angle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(UM.quaternion), typeof(UM.quaternion) }, null), value);
-        remove => HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_angle>(typeof(UM.math).GetMethod("angle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(UM.quaternion), typeof(UM.quaternion) }, null), value);
+        add => HookEndpointManager.Modify(typeof(UM.math).GetMethod("angle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(UM.quaternion), typeof(UM.quaternion) }, null), value);
+        remove => HookEndpointManager.Unmodify(typeof(UM.math).GetMethod("angle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(UM.quaternion), typeof(UM.quaternion) }, null), value);
     }
 
     /// <summary>
@@ -97,14 +97,14 @@ public static partial class math
     /// </summary>
     public static event ILContext.Manipulator RigidTransform_quaternion_float3
     {
-        add => HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_RigidTransform_quaternion_float3>(typeof(UM.math).GetMethod("RigidTransform", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(UM.quaternion), typeof(UM.float3) }, null), value);
-        remove => HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_RigidTransform_quaternion_float3>(typeof(UM.math).GetMethod("RigidTransform", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(UM.quaternion), typeof(UM.float3) }, null), value);
+        add => HookEndpointManager.Modify(typeof(UM.math).GetMethod("RigidTransform", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(UM.quaternion), typeof(UM.float3) }, null), value);
+        remove => HookEndpointManager.Unmodify(typeof(UM.math).GetMethod("RigidTransform", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(UM.quaternion), typeof(UM.float3) }, null), value);
     }
 
     public static event ILContext.Manipulator RigidTransform_float3x3_float3
     {
-        add => HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_RigidTransform_float3x3_float3>(typeof(UM.math).GetMethod("RigidTransform", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(UM.float3x3), typeof(UM.float3) }, null), value);
-        remove => HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_RigidTransform_float3x3_float3>(typeof(UM.math).GetMethod("RigidTransform", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(UM.float3x3), typeof(UM.float3) }, null), value);
+        add => HookEndpointManager.Modify(typeof(UM.math).GetMethod("RigidTransform", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(UM.float3x3), typeof(UM.float3) }, null), value);
+        remove => HookEndpointManager.Unmodify(typeof(UM.math).GetMethod("RigidTransform", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(UM.float3x3), typeof(UM.float3) }, null), value);
     }
 
     /// <summary>
@@ -112,8 +112,8 @@ public static partial class math
     /// </summary>
     public static event ILContext.Manipulator RigidTransform_float4x4
     {
-        add => HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_RigidTransform_float4x4>(typeof(UM.math).GetMethod("RigidTransform", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(UM.float4x4) }, null), value);
-        remove => HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_RigidTransform_float4x4>(typeof(UM.math).GetMethod("RigidTransform", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(UM.float4x4) }, null), value);
+        add => HookEndpointManager.Modify(typeof(UM.math).GetMethod("RigidTransform", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(UM.float4x4) }, null), value);
+        remove => HookEndpointManager.Unmodify(typeof(UM.math).GetMethod("RigidTransform", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(UM.float4x4) }, null), value);
     }
 
     /// <summary>
@@ -157,8 +157,8 @@ public static partial class math
 
     public static event ILContext.Manipulator transform_RigidTransform_float3
     {
-        add => HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_transform_RigidTransform_float3>(typeof(UM.math).GetMethod("transform", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(UM.RigidTransform), typeof(UM.float3) }, null), value);
-        remove => HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_transform_RigidTransform_float3>(typeof(UM.math).GetMethod("transform", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(UM.RigidTransform), typeof(UM.float3) }, null), value);
+        add => HookEndpointManager.Modify(typeof(UM.math).GetMethod("transform", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(UM.RigidTransform), typeof(UM.float3) }, null), value);
+        remove => HookEndpointManager.Unmodify(typeof(UM.math).GetMethod("transform", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(UM.RigidTransform), typeof(UM.float3) }, null), value);
     }
 
     /// <summary>
@@ -184,8 +184,8 @@ public static partial class math
     /// </summary>
     public static event ILContext.Manipulator uint2_uint_uint
     {
-        add => HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_uint2_uint_uint>(typeof(UM.math).GetMethod("uint2", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(uint), typeof(uint) }, null), value);
-        remove => HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_uint2_uint_uint>(typeof(UM.math).GetMethod("uint2", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(uint), typeof(uint) }, null), value);
+        add => HookEndpointManager.Modify(typeof(UM.math).GetMethod("uint2", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(uint), typeof(uint) }, null), value);
+        remove => HookEndpointManager.Unmodify(typeof(UM.math).GetMethod("uint2", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(uint), typeof(uint) }, null), value);
     }
 
     /// <summary>
@@ -194,8 +194,8 @@ public static partial class math
     /// </summary>
     public static event ILContext.Manipulator uint2_uint2
     {
-        add => HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_uint2_uint2>(typeof(UM.math).GetMethod("uint2", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(UM.uint2) }, null), value);
-        remove => HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_uint2_uint2>(typeof(UM.math).GetMethod("uint2", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(UM.uint2) }, null), value);
+        add => HookEndpointManager.Modify(typeof(UM.math).GetMethod("uint2", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(UM.uint2) }, null), value);
+        remove => HookEndpointManager.Unmodify(typeof(UM.math).GetMethod("uint2", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(UM.uint2) }, null), value);
     }
 
     /// <summary>
@@ -204,8 +204,8 @@ public static partial class math
     /// </summary>
     public static event ILContext.Manipulator uint2_uint
     {
-        add => HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_uint2_uint>(typeof(UM.math).GetMethod("uint2", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(uint) }, null), value);
-        remove => HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_uint2_uint>(typeof(UM.math).GetMethod("uint2", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(uint) }, null), value);
+        add => HookEndpointManager.Modify(typeof(UM.math).GetMethod("uint2", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(uint) }, null), value);
+        remove => HookEndpointManager.Unmodify(typeof(UM.math).GetMethod("uint2", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(uint) }, null), value);
     }
 
     /// <summary>
@@ -213,14 +213,14 @@ public static partial class math
     /// </summary>
     public static event ILContext.Manipulator uint2_bool
     {
-        add => HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_uint2_bool>(typeof(UM.math).GetMethod("uint2", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(bool) }, null), value);
-        remove => HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_uint2_bool>(typeof(UM.math).GetMethod("uint2", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(bool) }, null), value);
+        add => HookEndpointManager.Modify(typeof(UM.math).GetMethod("uint2", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(bool) }, null), value);
+        remove => HookEndpointManager.Unmodify(typeof(UM.math).GetMethod("uint2", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(bool) }, null), value);
     }
 
     public static event ILContext.Manipulator uint2_bool2
     {
-        add => HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_uint2_bool2>(typeof(UM.math).GetMethod("uint2", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(UM.bool2) }, null), value);
-        remove => HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_uint2_bool2>(typeof(UM.math).GetMethod("uint2", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(UM.bool2) }, null), value);
+        add => HookEndpointManager.Modify(typeof(UM.math).GetMethod("uint2", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(UM.bool2) }, null), value);
+        remove => HookEndpointManager.Unmodify(typeof(UM.math).GetMethod("uint2", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(UM.bool2) }, null), value);
     }
 
     /// <summary>
@@ -228,14 +228,14 @@ public static partial class math
     /// </summary>
     public static event ILContext.Manipulator uint2_int
     {
-        add => HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_uint2_int>(typeof(UM.math).GetMethod("uint2", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(int) }, null), value);
-        remove => HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_uint2_int>(typeof(UM.math).GetMethod("uint2", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(int) }, null), value);
+        add => HookEndpointManager.Modify(typeof(UM.math).GetMethod("uint2", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(int) }, null), value);
+        remove => HookEndpointManager.Unmodify(typeof(UM.math).GetMethod("uint2", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(int) }, null), value);
     }
 
     public static event ILContext.Manipulator uint2_int2
     {
-        add => HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_uint2_int2>(typeof(UM.math).GetMethod("uint2", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(UM.int2) }, null), value);
-        remove => HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_uint2_int2>(typeof(UM.math).GetMethod("uint2", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(UM.int2) }, null), value);
+        add => HookEndpointManager.Modify(typeof(UM.math).GetMethod("uint2", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(UM.int2) }, null), value);
+        remove => HookEndpointManager.Unmodify(typeof(UM.math).GetMethod("uint2", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(UM.int2) }, null), value);
     }
 
     /// <summary>
@@ -243,13 +243,13 @@ public static partial class math
     /// </summary>
     public static event ILContext.Manipulator uint2_float
     {
-        add => HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_uint2_float>(typeof(UM.math).GetMethod("uint2", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float) }, null), value);
-        remove => HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_uint2_float>(typeof(UM.math).GetMethod("uint2", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float) }, null), value);
+        add => HookEndpointManager.Modify(typeof(UM.math).GetMethod("uint2", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float) }, null), value);
+        remove => HookEndpointManager.Unmodify(typeof(UM.math).GetMethod("uint2", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float) }, null), value);
     }
 
     public static event ILContext.Manipulator uint2_float2
     {
-        add => HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_uint2_float2>(typeof(UM.math).GetMethod("uint2", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(UM.float2) }, null), value);
-        remove => HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_uint2_float2>(typeof(UM.math).GetMethod("uint2", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(UM.float2) }, null), value);
+        add => HookEndpointManager.Modify(typeof(UM.math).GetMethod("uint2", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(UM.float2) }, null), value);
+        remove => HookEndpointManager.Unmodify(typeof(UM.math).GetMethod("uint2", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(UM.float2) }, null), value);
     }
 }

@@ -24,13 +24,13 @@ namespace IL.Unity.Mathematics {
                 // GetMethod matches parameter types exactly, so this finds the overload taking one
                 // uint3 and not the scalar or bool overloads of the same name; if no overload has
                 // that exact signature it returns null and Modify gets no target.
-                HookEndpointManager.Modify<MathHooks.hook_uint3_uint3>(typeof(MathTypes.math).GetMethod("uint3", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(MathTypes.uint3) }, null), value);
+                HookEndpointManager.Modify(typeof(MathTypes.math).GetMethod("uint3", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(MathTypes.uint3) }, null), value);
             }
             remove {
                 // Removal repeats the same lookup as add, so the name, binding flags and parameter
                 // types here must stay identical to the add accessor or the manipulator is looked
                 // for on a different method and stays registered.
-                HookEndpointManager.Unmodify<MathHooks.hook_uint3_uint3>(typeof(MathTypes.math).GetMethod("uint3", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(MathTypes.uint3) }, null), value);
+                HookEndpointManager.Unmodify(typeof(MathTypes.math).GetMethod("uint3", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(MathTypes.uint3) }, null), value);
             }
         }
         /// <summary>
@@ -42,10 +42,10 @@ namespace IL.Unity.Mathematics {
             add {
                 // typeof(uint) is the scalar overload; swapping it for the vector type would
                 // silently retarget the other overload, since both are named uint3.
-                HookEndpointManager.Modify<MathHooks.hook_uint3_uint>(typeof(MathTypes.math).GetMethod("uint3", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(uint) }, null), value);
+                HookEndpointManager.Modify(typeof(MathTypes.math).GetMethod("uint3", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(uint) }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<MathHooks.hook_uint3_uint>(typeof(MathTypes.math).GetMethod("uint3", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(uint) }, null), value);
+                HookEndpointManager.Unmodify(typeof(MathTypes.math).GetMethod("uint3", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(uint) }, null), value);
             }
         }
         /// <summary>
@@ -54,18 +54,18 @@ namespace IL.Unity.Mathematics {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator uint3_bool {
             add {
-                HookEndpointManager.Modify<MathHooks.hook_uint3_bool>(typeof(MathTypes.math).GetMethod("uint3", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(bool) }, null), value);
+                HookEndpointManager.Modify(typeof(MathTypes.math).GetMethod("uint3", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(bool) }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<MathHooks.hook_uint3_bool>(typeof(MathTypes.math).GetMethod("uint3", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(bool) }, null), value);
+                HookEndpointManager.Unmodify(typeof(MathTypes.math).GetMethod("uint3", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(bool) }, null), value);
             }
         }
         public static event global::MonoMod.Cil.ILContext.Manipulator uint3_bool3 {
             add {
-                HookEndpointManager.Modify<MathHooks.hook_uint3_bool3>(typeof(MathTypes.math).GetMethod("uint3", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(MathTypes.bool3) }, null), value);
+                HookEndpointManager.Modify(typeof(MathTypes.math).GetMethod("uint3", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(MathTypes.bool3) }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<MathHooks.hook_uint3_bool3>(typeof(MathTypes.math).GetMethod("uint3", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(MathTypes.bool3) }, null), value);
+                HookEndpointManager.Unmodify(typeof(MathTypes.math).GetMethod("uint3", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(MathTypes.bool3) }, null), value);
             }
         }
         /// <summary>
@@ -74,18 +74,18 @@ namespace IL.Unity.Mathematics {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator uint3_int {
             add {
-                HookEndpointManager.Modify<MathHooks.hook_uint3_int>(typeof(MathTypes.math).GetMethod("uint3", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(int) }, null), value);
+                HookEndpointManager.Modify(typeof(MathTypes.math).GetMethod("uint3", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(int) }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<MathHooks.hook_uint3_int>(typeof(MathTypes.math).GetMethod("uint3", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(int) }, null), value);
+                HookEndpointManager.Unmodify(typeof(MathTypes.math).GetMethod("uint3", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(int) }, null), value);
             }
         }
         public static event global::MonoMod.Cil.ILContext.Manipulator uint3_int3 {
             add {
-                HookEndpointManager.Modify<MathHooks.hook_uint3_int3>(typeof(MathTypes.math).GetMethod("uint3", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(MathTypes.int3) }, null), value);
+                HookEndpointManager.Modify(typeof(MathTypes.math).GetMethod("uint3", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(MathTypes.int3) }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<MathHooks.hook_uint3_int3>(typeof(MathTypes.math).GetMethod("uint3", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(MathTypes.int3) }, null), value);
+                HookEndpointManager.Unmodify(typeof(MathTypes.math).GetMethod("uint3", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(MathTypes.int3) }, null), value);
             }
         }
         /// <summary>
@@ -94,34 +94,34 @@ namespace IL.Unity.Mathematics {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator uint3_float {
             add {
-                HookEndpointManager.Modify<MathHooks.hook_uint3_float>(typeof(MathTypes.math).GetMethod("uint3", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float) }, null), value);
+                HookEndpointManager.Modify(typeof(MathTypes.math).GetMethod("uint3", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float) }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<MathHooks.hook_uint3_float>(typeof(MathTypes.math).GetMethod("uint3", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float) }, null), value);
+                HookEndpointManager.Unmodify(typeof(MathTypes.math).GetMethod("uint3", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float) }, null), value);
             }
         }
         public static event global::MonoMod.Cil.ILContext.Manipulator uint3_float3 {
             add {
-                HookEndpointManager.Modify<MathHooks.hook_uint3_float3>(typeof(MathTypes.math).GetMethod("uint3", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(MathTypes.float3) }, null), value);
+                HookEndpointManager.Modify(typeof(MathTypes.math).GetMethod("uint3", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(MathTypes.float3) }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<MathHooks.hook_uint3_float3>(typeof(MathTypes.math).GetMethod("uint3", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(MathTypes.float3) }, null), value);
+                HookEndpointManager.Unmodify(typeof(MathTypes.math).GetMethod("uint3", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(MathTypes.float3) }, null), value);
             }
         }
         public static event global::MonoMod.Cil.ILContext.Manipulator uint3_double {
             add {
-                HookEndpointManager.Modify<MathHooks.hook_uint3_double>(typeof(MathTypes.math).GetMethod("uint3", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(double) }, null), value);
+                HookEndpointManager.Modify(typeof(MathTypes.math).GetMethod("uint3", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(double) }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<MathHooks.hook_uint3_double>(typeof(MathTypes.math).GetMethod("uint3", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(double) }, null), value);
+                HookEndpointManager.Unmodify(typeof(MathTypes.math).GetMethod("uint3", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(double) }, null), value);
             }
         }
         public static event global::MonoMod.Cil.ILContext.Manipulator uint3_double3 {
             add {
-                HookEndpointManager.Modify<MathHooks.hook_uint3_double3>(typeof(MathTypes.math).GetMethod("uint3", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(MathTypes.double3) }, null), value);
+                HookEndpointManager.Modify(typeof(MathTypes.math).GetMethod("uint3", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(MathTypes.double3) }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<MathHooks.hook_uint3_double3>(typeof(MathTypes.math).GetMethod("uint3", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(MathTypes.double3) }, null), value);
+                HookEndpointManager.Unmodify(typeof(MathTypes.math).GetMethod("uint3", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(MathTypes.double3) }, null), value);
             }
         }
         /// <summary>
@@ -154,18 +154,18 @@ namespace IL.Unity.Mathematics {
                 // ShuffleComponent is a type nested in math, so it is written as
                 // MathTypes.math.ShuffleComponent; the MathTypes alias keeps it distinct from the
                 // IL.Unity.Mathematics.math class this file declares.
-                HookEndpointManager.Modify<MathHooks.hook_shuffle_uint3_uint3_ShuffleComponent>(typeof(MathTypes.math).GetMethod("shuffle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(MathTypes.uint3), typeof(MathTypes.uint3), typeof(MathTypes.math.ShuffleComponent) }, null), value);
+                HookEndpointManager.Modify(typeof(MathTypes.math).GetMethod("shuffle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(MathTypes.uint3), typeof(MathTypes.uint3), typeof(MathTypes.math.ShuffleComponent) }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<MathHooks.hook_shuffle_uint3_uint3_ShuffleComponent>(typeof(MathTypes.math).GetMethod("shuffle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(MathTypes.uint3), typeof(MathTypes.uint3), typeof(MathTypes.math.ShuffleComponent) }, null), value);
+                HookEndpointManager.Unmodify(typeof(MathTypes.math).GetMethod("shuffle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(MathTypes.uint3), typeof(MathTypes.uint3), typeof(MathTypes.math.ShuffleComponent) }, null), value);
             }
         }
         public static event global::MonoMod.Cil.ILContext.Manipulator shuffle_uint3_uint3_ShuffleComponent_ShuffleComponent {
             add {
-                HookEndpointManager.Modify<MathHooks.hook_shuffle_uint3_uint3_ShuffleComponent_ShuffleComponent>(typeof(MathTypes.math).GetMethod("shuffle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(MathTypes.uint3), typeof(MathTypes.uint3), typeof(MathTypes.math.ShuffleComponent), typeof(MathTypes.math.ShuffleComponent) }, null), value);
+                HookEndpointManager.Modify(typeof(MathTypes.math).GetMethod("shuffle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(MathTypes.uint3), typeof(MathTypes.uint3), typeof(MathTypes.math.ShuffleComponent), typeof(MathTypes.math.ShuffleComponent) }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<MathHooks.hook_shuffle_uint3_uint3_ShuffleComponent_ShuffleComponent>(typeof(MathTypes.math).GetMethod("shuffle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(MathTypes.uint3), typeof(MathTypes.uint3), typeof(MathTypes.math.ShuffleComponent), typeof(MathTypes.math.ShuffleComponent) }, null), value);
+                HookEndpointManager.Unmodify(typeof(MathTypes.math).GetMethod("shuffle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(MathTypes.uint3), typeof(MathTypes.uint3), typeof(MathTypes.math.ShuffleComponent), typeof(MathTypes.math.ShuffleComponent) }, null), value);
             }
         }
         /// <summary>
@@ -174,18 +174,18 @@ namespace IL.Unity.Mathematics {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator shuffle_uint3_uint3_ShuffleComponent_ShuffleComponent_ShuffleComponent {
             add {
-                HookEndpointManager.Modify<MathHooks.hook_shuffle_uint3_uint3_ShuffleComponent_ShuffleComponent_ShuffleComponent>(typeof(MathTypes.math).GetMethod("shuffle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(MathTypes.uint3), typeof(MathTypes.uint3), typeof(MathTypes.math.ShuffleComponent), typeof(MathTypes.math.ShuffleComponent), typeof(MathTypes.math.ShuffleComponent) }, null), value);
+                HookEndpointManager.Modify(typeof(MathTypes.math).GetMethod("shuffle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(MathTypes.uint3), typeof(MathTypes.uint3), typeof(MathTypes.math.ShuffleComponent), typeof(MathTypes.math.ShuffleComponent), typeof(MathTypes.math.ShuffleComponent) }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<MathHooks.hook_shuffle_uint3_uint3_ShuffleComponent_ShuffleComponent_ShuffleComponent>(typeof(MathTypes.math).GetMethod("shuffle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(MathTypes.uint3), typeof(MathTypes.uint3), typeof(MathTypes.math.ShuffleComponent), typeof(MathTypes.math.ShuffleComponent), typeof(MathTypes.math.ShuffleComponent) }, null), value);
+                HookEndpointManager.Unmodify(typeof(MathTypes.math).GetMethod("shuffle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(MathTypes.uint3), typeof(MathTypes.uint3), typeof(MathTypes.math.ShuffleComponent), typeof(MathTypes.math.ShuffleComponent), typeof(MathTypes.math.ShuffleComponent) }, null), value);
             }
         }
         public static event global::MonoMod.Cil.ILContext.Manipulator shuffle_uint3_uint3_ShuffleComponent_ShuffleComponent_ShuffleComponent_ShuffleComponent {
             add {
-                HookEndpointManager.Modify<MathHooks.hook_shuffle_uint3_uint3_ShuffleComponent_ShuffleComponent_ShuffleComponent_ShuffleComponent>(typeof(MathTypes.math).GetMethod("shuffle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(MathTypes.uint3), typeof(MathTypes.uint3), typeof(MathTypes.math.ShuffleComponent), typeof(MathTypes.math.ShuffleComponent), typeof(MathTypes.math.ShuffleComponent), typeof(MathTypes.math.ShuffleComponent) }, null), value);
+                HookEndpointManager.Modify(typeof(MathTypes.math).GetMethod("shuffle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(MathTypes.uint3), typeof(MathTypes.uint3), typeof(MathTypes.math.ShuffleComponent), typeof(MathTypes.math.ShuffleComponent), typeof(MathTypes.math.ShuffleComponent), typeof(MathTypes.math.ShuffleComponent) }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<MathHooks.hook_shuffle_uint3_uint3_ShuffleComponent_ShuffleComponent_ShuffleComponent_ShuffleComponent>(typeof(MathTypes.math).GetMethod("shuffle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(MathTypes.uint3), typeof(MathTypes.uint3), typeof(MathTypes.math.ShuffleComponent), typeof(MathTypes.math.ShuffleComponent), typeof(MathTypes.math.ShuffleComponent), typeof(MathTypes.math.ShuffleComponent) }, null), value);
+                HookEndpointManager.Unmodify(typeof(MathTypes.math).GetMethod("shuffle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(MathTypes.uint3), typeof(MathTypes.uint3), typeof(MathTypes.math.ShuffleComponent), typeof(MathTypes.math.ShuffleComponent), typeof(MathTypes.math.ShuffleComponent), typeof(MathTypes.math.ShuffleComponent) }, null), value);
             }
         }
         /// <summary>
@@ -194,10 +194,10 @@ namespace IL.Unity.Mathematics {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator select_shuffle_component_uint3_uint3_ShuffleComponent {
             add {
-                HookEndpointManager.Modify<MathHooks.hook_select_shuffle_component_uint3_uint3_ShuffleComponent>(typeof(MathTypes.math).GetMethod("select_shuffle_component", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(MathTypes.uint3), typeof(MathTypes.uint3), typeof(MathTypes.math.ShuffleComponent) }, null), value);
+                HookEndpointManager.Modify(typeof(MathTypes.math).GetMethod("select_shuffle_component", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(MathTypes.uint3), typeof(MathTypes.uint3), typeof(MathTypes.math.ShuffleComponent) }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<MathHooks.hook_select_shuffle_component_uint3_uint3_ShuffleComponent>(typeof(MathTypes.math).GetMethod("select_shuffle_component", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(MathTypes.uint3), typeof(MathTypes.uint3), typeof(MathTypes.math.ShuffleComponent) }, null), value);
+                HookEndpointManager.Unmodify(typeof(MathTypes.math).GetMethod("select_shuffle_component", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(MathTypes.uint3), typeof(MathTypes.uint3), typeof(MathTypes.math.ShuffleComponent) }, null), value);
             }
         }
         /// <summary>
@@ -206,10 +206,10 @@ namespace IL.Unity.Mathematics {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator uint3x2_uint3_uint3 {
             add {
-                HookEndpointManager.Modify<MathHooks.hook_uint3x2_uint3_uint3>(typeof(MathTypes.math).GetMethod("uint3x2", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(MathTypes.uint3), typeof(MathTypes.uint3) }, null), value);
+                HookEndpointManager.Modify(typeof(MathTypes.math).GetMethod("uint3x2", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(MathTypes.uint3), typeof(MathTypes.uint3) }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<MathHooks.hook_uint3x2_uint3_uint3>(typeof(MathTypes.math).GetMethod("uint3x2", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(MathTypes.uint3), typeof(MathTypes.uint3) }, null), value);
+                HookEndpointManager.Unmodify(typeof(MathTypes.math).GetMethod("uint3x2", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(MathTypes.uint3), typeof(MathTypes.uint3) }, null), value);
             }
         }
         /// <summary>
@@ -218,10 +218,10 @@ namespace IL.Unity.Mathematics {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator uint3x2_uint_uint_uint_uint_uint_uint {
             add {
-                HookEndpointManager.Modify<MathHooks.hook_uint3x2_uint_uint_uint_uint_uint_uint>(typeof(MathTypes.math).GetMethod("uint3x2", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(uint), typeof(uint), typeof(uint), typeof(uint), typeof(uint), typeof(uint) }, null), value);
+                HookEndpointManager.Modify(typeof(MathTypes.math).GetMethod("uint3x2", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(uint), typeof(uint), typeof(uint), typeof(uint), typeof(uint), typeof(uint) }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<MathHooks.hook_uint3x2_uint_uint_uint_uint_uint_uint>(typeof(MathTypes.math).GetMethod("uint3x2", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(uint), typeof(uint), typeof(uint), typeof(uint), typeof(uint), typeof(uint) }, null), value);
+                HookEndpointManager.Unmodify(typeof(MathTypes.math).GetMethod("uint3x2", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(uint), typeof(uint), typeof(uint), typeof(uint), typeof(uint), typeof(uint) }, null), value);
             }
         }
         /// <summary>
@@ -230,18 +230,18 @@ namespace IL.Unity.Mathematics {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator uint3x2_uint {
             add {
-                HookEndpointManager.Modify<MathHooks.hook_uint3x2_uint>(typeof(MathTypes.math).GetMethod("uint3x2", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(uint) }, null), value);
+                HookEndpointManager.Modify(typeof(MathTypes.math).GetMethod("uint3x2", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(uint) }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<MathHooks.hook_uint3x2_uint>(typeof(MathTypes.math).GetMethod("uint3x2", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(uint) }, null), value);
+                HookEndpointManager.Unmodify(typeof(MathTypes.math).GetMethod("uint3x2", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(uint) }, null), value);
             }
         }
         public static event global::MonoMod.Cil.ILContext.Manipulator uint3x2_bool {
             add {
-                HookEndpointManager.Modify<MathHooks.hook_uint3x2_bool>(typeof(MathTypes.math).GetMethod("uint3x2", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(bool) }, null), value);
+                HookEndpointManager.Modify(typeof(MathTypes.math).GetMethod("uint3x2", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(bool) }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<MathHooks.hook_uint3x2_bool>(typeof(MathTypes.math).GetMethod("uint3x2", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(bool) }, null), value);
+                HookEndpointManager.Unmodify(typeof(MathTypes.math).GetMethod("uint3x2", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(bool) }, null), value);
             }
         }
         /// <summary>
@@ -250,26 +250,26 @@ namespace IL.Unity.Mathematics {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator uint3x2_bool3x2 {
             add {
-                HookEndpointManager.Modify<MathHooks.hook_uint3x2_bool3x2>(typeof(MathTypes.math).GetMethod("uint3x2", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(MathTypes.bool3x2) }, null), value);
+                HookEndpointManager.Modify(typeof(MathTypes.math).GetMethod("uint3x2", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(MathTypes.bool3x2) }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<MathHooks.hook_uint3x2_bool3x2>(typeof(MathTypes.math).GetMethod("uint3x2", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(MathTypes.bool3x2) }, null), value);
+                HookEndpointManager.Unmodify(typeof(MathTypes.math).GetMethod("uint3x2", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(MathTypes.bool3x2) }, null), value);
             }
         }
         public static event global::MonoMod.Cil.ILContext.Manipulator uint3x2_int {
             add {
-                HookEndpointManager.Modify<MathHooks.hook_uint3x2_int>(typeof(MathTypes.math).GetMethod("uint3x2", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(int) }, null), value);
+                HookEndpointManager.Modify(typeof(MathTypes.math).GetMethod("uint3x2", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(int) }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<MathHooks.hook_uint3x2_int>(typeof(MathTypes.math).GetMethod("uint3x2", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(int) }, null), value);
+                HookEndpointManager.Unmodify(typeof(MathTypes.math).GetMethod("uint3x2", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(int) }, null), value);
             }
         }
         public static event global::MonoMod.Cil.ILContext.Manipulator uint3x2_int3x2 {
             add {
-                HookEndpointManager.Modify<MathHooks.hook_uint3x2_int3x2>(typeof(MathTypes.math).GetMethod("uint3x2", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(MathTypes.int3x2) }, null), value);
+                HookEndpointManager.Modify(typeof(MathTypes.math).GetMethod("uint3x2", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(MathTypes.int3x2) }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<MathHooks.hook_uint3x2_int3x2>(typeof(MathTypes.math).GetMethod("uint3x2", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(MathTypes.int3x2) }, null), value);
+                HookEndpointManager.Unmodify(typeof(MathTypes.math).GetMethod("uint3x2", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(MathTypes.int3x2) }, null), value);
             }
         }
         /// <summary>
@@ -278,18 +278,18 @@ namespace IL.Unity.Mathematics {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator uint3x2_float {
             add {
-                HookEndpointManager.Modify<MathHooks.hook_uint3x2_float>(typeof(MathTypes.math).GetMethod("uint3x2", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float) }, null), value);
+                HookEndpointManager.Modify(typeof(MathTypes.math).GetMethod("uint3x2", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float) }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<MathHooks.hook_uint3x2_float>(typeof(MathTypes.math).GetMethod("uint3x2", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float) }, null), value);
+                HookEndpointManager.Unmodify(typeof(MathTypes.math).GetMethod("uint3x2", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float) }, null), value);
             }
         }
         public static event global::MonoMod.Cil.ILContext.Manipulator uint3x2_float3x2 {
             add {
-                HookEndpointManager.Modify<MathHooks.hook_uint3x2_float3x2>(typeof(MathTypes.math).GetMethod("uint3x2", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(MathTypes.float3x2) }, null), value);
+                HookEndpointManager.Modify(typeof(MathTypes.math).GetMethod("uint3x2", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(MathTypes.float3x2) }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<MathHooks.hook_uint3x2_float3x2>(typeof(MathTypes.math).GetMethod("uint3x2", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(MathTypes.float3x2) }, null), value);
+                HookEndpointManager.Unmodify(typeof(MathTypes.math).GetMethod("uint3x2", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(MathTypes.float3x2) }, null), value);
             }
         }
     }

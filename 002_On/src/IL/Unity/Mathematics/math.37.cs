@@ -13,11 +13,11 @@ namespace IL.Unity.Mathematics {
 			// GetMethod is given an exact parameter-type array because "uint4x3" has several
 			// overloads. Looking it up by name alone would throw AmbiguousMatchException. The
 			// array picks the single-double overload, so a method taking double4x3 is not matched.
-			add => HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_uint4x3_double>(typeof(global::Unity.Mathematics.math).GetMethod("uint4x3", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(double) }, null), value);
+			add => HookEndpointManager.Modify(typeof(global::Unity.Mathematics.math).GetMethod("uint4x3", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(double) }, null), value);
 			// Unmodify has to resolve the same method and get the same delegate instance that was
 			// passed to add. If the lookup here drifts from the one in add, the rewrite stays
 			// attached.
-			remove => HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_uint4x3_double>(typeof(global::Unity.Mathematics.math).GetMethod("uint4x3", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(double) }, null), value);
+			remove => HookEndpointManager.Unmodify(typeof(global::Unity.Mathematics.math).GetMethod("uint4x3", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(double) }, null), value);
 		}
 
 		/// <summary>
@@ -28,8 +28,8 @@ namespace IL.Unity.Mathematics {
 			// The double4x3 type is written with global:: because this class is itself named math
 			// inside an IL.* namespace. Without the prefix, Unity.Mathematics could resolve
 			// relative to the enclosing namespace.
-			add => HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_uint4x3_double4x3>(typeof(global::Unity.Mathematics.math).GetMethod("uint4x3", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.double4x3) }, null), value);
-			remove => HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_uint4x3_double4x3>(typeof(global::Unity.Mathematics.math).GetMethod("uint4x3", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.double4x3) }, null), value);
+			add => HookEndpointManager.Modify(typeof(global::Unity.Mathematics.math).GetMethod("uint4x3", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.double4x3) }, null), value);
+			remove => HookEndpointManager.Unmodify(typeof(global::Unity.Mathematics.math).GetMethod("uint4x3", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.double4x3) }, null), value);
 		}
 
 		/// <summary>
@@ -37,8 +37,8 @@ namespace IL.Unity.Mathematics {
 		/// the 4x3 unsigned version, whose result is a different shape from its input.
 		/// </summary>
 		public static event ILContext.Manipulator transpose_uint4x3 {
-			add => HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_transpose_uint4x3>(typeof(global::Unity.Mathematics.math).GetMethod("transpose", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.uint4x3) }, null), value);
-			remove => HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_transpose_uint4x3>(typeof(global::Unity.Mathematics.math).GetMethod("transpose", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.uint4x3) }, null), value);
+			add => HookEndpointManager.Modify(typeof(global::Unity.Mathematics.math).GetMethod("transpose", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.uint4x3) }, null), value);
+			remove => HookEndpointManager.Unmodify(typeof(global::Unity.Mathematics.math).GetMethod("transpose", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.uint4x3) }, null), value);
 		}
 
 		/// <summary>
@@ -63,8 +63,8 @@ namespace IL.Unity.Mathematics {
 			// The generic argument names the matching On hook delegate type for this overload. It
 			// must agree with the method being looked up, or the hook is keyed to the wrong
 			// signature.
-			add => HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_uint4x4_uint4_uint4_uint4_uint4>(typeof(global::Unity.Mathematics.math).GetMethod("uint4x4", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.uint4), typeof(global::Unity.Mathematics.uint4), typeof(global::Unity.Mathematics.uint4), typeof(global::Unity.Mathematics.uint4) }, null), value);
-			remove => HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_uint4x4_uint4_uint4_uint4_uint4>(typeof(global::Unity.Mathematics.math).GetMethod("uint4x4", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.uint4), typeof(global::Unity.Mathematics.uint4), typeof(global::Unity.Mathematics.uint4), typeof(global::Unity.Mathematics.uint4) }, null), value);
+			add => HookEndpointManager.Modify(typeof(global::Unity.Mathematics.math).GetMethod("uint4x4", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.uint4), typeof(global::Unity.Mathematics.uint4), typeof(global::Unity.Mathematics.uint4), typeof(global::Unity.Mathematics.uint4) }, null), value);
+			remove => HookEndpointManager.Unmodify(typeof(global::Unity.Mathematics.math).GetMethod("uint4x4", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.uint4), typeof(global::Unity.Mathematics.uint4), typeof(global::Unity.Mathematics.uint4), typeof(global::Unity.Mathematics.uint4) }, null), value);
 		}
 
 		/// <summary>
@@ -73,8 +73,8 @@ namespace IL.Unity.Mathematics {
 		/// no overload at all.
 		/// </summary>
 		public static event ILContext.Manipulator uint4x4_uint_uint_uint_uint_uint_uint_uint_uint_uint_uint_uint_uint_uint_uint_uint_uint {
-			add => HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_uint4x4_uint_uint_uint_uint_uint_uint_uint_uint_uint_uint_uint_uint_uint_uint_uint_uint>(typeof(global::Unity.Mathematics.math).GetMethod("uint4x4", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(uint), typeof(uint), typeof(uint), typeof(uint), typeof(uint), typeof(uint), typeof(uint), typeof(uint), typeof(uint), typeof(uint), typeof(uint), typeof(uint), typeof(uint), typeof(uint), typeof(uint), typeof(uint) }, null), value);
-			remove => HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_uint4x4_uint_uint_uint_uint_uint_uint_uint_uint_uint_uint_uint_uint_uint_uint_uint_uint>(typeof(global::Unity.Mathematics.math).GetMethod("uint4x4", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(uint), typeof(uint), typeof(uint), typeof(uint), typeof(uint), typeof(uint), typeof(uint), typeof(uint), typeof(uint), typeof(uint), typeof(uint), typeof(uint), typeof(uint), typeof(uint), typeof(uint), typeof(uint) }, null), value);
+			add => HookEndpointManager.Modify(typeof(global::Unity.Mathematics.math).GetMethod("uint4x4", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(uint), typeof(uint), typeof(uint), typeof(uint), typeof(uint), typeof(uint), typeof(uint), typeof(uint), typeof(uint), typeof(uint), typeof(uint), typeof(uint), typeof(uint), typeof(uint), typeof(uint), typeof(uint) }, null), value);
+			remove => HookEndpointManager.Unmodify(typeof(global::Unity.Mathematics.math).GetMethod("uint4x4", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(uint), typeof(uint), typeof(uint), typeof(uint), typeof(uint), typeof(uint), typeof(uint), typeof(uint), typeof(uint), typeof(uint), typeof(uint), typeof(uint), typeof(uint), typeof(uint), typeof(uint), typeof(uint) }, null), value);
 		}
 
 		/// <summary>
@@ -83,8 +83,8 @@ namespace IL.Unity.Mathematics {
 		/// neighbouring overload or on none.
 		/// </summary>
 		public static event ILContext.Manipulator uint4x4_uint {
-			add => HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_uint4x4_uint>(typeof(global::Unity.Mathematics.math).GetMethod("uint4x4", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(uint) }, null), value);
-			remove => HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_uint4x4_uint>(typeof(global::Unity.Mathematics.math).GetMethod("uint4x4", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(uint) }, null), value);
+			add => HookEndpointManager.Modify(typeof(global::Unity.Mathematics.math).GetMethod("uint4x4", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(uint) }, null), value);
+			remove => HookEndpointManager.Unmodify(typeof(global::Unity.Mathematics.math).GetMethod("uint4x4", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(uint) }, null), value);
 		}
 
 		/// <summary>
@@ -92,8 +92,8 @@ namespace IL.Unity.Mathematics {
 		/// rewrite the scalar conversion without touching the matrix one.
 		/// </summary>
 		public static event ILContext.Manipulator uint4x4_bool {
-			add => HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_uint4x4_bool>(typeof(global::Unity.Mathematics.math).GetMethod("uint4x4", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(bool) }, null), value);
-			remove => HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_uint4x4_bool>(typeof(global::Unity.Mathematics.math).GetMethod("uint4x4", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(bool) }, null), value);
+			add => HookEndpointManager.Modify(typeof(global::Unity.Mathematics.math).GetMethod("uint4x4", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(bool) }, null), value);
+			remove => HookEndpointManager.Unmodify(typeof(global::Unity.Mathematics.math).GetMethod("uint4x4", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(bool) }, null), value);
 		}
 
 		/// <summary>
@@ -101,8 +101,8 @@ namespace IL.Unity.Mathematics {
 		/// surfaces only when a handler is attached, not at compile time.
 		/// </summary>
 		public static event ILContext.Manipulator uint4x4_bool4x4 {
-			add => HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_uint4x4_bool4x4>(typeof(global::Unity.Mathematics.math).GetMethod("uint4x4", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.bool4x4) }, null), value);
-			remove => HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_uint4x4_bool4x4>(typeof(global::Unity.Mathematics.math).GetMethod("uint4x4", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.bool4x4) }, null), value);
+			add => HookEndpointManager.Modify(typeof(global::Unity.Mathematics.math).GetMethod("uint4x4", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.bool4x4) }, null), value);
+			remove => HookEndpointManager.Unmodify(typeof(global::Unity.Mathematics.math).GetMethod("uint4x4", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.bool4x4) }, null), value);
 		}
 
 		/// <summary>
@@ -110,13 +110,13 @@ namespace IL.Unity.Mathematics {
 		/// registered above.
 		/// </summary>
 		public static event ILContext.Manipulator uint4x4_int {
-			add => HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_uint4x4_int>(typeof(global::Unity.Mathematics.math).GetMethod("uint4x4", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(int) }, null), value);
-			remove => HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_uint4x4_int>(typeof(global::Unity.Mathematics.math).GetMethod("uint4x4", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(int) }, null), value);
+			add => HookEndpointManager.Modify(typeof(global::Unity.Mathematics.math).GetMethod("uint4x4", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(int) }, null), value);
+			remove => HookEndpointManager.Unmodify(typeof(global::Unity.Mathematics.math).GetMethod("uint4x4", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(int) }, null), value);
 		}
 
 		public static event ILContext.Manipulator uint4x4_int4x4 {
-			add => HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_uint4x4_int4x4>(typeof(global::Unity.Mathematics.math).GetMethod("uint4x4", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.int4x4) }, null), value);
-			remove => HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_uint4x4_int4x4>(typeof(global::Unity.Mathematics.math).GetMethod("uint4x4", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.int4x4) }, null), value);
+			add => HookEndpointManager.Modify(typeof(global::Unity.Mathematics.math).GetMethod("uint4x4", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.int4x4) }, null), value);
+			remove => HookEndpointManager.Unmodify(typeof(global::Unity.Mathematics.math).GetMethod("uint4x4", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.int4x4) }, null), value);
 		}
 
 		/// <summary>
@@ -124,13 +124,13 @@ namespace IL.Unity.Mathematics {
 		/// exactly one conversion source type.
 		/// </summary>
 		public static event ILContext.Manipulator uint4x4_float {
-			add => HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_uint4x4_float>(typeof(global::Unity.Mathematics.math).GetMethod("uint4x4", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(float) }, null), value);
-			remove => HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_uint4x4_float>(typeof(global::Unity.Mathematics.math).GetMethod("uint4x4", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(float) }, null), value);
+			add => HookEndpointManager.Modify(typeof(global::Unity.Mathematics.math).GetMethod("uint4x4", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(float) }, null), value);
+			remove => HookEndpointManager.Unmodify(typeof(global::Unity.Mathematics.math).GetMethod("uint4x4", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(float) }, null), value);
 		}
 
 		public static event ILContext.Manipulator uint4x4_float4x4 {
-			add => HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_uint4x4_float4x4>(typeof(global::Unity.Mathematics.math).GetMethod("uint4x4", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.float4x4) }, null), value);
-			remove => HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_uint4x4_float4x4>(typeof(global::Unity.Mathematics.math).GetMethod("uint4x4", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.float4x4) }, null), value);
+			add => HookEndpointManager.Modify(typeof(global::Unity.Mathematics.math).GetMethod("uint4x4", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.float4x4) }, null), value);
+			remove => HookEndpointManager.Unmodify(typeof(global::Unity.Mathematics.math).GetMethod("uint4x4", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.float4x4) }, null), value);
 		}
 
 		/// <summary>
@@ -138,8 +138,8 @@ namespace IL.Unity.Mathematics {
 		/// the top. Same argument type, but a different method name.
 		/// </summary>
 		public static event ILContext.Manipulator uint4x4_double {
-			add => HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_uint4x4_double>(typeof(global::Unity.Mathematics.math).GetMethod("uint4x4", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(double) }, null), value);
-			remove => HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_uint4x4_double>(typeof(global::Unity.Mathematics.math).GetMethod("uint4x4", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(double) }, null), value);
+			add => HookEndpointManager.Modify(typeof(global::Unity.Mathematics.math).GetMethod("uint4x4", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(double) }, null), value);
+			remove => HookEndpointManager.Unmodify(typeof(global::Unity.Mathematics.math).GetMethod("uint4x4", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(double) }, null), value);
 		}
 
 		/// <summary>
@@ -147,8 +147,8 @@ namespace IL.Unity.Mathematics {
 		/// identical lookup so that detaching finds the same method.
 		/// </summary>
 		public static event ILContext.Manipulator uint4x4_double4x4 {
-			add => HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_uint4x4_double4x4>(typeof(global::Unity.Mathematics.math).GetMethod("uint4x4", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.double4x4) }, null), value);
-			remove => HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_uint4x4_double4x4>(typeof(global::Unity.Mathematics.math).GetMethod("uint4x4", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.double4x4) }, null), value);
+			add => HookEndpointManager.Modify(typeof(global::Unity.Mathematics.math).GetMethod("uint4x4", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.double4x4) }, null), value);
+			remove => HookEndpointManager.Unmodify(typeof(global::Unity.Mathematics.math).GetMethod("uint4x4", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.double4x4) }, null), value);
 		}
 
 		/// <summary>
@@ -156,8 +156,8 @@ namespace IL.Unity.Mathematics {
 		/// transpose, not the float or int ones.
 		/// </summary>
 		public static event ILContext.Manipulator transpose_uint4x4 {
-			add => HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_transpose_uint4x4>(typeof(global::Unity.Mathematics.math).GetMethod("transpose", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.uint4x4) }, null), value);
-			remove => HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_transpose_uint4x4>(typeof(global::Unity.Mathematics.math).GetMethod("transpose", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.uint4x4) }, null), value);
+			add => HookEndpointManager.Modify(typeof(global::Unity.Mathematics.math).GetMethod("transpose", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.uint4x4) }, null), value);
+			remove => HookEndpointManager.Unmodify(typeof(global::Unity.Mathematics.math).GetMethod("transpose", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.uint4x4) }, null), value);
 		}
 
 		/// <summary>

@@ -123,9 +123,9 @@ namespace IL.Unity.Mathematics {
         /// the 3×3 version, and transpose_double3x4 further down uses the 3×4 version.
         /// </summary>
         public static event ILContext.Manipulator transpose_double3x3 {
-            add { HookEndpointManager.Modify<global::On.Unity.Mathematics.math.hook_transpose_double3x3>(typeof(global::Unity.Mathematics.math).GetMethod("transpose", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new[] {
+            add { HookEndpointManager.Modify(typeof(global::Unity.Mathematics.math).GetMethod("transpose", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new[] {
           typeof(global::Unity.Mathematics.double3x3) }, null), (Delegate)value); }
-            remove { HookEndpointManager.Unmodify<global::On.Unity.Mathematics.math.hook_transpose_double3x3>(typeof(global::Unity.Mathematics.math).GetMethod("transpose", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new[] {
+            remove { HookEndpointManager.Unmodify(typeof(global::Unity.Mathematics.math).GetMethod("transpose", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new[] {
           typeof(global::Unity.Mathematics.double3x3) }, null), (Delegate)value); }
         }
         /// <summary>
@@ -249,9 +249,9 @@ namespace IL.Unity.Mathematics {
         /// hooking either one leaves the other untouched.
         /// </summary>
         public static event ILContext.Manipulator transpose_double3x4 {
-            add { HookEndpointManager.Modify<global::On.Unity.Mathematics.math.hook_transpose_double3x4>(typeof(global::Unity.Mathematics.math).GetMethod("transpose", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new[] {
+            add { HookEndpointManager.Modify(typeof(global::Unity.Mathematics.math).GetMethod("transpose", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new[] {
           typeof(global::Unity.Mathematics.double3x4) }, null), (Delegate)value); }
-            remove { HookEndpointManager.Unmodify<global::On.Unity.Mathematics.math.hook_transpose_double3x4>(typeof(global::Unity.Mathematics.math).GetMethod("transpose", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new[] {
+            remove { HookEndpointManager.Unmodify(typeof(global::Unity.Mathematics.math).GetMethod("transpose", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new[] {
           typeof(global::Unity.Mathematics.double3x4) }, null), (Delegate)value); }
         }
     }

@@ -214,12 +214,12 @@ namespace IL.Unity.Mathematics
                 // This looks up transpose by its double4x2 parameter only. transpose overloads for
                 // other matrix types are not touched by this event.
                 MethodBase mb = typeof(global::Unity.Mathematics.math).GetMethod("transpose", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.double4x2) }, null);
-                HookEndpointManager.Modify<global::On.Unity.Mathematics.math.hook_transpose_double4x2>(mb, value);
+                HookEndpointManager.Modify(mb, value);
             }
             remove
             {
                 MethodBase mb = typeof(global::Unity.Mathematics.math).GetMethod("transpose", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.double4x2) }, null);
-                HookEndpointManager.Unmodify<global::On.Unity.Mathematics.math.hook_transpose_double4x2>(mb, value);
+                HookEndpointManager.Unmodify(mb, value);
             }
         }
 
@@ -440,12 +440,12 @@ namespace IL.Unity.Mathematics
                 MethodBase mb = typeof(global::Unity.Mathematics.math).GetMethod("shuffle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.double4), typeof(global::Unity.Mathematics.double4), typeof(global::Unity.Mathematics.math.ShuffleComponent), typeof(global::Unity.Mathematics.math.ShuffleComponent), typeof(global::Unity.Mathematics.math.ShuffleComponent), typeof(global::Unity.Mathematics.math.ShuffleComponent) }, null);
                 // The hook delegate name spells out all six parameter types, so it stays distinct
                 // from any shuffle overload with fewer components.
-                HookEndpointManager.Modify<global::On.Unity.Mathematics.math.hook_shuffle_double4_double4_ShuffleComponent_ShuffleComponent_ShuffleComponent_ShuffleComponent>(mb, value);
+                HookEndpointManager.Modify(mb, value);
             }
             remove
             {
                 MethodBase mb = typeof(global::Unity.Mathematics.math).GetMethod("shuffle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.double4), typeof(global::Unity.Mathematics.double4), typeof(global::Unity.Mathematics.math.ShuffleComponent), typeof(global::Unity.Mathematics.math.ShuffleComponent), typeof(global::Unity.Mathematics.math.ShuffleComponent), typeof(global::Unity.Mathematics.math.ShuffleComponent) }, null);
-                HookEndpointManager.Unmodify<global::On.Unity.Mathematics.math.hook_shuffle_double4_double4_ShuffleComponent_ShuffleComponent_ShuffleComponent_ShuffleComponent>(mb, value);
+                HookEndpointManager.Unmodify(mb, value);
             }
         }
 

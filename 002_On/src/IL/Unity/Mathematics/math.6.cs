@@ -32,14 +32,14 @@ namespace IL.Unity.Mathematics {
 				// The generic argument is the On-side delegate type for the same overload; it is
 				// what HookEndpointManager uses to line this IL edit up with On hooks on that
 				// method, so it must name the matching hook type.
-				HookEndpointManager.Modify<global::On.Unity.Mathematics.math.hook_transpose_double4x3>(typeof(global::Unity.Mathematics.math).GetMethod("transpose", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.double4x3) }, null), value);
+				HookEndpointManager.Modify(typeof(global::Unity.Mathematics.math).GetMethod("transpose", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.double4x3) }, null), value);
 			}
             // Unmodify has to resolve the very same MethodInfo as the add accessor; if the two
             // lookups drifted apart, the edit would stay applied to the method that add patched.
             remove {
                 // Removal is matched by delegate, so a caller must pass the instance it
                 // registered; a new lambda with the same body will not match it.
-                HookEndpointManager.Unmodify<global::On.Unity.Mathematics.math.hook_transpose_double4x3>(typeof(global::Unity.Mathematics.math).GetMethod("transpose", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.double4x3) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::Unity.Mathematics.math).GetMethod("transpose", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.double4x3) }, null), value);
             }
         }
 
@@ -231,10 +231,10 @@ namespace IL.Unity.Mathematics {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator transform_double4x4_double3 {
             add {
-				HookEndpointManager.Modify<global::On.Unity.Mathematics.math.hook_transform_double4x4_double3>(typeof(global::Unity.Mathematics.math).GetMethod("transform", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.double4x4), typeof(global::Unity.Mathematics.double3) }, null), value);
+				HookEndpointManager.Modify(typeof(global::Unity.Mathematics.math).GetMethod("transform", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.double4x4), typeof(global::Unity.Mathematics.double3) }, null), value);
 			}
             remove {
-                HookEndpointManager.Unmodify<global::On.Unity.Mathematics.math.hook_transform_double4x4_double3>(typeof(global::Unity.Mathematics.math).GetMethod("transform", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.double4x4), typeof(global::Unity.Mathematics.double3) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::Unity.Mathematics.math).GetMethod("transform", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.double4x4), typeof(global::Unity.Mathematics.double3) }, null), value);
             }
         }
 
@@ -244,10 +244,10 @@ namespace IL.Unity.Mathematics {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator transpose_double4x4 {
             add {
-				HookEndpointManager.Modify<global::On.Unity.Mathematics.math.hook_transpose_double4x4>(typeof(global::Unity.Mathematics.math).GetMethod("transpose", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.double4x4) }, null), value);
+				HookEndpointManager.Modify(typeof(global::Unity.Mathematics.math).GetMethod("transpose", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.double4x4) }, null), value);
 			}
             remove {
-                HookEndpointManager.Unmodify<global::On.Unity.Mathematics.math.hook_transpose_double4x4>(typeof(global::Unity.Mathematics.math).GetMethod("transpose", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.double4x4) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::Unity.Mathematics.math).GetMethod("transpose", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.double4x4) }, null), value);
             }
         }
 

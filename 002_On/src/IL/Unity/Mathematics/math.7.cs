@@ -76,27 +76,27 @@ namespace IL.Unity.Mathematics {
             // The shuffle overloads differ only in how many ShuffleComponent parameters follow the
             // two float4 arguments. The length of this type array alone picks the overload: one
             // mask here, and two, three and four in the next events.
-            add => HookEndpointManager.Modify<global::On.Unity.Mathematics.math.hook_shuffle_float4_float4_ShuffleComponent>(typeof(UM.math).GetMethod("shuffle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(UM.float4), typeof(UM.float4), typeof(UM.math.ShuffleComponent) }, null), value);
+            add => HookEndpointManager.Modify(typeof(UM.math).GetMethod("shuffle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(UM.float4), typeof(UM.float4), typeof(UM.math.ShuffleComponent) }, null), value);
             // This must match the add lookup entry for entry. Dropping or adding a
             // ShuffleComponent would resolve a neighbouring shuffle overload instead.
-            remove => HookEndpointManager.Unmodify<global::On.Unity.Mathematics.math.hook_shuffle_float4_float4_ShuffleComponent>(typeof(UM.math).GetMethod("shuffle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(UM.float4), typeof(UM.float4), typeof(UM.math.ShuffleComponent) }, null), value);
+            remove => HookEndpointManager.Unmodify(typeof(UM.math).GetMethod("shuffle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(UM.float4), typeof(UM.float4), typeof(UM.math.ShuffleComponent) }, null), value);
         }
         /// <summary>Modifies the <c>Unity.Mathematics.math.shuffle(float4 x, float4 y, math.ShuffleComponent mask0, math.ShuffleComponent mask1)</c> method</summary>
         public static event Cil.ILContext.Manipulator shuffle_float4_float4_ShuffleComponent_ShuffleComponent {
             // This uses two masks; compare the one-mask lookup above and the three-mask lookup
             // below when editing.
-            add => HookEndpointManager.Modify<global::On.Unity.Mathematics.math.hook_shuffle_float4_float4_ShuffleComponent_ShuffleComponent>(typeof(UM.math).GetMethod("shuffle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(UM.float4), typeof(UM.float4), typeof(UM.math.ShuffleComponent), typeof(UM.math.ShuffleComponent) }, null), value);
-            remove => HookEndpointManager.Unmodify<global::On.Unity.Mathematics.math.hook_shuffle_float4_float4_ShuffleComponent_ShuffleComponent>(typeof(UM.math).GetMethod("shuffle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(UM.float4), typeof(UM.float4), typeof(UM.math.ShuffleComponent), typeof(UM.math.ShuffleComponent) }, null), value);
+            add => HookEndpointManager.Modify(typeof(UM.math).GetMethod("shuffle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(UM.float4), typeof(UM.float4), typeof(UM.math.ShuffleComponent), typeof(UM.math.ShuffleComponent) }, null), value);
+            remove => HookEndpointManager.Unmodify(typeof(UM.math).GetMethod("shuffle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(UM.float4), typeof(UM.float4), typeof(UM.math.ShuffleComponent), typeof(UM.math.ShuffleComponent) }, null), value);
         }
         /// <summary>Modifies the <c>Unity.Mathematics.math.shuffle(float4 x, float4 y, math.ShuffleComponent mask0, math.ShuffleComponent mask1, math.ShuffleComponent mask2)</c> method</summary>
         public static event Cil.ILContext.Manipulator shuffle_float4_float4_ShuffleComponent_ShuffleComponent_ShuffleComponent {
-            add => HookEndpointManager.Modify<global::On.Unity.Mathematics.math.hook_shuffle_float4_float4_ShuffleComponent_ShuffleComponent_ShuffleComponent>(typeof(UM.math).GetMethod("shuffle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(UM.float4), typeof(UM.float4), typeof(UM.math.ShuffleComponent), typeof(UM.math.ShuffleComponent), typeof(UM.math.ShuffleComponent) }, null), value);
-            remove => HookEndpointManager.Unmodify<global::On.Unity.Mathematics.math.hook_shuffle_float4_float4_ShuffleComponent_ShuffleComponent_ShuffleComponent>(typeof(UM.math).GetMethod("shuffle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(UM.float4), typeof(UM.float4), typeof(UM.math.ShuffleComponent), typeof(UM.math.ShuffleComponent), typeof(UM.math.ShuffleComponent) }, null), value);
+            add => HookEndpointManager.Modify(typeof(UM.math).GetMethod("shuffle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(UM.float4), typeof(UM.float4), typeof(UM.math.ShuffleComponent), typeof(UM.math.ShuffleComponent), typeof(UM.math.ShuffleComponent) }, null), value);
+            remove => HookEndpointManager.Unmodify(typeof(UM.math).GetMethod("shuffle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(UM.float4), typeof(UM.float4), typeof(UM.math.ShuffleComponent), typeof(UM.math.ShuffleComponent), typeof(UM.math.ShuffleComponent) }, null), value);
         }
         /// <summary>Modifies the <c>Unity.Mathematics.math.shuffle(float4 x, float4 y, math.ShuffleComponent mask0, math.ShuffleComponent mask1, math.ShuffleComponent mask2, math.ShuffleComponent mask3)</c> method</summary>
         public static event Cil.ILContext.Manipulator shuffle_float4_float4_ShuffleComponent_ShuffleComponent_ShuffleComponent_ShuffleComponent {
-            add => HookEndpointManager.Modify<global::On.Unity.Mathematics.math.hook_shuffle_float4_float4_ShuffleComponent_ShuffleComponent_ShuffleComponent_ShuffleComponent>(typeof(UM.math).GetMethod("shuffle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(UM.float4), typeof(UM.float4), typeof(UM.math.ShuffleComponent), typeof(UM.math.ShuffleComponent), typeof(UM.math.ShuffleComponent), typeof(UM.math.ShuffleComponent) }, null), value);
-            remove => HookEndpointManager.Unmodify<global::On.Unity.Mathematics.math.hook_shuffle_float4_float4_ShuffleComponent_ShuffleComponent_ShuffleComponent_ShuffleComponent>(typeof(UM.math).GetMethod("shuffle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(UM.float4), typeof(UM.float4), typeof(UM.math.ShuffleComponent), typeof(UM.math.ShuffleComponent), typeof(UM.math.ShuffleComponent), typeof(UM.math.ShuffleComponent) }, null), value);
+            add => HookEndpointManager.Modify(typeof(UM.math).GetMethod("shuffle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(UM.float4), typeof(UM.float4), typeof(UM.math.ShuffleComponent), typeof(UM.math.ShuffleComponent), typeof(UM.math.ShuffleComponent), typeof(UM.math.ShuffleComponent) }, null), value);
+            remove => HookEndpointManager.Unmodify(typeof(UM.math).GetMethod("shuffle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(UM.float4), typeof(UM.float4), typeof(UM.math.ShuffleComponent), typeof(UM.math.ShuffleComponent), typeof(UM.math.ShuffleComponent), typeof(UM.math.ShuffleComponent) }, null), value);
         }
         /// <summary>Modifies the <c>Unity.Mathematics.math.select_shuffle_component(float4 a, float4 b, math.ShuffleComponent component)</c> method</summary>
         public static event Cil.ILContext.Manipulator select_shuffle_component_float4_float4_ShuffleComponent {
@@ -186,8 +186,8 @@ namespace IL.Unity.Mathematics {
         public static event Cil.ILContext.Manipulator transpose_float4x2 {
             // transpose and hash below each take one float4x2 parameter and are told apart only by
             // name.
-            add => HookEndpointManager.Modify<global::On.Unity.Mathematics.math.hook_transpose_float4x2>(typeof(UM.math).GetMethod("transpose", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(UM.float4x2) }, null), value);
-            remove => HookEndpointManager.Unmodify<global::On.Unity.Mathematics.math.hook_transpose_float4x2>(typeof(UM.math).GetMethod("transpose", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(UM.float4x2) }, null), value);
+            add => HookEndpointManager.Modify(typeof(UM.math).GetMethod("transpose", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(UM.float4x2) }, null), value);
+            remove => HookEndpointManager.Unmodify(typeof(UM.math).GetMethod("transpose", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(UM.float4x2) }, null), value);
         }
         /// <summary>Modifies the <c>Unity.Mathematics.math.hash(float4x2 v)</c> method</summary>
         public static event Cil.ILContext.Manipulator hash_float4x2 {

@@ -159,10 +159,10 @@ namespace IL.Unity.Mathematics {
         public static event ILContext.Manipulator transpose_float4x3 {
             add {
                 // The input is a float4x3. The overload is chosen only by that argument type.
-                HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_transpose_float4x3>((MethodBase)typeof(global::Unity.Mathematics.math).GetMethod("transpose", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.float4x3) }, null), (Delegate)value);
+                HookEndpointManager.Modify((MethodBase)typeof(global::Unity.Mathematics.math).GetMethod("transpose", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.float4x3) }, null), (Delegate)value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_transpose_float4x3>((MethodBase)typeof(global::Unity.Mathematics.math).GetMethod("transpose", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.float4x3) }, null), (Delegate)value);
+                HookEndpointManager.Unmodify((MethodBase)typeof(global::Unity.Mathematics.math).GetMethod("transpose", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.float4x3) }, null), (Delegate)value);
             }
         }
 
@@ -311,10 +311,10 @@ namespace IL.Unity.Mathematics {
             add {
                 // This targets transform, not rotate, which has the same (float4x4, float3)
                 // parameters.
-                HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_transform_float4x4_float3>((MethodBase)typeof(global::Unity.Mathematics.math).GetMethod("transform", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.float4x4), typeof(global::Unity.Mathematics.float3) }, null), (Delegate)value);
+                HookEndpointManager.Modify((MethodBase)typeof(global::Unity.Mathematics.math).GetMethod("transform", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.float4x4), typeof(global::Unity.Mathematics.float3) }, null), (Delegate)value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_transform_float4x4_float3>((MethodBase)typeof(global::Unity.Mathematics.math).GetMethod("transform", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.float4x4), typeof(global::Unity.Mathematics.float3) }, null), (Delegate)value);
+                HookEndpointManager.Unmodify((MethodBase)typeof(global::Unity.Mathematics.math).GetMethod("transform", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.float4x4), typeof(global::Unity.Mathematics.float3) }, null), (Delegate)value);
             }
         }
     }

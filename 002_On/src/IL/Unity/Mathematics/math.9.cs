@@ -20,13 +20,13 @@ namespace IL.Unity.Mathematics {
                 // The binding flags include NonPublic so that a non-public overload with the same
                 // signature would still resolve. If no method matches the name and types,
                 // GetMethod returns null and that null is handed to Modify.
-                HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_transpose_float4x4>(typeof(global::Unity.Mathematics.math).GetMethod("transpose", BindingFlags.Public | BindingFlags.Static | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.Mathematics.float4x4) }, null), value);
+                HookEndpointManager.Modify(typeof(global::Unity.Mathematics.math).GetMethod("transpose", BindingFlags.Public | BindingFlags.Static | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.Mathematics.float4x4) }, null), value);
             }
             remove {
                 // Unmodify must receive the same delegate instance that was passed to Modify,
                 // because removal is keyed on the delegate. A new lambda with identical code is a
                 // different instance and will not remove the earlier rewrite.
-                HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_transpose_float4x4>(typeof(global::Unity.Mathematics.math).GetMethod("transpose", BindingFlags.Public | BindingFlags.Static | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.Mathematics.float4x4) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::Unity.Mathematics.math).GetMethod("transpose", BindingFlags.Public | BindingFlags.Static | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.Mathematics.float4x4) }, null), value);
             }
         }
 

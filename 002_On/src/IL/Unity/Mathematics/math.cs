@@ -18,9 +18,9 @@ namespace IL.Unity.Mathematics {
     /// overloads; GetMethod with only a name would throw an ambiguous-match exception here.
     /// </summary>
     public static event ILContext.Manipulator AffineTransform_float3_quaternion {
-      add => HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_AffineTransform_float3_quaternion>(
+      add => HookEndpointManager.Modify(
           typeof(global::Unity.Mathematics.math).GetMethod("AffineTransform", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.float3), typeof(global::Unity.Mathematics.quaternion) }, null), value);
-      remove => HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_AffineTransform_float3_quaternion>(
+      remove => HookEndpointManager.Unmodify(
           typeof(global::Unity.Mathematics.math).GetMethod("AffineTransform", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.float3), typeof(global::Unity.Mathematics.quaternion) }, null), value);
     }
 
@@ -29,9 +29,9 @@ namespace IL.Unity.Mathematics {
     /// type array silently retargets this event to the float3, quaternion overload.
     /// </summary>
     public static event ILContext.Manipulator AffineTransform_float3_quaternion_float3 {
-      add => HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_AffineTransform_float3_quaternion_float3>(
+      add => HookEndpointManager.Modify(
           typeof(global::Unity.Mathematics.math).GetMethod("AffineTransform", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.float3), typeof(global::Unity.Mathematics.quaternion), typeof(global::Unity.Mathematics.float3) }, null), value);
-      remove => HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_AffineTransform_float3_quaternion_float3>(
+      remove => HookEndpointManager.Unmodify(
           typeof(global::Unity.Mathematics.math).GetMethod("AffineTransform", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.float3), typeof(global::Unity.Mathematics.quaternion), typeof(global::Unity.Mathematics.float3) }, null), value);
     }
 
@@ -40,9 +40,9 @@ namespace IL.Unity.Mathematics {
     /// visibility of the target; instance overloads are never matched.
     /// </summary>
     public static event ILContext.Manipulator AffineTransform_float3_float3x3 {
-      add => HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_AffineTransform_float3_float3x3>(
+      add => HookEndpointManager.Modify(
           typeof(global::Unity.Mathematics.math).GetMethod("AffineTransform", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.float3), typeof(global::Unity.Mathematics.float3x3) }, null), value);
-      remove => HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_AffineTransform_float3_float3x3>(
+      remove => HookEndpointManager.Unmodify(
           typeof(global::Unity.Mathematics.math).GetMethod("AffineTransform", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.float3), typeof(global::Unity.Mathematics.float3x3) }, null), value);
     }
 
@@ -51,9 +51,9 @@ namespace IL.Unity.Mathematics {
     /// float3x3 pair above.
     /// </summary>
     public static event ILContext.Manipulator AffineTransform_float3x3 {
-      add => HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_AffineTransform_float3x3>(
+      add => HookEndpointManager.Modify(
           typeof(global::Unity.Mathematics.math).GetMethod("AffineTransform", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.float3x3) }, null), value);
-      remove => HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_AffineTransform_float3x3>(
+      remove => HookEndpointManager.Unmodify(
           typeof(global::Unity.Mathematics.math).GetMethod("AffineTransform", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.float3x3) }, null), value);
     }
 
@@ -63,16 +63,16 @@ namespace IL.Unity.Mathematics {
     /// that does not fit the method.
     /// </summary>
     public static event ILContext.Manipulator AffineTransform_float4x4 {
-      add => HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_AffineTransform_float4x4>(
+      add => HookEndpointManager.Modify(
           typeof(global::Unity.Mathematics.math).GetMethod("AffineTransform", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.float4x4) }, null), value);
-      remove => HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_AffineTransform_float4x4>(
+      remove => HookEndpointManager.Unmodify(
           typeof(global::Unity.Mathematics.math).GetMethod("AffineTransform", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.float4x4) }, null), value);
     }
 
     public static event ILContext.Manipulator AffineTransform_float3x4 {
-      add => HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_AffineTransform_float3x4>(
+      add => HookEndpointManager.Modify(
           typeof(global::Unity.Mathematics.math).GetMethod("AffineTransform", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.float3x4) }, null), value);
-      remove => HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_AffineTransform_float3x4>(
+      remove => HookEndpointManager.Unmodify(
           typeof(global::Unity.Mathematics.math).GetMethod("AffineTransform", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.float3x4) }, null), value);
     }
 
@@ -81,9 +81,9 @@ namespace IL.Unity.Mathematics {
     /// overloads purely by that parameter type.
     /// </summary>
     public static event ILContext.Manipulator AffineTransform_RigidTransform {
-      add => HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_AffineTransform_RigidTransform>(
+      add => HookEndpointManager.Modify(
           typeof(global::Unity.Mathematics.math).GetMethod("AffineTransform", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.RigidTransform) }, null), value);
-      remove => HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_AffineTransform_RigidTransform>(
+      remove => HookEndpointManager.Unmodify(
           typeof(global::Unity.Mathematics.math).GetMethod("AffineTransform", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.RigidTransform) }, null), value);
     }
 
@@ -165,9 +165,9 @@ namespace IL.Unity.Mathematics {
     }
 
     public static event ILContext.Manipulator transform_AffineTransform_float3 {
-      add => HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_transform_AffineTransform_float3>(
+      add => HookEndpointManager.Modify(
           typeof(global::Unity.Mathematics.math).GetMethod("transform", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.AffineTransform), typeof(global::Unity.Mathematics.float3) }, null), value);
-      remove => HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_transform_AffineTransform_float3>(
+      remove => HookEndpointManager.Unmodify(
           typeof(global::Unity.Mathematics.math).GetMethod("transform", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.AffineTransform), typeof(global::Unity.Mathematics.float3) }, null), value);
     }
 
@@ -267,9 +267,9 @@ namespace IL.Unity.Mathematics {
     /// three-argument form selects the single-result shuffle overload.
     /// </summary>
     public static event ILContext.Manipulator shuffle_bool2_bool2_ShuffleComponent {
-      add => HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_shuffle_bool2_bool2_ShuffleComponent>(
+      add => HookEndpointManager.Modify(
           typeof(global::Unity.Mathematics.math).GetMethod("shuffle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.bool2), typeof(global::Unity.Mathematics.bool2), typeof(global::Unity.Mathematics.math.ShuffleComponent) }, null), value);
-      remove => HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_shuffle_bool2_bool2_ShuffleComponent>(
+      remove => HookEndpointManager.Unmodify(
           typeof(global::Unity.Mathematics.math).GetMethod("shuffle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.bool2), typeof(global::Unity.Mathematics.bool2), typeof(global::Unity.Mathematics.math.ShuffleComponent) }, null), value);
     }
 
@@ -278,9 +278,9 @@ namespace IL.Unity.Mathematics {
     /// three-argument shuffle; removing it would hook that method instead.
     /// </summary>
     public static event ILContext.Manipulator shuffle_bool2_bool2_ShuffleComponent_ShuffleComponent {
-      add => HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_shuffle_bool2_bool2_ShuffleComponent_ShuffleComponent>(
+      add => HookEndpointManager.Modify(
           typeof(global::Unity.Mathematics.math).GetMethod("shuffle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.bool2), typeof(global::Unity.Mathematics.bool2), typeof(global::Unity.Mathematics.math.ShuffleComponent), typeof(global::Unity.Mathematics.math.ShuffleComponent) }, null), value);
-      remove => HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_shuffle_bool2_bool2_ShuffleComponent_ShuffleComponent>(
+      remove => HookEndpointManager.Unmodify(
           typeof(global::Unity.Mathematics.math).GetMethod("shuffle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.bool2), typeof(global::Unity.Mathematics.bool2), typeof(global::Unity.Mathematics.math.ShuffleComponent), typeof(global::Unity.Mathematics.math.ShuffleComponent) }, null), value);
     }
   }

@@ -157,8 +157,8 @@ namespace IL.Unity.Mathematics
         {
             // The lookup passes new Type[] { } rather than null. A null array would not select the
             // parameterless overload, so the empty array is needed here.
-            add => HookEndpointManager.Modify<hook_up>((MethodBase)typeof(global::Unity.Mathematics.math).GetMethod("up", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {  }, null), value);
-            remove => HookEndpointManager.Unmodify<hook_up>((MethodBase)typeof(global::Unity.Mathematics.math).GetMethod("up", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {  }, null), value);
+            add => HookEndpointManager.Modify((MethodBase)typeof(global::Unity.Mathematics.math).GetMethod("up", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {  }, null), value);
+            remove => HookEndpointManager.Unmodify((MethodBase)typeof(global::Unity.Mathematics.math).GetMethod("up", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {  }, null), value);
         }
 
         /// <summary>
@@ -203,38 +203,38 @@ namespace IL.Unity.Mathematics
         {
             // Each Euler* event is keyed to its own method name. Detaching EulerXYZ therefore
             // leaves any modification made through EulerXZY or the other orders in place.
-            add => HookEndpointManager.Modify<hook_EulerXYZ>((MethodBase)typeof(global::Unity.Mathematics.math).GetMethod("EulerXYZ", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.quaternion) }, null), value);
-            remove => HookEndpointManager.Unmodify<hook_EulerXYZ>((MethodBase)typeof(global::Unity.Mathematics.math).GetMethod("EulerXYZ", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.quaternion) }, null), value);
+            add => HookEndpointManager.Modify((MethodBase)typeof(global::Unity.Mathematics.math).GetMethod("EulerXYZ", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.quaternion) }, null), value);
+            remove => HookEndpointManager.Unmodify((MethodBase)typeof(global::Unity.Mathematics.math).GetMethod("EulerXYZ", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.quaternion) }, null), value);
         }
 
         public static event ILContext.Manipulator EulerXZY
         {
-            add => HookEndpointManager.Modify<hook_EulerXZY>((MethodBase)typeof(global::Unity.Mathematics.math).GetMethod("EulerXZY", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.quaternion) }, null), value);
-            remove => HookEndpointManager.Unmodify<hook_EulerXZY>((MethodBase)typeof(global::Unity.Mathematics.math).GetMethod("EulerXZY", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.quaternion) }, null), value);
+            add => HookEndpointManager.Modify((MethodBase)typeof(global::Unity.Mathematics.math).GetMethod("EulerXZY", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.quaternion) }, null), value);
+            remove => HookEndpointManager.Unmodify((MethodBase)typeof(global::Unity.Mathematics.math).GetMethod("EulerXZY", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.quaternion) }, null), value);
         }
 
         public static event ILContext.Manipulator EulerYXZ
         {
-            add => HookEndpointManager.Modify<hook_EulerYXZ>((MethodBase)typeof(global::Unity.Mathematics.math).GetMethod("EulerYXZ", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.quaternion) }, null), value);
-            remove => HookEndpointManager.Unmodify<hook_EulerYXZ>((MethodBase)typeof(global::Unity.Mathematics.math).GetMethod("EulerYXZ", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.quaternion) }, null), value);
+            add => HookEndpointManager.Modify((MethodBase)typeof(global::Unity.Mathematics.math).GetMethod("EulerYXZ", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.quaternion) }, null), value);
+            remove => HookEndpointManager.Unmodify((MethodBase)typeof(global::Unity.Mathematics.math).GetMethod("EulerYXZ", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.quaternion) }, null), value);
         }
 
         public static event ILContext.Manipulator EulerYZX
         {
-            add => HookEndpointManager.Modify<hook_EulerYZX>((MethodBase)typeof(global::Unity.Mathematics.math).GetMethod("EulerYZX", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.quaternion) }, null), value);
-            remove => HookEndpointManager.Unmodify<hook_EulerYZX>((MethodBase)typeof(global::Unity.Mathematics.math).GetMethod("EulerYZX", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.quaternion) }, null), value);
+            add => HookEndpointManager.Modify((MethodBase)typeof(global::Unity.Mathematics.math).GetMethod("EulerYZX", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.quaternion) }, null), value);
+            remove => HookEndpointManager.Unmodify((MethodBase)typeof(global::Unity.Mathematics.math).GetMethod("EulerYZX", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.quaternion) }, null), value);
         }
 
         public static event ILContext.Manipulator EulerZXY
         {
-            add => HookEndpointManager.Modify<hook_EulerZXY>((MethodBase)typeof(global::Unity.Mathematics.math).GetMethod("EulerZXY", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.quaternion) }, null), value);
-            remove => HookEndpointManager.Unmodify<hook_EulerZXY>((MethodBase)typeof(global::Unity.Mathematics.math).GetMethod("EulerZXY", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.quaternion) }, null), value);
+            add => HookEndpointManager.Modify((MethodBase)typeof(global::Unity.Mathematics.math).GetMethod("EulerZXY", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.quaternion) }, null), value);
+            remove => HookEndpointManager.Unmodify((MethodBase)typeof(global::Unity.Mathematics.math).GetMethod("EulerZXY", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.quaternion) }, null), value);
         }
 
         public static event ILContext.Manipulator EulerZYX
         {
-            add => HookEndpointManager.Modify<hook_EulerZYX>((MethodBase)typeof(global::Unity.Mathematics.math).GetMethod("EulerZYX", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.quaternion) }, null), value);
-            remove => HookEndpointManager.Unmodify<hook_EulerZYX>((MethodBase)typeof(global::Unity.Mathematics.math).GetMethod("EulerZYX", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.quaternion) }, null), value);
+            add => HookEndpointManager.Modify((MethodBase)typeof(global::Unity.Mathematics.math).GetMethod("EulerZYX", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.quaternion) }, null), value);
+            remove => HookEndpointManager.Unmodify((MethodBase)typeof(global::Unity.Mathematics.math).GetMethod("EulerZYX", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.quaternion) }, null), value);
         }
     }
 }

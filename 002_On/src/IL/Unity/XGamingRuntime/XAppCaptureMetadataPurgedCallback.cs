@@ -21,7 +21,7 @@ public static class XAppCaptureMetadataPurgedCallback
 		{
 			// The On hook_ctor type argument is what HookEndpointManager keys the edit under, so
 			// it must name the matching delegate in the On class.
-			HookEndpointManager.Modify<On.Unity.XGamingRuntime.XAppCaptureMetadataPurgedCallback.hook_ctor>((MethodBase)typeof(global::Unity.XGamingRuntime.XAppCaptureMetadataPurgedCallback).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
+			HookEndpointManager.Modify((MethodBase)typeof(global::Unity.XGamingRuntime.XAppCaptureMetadataPurgedCallback).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
 			{
 				typeof(object),
 				typeof(IntPtr)
@@ -31,7 +31,7 @@ public static class XAppCaptureMetadataPurgedCallback
 		// earlier edit stays applied.
 		remove
 		{
-			HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.XAppCaptureMetadataPurgedCallback.hook_ctor>((MethodBase)typeof(global::Unity.XGamingRuntime.XAppCaptureMetadataPurgedCallback).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
+			HookEndpointManager.Unmodify((MethodBase)typeof(global::Unity.XGamingRuntime.XAppCaptureMetadataPurgedCallback).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
 			{
 				typeof(object),
 				typeof(IntPtr)
@@ -46,11 +46,11 @@ public static class XAppCaptureMetadataPurgedCallback
 	{
 		add
 		{
-			HookEndpointManager.Modify<On.Unity.XGamingRuntime.XAppCaptureMetadataPurgedCallback.hook_Invoke>((MethodBase)typeof(global::Unity.XGamingRuntime.XAppCaptureMetadataPurgedCallback).GetMethod("Invoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(IntPtr) }, null), (Delegate)value);
+			HookEndpointManager.Modify((MethodBase)typeof(global::Unity.XGamingRuntime.XAppCaptureMetadataPurgedCallback).GetMethod("Invoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(IntPtr) }, null), (Delegate)value);
 		}
 		remove
 		{
-			HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.XAppCaptureMetadataPurgedCallback.hook_Invoke>((MethodBase)typeof(global::Unity.XGamingRuntime.XAppCaptureMetadataPurgedCallback).GetMethod("Invoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(IntPtr) }, null), (Delegate)value);
+			HookEndpointManager.Unmodify((MethodBase)typeof(global::Unity.XGamingRuntime.XAppCaptureMetadataPurgedCallback).GetMethod("Invoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(IntPtr) }, null), (Delegate)value);
 		}
 	}
 
@@ -62,7 +62,7 @@ public static class XAppCaptureMetadataPurgedCallback
 	{
 		add
 		{
-			HookEndpointManager.Modify<On.Unity.XGamingRuntime.XAppCaptureMetadataPurgedCallback.hook_BeginInvoke>((MethodBase)typeof(global::Unity.XGamingRuntime.XAppCaptureMetadataPurgedCallback).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[3]
+			HookEndpointManager.Modify((MethodBase)typeof(global::Unity.XGamingRuntime.XAppCaptureMetadataPurgedCallback).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[3]
 			{
 				typeof(IntPtr),
 				typeof(AsyncCallback),
@@ -71,7 +71,7 @@ public static class XAppCaptureMetadataPurgedCallback
 		}
 		remove
 		{
-			HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.XAppCaptureMetadataPurgedCallback.hook_BeginInvoke>((MethodBase)typeof(global::Unity.XGamingRuntime.XAppCaptureMetadataPurgedCallback).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[3]
+			HookEndpointManager.Unmodify((MethodBase)typeof(global::Unity.XGamingRuntime.XAppCaptureMetadataPurgedCallback).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[3]
 			{
 				typeof(IntPtr),
 				typeof(AsyncCallback),
@@ -87,11 +87,11 @@ public static class XAppCaptureMetadataPurgedCallback
 	{
 		add
 		{
-			HookEndpointManager.Modify<On.Unity.XGamingRuntime.XAppCaptureMetadataPurgedCallback.hook_EndInvoke>((MethodBase)typeof(global::Unity.XGamingRuntime.XAppCaptureMetadataPurgedCallback).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(IAsyncResult) }, null), (Delegate)value);
+			HookEndpointManager.Modify((MethodBase)typeof(global::Unity.XGamingRuntime.XAppCaptureMetadataPurgedCallback).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(IAsyncResult) }, null), (Delegate)value);
 		}
 		remove
 		{
-			HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.XAppCaptureMetadataPurgedCallback.hook_EndInvoke>((MethodBase)typeof(global::Unity.XGamingRuntime.XAppCaptureMetadataPurgedCallback).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(IAsyncResult) }, null), (Delegate)value);
+			HookEndpointManager.Unmodify((MethodBase)typeof(global::Unity.XGamingRuntime.XAppCaptureMetadataPurgedCallback).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(IAsyncResult) }, null), (Delegate)value);
 		}
 	}
 }

@@ -309,12 +309,12 @@ namespace IL.UnityEngine.Accessibility
                 // The delegate type argument is the member named wz, used as it stands. Add and
                 // remove pass the same type argument and the same lookup, so the removal names
                 // exactly the target that the registration named.
-                HookEndpointManager.Modify<On.UnityEngine.Accessibility.AccessibilityHierarchy.wz>(
+                HookEndpointManager.Modify(
                     typeof(global::UnityEngine.Accessibility.AccessibilityHierarchy).GetMethod("<TryGetNodeAt>g__FindNodeContainingPoint|27_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(IList<global::UnityEngine.Accessibility.AccessibilityNode>), typeof(global::UnityEngine.Vector2)}, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.UnityEngine.Accessibility.AccessibilityHierarchy.wz>(
+                HookEndpointManager.Unmodify(
                     typeof(global::UnityEngine.Accessibility.AccessibilityHierarchy).GetMethod("<TryGetNodeAt>g__FindNodeContainingPoint|27_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(IList<global::UnityEngine.Accessibility.AccessibilityNode>), typeof(global::UnityEngine.Vector2) }, null), value);
             }
         }

@@ -29,11 +29,11 @@ namespace IL.UnityEngine.AddressableAssets {
       // The flags include both Public and NonPublic, so the lookup also finds members that are not
       // public. GetConstructor needs an exact, ordered match of parameter types and returns null
       // when no overload matches, so changing the Type array changes which constructor is edited.
-      add => HookEndpointManager.Modify<global::On.UnityEngine.AddressableAssets.InvalidKeyException.hook_ctor_object>(typeof(global::UnityEngine.AddressableAssets.InvalidKeyException).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {typeof(object)}, null), value);
+      add => HookEndpointManager.Modify(typeof(global::UnityEngine.AddressableAssets.InvalidKeyException).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {typeof(object)}, null), value);
       // Removal repeats the exact lookup from add, so both resolve the same constructor. If a flag
       // or type is changed here and not in add, or the other way round, a handler would be
       // detached from a different member than it was attached to.
-      remove => HookEndpointManager.Unmodify<global::On.UnityEngine.AddressableAssets.InvalidKeyException.hook_ctor_object>(typeof(global::UnityEngine.AddressableAssets.InvalidKeyException).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {typeof(object)}, null), value);
+      remove => HookEndpointManager.Unmodify(typeof(global::UnityEngine.AddressableAssets.InvalidKeyException).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {typeof(object)}, null), value);
     }
     
     /// <summary>
@@ -41,8 +41,8 @@ namespace IL.UnityEngine.AddressableAssets {
     /// the order in the array would match no constructor.
     /// </summary>
     public static event MonoMod.Cil.ILContext.Manipulator ctor_object_Type {
-      add => HookEndpointManager.Modify<global::On.UnityEngine.AddressableAssets.InvalidKeyException.hook_ctor_object_Type>(typeof(global::UnityEngine.AddressableAssets.InvalidKeyException).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {typeof(object), typeof(global::System.Type)}, null), value);
-      remove => HookEndpointManager.Unmodify<global::On.UnityEngine.AddressableAssets.InvalidKeyException.hook_ctor_object_Type>(typeof(global::UnityEngine.AddressableAssets.InvalidKeyException).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {typeof(object), typeof(global::System.Type)}, null), value);
+      add => HookEndpointManager.Modify(typeof(global::UnityEngine.AddressableAssets.InvalidKeyException).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {typeof(object), typeof(global::System.Type)}, null), value);
+      remove => HookEndpointManager.Unmodify(typeof(global::UnityEngine.AddressableAssets.InvalidKeyException).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {typeof(object), typeof(global::System.Type)}, null), value);
     }
     
     /// <summary>
@@ -50,8 +50,8 @@ namespace IL.UnityEngine.AddressableAssets {
     /// from the two-parameter one.
     /// </summary>
     public static event MonoMod.Cil.ILContext.Manipulator ctor_object_Type_AddressablesImpl {
-      add => HookEndpointManager.Modify<global::On.UnityEngine.AddressableAssets.InvalidKeyException.hook_ctor_object_Type_AddressablesImpl>(typeof(global::UnityEngine.AddressableAssets.InvalidKeyException).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {typeof(object), typeof(global::System.Type), typeof(global::UnityEngine.AddressableAssets.AddressablesImpl)}, null), value);
-      remove => HookEndpointManager.Unmodify<global::On.UnityEngine.AddressableAssets.InvalidKeyException.hook_ctor_object_Type_AddressablesImpl>(typeof(global::UnityEngine.AddressableAssets.InvalidKeyException).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {typeof(object), typeof(global::System.Type), typeof(global::UnityEngine.AddressableAssets.AddressablesImpl)}, null), value);
+      add => HookEndpointManager.Modify(typeof(global::UnityEngine.AddressableAssets.InvalidKeyException).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {typeof(object), typeof(global::System.Type), typeof(global::UnityEngine.AddressableAssets.AddressablesImpl)}, null), value);
+      remove => HookEndpointManager.Unmodify(typeof(global::UnityEngine.AddressableAssets.InvalidKeyException).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {typeof(object), typeof(global::System.Type), typeof(global::UnityEngine.AddressableAssets.AddressablesImpl)}, null), value);
     }
     
     /// <summary>
@@ -59,8 +59,8 @@ namespace IL.UnityEngine.AddressableAssets {
     /// name elsewhere would not match.
     /// </summary>
     public static event MonoMod.Cil.ILContext.Manipulator ctor_object_Type_MergeMode {
-      add => HookEndpointManager.Modify<global::On.UnityEngine.AddressableAssets.InvalidKeyException.hook_ctor_object_Type_MergeMode>(typeof(global::UnityEngine.AddressableAssets.InvalidKeyException).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {typeof(object), typeof(global::System.Type), typeof(global::UnityEngine.AddressableAssets.Addressables.MergeMode)}, null), value);
-      remove => HookEndpointManager.Unmodify<global::On.UnityEngine.AddressableAssets.InvalidKeyException.hook_ctor_object_Type_MergeMode>(typeof(global::UnityEngine.AddressableAssets.InvalidKeyException).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {typeof(object), typeof(global::System.Type), typeof(global::UnityEngine.AddressableAssets.Addressables.MergeMode)}, null), value);
+      add => HookEndpointManager.Modify(typeof(global::UnityEngine.AddressableAssets.InvalidKeyException).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {typeof(object), typeof(global::System.Type), typeof(global::UnityEngine.AddressableAssets.Addressables.MergeMode)}, null), value);
+      remove => HookEndpointManager.Unmodify(typeof(global::UnityEngine.AddressableAssets.InvalidKeyException).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {typeof(object), typeof(global::System.Type), typeof(global::UnityEngine.AddressableAssets.Addressables.MergeMode)}, null), value);
     }
     
     /// <summary>
@@ -68,24 +68,24 @@ namespace IL.UnityEngine.AddressableAssets {
     /// in the order object, Type, MergeMode, AddressablesImpl.
     /// </summary>
     public static event MonoMod.Cil.ILContext.Manipulator ctor_object_Type_MergeMode_AddressablesImpl {
-      add => HookEndpointManager.Modify<global::On.UnityEngine.AddressableAssets.InvalidKeyException.hook_ctor_object_Type_MergeMode_AddressablesImpl>(typeof(global::UnityEngine.AddressableAssets.InvalidKeyException).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {typeof(object), typeof(global::System.Type), typeof(global::UnityEngine.AddressableAssets.Addressables.MergeMode), typeof(global::UnityEngine.AddressableAssets.AddressablesImpl)}, null), value);
-      remove => HookEndpointManager.Unmodify<global::On.UnityEngine.AddressableAssets.InvalidKeyException.hook_ctor_object_Type_MergeMode_AddressablesImpl>(typeof(global::UnityEngine.AddressableAssets.InvalidKeyException).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {typeof(object), typeof(global::System.Type), typeof(global::UnityEngine.AddressableAssets.Addressables.MergeMode), typeof(global::UnityEngine.AddressableAssets.AddressablesImpl)}, null), value);
+      add => HookEndpointManager.Modify(typeof(global::UnityEngine.AddressableAssets.InvalidKeyException).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {typeof(object), typeof(global::System.Type), typeof(global::UnityEngine.AddressableAssets.Addressables.MergeMode), typeof(global::UnityEngine.AddressableAssets.AddressablesImpl)}, null), value);
+      remove => HookEndpointManager.Unmodify(typeof(global::UnityEngine.AddressableAssets.InvalidKeyException).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {typeof(object), typeof(global::System.Type), typeof(global::UnityEngine.AddressableAssets.Addressables.MergeMode), typeof(global::UnityEngine.AddressableAssets.AddressablesImpl)}, null), value);
     }
     
     /// <summary>
     /// An empty Type array selects the parameterless constructor. A null array would not select it.
     /// </summary>
     public static event MonoMod.Cil.ILContext.Manipulator ctor {
-      add => HookEndpointManager.Modify<global::On.UnityEngine.AddressableAssets.InvalidKeyException.hook_ctor>(typeof(global::UnityEngine.AddressableAssets.InvalidKeyException).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
-      remove => HookEndpointManager.Unmodify<global::On.UnityEngine.AddressableAssets.InvalidKeyException.hook_ctor>(typeof(global::UnityEngine.AddressableAssets.InvalidKeyException).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
+      add => HookEndpointManager.Modify(typeof(global::UnityEngine.AddressableAssets.InvalidKeyException).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
+      remove => HookEndpointManager.Unmodify(typeof(global::UnityEngine.AddressableAssets.InvalidKeyException).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
     }
     
     /// <summary>
     /// This event targets the constructor whose only parameter is a string.
     /// </summary>
     public static event MonoMod.Cil.ILContext.Manipulator ctor_string {
-      add => HookEndpointManager.Modify<global::On.UnityEngine.AddressableAssets.InvalidKeyException.hook_ctor_string>(typeof(global::UnityEngine.AddressableAssets.InvalidKeyException).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {typeof(string)}, null), value);
-      remove => HookEndpointManager.Unmodify<global::On.UnityEngine.AddressableAssets.InvalidKeyException.hook_ctor_string>(typeof(global::UnityEngine.AddressableAssets.InvalidKeyException).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {typeof(string)}, null), value);
+      add => HookEndpointManager.Modify(typeof(global::UnityEngine.AddressableAssets.InvalidKeyException).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {typeof(string)}, null), value);
+      remove => HookEndpointManager.Unmodify(typeof(global::UnityEngine.AddressableAssets.InvalidKeyException).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {typeof(string)}, null), value);
     }
     
     /// <summary>
@@ -93,8 +93,8 @@ namespace IL.UnityEngine.AddressableAssets {
     /// constructor because the second type must match as well.
     /// </summary>
     public static event MonoMod.Cil.ILContext.Manipulator ctor_string_Exception {
-      add => HookEndpointManager.Modify<global::On.UnityEngine.AddressableAssets.InvalidKeyException.hook_ctor_string_Exception>(typeof(global::UnityEngine.AddressableAssets.InvalidKeyException).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {typeof(string), typeof(global::System.Exception)}, null), value);
-      remove => HookEndpointManager.Unmodify<global::On.UnityEngine.AddressableAssets.InvalidKeyException.hook_ctor_string_Exception>(typeof(global::UnityEngine.AddressableAssets.InvalidKeyException).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {typeof(string), typeof(global::System.Exception)}, null), value);
+      add => HookEndpointManager.Modify(typeof(global::UnityEngine.AddressableAssets.InvalidKeyException).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {typeof(string), typeof(global::System.Exception)}, null), value);
+      remove => HookEndpointManager.Unmodify(typeof(global::UnityEngine.AddressableAssets.InvalidKeyException).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {typeof(string), typeof(global::System.Exception)}, null), value);
     }
     
     /// <summary>
@@ -102,8 +102,8 @@ namespace IL.UnityEngine.AddressableAssets {
     /// flags include NonPublic.
     /// </summary>
     public static event MonoMod.Cil.ILContext.Manipulator ctor_SerializationInfo_StreamingContext {
-      add => HookEndpointManager.Modify<global::On.UnityEngine.AddressableAssets.InvalidKeyException.hook_ctor_SerializationInfo_StreamingContext>(typeof(global::UnityEngine.AddressableAssets.InvalidKeyException).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {typeof(global::System.Runtime.Serialization.SerializationInfo), typeof(global::System.Runtime.Serialization.StreamingContext)}, null), value);
-      remove => HookEndpointManager.Unmodify<global::On.UnityEngine.AddressableAssets.InvalidKeyException.hook_ctor_SerializationInfo_StreamingContext>(typeof(global::UnityEngine.AddressableAssets.InvalidKeyException).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {typeof(global::System.Runtime.Serialization.SerializationInfo), typeof(global::System.Runtime.Serialization.StreamingContext)}, null), value);
+      add => HookEndpointManager.Modify(typeof(global::UnityEngine.AddressableAssets.InvalidKeyException).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {typeof(global::System.Runtime.Serialization.SerializationInfo), typeof(global::System.Runtime.Serialization.StreamingContext)}, null), value);
+      remove => HookEndpointManager.Unmodify(typeof(global::UnityEngine.AddressableAssets.InvalidKeyException).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {typeof(global::System.Runtime.Serialization.SerializationInfo), typeof(global::System.Runtime.Serialization.StreamingContext)}, null), value);
     }
     
     /// <summary>
@@ -111,8 +111,8 @@ namespace IL.UnityEngine.AddressableAssets {
     /// method that takes a Format and one string.
     /// </summary>
     public static event MonoMod.Cil.ILContext.Manipulator FormatMessage {
-      add => HookEndpointManager.Modify<global::On.UnityEngine.AddressableAssets.InvalidKeyException.hook_FormatMessage>(typeof(global::UnityEngine.AddressableAssets.InvalidKeyException).GetMethod("FormatMessage", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {typeof(global::UnityEngine.AddressableAssets.InvalidKeyException.Format), typeof(string)}, null), value);
-      remove => HookEndpointManager.Unmodify<global::On.UnityEngine.AddressableAssets.InvalidKeyException.hook_FormatMessage>(typeof(global::UnityEngine.AddressableAssets.InvalidKeyException).GetMethod("FormatMessage", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {typeof(global::UnityEngine.AddressableAssets.InvalidKeyException.Format), typeof(string)}, null), value);
+      add => HookEndpointManager.Modify(typeof(global::UnityEngine.AddressableAssets.InvalidKeyException).GetMethod("FormatMessage", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {typeof(global::UnityEngine.AddressableAssets.InvalidKeyException.Format), typeof(string)}, null), value);
+      remove => HookEndpointManager.Unmodify(typeof(global::UnityEngine.AddressableAssets.InvalidKeyException).GetMethod("FormatMessage", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {typeof(global::UnityEngine.AddressableAssets.InvalidKeyException.Format), typeof(string)}, null), value);
     }
     
     /// <summary>
@@ -121,16 +121,16 @@ namespace IL.UnityEngine.AddressableAssets {
     /// decide the target.
     /// </summary>
     public static event MonoMod.Cil.ILContext.Manipulator FormatMergeModeMessage {
-      add => HookEndpointManager.Modify<global::On.UnityEngine.AddressableAssets.InvalidKeyException.hook_FormatMergeModeMessage>(typeof(global::UnityEngine.AddressableAssets.InvalidKeyException).GetMethod("FormatMergeModeMessage", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {typeof(global::UnityEngine.AddressableAssets.InvalidKeyException.Format), typeof(string), typeof(string), typeof(string)}, null), value);
-      remove => HookEndpointManager.Unmodify<global::On.UnityEngine.AddressableAssets.InvalidKeyException.hook_FormatMergeModeMessage>(typeof(global::UnityEngine.AddressableAssets.InvalidKeyException).GetMethod("FormatMergeModeMessage", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {typeof(global::UnityEngine.AddressableAssets.InvalidKeyException.Format), typeof(string), typeof(string), typeof(string)}, null), value);
+      add => HookEndpointManager.Modify(typeof(global::UnityEngine.AddressableAssets.InvalidKeyException).GetMethod("FormatMergeModeMessage", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {typeof(global::UnityEngine.AddressableAssets.InvalidKeyException.Format), typeof(string), typeof(string), typeof(string)}, null), value);
+      remove => HookEndpointManager.Unmodify(typeof(global::UnityEngine.AddressableAssets.InvalidKeyException).GetMethod("FormatMergeModeMessage", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {typeof(global::UnityEngine.AddressableAssets.InvalidKeyException.Format), typeof(string), typeof(string), typeof(string)}, null), value);
     }
     
     /// <summary>
     /// GetKeyString is looked up as an instance method with no parameters.
     /// </summary>
     public static event MonoMod.Cil.ILContext.Manipulator GetKeyString {
-      add => HookEndpointManager.Modify<global::On.UnityEngine.AddressableAssets.InvalidKeyException.hook_GetKeyString>(typeof(global::UnityEngine.AddressableAssets.InvalidKeyException).GetMethod("GetKeyString", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
-      remove => HookEndpointManager.Unmodify<global::On.UnityEngine.AddressableAssets.InvalidKeyException.hook_GetKeyString>(typeof(global::UnityEngine.AddressableAssets.InvalidKeyException).GetMethod("GetKeyString", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
+      add => HookEndpointManager.Modify(typeof(global::UnityEngine.AddressableAssets.InvalidKeyException).GetMethod("GetKeyString", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
+      remove => HookEndpointManager.Unmodify(typeof(global::UnityEngine.AddressableAssets.InvalidKeyException).GetMethod("GetKeyString", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
     }
     
     /// <summary>
@@ -140,8 +140,8 @@ namespace IL.UnityEngine.AddressableAssets {
     public static event MonoMod.Cil.ILContext.Manipulator GetCSVString {
       // The first parameter is the non-generic IEnumerable from System.Collections. The generic
       // IEnumerable of T would not match this signature.
-      add => HookEndpointManager.Modify<global::On.UnityEngine.AddressableAssets.InvalidKeyException.hook_GetCSVString>(typeof(global::UnityEngine.AddressableAssets.InvalidKeyException).GetMethod("GetCSVString", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {typeof(global::System.Collections.IEnumerable), typeof(string), typeof(string)}, null), value);
-      remove => HookEndpointManager.Unmodify<global::On.UnityEngine.AddressableAssets.InvalidKeyException.hook_GetCSVString>(typeof(global::UnityEngine.AddressableAssets.InvalidKeyException).GetMethod("GetCSVString", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {typeof(global::System.Collections.IEnumerable), typeof(string), typeof(string)}, null), value);
+      add => HookEndpointManager.Modify(typeof(global::UnityEngine.AddressableAssets.InvalidKeyException).GetMethod("GetCSVString", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {typeof(global::System.Collections.IEnumerable), typeof(string), typeof(string)}, null), value);
+      remove => HookEndpointManager.Unmodify(typeof(global::UnityEngine.AddressableAssets.InvalidKeyException).GetMethod("GetCSVString", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {typeof(global::System.Collections.IEnumerable), typeof(string), typeof(string)}, null), value);
     }
   }
 }

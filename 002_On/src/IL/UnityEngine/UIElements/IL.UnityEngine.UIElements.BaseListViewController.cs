@@ -218,10 +218,10 @@ namespace IL.UnityEngine.UIElements {
         // here uses Instance; with the Instance flags it would find nothing. The name is matched
         // as an exact string, angle brackets and pipe included, so it must be kept character for
         // character.
-        HookEndpointManager.Modify<global::On.UnityEngine.UIElements.BaseListViewController.xk>(typeof(global::UnityEngine.UIElements.BaseListViewController).GetMethod("<AddItems>g__IsGenericList|19_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::System.Type) }, null), value);
+        HookEndpointManager.Modify(typeof(global::UnityEngine.UIElements.BaseListViewController).GetMethod("<AddItems>g__IsGenericList|19_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::System.Type) }, null), value);
       }
       remove {
-        HookEndpointManager.Unmodify<global::On.UnityEngine.UIElements.BaseListViewController.xk>(typeof(global::UnityEngine.UIElements.BaseListViewController).GetMethod("<AddItems>g__IsGenericList|19_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::System.Type) }, null), value);
+        HookEndpointManager.Unmodify(typeof(global::UnityEngine.UIElements.BaseListViewController).GetMethod("<AddItems>g__IsGenericList|19_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::System.Type) }, null), value);
       }
     }
     /// <summary>

@@ -146,10 +146,10 @@ namespace IL.UnityEngine.UIElements {
 			    // Swapping the flags in either direction makes GetMethod return null for that
 			    // member. The generic argument must stay the same type in both add and remove, or
 			    // the two calls refer to different hook entries.
-			    add => HookEndpointManager.Modify<On.UnityEngine.UIElements.PanelEventHandler.PointerEvent.xh>(typeof(global::UnityEngine.UIElements.PanelEventHandler.PointerEvent).GetMethod("<Read>g__InRange|90_0", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.Int32), typeof(global::System.Int32), typeof(global::System.Int32) }, null), value);
+			    add => HookEndpointManager.Modify(typeof(global::UnityEngine.UIElements.PanelEventHandler.PointerEvent).GetMethod("<Read>g__InRange|90_0", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.Int32), typeof(global::System.Int32), typeof(global::System.Int32) }, null), value);
 			    // This must repeat the name, flags and parameter types of the add accessor
 			    // exactly, or the manipulator added there is not the one removed.
-			    remove => HookEndpointManager.Unmodify<On.UnityEngine.UIElements.PanelEventHandler.PointerEvent.xh>(typeof(global::UnityEngine.UIElements.PanelEventHandler.PointerEvent).GetMethod("<Read>g__InRange|90_0", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.Int32), typeof(global::System.Int32), typeof(global::System.Int32) }, null), value);
+			    remove => HookEndpointManager.Unmodify(typeof(global::UnityEngine.UIElements.PanelEventHandler.PointerEvent).GetMethod("<Read>g__InRange|90_0", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.Int32), typeof(global::System.Int32), typeof(global::System.Int32) }, null), value);
 			}
 		}
 	}

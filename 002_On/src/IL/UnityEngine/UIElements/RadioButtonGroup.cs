@@ -36,8 +36,8 @@ namespace IL.UnityEngine.UIElements {
             // This target is found only by its exact metadata name string, so any change to that
             // name makes GetMethod return null. It is static, so the Static flag is required; with
             // Instance the lookup finds nothing.
-            add => HookEndpointManager.Modify<On.UnityEngine.UIElements.RadioButtonGroup.xm>(typeof(global::UnityEngine.UIElements.RadioButtonGroup).GetMethod("<set_choices>g__AreListEqual|18_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::System.Collections.Generic.List<string>), typeof(global::System.Collections.Generic.IEnumerable<string>) }, null), value);
-            remove => HookEndpointManager.Unmodify<On.UnityEngine.UIElements.RadioButtonGroup.xm>(typeof(global::UnityEngine.UIElements.RadioButtonGroup).GetMethod("<set_choices>g__AreListEqual|18_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::System.Collections.Generic.List<string>), typeof(global::System.Collections.Generic.IEnumerable<string>) }, null), value);
+            add => HookEndpointManager.Modify(typeof(global::UnityEngine.UIElements.RadioButtonGroup).GetMethod("<set_choices>g__AreListEqual|18_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::System.Collections.Generic.List<string>), typeof(global::System.Collections.Generic.IEnumerable<string>) }, null), value);
+            remove => HookEndpointManager.Unmodify(typeof(global::UnityEngine.UIElements.RadioButtonGroup).GetMethod("<set_choices>g__AreListEqual|18_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::System.Collections.Generic.List<string>), typeof(global::System.Collections.Generic.IEnumerable<string>) }, null), value);
         }
     
         /// <summary>

@@ -74,10 +74,10 @@ namespace IL.UnityWebSocketSharp.Net {
 
 		public static event ILContext.Manipulator ParseParameters
 		{
-			add => HookEndpointManager.Modify<global::On.UnityWebSocketSharp.Net.AuthenticationChallenge.hook_ParseParameters>(
+			add => HookEndpointManager.Modify(
 				(MethodBase)typeof(global::UnityWebSocketSharp.Net.AuthenticationChallenge).GetMethod("ParseParameters", BF.Public | BF.NonPublic | BF.Static, null, new Type[] {typeof(string)}, null)
 			, value);
-			remove => HookEndpointManager.Unmodify<global::On.UnityWebSocketSharp.Net.AuthenticationChallenge.hook_ParseParameters>(
+			remove => HookEndpointManager.Unmodify(
 				(MethodBase)typeof(global::UnityWebSocketSharp.Net.AuthenticationChallenge).GetMethod("ParseParameters", BF.Public | BF.NonPublic | BF.Static, null, new Type[] {typeof(string)}, null)
 			, value);
 		}

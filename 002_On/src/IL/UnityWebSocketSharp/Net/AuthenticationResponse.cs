@@ -21,13 +21,13 @@ namespace IL.UnityWebSocketSharp.Net
 				// The type argument is the On delegate generated for this same constructor
 				// signature. Modify edits the IL itself instead of wrapping the call the way an On
 				// hook does.
-				HookEndpointManager.Modify<On.UnityWebSocketSharp.Net.AuthenticationResponse.hook_ctor_NetworkCredential>((MethodBase)typeof(global::UnityWebSocketSharp.Net.AuthenticationResponse).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(global::UnityWebSocketSharp.Net.NetworkCredential) }, null), (Delegate)value);
+				HookEndpointManager.Modify((MethodBase)typeof(global::UnityWebSocketSharp.Net.AuthenticationResponse).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(global::UnityWebSocketSharp.Net.NetworkCredential) }, null), (Delegate)value);
 			}
 			remove
 			{
 				// Unmodify repeats the exact lookup used by Modify, so both resolve the same
 				// constructor. The manipulator passed here should be the one that was added.
-				HookEndpointManager.Unmodify<On.UnityWebSocketSharp.Net.AuthenticationResponse.hook_ctor_NetworkCredential>((MethodBase)typeof(global::UnityWebSocketSharp.Net.AuthenticationResponse).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(global::UnityWebSocketSharp.Net.NetworkCredential) }, null), (Delegate)value);
+				HookEndpointManager.Unmodify((MethodBase)typeof(global::UnityWebSocketSharp.Net.AuthenticationResponse).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(global::UnityWebSocketSharp.Net.NetworkCredential) }, null), (Delegate)value);
 			}
 		}
 
@@ -40,7 +40,7 @@ namespace IL.UnityWebSocketSharp.Net
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.UnityWebSocketSharp.Net.AuthenticationResponse.hook_ctor_AuthenticationChallenge_NetworkCredential_uint>((MethodBase)typeof(global::UnityWebSocketSharp.Net.AuthenticationResponse).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[3]
+				HookEndpointManager.Modify((MethodBase)typeof(global::UnityWebSocketSharp.Net.AuthenticationResponse).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[3]
 				{
 					typeof(global::UnityWebSocketSharp.Net.AuthenticationChallenge),
 					typeof(global::UnityWebSocketSharp.Net.NetworkCredential),
@@ -49,7 +49,7 @@ namespace IL.UnityWebSocketSharp.Net
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.UnityWebSocketSharp.Net.AuthenticationResponse.hook_ctor_AuthenticationChallenge_NetworkCredential_uint>((MethodBase)typeof(global::UnityWebSocketSharp.Net.AuthenticationResponse).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[3]
+				HookEndpointManager.Unmodify((MethodBase)typeof(global::UnityWebSocketSharp.Net.AuthenticationResponse).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[3]
 				{
 					typeof(global::UnityWebSocketSharp.Net.AuthenticationChallenge),
 					typeof(global::UnityWebSocketSharp.Net.NetworkCredential),
@@ -69,7 +69,7 @@ namespace IL.UnityWebSocketSharp.Net
 			{
 				// createA1 is static, so Static must be in the flags. With Instance alone,
 				// GetMethod would not find it.
-				HookEndpointManager.Modify<On.UnityWebSocketSharp.Net.AuthenticationResponse.hook_createA1_string_string_string>((MethodBase)typeof(global::UnityWebSocketSharp.Net.AuthenticationResponse).GetMethod("createA1", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[3]
+				HookEndpointManager.Modify((MethodBase)typeof(global::UnityWebSocketSharp.Net.AuthenticationResponse).GetMethod("createA1", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[3]
 				{
 					typeof(string),
 					typeof(string),
@@ -78,7 +78,7 @@ namespace IL.UnityWebSocketSharp.Net
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.UnityWebSocketSharp.Net.AuthenticationResponse.hook_createA1_string_string_string>((MethodBase)typeof(global::UnityWebSocketSharp.Net.AuthenticationResponse).GetMethod("createA1", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[3]
+				HookEndpointManager.Unmodify((MethodBase)typeof(global::UnityWebSocketSharp.Net.AuthenticationResponse).GetMethod("createA1", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[3]
 				{
 					typeof(string),
 					typeof(string),
@@ -91,7 +91,7 @@ namespace IL.UnityWebSocketSharp.Net
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.UnityWebSocketSharp.Net.AuthenticationResponse.hook_createA1_string_string_string_string_string>((MethodBase)typeof(global::UnityWebSocketSharp.Net.AuthenticationResponse).GetMethod("createA1", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[5]
+				HookEndpointManager.Modify((MethodBase)typeof(global::UnityWebSocketSharp.Net.AuthenticationResponse).GetMethod("createA1", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[5]
 				{
 					typeof(string),
 					typeof(string),
@@ -102,7 +102,7 @@ namespace IL.UnityWebSocketSharp.Net
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.UnityWebSocketSharp.Net.AuthenticationResponse.hook_createA1_string_string_string_string_string>((MethodBase)typeof(global::UnityWebSocketSharp.Net.AuthenticationResponse).GetMethod("createA1", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[5]
+				HookEndpointManager.Unmodify((MethodBase)typeof(global::UnityWebSocketSharp.Net.AuthenticationResponse).GetMethod("createA1", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[5]
 				{
 					typeof(string),
 					typeof(string),
@@ -121,7 +121,7 @@ namespace IL.UnityWebSocketSharp.Net
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.UnityWebSocketSharp.Net.AuthenticationResponse.hook_createA2_string_string>((MethodBase)typeof(global::UnityWebSocketSharp.Net.AuthenticationResponse).GetMethod("createA2", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
+				HookEndpointManager.Modify((MethodBase)typeof(global::UnityWebSocketSharp.Net.AuthenticationResponse).GetMethod("createA2", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
 				{
 					typeof(string),
 					typeof(string)
@@ -129,7 +129,7 @@ namespace IL.UnityWebSocketSharp.Net
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.UnityWebSocketSharp.Net.AuthenticationResponse.hook_createA2_string_string>((MethodBase)typeof(global::UnityWebSocketSharp.Net.AuthenticationResponse).GetMethod("createA2", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
+				HookEndpointManager.Unmodify((MethodBase)typeof(global::UnityWebSocketSharp.Net.AuthenticationResponse).GetMethod("createA2", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
 				{
 					typeof(string),
 					typeof(string)
@@ -141,7 +141,7 @@ namespace IL.UnityWebSocketSharp.Net
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.UnityWebSocketSharp.Net.AuthenticationResponse.hook_createA2_string_string_string>((MethodBase)typeof(global::UnityWebSocketSharp.Net.AuthenticationResponse).GetMethod("createA2", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[3]
+				HookEndpointManager.Modify((MethodBase)typeof(global::UnityWebSocketSharp.Net.AuthenticationResponse).GetMethod("createA2", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[3]
 				{
 					typeof(string),
 					typeof(string),
@@ -150,7 +150,7 @@ namespace IL.UnityWebSocketSharp.Net
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.UnityWebSocketSharp.Net.AuthenticationResponse.hook_createA2_string_string_string>((MethodBase)typeof(global::UnityWebSocketSharp.Net.AuthenticationResponse).GetMethod("createA2", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[3]
+				HookEndpointManager.Unmodify((MethodBase)typeof(global::UnityWebSocketSharp.Net.AuthenticationResponse).GetMethod("createA2", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[3]
 				{
 					typeof(string),
 					typeof(string),
@@ -167,11 +167,11 @@ namespace IL.UnityWebSocketSharp.Net
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.UnityWebSocketSharp.Net.AuthenticationResponse.hook_hash>((MethodBase)typeof(global::UnityWebSocketSharp.Net.AuthenticationResponse).GetMethod("hash", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(string) }, null), (Delegate)value);
+				HookEndpointManager.Modify((MethodBase)typeof(global::UnityWebSocketSharp.Net.AuthenticationResponse).GetMethod("hash", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(string) }, null), (Delegate)value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.UnityWebSocketSharp.Net.AuthenticationResponse.hook_hash>((MethodBase)typeof(global::UnityWebSocketSharp.Net.AuthenticationResponse).GetMethod("hash", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(string) }, null), (Delegate)value);
+				HookEndpointManager.Unmodify((MethodBase)typeof(global::UnityWebSocketSharp.Net.AuthenticationResponse).GetMethod("hash", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(string) }, null), (Delegate)value);
 			}
 		}
 
@@ -181,11 +181,11 @@ namespace IL.UnityWebSocketSharp.Net
 			{
 				// new Type[0] restricts the match to the parameterless initAsDigest. Passing null
 				// for the types array would make GetMethod throw instead of matching.
-				HookEndpointManager.Modify<On.UnityWebSocketSharp.Net.AuthenticationResponse.hook_initAsDigest>((MethodBase)typeof(global::UnityWebSocketSharp.Net.AuthenticationResponse).GetMethod("initAsDigest", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+				HookEndpointManager.Modify((MethodBase)typeof(global::UnityWebSocketSharp.Net.AuthenticationResponse).GetMethod("initAsDigest", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.UnityWebSocketSharp.Net.AuthenticationResponse.hook_initAsDigest>((MethodBase)typeof(global::UnityWebSocketSharp.Net.AuthenticationResponse).GetMethod("initAsDigest", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+				HookEndpointManager.Unmodify((MethodBase)typeof(global::UnityWebSocketSharp.Net.AuthenticationResponse).GetMethod("initAsDigest", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
 			}
 		}
 
@@ -193,11 +193,11 @@ namespace IL.UnityWebSocketSharp.Net
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.UnityWebSocketSharp.Net.AuthenticationResponse.hook_Parse>((MethodBase)typeof(global::UnityWebSocketSharp.Net.AuthenticationResponse).GetMethod("Parse", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(string) }, null), (Delegate)value);
+				HookEndpointManager.Modify((MethodBase)typeof(global::UnityWebSocketSharp.Net.AuthenticationResponse).GetMethod("Parse", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(string) }, null), (Delegate)value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.UnityWebSocketSharp.Net.AuthenticationResponse.hook_Parse>((MethodBase)typeof(global::UnityWebSocketSharp.Net.AuthenticationResponse).GetMethod("Parse", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(string) }, null), (Delegate)value);
+				HookEndpointManager.Unmodify((MethodBase)typeof(global::UnityWebSocketSharp.Net.AuthenticationResponse).GetMethod("Parse", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(string) }, null), (Delegate)value);
 			}
 		}
 
@@ -205,11 +205,11 @@ namespace IL.UnityWebSocketSharp.Net
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.UnityWebSocketSharp.Net.AuthenticationResponse.hook_ParseBasicCredentials>((MethodBase)typeof(global::UnityWebSocketSharp.Net.AuthenticationResponse).GetMethod("ParseBasicCredentials", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(string) }, null), (Delegate)value);
+				HookEndpointManager.Modify((MethodBase)typeof(global::UnityWebSocketSharp.Net.AuthenticationResponse).GetMethod("ParseBasicCredentials", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(string) }, null), (Delegate)value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.UnityWebSocketSharp.Net.AuthenticationResponse.hook_ParseBasicCredentials>((MethodBase)typeof(global::UnityWebSocketSharp.Net.AuthenticationResponse).GetMethod("ParseBasicCredentials", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(string) }, null), (Delegate)value);
+				HookEndpointManager.Unmodify((MethodBase)typeof(global::UnityWebSocketSharp.Net.AuthenticationResponse).GetMethod("ParseBasicCredentials", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(string) }, null), (Delegate)value);
 			}
 		}
 
@@ -217,11 +217,11 @@ namespace IL.UnityWebSocketSharp.Net
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.UnityWebSocketSharp.Net.AuthenticationResponse.hook_ToBasicString>((MethodBase)typeof(global::UnityWebSocketSharp.Net.AuthenticationResponse).GetMethod("ToBasicString", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+				HookEndpointManager.Modify((MethodBase)typeof(global::UnityWebSocketSharp.Net.AuthenticationResponse).GetMethod("ToBasicString", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.UnityWebSocketSharp.Net.AuthenticationResponse.hook_ToBasicString>((MethodBase)typeof(global::UnityWebSocketSharp.Net.AuthenticationResponse).GetMethod("ToBasicString", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+				HookEndpointManager.Unmodify((MethodBase)typeof(global::UnityWebSocketSharp.Net.AuthenticationResponse).GetMethod("ToBasicString", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
 			}
 		}
 
@@ -229,11 +229,11 @@ namespace IL.UnityWebSocketSharp.Net
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.UnityWebSocketSharp.Net.AuthenticationResponse.hook_ToDigestString>((MethodBase)typeof(global::UnityWebSocketSharp.Net.AuthenticationResponse).GetMethod("ToDigestString", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+				HookEndpointManager.Modify((MethodBase)typeof(global::UnityWebSocketSharp.Net.AuthenticationResponse).GetMethod("ToDigestString", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.UnityWebSocketSharp.Net.AuthenticationResponse.hook_ToDigestString>((MethodBase)typeof(global::UnityWebSocketSharp.Net.AuthenticationResponse).GetMethod("ToDigestString", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+				HookEndpointManager.Unmodify((MethodBase)typeof(global::UnityWebSocketSharp.Net.AuthenticationResponse).GetMethod("ToDigestString", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
 			}
 		}
 
@@ -241,11 +241,11 @@ namespace IL.UnityWebSocketSharp.Net
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.UnityWebSocketSharp.Net.AuthenticationResponse.hook_ToIdentity>((MethodBase)typeof(global::UnityWebSocketSharp.Net.AuthenticationResponse).GetMethod("ToIdentity", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+				HookEndpointManager.Modify((MethodBase)typeof(global::UnityWebSocketSharp.Net.AuthenticationResponse).GetMethod("ToIdentity", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.UnityWebSocketSharp.Net.AuthenticationResponse.hook_ToIdentity>((MethodBase)typeof(global::UnityWebSocketSharp.Net.AuthenticationResponse).GetMethod("ToIdentity", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+				HookEndpointManager.Unmodify((MethodBase)typeof(global::UnityWebSocketSharp.Net.AuthenticationResponse).GetMethod("ToIdentity", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
 			}
 		}
 
@@ -257,11 +257,11 @@ namespace IL.UnityWebSocketSharp.Net
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.UnityWebSocketSharp.Net.AuthenticationResponse.hook_ToString>((MethodBase)typeof(global::UnityWebSocketSharp.Net.AuthenticationResponse).GetMethod("ToString", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+				HookEndpointManager.Modify((MethodBase)typeof(global::UnityWebSocketSharp.Net.AuthenticationResponse).GetMethod("ToString", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.UnityWebSocketSharp.Net.AuthenticationResponse.hook_ToString>((MethodBase)typeof(global::UnityWebSocketSharp.Net.AuthenticationResponse).GetMethod("ToString", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+				HookEndpointManager.Unmodify((MethodBase)typeof(global::UnityWebSocketSharp.Net.AuthenticationResponse).GetMethod("ToString", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
 			}
 		}
 	}

@@ -27,13 +27,13 @@ namespace IL.UnityWebSocketSharp.Net
                 // GetConstructor and GetMethod return null when no member matches the flags, name
                 // and parameter list exactly. A renamed or re-typed member in the library
                 // therefore still compiles here and only shows up as a null target at run time.
-                HookEndpointManager.Modify<On.UnityWebSocketSharp.Net.WebHeaderCollection.hook_ctor_HttpHeaderType_bool>(typeof(global::UnityWebSocketSharp.Net.WebHeaderCollection).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityWebSocketSharp.Net.HttpHeaderType), typeof(bool) }, null), value);
+                HookEndpointManager.Modify(typeof(global::UnityWebSocketSharp.Net.WebHeaderCollection).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityWebSocketSharp.Net.HttpHeaderType), typeof(bool) }, null), value);
             }
             // Repeats the add lookup unchanged, so the handler is detached from the same
             // constructor it was attached to.
             remove
             {
-                HookEndpointManager.Unmodify<On.UnityWebSocketSharp.Net.WebHeaderCollection.hook_ctor_HttpHeaderType_bool>(typeof(global::UnityWebSocketSharp.Net.WebHeaderCollection).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityWebSocketSharp.Net.HttpHeaderType), typeof(bool) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::UnityWebSocketSharp.Net.WebHeaderCollection).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityWebSocketSharp.Net.HttpHeaderType), typeof(bool) }, null), value);
             }
         }
 
@@ -45,11 +45,11 @@ namespace IL.UnityWebSocketSharp.Net
         {
             add
             {
-                HookEndpointManager.Modify<On.UnityWebSocketSharp.Net.WebHeaderCollection.hook_ctor_SerializationInfo_StreamingContext>(typeof(global::UnityWebSocketSharp.Net.WebHeaderCollection).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::System.Runtime.Serialization.SerializationInfo), typeof(global::System.Runtime.Serialization.StreamingContext) }, null), value);
+                HookEndpointManager.Modify(typeof(global::UnityWebSocketSharp.Net.WebHeaderCollection).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::System.Runtime.Serialization.SerializationInfo), typeof(global::System.Runtime.Serialization.StreamingContext) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.UnityWebSocketSharp.Net.WebHeaderCollection.hook_ctor_SerializationInfo_StreamingContext>(typeof(global::UnityWebSocketSharp.Net.WebHeaderCollection).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::System.Runtime.Serialization.SerializationInfo), typeof(global::System.Runtime.Serialization.StreamingContext) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::UnityWebSocketSharp.Net.WebHeaderCollection).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::System.Runtime.Serialization.SerializationInfo), typeof(global::System.Runtime.Serialization.StreamingContext) }, null), value);
             }
         }
 
@@ -58,11 +58,11 @@ namespace IL.UnityWebSocketSharp.Net
             add
             {
                 // An empty Type array matches only the parameterless constructor.
-                HookEndpointManager.Modify<On.UnityWebSocketSharp.Net.WebHeaderCollection.hook_ctor>(typeof(global::UnityWebSocketSharp.Net.WebHeaderCollection).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+                HookEndpointManager.Modify(typeof(global::UnityWebSocketSharp.Net.WebHeaderCollection).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.UnityWebSocketSharp.Net.WebHeaderCollection.hook_ctor>(typeof(global::UnityWebSocketSharp.Net.WebHeaderCollection).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::UnityWebSocketSharp.Net.WebHeaderCollection).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
         }
 
@@ -77,11 +77,11 @@ namespace IL.UnityWebSocketSharp.Net
                 // GetMethod matches names case-sensitively unless BindingFlags.IgnoreCase is set,
                 // so "add" selects this lower-case member and never one of the Add overloads
                 // further down.
-                HookEndpointManager.Modify<On.UnityWebSocketSharp.Net.WebHeaderCollection.hook_add>(typeof(global::UnityWebSocketSharp.Net.WebHeaderCollection).GetMethod("add", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(string), typeof(string), typeof(global::UnityWebSocketSharp.Net.HttpHeaderType) }, null), value);
+                HookEndpointManager.Modify(typeof(global::UnityWebSocketSharp.Net.WebHeaderCollection).GetMethod("add", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(string), typeof(string), typeof(global::UnityWebSocketSharp.Net.HttpHeaderType) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.UnityWebSocketSharp.Net.WebHeaderCollection.hook_add>(typeof(global::UnityWebSocketSharp.Net.WebHeaderCollection).GetMethod("add", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(string), typeof(string), typeof(global::UnityWebSocketSharp.Net.HttpHeaderType) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::UnityWebSocketSharp.Net.WebHeaderCollection).GetMethod("add", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(string), typeof(string), typeof(global::UnityWebSocketSharp.Net.HttpHeaderType) }, null), value);
             }
         }
 
@@ -89,11 +89,11 @@ namespace IL.UnityWebSocketSharp.Net
         {
             add
             {
-                HookEndpointManager.Modify<On.UnityWebSocketSharp.Net.WebHeaderCollection.hook_checkAllowed>(typeof(global::UnityWebSocketSharp.Net.WebHeaderCollection).GetMethod("checkAllowed", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityWebSocketSharp.Net.HttpHeaderType) }, null), value);
+                HookEndpointManager.Modify(typeof(global::UnityWebSocketSharp.Net.WebHeaderCollection).GetMethod("checkAllowed", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityWebSocketSharp.Net.HttpHeaderType) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.UnityWebSocketSharp.Net.WebHeaderCollection.hook_checkAllowed>(typeof(global::UnityWebSocketSharp.Net.WebHeaderCollection).GetMethod("checkAllowed", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityWebSocketSharp.Net.HttpHeaderType) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::UnityWebSocketSharp.Net.WebHeaderCollection).GetMethod("checkAllowed", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityWebSocketSharp.Net.HttpHeaderType) }, null), value);
             }
         }
 
@@ -117,11 +117,11 @@ namespace IL.UnityWebSocketSharp.Net
         {
             add
             {
-                HookEndpointManager.Modify<On.UnityWebSocketSharp.Net.WebHeaderCollection.hook_checkRestricted>(typeof(global::UnityWebSocketSharp.Net.WebHeaderCollection).GetMethod("checkRestricted", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(string), typeof(global::UnityWebSocketSharp.Net.HttpHeaderType) }, null), value);
+                HookEndpointManager.Modify(typeof(global::UnityWebSocketSharp.Net.WebHeaderCollection).GetMethod("checkRestricted", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(string), typeof(global::UnityWebSocketSharp.Net.HttpHeaderType) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.UnityWebSocketSharp.Net.WebHeaderCollection.hook_checkRestricted>(typeof(global::UnityWebSocketSharp.Net.WebHeaderCollection).GetMethod("checkRestricted", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(string), typeof(global::UnityWebSocketSharp.Net.HttpHeaderType) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::UnityWebSocketSharp.Net.WebHeaderCollection).GetMethod("checkRestricted", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(string), typeof(global::UnityWebSocketSharp.Net.HttpHeaderType) }, null), value);
             }
         }
 
@@ -206,11 +206,11 @@ namespace IL.UnityWebSocketSharp.Net
             {
                 // Like "add", the lower-case "set" is a separate member from the Set overloads,
                 // and the case of the string decides which one is rewritten.
-                HookEndpointManager.Modify<On.UnityWebSocketSharp.Net.WebHeaderCollection.hook_set>(typeof(global::UnityWebSocketSharp.Net.WebHeaderCollection).GetMethod("set", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(string), typeof(string), typeof(global::UnityWebSocketSharp.Net.HttpHeaderType) }, null), value);
+                HookEndpointManager.Modify(typeof(global::UnityWebSocketSharp.Net.WebHeaderCollection).GetMethod("set", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(string), typeof(string), typeof(global::UnityWebSocketSharp.Net.HttpHeaderType) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.UnityWebSocketSharp.Net.WebHeaderCollection.hook_set>(typeof(global::UnityWebSocketSharp.Net.WebHeaderCollection).GetMethod("set", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(string), typeof(string), typeof(global::UnityWebSocketSharp.Net.HttpHeaderType) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::UnityWebSocketSharp.Net.WebHeaderCollection).GetMethod("set", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(string), typeof(string), typeof(global::UnityWebSocketSharp.Net.HttpHeaderType) }, null), value);
             }
         }
 
@@ -218,11 +218,11 @@ namespace IL.UnityWebSocketSharp.Net
         {
             add
             {
-                HookEndpointManager.Modify<On.UnityWebSocketSharp.Net.WebHeaderCollection.hook_InternalRemove>(typeof(global::UnityWebSocketSharp.Net.WebHeaderCollection).GetMethod("InternalRemove", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(string) }, null), value);
+                HookEndpointManager.Modify(typeof(global::UnityWebSocketSharp.Net.WebHeaderCollection).GetMethod("InternalRemove", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(string) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.UnityWebSocketSharp.Net.WebHeaderCollection.hook_InternalRemove>(typeof(global::UnityWebSocketSharp.Net.WebHeaderCollection).GetMethod("InternalRemove", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(string) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::UnityWebSocketSharp.Net.WebHeaderCollection).GetMethod("InternalRemove", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(string) }, null), value);
             }
         }
 
@@ -233,11 +233,11 @@ namespace IL.UnityWebSocketSharp.Net
                 // Both InternalSet overloads share one name, so only the Type array separates this
                 // (string, bool) one from the (string, string, bool) one below. The event-name
                 // suffix mirrors that list.
-                HookEndpointManager.Modify<On.UnityWebSocketSharp.Net.WebHeaderCollection.hook_InternalSet_string_bool>(typeof(global::UnityWebSocketSharp.Net.WebHeaderCollection).GetMethod("InternalSet", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(string), typeof(bool) }, null), value);
+                HookEndpointManager.Modify(typeof(global::UnityWebSocketSharp.Net.WebHeaderCollection).GetMethod("InternalSet", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(string), typeof(bool) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.UnityWebSocketSharp.Net.WebHeaderCollection.hook_InternalSet_string_bool>(typeof(global::UnityWebSocketSharp.Net.WebHeaderCollection).GetMethod("InternalSet", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(string), typeof(bool) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::UnityWebSocketSharp.Net.WebHeaderCollection).GetMethod("InternalSet", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(string), typeof(bool) }, null), value);
             }
         }
 
@@ -245,11 +245,11 @@ namespace IL.UnityWebSocketSharp.Net
         {
             add
             {
-                HookEndpointManager.Modify<On.UnityWebSocketSharp.Net.WebHeaderCollection.hook_InternalSet_string_string_bool>(typeof(global::UnityWebSocketSharp.Net.WebHeaderCollection).GetMethod("InternalSet", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(string), typeof(string), typeof(bool) }, null), value);
+                HookEndpointManager.Modify(typeof(global::UnityWebSocketSharp.Net.WebHeaderCollection).GetMethod("InternalSet", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(string), typeof(string), typeof(bool) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.UnityWebSocketSharp.Net.WebHeaderCollection.hook_InternalSet_string_string_bool>(typeof(global::UnityWebSocketSharp.Net.WebHeaderCollection).GetMethod("InternalSet", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(string), typeof(string), typeof(bool) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::UnityWebSocketSharp.Net.WebHeaderCollection).GetMethod("InternalSet", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(string), typeof(string), typeof(bool) }, null), value);
             }
         }
 
@@ -259,11 +259,11 @@ namespace IL.UnityWebSocketSharp.Net
             {
                 // ToStringMultiValue is matched only with its single bool parameter; a lookup with
                 // no parameter types would not find it.
-                HookEndpointManager.Modify<On.UnityWebSocketSharp.Net.WebHeaderCollection.hook_ToStringMultiValue>(typeof(global::UnityWebSocketSharp.Net.WebHeaderCollection).GetMethod("ToStringMultiValue", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(bool) }, null), value);
+                HookEndpointManager.Modify(typeof(global::UnityWebSocketSharp.Net.WebHeaderCollection).GetMethod("ToStringMultiValue", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(bool) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.UnityWebSocketSharp.Net.WebHeaderCollection.hook_ToStringMultiValue>(typeof(global::UnityWebSocketSharp.Net.WebHeaderCollection).GetMethod("ToStringMultiValue", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(bool) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::UnityWebSocketSharp.Net.WebHeaderCollection).GetMethod("ToStringMultiValue", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(bool) }, null), value);
             }
         }
 
@@ -271,11 +271,11 @@ namespace IL.UnityWebSocketSharp.Net
         {
             add
             {
-                HookEndpointManager.Modify<On.UnityWebSocketSharp.Net.WebHeaderCollection.hook_AddWithoutValidate>(typeof(global::UnityWebSocketSharp.Net.WebHeaderCollection).GetMethod("AddWithoutValidate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(string), typeof(string) }, null), value);
+                HookEndpointManager.Modify(typeof(global::UnityWebSocketSharp.Net.WebHeaderCollection).GetMethod("AddWithoutValidate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(string), typeof(string) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.UnityWebSocketSharp.Net.WebHeaderCollection.hook_AddWithoutValidate>(typeof(global::UnityWebSocketSharp.Net.WebHeaderCollection).GetMethod("AddWithoutValidate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(string), typeof(string) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::UnityWebSocketSharp.Net.WebHeaderCollection).GetMethod("AddWithoutValidate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(string), typeof(string) }, null), value);
             }
         }
 
@@ -285,11 +285,11 @@ namespace IL.UnityWebSocketSharp.Net
             {
                 // The one-element Type array keeps this single-string Add apart from the
                 // two-argument Add overloads below.
-                HookEndpointManager.Modify<On.UnityWebSocketSharp.Net.WebHeaderCollection.hook_Add_string>(typeof(global::UnityWebSocketSharp.Net.WebHeaderCollection).GetMethod("Add", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(string) }, null), value);
+                HookEndpointManager.Modify(typeof(global::UnityWebSocketSharp.Net.WebHeaderCollection).GetMethod("Add", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(string) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.UnityWebSocketSharp.Net.WebHeaderCollection.hook_Add_string>(typeof(global::UnityWebSocketSharp.Net.WebHeaderCollection).GetMethod("Add", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(string) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::UnityWebSocketSharp.Net.WebHeaderCollection).GetMethod("Add", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(string) }, null), value);
             }
         }
 
@@ -299,11 +299,11 @@ namespace IL.UnityWebSocketSharp.Net
             {
                 // HttpRequestHeader, HttpResponseHeader and string as first parameter are all that
                 // separate the three two-argument Add overloads.
-                HookEndpointManager.Modify<On.UnityWebSocketSharp.Net.WebHeaderCollection.hook_Add_HttpRequestHeader_string>(typeof(global::UnityWebSocketSharp.Net.WebHeaderCollection).GetMethod("Add", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityWebSocketSharp.Net.HttpRequestHeader), typeof(string) }, null), value);
+                HookEndpointManager.Modify(typeof(global::UnityWebSocketSharp.Net.WebHeaderCollection).GetMethod("Add", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityWebSocketSharp.Net.HttpRequestHeader), typeof(string) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.UnityWebSocketSharp.Net.WebHeaderCollection.hook_Add_HttpRequestHeader_string>(typeof(global::UnityWebSocketSharp.Net.WebHeaderCollection).GetMethod("Add", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityWebSocketSharp.Net.HttpRequestHeader), typeof(string) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::UnityWebSocketSharp.Net.WebHeaderCollection).GetMethod("Add", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityWebSocketSharp.Net.HttpRequestHeader), typeof(string) }, null), value);
             }
         }
 
@@ -311,11 +311,11 @@ namespace IL.UnityWebSocketSharp.Net
         {
             add
             {
-                HookEndpointManager.Modify<On.UnityWebSocketSharp.Net.WebHeaderCollection.hook_Add_HttpResponseHeader_string>(typeof(global::UnityWebSocketSharp.Net.WebHeaderCollection).GetMethod("Add", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityWebSocketSharp.Net.HttpResponseHeader), typeof(string) }, null), value);
+                HookEndpointManager.Modify(typeof(global::UnityWebSocketSharp.Net.WebHeaderCollection).GetMethod("Add", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityWebSocketSharp.Net.HttpResponseHeader), typeof(string) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.UnityWebSocketSharp.Net.WebHeaderCollection.hook_Add_HttpResponseHeader_string>(typeof(global::UnityWebSocketSharp.Net.WebHeaderCollection).GetMethod("Add", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityWebSocketSharp.Net.HttpResponseHeader), typeof(string) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::UnityWebSocketSharp.Net.WebHeaderCollection).GetMethod("Add", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityWebSocketSharp.Net.HttpResponseHeader), typeof(string) }, null), value);
             }
         }
 
@@ -323,11 +323,11 @@ namespace IL.UnityWebSocketSharp.Net
         {
             add
             {
-                HookEndpointManager.Modify<On.UnityWebSocketSharp.Net.WebHeaderCollection.hook_Add_string_string>(typeof(global::UnityWebSocketSharp.Net.WebHeaderCollection).GetMethod("Add", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(string), typeof(string) }, null), value);
+                HookEndpointManager.Modify(typeof(global::UnityWebSocketSharp.Net.WebHeaderCollection).GetMethod("Add", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(string), typeof(string) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.UnityWebSocketSharp.Net.WebHeaderCollection.hook_Add_string_string>(typeof(global::UnityWebSocketSharp.Net.WebHeaderCollection).GetMethod("Add", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(string), typeof(string) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::UnityWebSocketSharp.Net.WebHeaderCollection).GetMethod("Add", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(string), typeof(string) }, null), value);
             }
         }
 
@@ -335,11 +335,11 @@ namespace IL.UnityWebSocketSharp.Net
         {
             add
             {
-                HookEndpointManager.Modify<On.UnityWebSocketSharp.Net.WebHeaderCollection.hook_Clear>(typeof(global::UnityWebSocketSharp.Net.WebHeaderCollection).GetMethod("Clear", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+                HookEndpointManager.Modify(typeof(global::UnityWebSocketSharp.Net.WebHeaderCollection).GetMethod("Clear", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.UnityWebSocketSharp.Net.WebHeaderCollection.hook_Clear>(typeof(global::UnityWebSocketSharp.Net.WebHeaderCollection).GetMethod("Clear", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::UnityWebSocketSharp.Net.WebHeaderCollection).GetMethod("Clear", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
         }
 
@@ -349,11 +349,11 @@ namespace IL.UnityWebSocketSharp.Net
             {
                 // The int and string overloads of Get are told apart only by the parameter type
                 // given here. The same applies to GetValues further down.
-                HookEndpointManager.Modify<On.UnityWebSocketSharp.Net.WebHeaderCollection.hook_Get_int>(typeof(global::UnityWebSocketSharp.Net.WebHeaderCollection).GetMethod("Get", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int) }, null), value);
+                HookEndpointManager.Modify(typeof(global::UnityWebSocketSharp.Net.WebHeaderCollection).GetMethod("Get", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.UnityWebSocketSharp.Net.WebHeaderCollection.hook_Get_int>(typeof(global::UnityWebSocketSharp.Net.WebHeaderCollection).GetMethod("Get", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::UnityWebSocketSharp.Net.WebHeaderCollection).GetMethod("Get", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int) }, null), value);
             }
         }
 
@@ -361,11 +361,11 @@ namespace IL.UnityWebSocketSharp.Net
         {
             add
             {
-                HookEndpointManager.Modify<On.UnityWebSocketSharp.Net.WebHeaderCollection.hook_Get_string>(typeof(global::UnityWebSocketSharp.Net.WebHeaderCollection).GetMethod("Get", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(string) }, null), value);
+                HookEndpointManager.Modify(typeof(global::UnityWebSocketSharp.Net.WebHeaderCollection).GetMethod("Get", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(string) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.UnityWebSocketSharp.Net.WebHeaderCollection.hook_Get_string>(typeof(global::UnityWebSocketSharp.Net.WebHeaderCollection).GetMethod("Get", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(string) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::UnityWebSocketSharp.Net.WebHeaderCollection).GetMethod("Get", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(string) }, null), value);
             }
         }
 
@@ -373,11 +373,11 @@ namespace IL.UnityWebSocketSharp.Net
         {
             add
             {
-                HookEndpointManager.Modify<On.UnityWebSocketSharp.Net.WebHeaderCollection.hook_GetEnumerator>(typeof(global::UnityWebSocketSharp.Net.WebHeaderCollection).GetMethod("GetEnumerator", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+                HookEndpointManager.Modify(typeof(global::UnityWebSocketSharp.Net.WebHeaderCollection).GetMethod("GetEnumerator", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.UnityWebSocketSharp.Net.WebHeaderCollection.hook_GetEnumerator>(typeof(global::UnityWebSocketSharp.Net.WebHeaderCollection).GetMethod("GetEnumerator", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::UnityWebSocketSharp.Net.WebHeaderCollection).GetMethod("GetEnumerator", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
         }
 
@@ -385,11 +385,11 @@ namespace IL.UnityWebSocketSharp.Net
         {
             add
             {
-                HookEndpointManager.Modify<On.UnityWebSocketSharp.Net.WebHeaderCollection.hook_GetKey>(typeof(global::UnityWebSocketSharp.Net.WebHeaderCollection).GetMethod("GetKey", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int) }, null), value);
+                HookEndpointManager.Modify(typeof(global::UnityWebSocketSharp.Net.WebHeaderCollection).GetMethod("GetKey", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.UnityWebSocketSharp.Net.WebHeaderCollection.hook_GetKey>(typeof(global::UnityWebSocketSharp.Net.WebHeaderCollection).GetMethod("GetKey", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::UnityWebSocketSharp.Net.WebHeaderCollection).GetMethod("GetKey", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int) }, null), value);
             }
         }
 
@@ -397,11 +397,11 @@ namespace IL.UnityWebSocketSharp.Net
         {
             add
             {
-                HookEndpointManager.Modify<On.UnityWebSocketSharp.Net.WebHeaderCollection.hook_GetValues_int>(typeof(global::UnityWebSocketSharp.Net.WebHeaderCollection).GetMethod("GetValues", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int) }, null), value);
+                HookEndpointManager.Modify(typeof(global::UnityWebSocketSharp.Net.WebHeaderCollection).GetMethod("GetValues", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.UnityWebSocketSharp.Net.WebHeaderCollection.hook_GetValues_int>(typeof(global::UnityWebSocketSharp.Net.WebHeaderCollection).GetMethod("GetValues", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::UnityWebSocketSharp.Net.WebHeaderCollection).GetMethod("GetValues", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int) }, null), value);
             }
         }
 
@@ -409,11 +409,11 @@ namespace IL.UnityWebSocketSharp.Net
         {
             add
             {
-                HookEndpointManager.Modify<On.UnityWebSocketSharp.Net.WebHeaderCollection.hook_GetValues_string>(typeof(global::UnityWebSocketSharp.Net.WebHeaderCollection).GetMethod("GetValues", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(string) }, null), value);
+                HookEndpointManager.Modify(typeof(global::UnityWebSocketSharp.Net.WebHeaderCollection).GetMethod("GetValues", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(string) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.UnityWebSocketSharp.Net.WebHeaderCollection.hook_GetValues_string>(typeof(global::UnityWebSocketSharp.Net.WebHeaderCollection).GetMethod("GetValues", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(string) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::UnityWebSocketSharp.Net.WebHeaderCollection).GetMethod("GetValues", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(string) }, null), value);
             }
         }
 
@@ -423,11 +423,11 @@ namespace IL.UnityWebSocketSharp.Net
             {
                 // Finds GetObjectData by its plain name whatever its access level. The explicit
                 // interface implementation has a different name and is never matched here.
-                HookEndpointManager.Modify<On.UnityWebSocketSharp.Net.WebHeaderCollection.hook_GetObjectData>(typeof(global::UnityWebSocketSharp.Net.WebHeaderCollection).GetMethod("GetObjectData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::System.Runtime.Serialization.SerializationInfo), typeof(global::System.Runtime.Serialization.StreamingContext) }, null), value);
+                HookEndpointManager.Modify(typeof(global::UnityWebSocketSharp.Net.WebHeaderCollection).GetMethod("GetObjectData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::System.Runtime.Serialization.SerializationInfo), typeof(global::System.Runtime.Serialization.StreamingContext) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.UnityWebSocketSharp.Net.WebHeaderCollection.hook_GetObjectData>(typeof(global::UnityWebSocketSharp.Net.WebHeaderCollection).GetMethod("GetObjectData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::System.Runtime.Serialization.SerializationInfo), typeof(global::System.Runtime.Serialization.StreamingContext) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::UnityWebSocketSharp.Net.WebHeaderCollection).GetMethod("GetObjectData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::System.Runtime.Serialization.SerializationInfo), typeof(global::System.Runtime.Serialization.StreamingContext) }, null), value);
             }
         }
 
@@ -463,11 +463,11 @@ namespace IL.UnityWebSocketSharp.Net
             {
                 // GetMethod matches parameter types exactly, so only an OnDeserialization declared
                 // with an object parameter is found.
-                HookEndpointManager.Modify<On.UnityWebSocketSharp.Net.WebHeaderCollection.hook_OnDeserialization>(typeof(global::UnityWebSocketSharp.Net.WebHeaderCollection).GetMethod("OnDeserialization", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(object) }, null), value);
+                HookEndpointManager.Modify(typeof(global::UnityWebSocketSharp.Net.WebHeaderCollection).GetMethod("OnDeserialization", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(object) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.UnityWebSocketSharp.Net.WebHeaderCollection.hook_OnDeserialization>(typeof(global::UnityWebSocketSharp.Net.WebHeaderCollection).GetMethod("OnDeserialization", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(object) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::UnityWebSocketSharp.Net.WebHeaderCollection).GetMethod("OnDeserialization", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(object) }, null), value);
             }
         }
 
@@ -475,11 +475,11 @@ namespace IL.UnityWebSocketSharp.Net
         {
             add
             {
-                HookEndpointManager.Modify<On.UnityWebSocketSharp.Net.WebHeaderCollection.hook_Remove_HttpRequestHeader>(typeof(global::UnityWebSocketSharp.Net.WebHeaderCollection).GetMethod("Remove", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityWebSocketSharp.Net.HttpRequestHeader) }, null), value);
+                HookEndpointManager.Modify(typeof(global::UnityWebSocketSharp.Net.WebHeaderCollection).GetMethod("Remove", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityWebSocketSharp.Net.HttpRequestHeader) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.UnityWebSocketSharp.Net.WebHeaderCollection.hook_Remove_HttpRequestHeader>(typeof(global::UnityWebSocketSharp.Net.WebHeaderCollection).GetMethod("Remove", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityWebSocketSharp.Net.HttpRequestHeader) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::UnityWebSocketSharp.Net.WebHeaderCollection).GetMethod("Remove", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityWebSocketSharp.Net.HttpRequestHeader) }, null), value);
             }
         }
 
@@ -487,11 +487,11 @@ namespace IL.UnityWebSocketSharp.Net
         {
             add
             {
-                HookEndpointManager.Modify<On.UnityWebSocketSharp.Net.WebHeaderCollection.hook_Remove_HttpResponseHeader>(typeof(global::UnityWebSocketSharp.Net.WebHeaderCollection).GetMethod("Remove", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityWebSocketSharp.Net.HttpResponseHeader) }, null), value);
+                HookEndpointManager.Modify(typeof(global::UnityWebSocketSharp.Net.WebHeaderCollection).GetMethod("Remove", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityWebSocketSharp.Net.HttpResponseHeader) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.UnityWebSocketSharp.Net.WebHeaderCollection.hook_Remove_HttpResponseHeader>(typeof(global::UnityWebSocketSharp.Net.WebHeaderCollection).GetMethod("Remove", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityWebSocketSharp.Net.HttpResponseHeader) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::UnityWebSocketSharp.Net.WebHeaderCollection).GetMethod("Remove", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityWebSocketSharp.Net.HttpResponseHeader) }, null), value);
             }
         }
 
@@ -501,11 +501,11 @@ namespace IL.UnityWebSocketSharp.Net
             {
                 // Remove has three single-argument overloads, and this Type array picks the string
                 // one.
-                HookEndpointManager.Modify<On.UnityWebSocketSharp.Net.WebHeaderCollection.hook_Remove_string>(typeof(global::UnityWebSocketSharp.Net.WebHeaderCollection).GetMethod("Remove", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(string) }, null), value);
+                HookEndpointManager.Modify(typeof(global::UnityWebSocketSharp.Net.WebHeaderCollection).GetMethod("Remove", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(string) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.UnityWebSocketSharp.Net.WebHeaderCollection.hook_Remove_string>(typeof(global::UnityWebSocketSharp.Net.WebHeaderCollection).GetMethod("Remove", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(string) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::UnityWebSocketSharp.Net.WebHeaderCollection).GetMethod("Remove", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(string) }, null), value);
             }
         }
 
@@ -513,11 +513,11 @@ namespace IL.UnityWebSocketSharp.Net
         {
             add
             {
-                HookEndpointManager.Modify<On.UnityWebSocketSharp.Net.WebHeaderCollection.hook_Set_HttpRequestHeader_string>(typeof(global::UnityWebSocketSharp.Net.WebHeaderCollection).GetMethod("Set", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityWebSocketSharp.Net.HttpRequestHeader), typeof(string) }, null), value);
+                HookEndpointManager.Modify(typeof(global::UnityWebSocketSharp.Net.WebHeaderCollection).GetMethod("Set", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityWebSocketSharp.Net.HttpRequestHeader), typeof(string) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.UnityWebSocketSharp.Net.WebHeaderCollection.hook_Set_HttpRequestHeader_string>(typeof(global::UnityWebSocketSharp.Net.WebHeaderCollection).GetMethod("Set", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityWebSocketSharp.Net.HttpRequestHeader), typeof(string) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::UnityWebSocketSharp.Net.WebHeaderCollection).GetMethod("Set", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityWebSocketSharp.Net.HttpRequestHeader), typeof(string) }, null), value);
             }
         }
 
@@ -525,11 +525,11 @@ namespace IL.UnityWebSocketSharp.Net
         {
             add
             {
-                HookEndpointManager.Modify<On.UnityWebSocketSharp.Net.WebHeaderCollection.hook_Set_HttpResponseHeader_string>(typeof(global::UnityWebSocketSharp.Net.WebHeaderCollection).GetMethod("Set", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityWebSocketSharp.Net.HttpResponseHeader), typeof(string) }, null), value);
+                HookEndpointManager.Modify(typeof(global::UnityWebSocketSharp.Net.WebHeaderCollection).GetMethod("Set", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityWebSocketSharp.Net.HttpResponseHeader), typeof(string) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.UnityWebSocketSharp.Net.WebHeaderCollection.hook_Set_HttpResponseHeader_string>(typeof(global::UnityWebSocketSharp.Net.WebHeaderCollection).GetMethod("Set", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityWebSocketSharp.Net.HttpResponseHeader), typeof(string) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::UnityWebSocketSharp.Net.WebHeaderCollection).GetMethod("Set", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityWebSocketSharp.Net.HttpResponseHeader), typeof(string) }, null), value);
             }
         }
 
@@ -537,11 +537,11 @@ namespace IL.UnityWebSocketSharp.Net
         {
             add
             {
-                HookEndpointManager.Modify<On.UnityWebSocketSharp.Net.WebHeaderCollection.hook_Set_string_string>(typeof(global::UnityWebSocketSharp.Net.WebHeaderCollection).GetMethod("Set", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(string), typeof(string) }, null), value);
+                HookEndpointManager.Modify(typeof(global::UnityWebSocketSharp.Net.WebHeaderCollection).GetMethod("Set", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(string), typeof(string) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.UnityWebSocketSharp.Net.WebHeaderCollection.hook_Set_string_string>(typeof(global::UnityWebSocketSharp.Net.WebHeaderCollection).GetMethod("Set", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(string), typeof(string) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::UnityWebSocketSharp.Net.WebHeaderCollection).GetMethod("Set", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(string), typeof(string) }, null), value);
             }
         }
 
@@ -549,11 +549,11 @@ namespace IL.UnityWebSocketSharp.Net
         {
             add
             {
-                HookEndpointManager.Modify<On.UnityWebSocketSharp.Net.WebHeaderCollection.hook_ToByteArray>(typeof(global::UnityWebSocketSharp.Net.WebHeaderCollection).GetMethod("ToByteArray", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+                HookEndpointManager.Modify(typeof(global::UnityWebSocketSharp.Net.WebHeaderCollection).GetMethod("ToByteArray", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.UnityWebSocketSharp.Net.WebHeaderCollection.hook_ToByteArray>(typeof(global::UnityWebSocketSharp.Net.WebHeaderCollection).GetMethod("ToByteArray", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::UnityWebSocketSharp.Net.WebHeaderCollection).GetMethod("ToByteArray", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
         }
 
@@ -564,11 +564,11 @@ namespace IL.UnityWebSocketSharp.Net
                 // Without BindingFlags.DeclaredOnly the lookup also considers inherited public
                 // members. A parameterless ToString is therefore found even if WebHeaderCollection
                 // declares none of its own.
-                HookEndpointManager.Modify<On.UnityWebSocketSharp.Net.WebHeaderCollection.hook_ToString>(typeof(global::UnityWebSocketSharp.Net.WebHeaderCollection).GetMethod("ToString", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+                HookEndpointManager.Modify(typeof(global::UnityWebSocketSharp.Net.WebHeaderCollection).GetMethod("ToString", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.UnityWebSocketSharp.Net.WebHeaderCollection.hook_ToString>(typeof(global::UnityWebSocketSharp.Net.WebHeaderCollection).GetMethod("ToString", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::UnityWebSocketSharp.Net.WebHeaderCollection).GetMethod("ToString", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
         }
 
@@ -583,11 +583,11 @@ namespace IL.UnityWebSocketSharp.Net
                 // Explicit interface implementations are private and their names carry the full
                 // interface name, so only this dotted string, together with NonPublic, finds the
                 // method. The plain "GetObjectData" lookup further up finds a different member.
-                HookEndpointManager.Modify<On.UnityWebSocketSharp.Net.WebHeaderCollection.hook_System_Runtime_Serialization_ISerializable_GetObjectData>(typeof(global::UnityWebSocketSharp.Net.WebHeaderCollection).GetMethod("System.Runtime.Serialization.ISerializable.GetObjectData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::System.Runtime.Serialization.SerializationInfo), typeof(global::System.Runtime.Serialization.StreamingContext) }, null), value);
+                HookEndpointManager.Modify(typeof(global::UnityWebSocketSharp.Net.WebHeaderCollection).GetMethod("System.Runtime.Serialization.ISerializable.GetObjectData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::System.Runtime.Serialization.SerializationInfo), typeof(global::System.Runtime.Serialization.StreamingContext) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.UnityWebSocketSharp.Net.WebHeaderCollection.hook_System_Runtime_Serialization_ISerializable_GetObjectData>(typeof(global::UnityWebSocketSharp.Net.WebHeaderCollection).GetMethod("System.Runtime.Serialization.ISerializable.GetObjectData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::System.Runtime.Serialization.SerializationInfo), typeof(global::System.Runtime.Serialization.StreamingContext) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::UnityWebSocketSharp.Net.WebHeaderCollection).GetMethod("System.Runtime.Serialization.ISerializable.GetObjectData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::System.Runtime.Serialization.SerializationInfo), typeof(global::System.Runtime.Serialization.StreamingContext) }, null), value);
             }
         }
     }

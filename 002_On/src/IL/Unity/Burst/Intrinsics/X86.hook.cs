@@ -72,7 +72,7 @@ namespace IL.Unity.Burst.Intrinsics
                 // The '$' in the method name makes it an invalid C# identifier. That rules out
                 // nameof or a direct method reference, so only this exact string literal reaches
                 // the method.
-                HookEndpointManager.Modify<global::On.Unity.Burst.Intrinsics.X86.DoSetCSRTrampolineProxy>((MethodBase)typeof(global::Unity.Burst.Intrinsics.X86).GetMethod("DoSetCSRTrampoline$BurstManaged", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1]
+                HookEndpointManager.Modify((MethodBase)typeof(global::Unity.Burst.Intrinsics.X86).GetMethod("DoSetCSRTrampoline$BurstManaged", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1]
                 {
                     typeof(int)
                 }, null), (Delegate)value);
@@ -81,7 +81,7 @@ namespace IL.Unity.Burst.Intrinsics
             // the single int parameter.
             remove
             {
-                HookEndpointManager.Unmodify<global::On.Unity.Burst.Intrinsics.X86.DoSetCSRTrampolineProxy>((MethodBase)typeof(global::Unity.Burst.Intrinsics.X86).GetMethod("DoSetCSRTrampoline$BurstManaged", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1]
+                HookEndpointManager.Unmodify((MethodBase)typeof(global::Unity.Burst.Intrinsics.X86).GetMethod("DoSetCSRTrampoline$BurstManaged", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1]
                 {
                     typeof(int)
                 }, null), (Delegate)value);
@@ -98,12 +98,12 @@ namespace IL.Unity.Burst.Intrinsics
             {
                 // The name contains '$', so it can only be written as a string. Type.EmptyTypes
                 // restricts the match to the parameterless overload.
-                HookEndpointManager.Modify<global::On.Unity.Burst.Intrinsics.X86.DoGetCSRTrampolineProxy>((MethodBase)typeof(global::Unity.Burst.Intrinsics.X86).GetMethod("DoGetCSRTrampoline$BurstManaged", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, Type.EmptyTypes, null), (Delegate)value);
+                HookEndpointManager.Modify((MethodBase)typeof(global::Unity.Burst.Intrinsics.X86).GetMethod("DoGetCSRTrampoline$BurstManaged", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, Type.EmptyTypes, null), (Delegate)value);
             }
             // This must match the add accessor's name, empty parameter list and delegate type.
             remove
             {
-                HookEndpointManager.Unmodify<global::On.Unity.Burst.Intrinsics.X86.DoGetCSRTrampolineProxy>((MethodBase)typeof(global::Unity.Burst.Intrinsics.X86).GetMethod("DoGetCSRTrampoline$BurstManaged", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, Type.EmptyTypes, null), (Delegate)value);
+                HookEndpointManager.Unmodify((MethodBase)typeof(global::Unity.Burst.Intrinsics.X86).GetMethod("DoGetCSRTrampoline$BurstManaged", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, Type.EmptyTypes, null), (Delegate)value);
             }
         }
 

@@ -26,13 +26,13 @@ namespace IL.UnityEngine.Experimental.AI {
         // pointed at the wrong type, or the file would stop compiling. GetConstructor must match
         // this exact (NavMeshWorld, Allocator, int) list, so constructors with other parameters
         // are never rewritten.
-        HookEndpointManager.Modify<On.UnityEngine.Experimental.AI.NavMeshQuery.hook_ctor>(typeof(global::UnityEngine.Experimental.AI.NavMeshQuery).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityEngine.Experimental.AI.NavMeshWorld), typeof(Allocator), typeof(int) }, null), value);
+        HookEndpointManager.Modify(typeof(global::UnityEngine.Experimental.AI.NavMeshQuery).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityEngine.Experimental.AI.NavMeshWorld), typeof(Allocator), typeof(int) }, null), value);
       }
       remove {
         // Remove must resolve the same member as add and must receive the same delegate that was
         // added, or the manipulator stays in place. When editing one accessor, keep both type
         // lists identical, since each accessor looks the member up separately on every call.
-        HookEndpointManager.Unmodify<On.UnityEngine.Experimental.AI.NavMeshQuery.hook_ctor>(typeof(global::UnityEngine.Experimental.AI.NavMeshQuery).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityEngine.Experimental.AI.NavMeshWorld), typeof(Allocator), typeof(int) }, null), value);
+        HookEndpointManager.Unmodify(typeof(global::UnityEngine.Experimental.AI.NavMeshQuery).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityEngine.Experimental.AI.NavMeshWorld), typeof(Allocator), typeof(int) }, null), value);
       }
     }
 
@@ -45,10 +45,10 @@ namespace IL.UnityEngine.Experimental.AI {
         // BindingFlags.Public | NonPublic | Instance finds a member whatever its visibility, but
         // never a static one of the same name. The empty type array selects only the Dispose that
         // takes no arguments.
-        HookEndpointManager.Modify<On.UnityEngine.Experimental.AI.NavMeshQuery.hook_Dispose>(typeof(global::UnityEngine.Experimental.AI.NavMeshQuery).GetMethod("Dispose", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+        HookEndpointManager.Modify(typeof(global::UnityEngine.Experimental.AI.NavMeshQuery).GetMethod("Dispose", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
       }
       remove {
-        HookEndpointManager.Unmodify<On.UnityEngine.Experimental.AI.NavMeshQuery.hook_Dispose>(typeof(global::UnityEngine.Experimental.AI.NavMeshQuery).GetMethod("Dispose", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+        HookEndpointManager.Unmodify(typeof(global::UnityEngine.Experimental.AI.NavMeshQuery).GetMethod("Dispose", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
       }
     }
 
@@ -56,10 +56,10 @@ namespace IL.UnityEngine.Experimental.AI {
       add {
         // NativeArray<float> must be closed over float exactly as the engine method declares it.
         // An open NativeArray<> or another element type finds no method.
-        HookEndpointManager.Modify<On.UnityEngine.Experimental.AI.NavMeshQuery.hook_BeginFindPath_NavMeshLocation_NavMeshLocation_int_NativeArray1>(typeof(global::UnityEngine.Experimental.AI.NavMeshQuery).GetMethod("BeginFindPath", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityEngine.Experimental.AI.NavMeshLocation), typeof(global::UnityEngine.Experimental.AI.NavMeshLocation), typeof(int), typeof(NativeArray<float>) }, null), value);
+        HookEndpointManager.Modify(typeof(global::UnityEngine.Experimental.AI.NavMeshQuery).GetMethod("BeginFindPath", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityEngine.Experimental.AI.NavMeshLocation), typeof(global::UnityEngine.Experimental.AI.NavMeshLocation), typeof(int), typeof(NativeArray<float>) }, null), value);
       }
       remove {
-        HookEndpointManager.Unmodify<On.UnityEngine.Experimental.AI.NavMeshQuery.hook_BeginFindPath_NavMeshLocation_NavMeshLocation_int_NativeArray1>(typeof(global::UnityEngine.Experimental.AI.NavMeshQuery).GetMethod("BeginFindPath", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityEngine.Experimental.AI.NavMeshLocation), typeof(global::UnityEngine.Experimental.AI.NavMeshLocation), typeof(int), typeof(NativeArray<float>) }, null), value);
+        HookEndpointManager.Unmodify(typeof(global::UnityEngine.Experimental.AI.NavMeshQuery).GetMethod("BeginFindPath", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityEngine.Experimental.AI.NavMeshLocation), typeof(global::UnityEngine.Experimental.AI.NavMeshLocation), typeof(int), typeof(NativeArray<float>) }, null), value);
       }
     }
 
@@ -68,29 +68,29 @@ namespace IL.UnityEngine.Experimental.AI {
         // The second parameter only matches because of typeof(int).MakeByRefType(). Reflection
         // treats ref and out parameters as the same by-ref type. A plain typeof(int) would match
         // no overload, and GetMethod would return null instead of a method.
-        HookEndpointManager.Modify<On.UnityEngine.Experimental.AI.NavMeshQuery.hook_UpdateFindPath_int_refInt32>(typeof(global::UnityEngine.Experimental.AI.NavMeshQuery).GetMethod("UpdateFindPath", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(int).MakeByRefType() }, null), value);
+        HookEndpointManager.Modify(typeof(global::UnityEngine.Experimental.AI.NavMeshQuery).GetMethod("UpdateFindPath", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(int).MakeByRefType() }, null), value);
       }
       remove {
-        HookEndpointManager.Unmodify<On.UnityEngine.Experimental.AI.NavMeshQuery.hook_UpdateFindPath_int_refInt32>(typeof(global::UnityEngine.Experimental.AI.NavMeshQuery).GetMethod("UpdateFindPath", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(int).MakeByRefType() }, null), value);
+        HookEndpointManager.Unmodify(typeof(global::UnityEngine.Experimental.AI.NavMeshQuery).GetMethod("UpdateFindPath", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(int).MakeByRefType() }, null), value);
       }
     }
 
     public static event MonoMod.Cil.ILContext.Manipulator EndFindPath_refInt32 {
       add {
         // EndFindPath's only parameter is by-ref, so its array holds the by-ref int alone.
-        HookEndpointManager.Modify<On.UnityEngine.Experimental.AI.NavMeshQuery.hook_EndFindPath_refInt32>(typeof(global::UnityEngine.Experimental.AI.NavMeshQuery).GetMethod("EndFindPath", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int).MakeByRefType() }, null), value);
+        HookEndpointManager.Modify(typeof(global::UnityEngine.Experimental.AI.NavMeshQuery).GetMethod("EndFindPath", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int).MakeByRefType() }, null), value);
       }
       remove {
-        HookEndpointManager.Unmodify<On.UnityEngine.Experimental.AI.NavMeshQuery.hook_EndFindPath_refInt32>(typeof(global::UnityEngine.Experimental.AI.NavMeshQuery).GetMethod("EndFindPath", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int).MakeByRefType() }, null), value);
+        HookEndpointManager.Unmodify(typeof(global::UnityEngine.Experimental.AI.NavMeshQuery).GetMethod("EndFindPath", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int).MakeByRefType() }, null), value);
       }
     }
 
     public static event MonoMod.Cil.ILContext.Manipulator GetPathResult_NativeSlice1 {
       add {
-        HookEndpointManager.Modify<On.UnityEngine.Experimental.AI.NavMeshQuery.hook_GetPathResult_NativeSlice1>(typeof(global::UnityEngine.Experimental.AI.NavMeshQuery).GetMethod("GetPathResult", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(NativeSlice<global::UnityEngine.Experimental.AI.PolygonId>) }, null), value);
+        HookEndpointManager.Modify(typeof(global::UnityEngine.Experimental.AI.NavMeshQuery).GetMethod("GetPathResult", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(NativeSlice<global::UnityEngine.Experimental.AI.PolygonId>) }, null), value);
       }
       remove {
-        HookEndpointManager.Unmodify<On.UnityEngine.Experimental.AI.NavMeshQuery.hook_GetPathResult_NativeSlice1>(typeof(global::UnityEngine.Experimental.AI.NavMeshQuery).GetMethod("GetPathResult", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(NativeSlice<global::UnityEngine.Experimental.AI.PolygonId>) }, null), value);
+        HookEndpointManager.Unmodify(typeof(global::UnityEngine.Experimental.AI.NavMeshQuery).GetMethod("GetPathResult", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(NativeSlice<global::UnityEngine.Experimental.AI.PolygonId>) }, null), value);
       }
     }
 
@@ -100,10 +100,10 @@ namespace IL.UnityEngine.Experimental.AI {
     /// </summary>
     public static event MonoMod.Cil.ILContext.Manipulator IsValid_PolygonId {
       add {
-        HookEndpointManager.Modify<On.UnityEngine.Experimental.AI.NavMeshQuery.hook_IsValid_PolygonId>(typeof(global::UnityEngine.Experimental.AI.NavMeshQuery).GetMethod("IsValid", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityEngine.Experimental.AI.PolygonId) }, null), value);
+        HookEndpointManager.Modify(typeof(global::UnityEngine.Experimental.AI.NavMeshQuery).GetMethod("IsValid", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityEngine.Experimental.AI.PolygonId) }, null), value);
       }
       remove {
-        HookEndpointManager.Unmodify<On.UnityEngine.Experimental.AI.NavMeshQuery.hook_IsValid_PolygonId>(typeof(global::UnityEngine.Experimental.AI.NavMeshQuery).GetMethod("IsValid", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityEngine.Experimental.AI.PolygonId) }, null), value);
+        HookEndpointManager.Unmodify(typeof(global::UnityEngine.Experimental.AI.NavMeshQuery).GetMethod("IsValid", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityEngine.Experimental.AI.PolygonId) }, null), value);
       }
     }
 
@@ -112,19 +112,19 @@ namespace IL.UnityEngine.Experimental.AI {
     /// </summary>
     public static event MonoMod.Cil.ILContext.Manipulator IsValid_NavMeshLocation {
       add {
-        HookEndpointManager.Modify<On.UnityEngine.Experimental.AI.NavMeshQuery.hook_IsValid_NavMeshLocation>(typeof(global::UnityEngine.Experimental.AI.NavMeshQuery).GetMethod("IsValid", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityEngine.Experimental.AI.NavMeshLocation) }, null), value);
+        HookEndpointManager.Modify(typeof(global::UnityEngine.Experimental.AI.NavMeshQuery).GetMethod("IsValid", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityEngine.Experimental.AI.NavMeshLocation) }, null), value);
       }
       remove {
-        HookEndpointManager.Unmodify<On.UnityEngine.Experimental.AI.NavMeshQuery.hook_IsValid_NavMeshLocation>(typeof(global::UnityEngine.Experimental.AI.NavMeshQuery).GetMethod("IsValid", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityEngine.Experimental.AI.NavMeshLocation) }, null), value);
+        HookEndpointManager.Unmodify(typeof(global::UnityEngine.Experimental.AI.NavMeshQuery).GetMethod("IsValid", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityEngine.Experimental.AI.NavMeshLocation) }, null), value);
       }
     }
 
     public static event MonoMod.Cil.ILContext.Manipulator GetAgentTypeIdForPolygon_PolygonId {
       add {
-        HookEndpointManager.Modify<On.UnityEngine.Experimental.AI.NavMeshQuery.hook_GetAgentTypeIdForPolygon_PolygonId>(typeof(global::UnityEngine.Experimental.AI.NavMeshQuery).GetMethod("GetAgentTypeIdForPolygon", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityEngine.Experimental.AI.PolygonId) }, null), value);
+        HookEndpointManager.Modify(typeof(global::UnityEngine.Experimental.AI.NavMeshQuery).GetMethod("GetAgentTypeIdForPolygon", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityEngine.Experimental.AI.PolygonId) }, null), value);
       }
       remove {
-        HookEndpointManager.Unmodify<On.UnityEngine.Experimental.AI.NavMeshQuery.hook_GetAgentTypeIdForPolygon_PolygonId>(typeof(global::UnityEngine.Experimental.AI.NavMeshQuery).GetMethod("GetAgentTypeIdForPolygon", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityEngine.Experimental.AI.PolygonId) }, null), value);
+        HookEndpointManager.Unmodify(typeof(global::UnityEngine.Experimental.AI.NavMeshQuery).GetMethod("GetAgentTypeIdForPolygon", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityEngine.Experimental.AI.PolygonId) }, null), value);
       }
     }
 
@@ -132,10 +132,10 @@ namespace IL.UnityEngine.Experimental.AI {
       add {
         // This event name carries no suffix, yet the lookup still requires exactly (Vector3,
         // PolygonId).
-        HookEndpointManager.Modify<On.UnityEngine.Experimental.AI.NavMeshQuery.hook_CreateLocation>(typeof(global::UnityEngine.Experimental.AI.NavMeshQuery).GetMethod("CreateLocation", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityEngine.Vector3), typeof(global::UnityEngine.Experimental.AI.PolygonId) }, null), value);
+        HookEndpointManager.Modify(typeof(global::UnityEngine.Experimental.AI.NavMeshQuery).GetMethod("CreateLocation", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityEngine.Vector3), typeof(global::UnityEngine.Experimental.AI.PolygonId) }, null), value);
       }
       remove {
-        HookEndpointManager.Unmodify<On.UnityEngine.Experimental.AI.NavMeshQuery.hook_CreateLocation>(typeof(global::UnityEngine.Experimental.AI.NavMeshQuery).GetMethod("CreateLocation", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityEngine.Vector3), typeof(global::UnityEngine.Experimental.AI.PolygonId) }, null), value);
+        HookEndpointManager.Unmodify(typeof(global::UnityEngine.Experimental.AI.NavMeshQuery).GetMethod("CreateLocation", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityEngine.Vector3), typeof(global::UnityEngine.Experimental.AI.PolygonId) }, null), value);
       }
     }
 
@@ -143,10 +143,10 @@ namespace IL.UnityEngine.Experimental.AI {
       add {
         // Both Vector3 values and both ints are by-value. The order of the two ints decides which
         // overload matches.
-        HookEndpointManager.Modify<On.UnityEngine.Experimental.AI.NavMeshQuery.hook_MapLocation_Vector3_Vector3_int_int>(typeof(global::UnityEngine.Experimental.AI.NavMeshQuery).GetMethod("MapLocation", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityEngine.Vector3), typeof(global::UnityEngine.Vector3), typeof(int), typeof(int) }, null), value);
+        HookEndpointManager.Modify(typeof(global::UnityEngine.Experimental.AI.NavMeshQuery).GetMethod("MapLocation", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityEngine.Vector3), typeof(global::UnityEngine.Vector3), typeof(int), typeof(int) }, null), value);
       }
       remove {
-        HookEndpointManager.Unmodify<On.UnityEngine.Experimental.AI.NavMeshQuery.hook_MapLocation_Vector3_Vector3_int_int>(typeof(global::UnityEngine.Experimental.AI.NavMeshQuery).GetMethod("MapLocation", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityEngine.Vector3), typeof(global::UnityEngine.Vector3), typeof(int), typeof(int) }, null), value);
+        HookEndpointManager.Unmodify(typeof(global::UnityEngine.Experimental.AI.NavMeshQuery).GetMethod("MapLocation", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityEngine.Vector3), typeof(global::UnityEngine.Vector3), typeof(int), typeof(int) }, null), value);
       }
     }
 
@@ -154,10 +154,10 @@ namespace IL.UnityEngine.Experimental.AI {
       add {
         // All three parameters are NativeSlice, so only the element types NavMeshLocation, Vector3
         // and int tell them apart. Their order must match the engine declaration.
-        HookEndpointManager.Modify<On.UnityEngine.Experimental.AI.NavMeshQuery.hook_MoveLocations_NativeSlice1_NativeSlice1_NativeSlice1>(typeof(global::UnityEngine.Experimental.AI.NavMeshQuery).GetMethod("MoveLocations", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(NativeSlice<global::UnityEngine.Experimental.AI.NavMeshLocation>), typeof(NativeSlice<global::UnityEngine.Vector3>), typeof(NativeSlice<int>) }, null), value);
+        HookEndpointManager.Modify(typeof(global::UnityEngine.Experimental.AI.NavMeshQuery).GetMethod("MoveLocations", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(NativeSlice<global::UnityEngine.Experimental.AI.NavMeshLocation>), typeof(NativeSlice<global::UnityEngine.Vector3>), typeof(NativeSlice<int>) }, null), value);
       }
       remove {
-        HookEndpointManager.Unmodify<On.UnityEngine.Experimental.AI.NavMeshQuery.hook_MoveLocations_NativeSlice1_NativeSlice1_NativeSlice1>(typeof(global::UnityEngine.Experimental.AI.NavMeshQuery).GetMethod("MoveLocations", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(NativeSlice<global::UnityEngine.Experimental.AI.NavMeshLocation>), typeof(NativeSlice<global::UnityEngine.Vector3>), typeof(NativeSlice<int>) }, null), value);
+        HookEndpointManager.Unmodify(typeof(global::UnityEngine.Experimental.AI.NavMeshQuery).GetMethod("MoveLocations", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(NativeSlice<global::UnityEngine.Experimental.AI.NavMeshLocation>), typeof(NativeSlice<global::UnityEngine.Vector3>), typeof(NativeSlice<int>) }, null), value);
       }
     }
 
@@ -165,10 +165,10 @@ namespace IL.UnityEngine.Experimental.AI {
       add {
         // This list differs from MoveLocations by a plain int in third place instead of a
         // NativeSlice<int>.
-        HookEndpointManager.Modify<On.UnityEngine.Experimental.AI.NavMeshQuery.hook_MoveLocationsInSameAreas_NativeSlice1_NativeSlice1_int>(typeof(global::UnityEngine.Experimental.AI.NavMeshQuery).GetMethod("MoveLocationsInSameAreas", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(NativeSlice<global::UnityEngine.Experimental.AI.NavMeshLocation>), typeof(NativeSlice<global::UnityEngine.Vector3>), typeof(int) }, null), value);
+        HookEndpointManager.Modify(typeof(global::UnityEngine.Experimental.AI.NavMeshQuery).GetMethod("MoveLocationsInSameAreas", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(NativeSlice<global::UnityEngine.Experimental.AI.NavMeshLocation>), typeof(NativeSlice<global::UnityEngine.Vector3>), typeof(int) }, null), value);
       }
       remove {
-        HookEndpointManager.Unmodify<On.UnityEngine.Experimental.AI.NavMeshQuery.hook_MoveLocationsInSameAreas_NativeSlice1_NativeSlice1_int>(typeof(global::UnityEngine.Experimental.AI.NavMeshQuery).GetMethod("MoveLocationsInSameAreas", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(NativeSlice<global::UnityEngine.Experimental.AI.NavMeshLocation>), typeof(NativeSlice<global::UnityEngine.Vector3>), typeof(int) }, null), value);
+        HookEndpointManager.Unmodify(typeof(global::UnityEngine.Experimental.AI.NavMeshQuery).GetMethod("MoveLocationsInSameAreas", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(NativeSlice<global::UnityEngine.Experimental.AI.NavMeshLocation>), typeof(NativeSlice<global::UnityEngine.Vector3>), typeof(int) }, null), value);
       }
     }
 
@@ -176,10 +176,10 @@ namespace IL.UnityEngine.Experimental.AI {
       add {
         // This event matches only the single-location MoveLocation. The slice-based forms have
         // their own events.
-        HookEndpointManager.Modify<On.UnityEngine.Experimental.AI.NavMeshQuery.hook_MoveLocation_NavMeshLocation_Vector3_int>(typeof(global::UnityEngine.Experimental.AI.NavMeshQuery).GetMethod("MoveLocation", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityEngine.Experimental.AI.NavMeshLocation), typeof(global::UnityEngine.Vector3), typeof(int) }, null), value);
+        HookEndpointManager.Modify(typeof(global::UnityEngine.Experimental.AI.NavMeshQuery).GetMethod("MoveLocation", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityEngine.Experimental.AI.NavMeshLocation), typeof(global::UnityEngine.Vector3), typeof(int) }, null), value);
       }
       remove {
-        HookEndpointManager.Unmodify<On.UnityEngine.Experimental.AI.NavMeshQuery.hook_MoveLocation_NavMeshLocation_Vector3_int>(typeof(global::UnityEngine.Experimental.AI.NavMeshQuery).GetMethod("MoveLocation", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityEngine.Experimental.AI.NavMeshLocation), typeof(global::UnityEngine.Vector3), typeof(int) }, null), value);
+        HookEndpointManager.Unmodify(typeof(global::UnityEngine.Experimental.AI.NavMeshQuery).GetMethod("MoveLocation", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityEngine.Experimental.AI.NavMeshLocation), typeof(global::UnityEngine.Vector3), typeof(int) }, null), value);
       }
     }
 
@@ -187,37 +187,37 @@ namespace IL.UnityEngine.Experimental.AI {
       add {
         // Both Vector3 arguments are by-ref, so MakeByRefType appears twice. The two PolygonId
         // values stay by-value.
-        HookEndpointManager.Modify<On.UnityEngine.Experimental.AI.NavMeshQuery.hook_GetPortalPoints_PolygonId_PolygonId_refVector3_refVector3>(typeof(global::UnityEngine.Experimental.AI.NavMeshQuery).GetMethod("GetPortalPoints", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityEngine.Experimental.AI.PolygonId), typeof(global::UnityEngine.Experimental.AI.PolygonId), typeof(global::UnityEngine.Vector3).MakeByRefType(), typeof(global::UnityEngine.Vector3).MakeByRefType() }, null), value);
+        HookEndpointManager.Modify(typeof(global::UnityEngine.Experimental.AI.NavMeshQuery).GetMethod("GetPortalPoints", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityEngine.Experimental.AI.PolygonId), typeof(global::UnityEngine.Experimental.AI.PolygonId), typeof(global::UnityEngine.Vector3).MakeByRefType(), typeof(global::UnityEngine.Vector3).MakeByRefType() }, null), value);
       }
       remove {
-        HookEndpointManager.Unmodify<On.UnityEngine.Experimental.AI.NavMeshQuery.hook_GetPortalPoints_PolygonId_PolygonId_refVector3_refVector3>(typeof(global::UnityEngine.Experimental.AI.NavMeshQuery).GetMethod("GetPortalPoints", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityEngine.Experimental.AI.PolygonId), typeof(global::UnityEngine.Experimental.AI.PolygonId), typeof(global::UnityEngine.Vector3).MakeByRefType(), typeof(global::UnityEngine.Vector3).MakeByRefType() }, null), value);
+        HookEndpointManager.Unmodify(typeof(global::UnityEngine.Experimental.AI.NavMeshQuery).GetMethod("GetPortalPoints", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityEngine.Experimental.AI.PolygonId), typeof(global::UnityEngine.Experimental.AI.PolygonId), typeof(global::UnityEngine.Vector3).MakeByRefType(), typeof(global::UnityEngine.Vector3).MakeByRefType() }, null), value);
       }
     }
 
     public static event MonoMod.Cil.ILContext.Manipulator PolygonLocalToWorldMatrix_PolygonId {
       add {
-        HookEndpointManager.Modify<On.UnityEngine.Experimental.AI.NavMeshQuery.hook_PolygonLocalToWorldMatrix_PolygonId>(typeof(global::UnityEngine.Experimental.AI.NavMeshQuery).GetMethod("PolygonLocalToWorldMatrix", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityEngine.Experimental.AI.PolygonId) }, null), value);
+        HookEndpointManager.Modify(typeof(global::UnityEngine.Experimental.AI.NavMeshQuery).GetMethod("PolygonLocalToWorldMatrix", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityEngine.Experimental.AI.PolygonId) }, null), value);
       }
       remove {
-        HookEndpointManager.Unmodify<On.UnityEngine.Experimental.AI.NavMeshQuery.hook_PolygonLocalToWorldMatrix_PolygonId>(typeof(global::UnityEngine.Experimental.AI.NavMeshQuery).GetMethod("PolygonLocalToWorldMatrix", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityEngine.Experimental.AI.PolygonId) }, null), value);
+        HookEndpointManager.Unmodify(typeof(global::UnityEngine.Experimental.AI.NavMeshQuery).GetMethod("PolygonLocalToWorldMatrix", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityEngine.Experimental.AI.PolygonId) }, null), value);
       }
     }
 
     public static event MonoMod.Cil.ILContext.Manipulator PolygonWorldToLocalMatrix_PolygonId {
       add {
-        HookEndpointManager.Modify<On.UnityEngine.Experimental.AI.NavMeshQuery.hook_PolygonWorldToLocalMatrix_PolygonId>(typeof(global::UnityEngine.Experimental.AI.NavMeshQuery).GetMethod("PolygonWorldToLocalMatrix", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityEngine.Experimental.AI.PolygonId) }, null), value);
+        HookEndpointManager.Modify(typeof(global::UnityEngine.Experimental.AI.NavMeshQuery).GetMethod("PolygonWorldToLocalMatrix", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityEngine.Experimental.AI.PolygonId) }, null), value);
       }
       remove {
-        HookEndpointManager.Unmodify<On.UnityEngine.Experimental.AI.NavMeshQuery.hook_PolygonWorldToLocalMatrix_PolygonId>(typeof(global::UnityEngine.Experimental.AI.NavMeshQuery).GetMethod("PolygonWorldToLocalMatrix", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityEngine.Experimental.AI.PolygonId) }, null), value);
+        HookEndpointManager.Unmodify(typeof(global::UnityEngine.Experimental.AI.NavMeshQuery).GetMethod("PolygonWorldToLocalMatrix", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityEngine.Experimental.AI.PolygonId) }, null), value);
       }
     }
 
     public static event MonoMod.Cil.ILContext.Manipulator GetPolygonType_PolygonId {
       add {
-        HookEndpointManager.Modify<On.UnityEngine.Experimental.AI.NavMeshQuery.hook_GetPolygonType_PolygonId>(typeof(global::UnityEngine.Experimental.AI.NavMeshQuery).GetMethod("GetPolygonType", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityEngine.Experimental.AI.PolygonId) }, null), value);
+        HookEndpointManager.Modify(typeof(global::UnityEngine.Experimental.AI.NavMeshQuery).GetMethod("GetPolygonType", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityEngine.Experimental.AI.PolygonId) }, null), value);
       }
       remove {
-        HookEndpointManager.Unmodify<On.UnityEngine.Experimental.AI.NavMeshQuery.hook_GetPolygonType_PolygonId>(typeof(global::UnityEngine.Experimental.AI.NavMeshQuery).GetMethod("GetPolygonType", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityEngine.Experimental.AI.PolygonId) }, null), value);
+        HookEndpointManager.Unmodify(typeof(global::UnityEngine.Experimental.AI.NavMeshQuery).GetMethod("GetPolygonType", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityEngine.Experimental.AI.PolygonId) }, null), value);
       }
     }
 
@@ -227,10 +227,10 @@ namespace IL.UnityEngine.Experimental.AI {
     /// </summary>
     public static event MonoMod.Cil.ILContext.Manipulator Raycast_refNavMeshHit_NavMeshLocation_Vector3_int_NativeArray1 {
       add {
-        HookEndpointManager.Modify<On.UnityEngine.Experimental.AI.NavMeshQuery.hook_Raycast_refNavMeshHit_NavMeshLocation_Vector3_int_NativeArray1>(typeof(global::UnityEngine.Experimental.AI.NavMeshQuery).GetMethod("Raycast", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityEngine.AI.NavMeshHit).MakeByRefType(), typeof(global::UnityEngine.Experimental.AI.NavMeshLocation), typeof(global::UnityEngine.Vector3), typeof(int), typeof(NativeArray<float>) }, null), value);
+        HookEndpointManager.Modify(typeof(global::UnityEngine.Experimental.AI.NavMeshQuery).GetMethod("Raycast", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityEngine.AI.NavMeshHit).MakeByRefType(), typeof(global::UnityEngine.Experimental.AI.NavMeshLocation), typeof(global::UnityEngine.Vector3), typeof(int), typeof(NativeArray<float>) }, null), value);
       }
       remove {
-        HookEndpointManager.Unmodify<On.UnityEngine.Experimental.AI.NavMeshQuery.hook_Raycast_refNavMeshHit_NavMeshLocation_Vector3_int_NativeArray1>(typeof(global::UnityEngine.Experimental.AI.NavMeshQuery).GetMethod("Raycast", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityEngine.AI.NavMeshHit).MakeByRefType(), typeof(global::UnityEngine.Experimental.AI.NavMeshLocation), typeof(global::UnityEngine.Vector3), typeof(int), typeof(NativeArray<float>) }, null), value);
+        HookEndpointManager.Unmodify(typeof(global::UnityEngine.Experimental.AI.NavMeshQuery).GetMethod("Raycast", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityEngine.AI.NavMeshHit).MakeByRefType(), typeof(global::UnityEngine.Experimental.AI.NavMeshLocation), typeof(global::UnityEngine.Vector3), typeof(int), typeof(NativeArray<float>) }, null), value);
       }
     }
 
@@ -240,10 +240,10 @@ namespace IL.UnityEngine.Experimental.AI {
     /// </summary>
     public static event MonoMod.Cil.ILContext.Manipulator Raycast_refNavMeshHit_NativeSlice1_refInt32_NavMeshLocation_Vector3_int_NativeArray1 {
       add {
-        HookEndpointManager.Modify<On.UnityEngine.Experimental.AI.NavMeshQuery.hook_Raycast_refNavMeshHit_NativeSlice1_refInt32_NavMeshLocation_Vector3_int_NativeArray1>(typeof(global::UnityEngine.Experimental.AI.NavMeshQuery).GetMethod("Raycast", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityEngine.AI.NavMeshHit).MakeByRefType(), typeof(NativeSlice<global::UnityEngine.Experimental.AI.PolygonId>), typeof(int).MakeByRefType(), typeof(global::UnityEngine.Experimental.AI.NavMeshLocation), typeof(global::UnityEngine.Vector3), typeof(int), typeof(NativeArray<float>) }, null), value);
+        HookEndpointManager.Modify(typeof(global::UnityEngine.Experimental.AI.NavMeshQuery).GetMethod("Raycast", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityEngine.AI.NavMeshHit).MakeByRefType(), typeof(NativeSlice<global::UnityEngine.Experimental.AI.PolygonId>), typeof(int).MakeByRefType(), typeof(global::UnityEngine.Experimental.AI.NavMeshLocation), typeof(global::UnityEngine.Vector3), typeof(int), typeof(NativeArray<float>) }, null), value);
       }
       remove {
-        HookEndpointManager.Unmodify<On.UnityEngine.Experimental.AI.NavMeshQuery.hook_Raycast_refNavMeshHit_NativeSlice1_refInt32_NavMeshLocation_Vector3_int_NativeArray1>(typeof(global::UnityEngine.Experimental.AI.NavMeshQuery).GetMethod("Raycast", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityEngine.AI.NavMeshHit).MakeByRefType(), typeof(NativeSlice<global::UnityEngine.Experimental.AI.PolygonId>), typeof(int).MakeByRefType(), typeof(global::UnityEngine.Experimental.AI.NavMeshLocation), typeof(global::UnityEngine.Vector3), typeof(int), typeof(NativeArray<float>) }, null), value);
+        HookEndpointManager.Unmodify(typeof(global::UnityEngine.Experimental.AI.NavMeshQuery).GetMethod("Raycast", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityEngine.AI.NavMeshHit).MakeByRefType(), typeof(NativeSlice<global::UnityEngine.Experimental.AI.PolygonId>), typeof(int).MakeByRefType(), typeof(global::UnityEngine.Experimental.AI.NavMeshLocation), typeof(global::UnityEngine.Vector3), typeof(int), typeof(NativeArray<float>) }, null), value);
       }
     }
 
@@ -252,10 +252,10 @@ namespace IL.UnityEngine.Experimental.AI {
         // Each closed generic is a distinct Type. Changing an element type, for example
         // NativeSlice<byte> to NativeSlice<int>, would match nothing. Both trailing ints are
         // by-ref.
-        HookEndpointManager.Modify<On.UnityEngine.Experimental.AI.NavMeshQuery.hook_GetEdgesAndNeighbors_PolygonId_NativeSlice1_NativeSlice1_NativeSlice1_refInt32_refInt32>(typeof(global::UnityEngine.Experimental.AI.NavMeshQuery).GetMethod("GetEdgesAndNeighbors", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityEngine.Experimental.AI.PolygonId), typeof(NativeSlice<global::UnityEngine.Vector3>), typeof(NativeSlice<global::UnityEngine.Experimental.AI.PolygonId>), typeof(NativeSlice<byte>), typeof(int).MakeByRefType(), typeof(int).MakeByRefType() }, null), value);
+        HookEndpointManager.Modify(typeof(global::UnityEngine.Experimental.AI.NavMeshQuery).GetMethod("GetEdgesAndNeighbors", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityEngine.Experimental.AI.PolygonId), typeof(NativeSlice<global::UnityEngine.Vector3>), typeof(NativeSlice<global::UnityEngine.Experimental.AI.PolygonId>), typeof(NativeSlice<byte>), typeof(int).MakeByRefType(), typeof(int).MakeByRefType() }, null), value);
       }
       remove {
-        HookEndpointManager.Unmodify<On.UnityEngine.Experimental.AI.NavMeshQuery.hook_GetEdgesAndNeighbors_PolygonId_NativeSlice1_NativeSlice1_NativeSlice1_refInt32_refInt32>(typeof(global::UnityEngine.Experimental.AI.NavMeshQuery).GetMethod("GetEdgesAndNeighbors", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityEngine.Experimental.AI.PolygonId), typeof(NativeSlice<global::UnityEngine.Vector3>), typeof(NativeSlice<global::UnityEngine.Experimental.AI.PolygonId>), typeof(NativeSlice<byte>), typeof(int).MakeByRefType(), typeof(int).MakeByRefType() }, null), value);
+        HookEndpointManager.Unmodify(typeof(global::UnityEngine.Experimental.AI.NavMeshQuery).GetMethod("GetEdgesAndNeighbors", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityEngine.Experimental.AI.PolygonId), typeof(NativeSlice<global::UnityEngine.Vector3>), typeof(NativeSlice<global::UnityEngine.Experimental.AI.PolygonId>), typeof(NativeSlice<byte>), typeof(int).MakeByRefType(), typeof(int).MakeByRefType() }, null), value);
       }
     }
   }

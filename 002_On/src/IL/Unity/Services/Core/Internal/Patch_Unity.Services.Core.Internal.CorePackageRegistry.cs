@@ -16,13 +16,13 @@ namespace IL.Unity.Services.Core.Internal
 			{
 				// The empty type array matches only the parameterless constructor. Static is
 				// absent from the flags, so only instance members can be found.
-				HookEndpointManager.Modify<On.Unity.Services.Core.Internal.CorePackageRegistry.hook_ctor>(typeof(global::Unity.Services.Core.Internal.CorePackageRegistry).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[0], null), value);
+				HookEndpointManager.Modify(typeof(global::Unity.Services.Core.Internal.CorePackageRegistry).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[0], null), value);
 			}
 			remove
 			{
 				// Remove repeats the add lookup argument for argument. If the two ever differ,
 				// removal targets another endpoint than the one this manipulator was added to.
-				HookEndpointManager.Unmodify<On.Unity.Services.Core.Internal.CorePackageRegistry.hook_ctor>(typeof(global::Unity.Services.Core.Internal.CorePackageRegistry).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[0], null), value);
+				HookEndpointManager.Unmodify(typeof(global::Unity.Services.Core.Internal.CorePackageRegistry).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[0], null), value);
 			}
 		}
 
@@ -30,14 +30,14 @@ namespace IL.Unity.Services.Core.Internal
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.Unity.Services.Core.Internal.CorePackageRegistry.hook_ctor_IPackageRegistry>(typeof(global::Unity.Services.Core.Internal.CorePackageRegistry).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[]
+				HookEndpointManager.Modify(typeof(global::Unity.Services.Core.Internal.CorePackageRegistry).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[]
 				{
 					typeof(global::Unity.Services.Core.Internal.IPackageRegistry)
 				}, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.Unity.Services.Core.Internal.CorePackageRegistry.hook_ctor_IPackageRegistry>(typeof(global::Unity.Services.Core.Internal.CorePackageRegistry).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[]
+				HookEndpointManager.Unmodify(typeof(global::Unity.Services.Core.Internal.CorePackageRegistry).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[]
 				{
 					typeof(global::Unity.Services.Core.Internal.IPackageRegistry)
 				}, null), value);
@@ -50,11 +50,11 @@ namespace IL.Unity.Services.Core.Internal
 			{
 				// Lock is found by name with no parameters, so an overload of Lock that takes
 				// arguments is not hooked.
-				HookEndpointManager.Modify<On.Unity.Services.Core.Internal.CorePackageRegistry.hook_Lock>(typeof(global::Unity.Services.Core.Internal.CorePackageRegistry).GetMethod("Lock", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[0], null), value);
+				HookEndpointManager.Modify(typeof(global::Unity.Services.Core.Internal.CorePackageRegistry).GetMethod("Lock", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[0], null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.Unity.Services.Core.Internal.CorePackageRegistry.hook_Lock>(typeof(global::Unity.Services.Core.Internal.CorePackageRegistry).GetMethod("Lock", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[0], null), value);
+				HookEndpointManager.Unmodify(typeof(global::Unity.Services.Core.Internal.CorePackageRegistry).GetMethod("Lock", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[0], null), value);
 			}
 		}
 	}

@@ -16,8 +16,8 @@ namespace IL.UnityEngine.Localization.SmartFormat.Extensions {
     /// lookup must therefore stay identical to the one in the On class for the same member.
     /// </summary>
     public static event ILContext.Manipulator ctor {
-      add => MonoModHooks.Modify<global::On.UnityEngine.Localization.SmartFormat.Extensions.PluralLocalizationFormatter.hook_ctor>(typeof(global::UnityEngine.Localization.SmartFormat.Extensions.PluralLocalizationFormatter).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
-      remove => MonoModHooks.Unmodify<global::On.UnityEngine.Localization.SmartFormat.Extensions.PluralLocalizationFormatter.hook_ctor>(typeof(global::UnityEngine.Localization.SmartFormat.Extensions.PluralLocalizationFormatter).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+      add => MonoModHooks.Modify(typeof(global::UnityEngine.Localization.SmartFormat.Extensions.PluralLocalizationFormatter).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+      remove => MonoModHooks.Unmodify(typeof(global::UnityEngine.Localization.SmartFormat.Extensions.PluralLocalizationFormatter).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
     }
 
     /// <summary>
@@ -25,21 +25,21 @@ namespace IL.UnityEngine.Localization.SmartFormat.Extensions {
     /// on different methods, or one of them on none.
     /// </summary>
     public static event ILContext.Manipulator TryEvaluateFormat {
-      add => MonoModHooks.Modify<global::On.UnityEngine.Localization.SmartFormat.Extensions.PluralLocalizationFormatter.hook_TryEvaluateFormat>(typeof(global::UnityEngine.Localization.SmartFormat.Extensions.PluralLocalizationFormatter).GetMethod("TryEvaluateFormat", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityEngine.Localization.SmartFormat.Core.Extensions.IFormattingInfo) }, null), value);
-      remove => MonoModHooks.Unmodify<global::On.UnityEngine.Localization.SmartFormat.Extensions.PluralLocalizationFormatter.hook_TryEvaluateFormat>(typeof(global::UnityEngine.Localization.SmartFormat.Extensions.PluralLocalizationFormatter).GetMethod("TryEvaluateFormat", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityEngine.Localization.SmartFormat.Core.Extensions.IFormattingInfo) }, null), value);
+      add => MonoModHooks.Modify(typeof(global::UnityEngine.Localization.SmartFormat.Extensions.PluralLocalizationFormatter).GetMethod("TryEvaluateFormat", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityEngine.Localization.SmartFormat.Core.Extensions.IFormattingInfo) }, null), value);
+      remove => MonoModHooks.Unmodify(typeof(global::UnityEngine.Localization.SmartFormat.Extensions.PluralLocalizationFormatter).GetMethod("TryEvaluateFormat", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityEngine.Localization.SmartFormat.Core.Extensions.IFormattingInfo) }, null), value);
     }
 
     /// <summary>
     /// Keep a reference to the manipulator that was added and hand that same delegate to remove.
     /// </summary>
     public static event ILContext.Manipulator GetPluralRule {
-      add => MonoModHooks.Modify<global::On.UnityEngine.Localization.SmartFormat.Extensions.PluralLocalizationFormatter.hook_GetPluralRule>(typeof(global::UnityEngine.Localization.SmartFormat.Extensions.PluralLocalizationFormatter).GetMethod("GetPluralRule", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityEngine.Localization.SmartFormat.Core.Extensions.IFormattingInfo) }, null), value);
-      remove => MonoModHooks.Unmodify<global::On.UnityEngine.Localization.SmartFormat.Extensions.PluralLocalizationFormatter.hook_GetPluralRule>(typeof(global::UnityEngine.Localization.SmartFormat.Extensions.PluralLocalizationFormatter).GetMethod("GetPluralRule", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityEngine.Localization.SmartFormat.Core.Extensions.IFormattingInfo) }, null), value);
+      add => MonoModHooks.Modify(typeof(global::UnityEngine.Localization.SmartFormat.Extensions.PluralLocalizationFormatter).GetMethod("GetPluralRule", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityEngine.Localization.SmartFormat.Core.Extensions.IFormattingInfo) }, null), value);
+      remove => MonoModHooks.Unmodify(typeof(global::UnityEngine.Localization.SmartFormat.Extensions.PluralLocalizationFormatter).GetMethod("GetPluralRule", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityEngine.Localization.SmartFormat.Core.Extensions.IFormattingInfo) }, null), value);
     }
 
     public static event ILContext.Manipulator WriteAllLiterals {
-      add => MonoModHooks.Modify<global::On.UnityEngine.Localization.SmartFormat.Extensions.PluralLocalizationFormatter.hook_WriteAllLiterals>(typeof(global::UnityEngine.Localization.SmartFormat.Extensions.PluralLocalizationFormatter).GetMethod("WriteAllLiterals", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityEngine.Localization.SmartFormat.Core.Extensions.IFormattingInfo) }, null), value);
-      remove => MonoModHooks.Unmodify<global::On.UnityEngine.Localization.SmartFormat.Extensions.PluralLocalizationFormatter.hook_WriteAllLiterals>(typeof(global::UnityEngine.Localization.SmartFormat.Extensions.PluralLocalizationFormatter).GetMethod("WriteAllLiterals", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityEngine.Localization.SmartFormat.Core.Extensions.IFormattingInfo) }, null), value);
+      add => MonoModHooks.Modify(typeof(global::UnityEngine.Localization.SmartFormat.Extensions.PluralLocalizationFormatter).GetMethod("WriteAllLiterals", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityEngine.Localization.SmartFormat.Core.Extensions.IFormattingInfo) }, null), value);
+      remove => MonoModHooks.Unmodify(typeof(global::UnityEngine.Localization.SmartFormat.Extensions.PluralLocalizationFormatter).GetMethod("WriteAllLiterals", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityEngine.Localization.SmartFormat.Core.Extensions.IFormattingInfo) }, null), value);
     }
   }
 }
