@@ -38,7 +38,7 @@ namespace IL
                 // GetMethod returns null and the hook cannot bind.
                 HookEndpointManager.Modify<On.Ascension_Effect_LessCoinValueOnBadLandings.hook_OnLandingEffect>(typeof(global::Ascension_Effect_LessCoinValueOnBadLandings).GetMethod("OnLandingEffect", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                 {
-                    typeof(PlayerCharacter),
+                    typeof(global::PlayerCharacter),
                     typeof(LandingType),
                     typeof(bool)
                 }, null), value);
@@ -49,7 +49,7 @@ namespace IL
                 // overload.
                 HookEndpointManager.Unmodify<On.Ascension_Effect_LessCoinValueOnBadLandings.hook_OnLandingEffect>(typeof(global::Ascension_Effect_LessCoinValueOnBadLandings).GetMethod("OnLandingEffect", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                 {
-                    typeof(PlayerCharacter),
+                    typeof(global::PlayerCharacter),
                     typeof(LandingType),
                     typeof(bool)
                 }, null), value);

@@ -16,8 +16,8 @@ namespace IL
         {
             // The lookup needs a method that takes exactly one InteractableCharacter. If the
             // parameter list changes, GetMethod returns null and no method is found.
-            add => HookEndpointManager.Modify((MethodBase)typeof(global::PlayerInteractionHelpUI).GetMethod("SetCharacterHasInteraction", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[] { typeof(InteractableCharacter) }, null), (Delegate)value);
-            remove => HookEndpointManager.Unmodify((MethodBase)typeof(global::PlayerInteractionHelpUI).GetMethod("SetCharacterHasInteraction", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[] { typeof(InteractableCharacter) }, null), (Delegate)value);
+            add => HookEndpointManager.Modify((MethodBase)typeof(global::PlayerInteractionHelpUI).GetMethod("SetCharacterHasInteraction", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[] { typeof(global::InteractableCharacter) }, null), (Delegate)value);
+            remove => HookEndpointManager.Unmodify((MethodBase)typeof(global::PlayerInteractionHelpUI).GetMethod("SetCharacterHasInteraction", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[] { typeof(global::InteractableCharacter) }, null), (Delegate)value);
         }
 
         public static event ILContext.Manipulator ctor

@@ -103,13 +103,13 @@ namespace IL
             {
                 HookEndpointManager.Modify(typeof(global::SaveSystem).GetMethod("SaveSpecificSave",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
-                {typeof(HasteSave)}, null), value);
+                {typeof(global::HasteSave)}, null), value);
             }
             remove
             {
                 HookEndpointManager.Unmodify(typeof(global::SaveSystem).GetMethod("SaveSpecificSave",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
-                {typeof(HasteSave)}, null), value);
+                {typeof(global::HasteSave)}, null), value);
             }
         }
 
@@ -243,13 +243,13 @@ namespace IL
             {
                 HookEndpointManager.Modify(typeof(global::SaveSystem).GetMethod("ApplySaveToStaticGameState",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
-                {typeof(HasteSave)}, null), value);
+                {typeof(global::HasteSave)}, null), value);
             }
             remove
             {
                 HookEndpointManager.Unmodify(typeof(global::SaveSystem).GetMethod("ApplySaveToStaticGameState",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
-                {typeof(HasteSave)}, null), value);
+                {typeof(global::HasteSave)}, null), value);
             }
         }
         public static event MonoMod.Cil.ILContext.Manipulator GetSaveFromStaticGameState

@@ -47,8 +47,8 @@ public static class Trigger_GravitationPull
     {
         // The parameter array must match Pull's signature exactly. If the game changes that
         // parameter type, the lookup finds nothing.
-        add => HookEndpointManager.Modify(typeof(global::Trigger_GravitationPull).GetMethod("Pull", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerCharacter) }, null), value);
-        remove => HookEndpointManager.Unmodify(typeof(global::Trigger_GravitationPull).GetMethod("Pull", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerCharacter) }, null), value);
+        add => HookEndpointManager.Modify(typeof(global::Trigger_GravitationPull).GetMethod("Pull", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(global::PlayerCharacter) }, null), value);
+        remove => HookEndpointManager.Unmodify(typeof(global::Trigger_GravitationPull).GetMethod("Pull", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(global::PlayerCharacter) }, null), value);
     }
 
     public static event ILContext.Manipulator ctor

@@ -20,7 +20,7 @@ public static class TruckCollision
 			typeof(Collider),
 			typeof(Vector3),
 			typeof(Vector3),
-			typeof(PlayerCharacter)
+			typeof(global::PlayerCharacter)
 		}, null), value);
 		// This lookup must mirror the add array exactly for the edit to come off.
 		remove => HookEndpointManager.Unmodify(typeof(global::TruckCollision).GetMethod("DoCollision", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[5]
@@ -29,7 +29,7 @@ public static class TruckCollision
 			typeof(Collider),
 			typeof(Vector3),
 			typeof(Vector3),
-			typeof(PlayerCharacter)
+			typeof(global::PlayerCharacter)
 		}, null), value);
 	}
 

@@ -77,14 +77,14 @@ namespace IL
     {
       // The PlayerCharacter parameter type is part of the signature match; changing the target's
       // parameter list breaks this lookup.
-      add { HookEndpointManager.Modify<On.WorldShard.hook_GetCenterTransform>(FindMethod("GetCenterTransform", InstanceFlags, typeof(PlayerCharacter)), value); }
-      remove { HookEndpointManager.Unmodify<On.WorldShard.hook_GetCenterTransform>(FindMethod("GetCenterTransform", InstanceFlags, typeof(PlayerCharacter)), value); }
+      add { HookEndpointManager.Modify<On.WorldShard.hook_GetCenterTransform>(FindMethod("GetCenterTransform", InstanceFlags, typeof(global::PlayerCharacter)), value); }
+      remove { HookEndpointManager.Unmodify<On.WorldShard.hook_GetCenterTransform>(FindMethod("GetCenterTransform", InstanceFlags, typeof(global::PlayerCharacter)), value); }
     }
 
     public static event ILContext.Manipulator Enter
     {
-      add { HookEndpointManager.Modify<On.WorldShard.hook_Enter>(FindMethod("Enter", InstanceFlags, typeof(PlayerCharacter), typeof(Vector3), typeof(Vector3), typeof(Transform)), value); }
-      remove { HookEndpointManager.Unmodify<On.WorldShard.hook_Enter>(FindMethod("Enter", InstanceFlags, typeof(PlayerCharacter), typeof(Vector3), typeof(Vector3), typeof(Transform)), value); }
+      add { HookEndpointManager.Modify<On.WorldShard.hook_Enter>(FindMethod("Enter", InstanceFlags, typeof(global::PlayerCharacter), typeof(Vector3), typeof(Vector3), typeof(Transform)), value); }
+      remove { HookEndpointManager.Unmodify<On.WorldShard.hook_Enter>(FindMethod("Enter", InstanceFlags, typeof(global::PlayerCharacter), typeof(Vector3), typeof(Vector3), typeof(Transform)), value); }
     }
 
     public static event ILContext.Manipulator GetSpawnPoint

@@ -119,14 +119,14 @@ namespace On
 			{
 				HookEndpointManager.Add<GM_Tutorial.hook_SpawnWithAnim>(typeof(global::GM_Tutorial).GetMethod("SpawnWithAnim", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
 				{
-					typeof(PlayerCharacter)
+					typeof(global::PlayerCharacter)
 				}, null), value);
 			}
 			remove
 			{
 				HookEndpointManager.Remove<GM_Tutorial.hook_SpawnWithAnim>(typeof(global::GM_Tutorial).GetMethod("SpawnWithAnim", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
 				{
-					typeof(PlayerCharacter)
+					typeof(global::PlayerCharacter)
 				}, null), value);
 			}
 		}
@@ -228,14 +228,14 @@ namespace On
 			{
 				HookEndpointManager.Add<GM_Tutorial.hook_StartTutorialVideo>(typeof(global::GM_Tutorial).GetMethod("StartTutorialVideo", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
 				{
-					typeof(PlayerCharacter)
+					typeof(global::PlayerCharacter)
 				}, null), value);
 			}
 			remove
 			{
 				HookEndpointManager.Remove<GM_Tutorial.hook_StartTutorialVideo>(typeof(global::GM_Tutorial).GetMethod("StartTutorialVideo", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
 				{
-					typeof(PlayerCharacter)
+					typeof(global::PlayerCharacter)
 				}, null), value);
 			}
 		}
@@ -267,14 +267,14 @@ namespace On
 			{
 				HookEndpointManager.Add<GM_Tutorial.hook_StartSpawnAnim>(typeof(global::GM_Tutorial).GetMethod("StartSpawnAnim", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
 				{
-					typeof(PlayerCharacter)
+					typeof(global::PlayerCharacter)
 				}, null), value);
 			}
 			remove
 			{
 				HookEndpointManager.Remove<GM_Tutorial.hook_StartSpawnAnim>(typeof(global::GM_Tutorial).GetMethod("StartSpawnAnim", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
 				{
-					typeof(PlayerCharacter)
+					typeof(global::PlayerCharacter)
 				}, null), value);
 			}
 		}
@@ -375,7 +375,7 @@ namespace On
 				// then returns null and subscribing no longer reaches the callback.
 				HookEndpointManager.Add<GM_Tutorial.hook_AwakeStateCallback>(typeof(global::GM_Tutorial).GetMethod("<Awake>b__36_0", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
 				{
-					typeof(TutorialState)
+					typeof(global::TutorialState)
 				}, null), value);
 			}
 			remove
@@ -384,7 +384,7 @@ namespace On
 				// or the detour registered there is never found and stays in place.
 				HookEndpointManager.Remove<GM_Tutorial.hook_AwakeStateCallback>(typeof(global::GM_Tutorial).GetMethod("<Awake>b__36_0", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
 				{
-					typeof(TutorialState)
+					typeof(global::TutorialState)
 				}, null), value);
 			}
 		}
@@ -427,10 +427,10 @@ namespace On
 		public delegate void hook_Update(GM_Tutorial.orig_Update orig, global::GM_Tutorial self);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_SpawnWithAnim(global::GM_Tutorial self, PlayerCharacter player);
+		public delegate void orig_SpawnWithAnim(global::GM_Tutorial self, global::PlayerCharacter player);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_SpawnWithAnim(GM_Tutorial.orig_SpawnWithAnim orig, global::GM_Tutorial self, PlayerCharacter player);
+		public delegate void hook_SpawnWithAnim(GM_Tutorial.orig_SpawnWithAnim orig, global::GM_Tutorial self, global::PlayerCharacter player);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void orig_DoRestart(global::GM_Tutorial self, Player player);
@@ -463,10 +463,10 @@ namespace On
 		public delegate void hook_EnterGate(GM_Tutorial.orig_EnterGate orig, global::GM_Tutorial self);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_StartTutorialVideo(global::GM_Tutorial self, PlayerCharacter player);
+		public delegate void orig_StartTutorialVideo(global::GM_Tutorial self, global::PlayerCharacter player);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_StartTutorialVideo(GM_Tutorial.orig_StartTutorialVideo orig, global::GM_Tutorial self, PlayerCharacter player);
+		public delegate void hook_StartTutorialVideo(GM_Tutorial.orig_StartTutorialVideo orig, global::GM_Tutorial self, global::PlayerCharacter player);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void orig_StartTutorialAnim(global::GM_Tutorial self);
@@ -475,10 +475,10 @@ namespace On
 		public delegate void hook_StartTutorialAnim(GM_Tutorial.orig_StartTutorialAnim orig, global::GM_Tutorial self);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate IEnumerator orig_StartSpawnAnim(global::GM_Tutorial self, PlayerCharacter player);
+		public delegate IEnumerator orig_StartSpawnAnim(global::GM_Tutorial self, global::PlayerCharacter player);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate IEnumerator hook_StartSpawnAnim(GM_Tutorial.orig_StartSpawnAnim orig, global::GM_Tutorial self, PlayerCharacter player);
+		public delegate IEnumerator hook_StartSpawnAnim(GM_Tutorial.orig_StartSpawnAnim orig, global::GM_Tutorial self, global::PlayerCharacter player);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void orig_ScaleOutPortal(global::GM_Tutorial self);
@@ -520,9 +520,9 @@ namespace On
 		/// method receives.
 		/// </summary>
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_AwakeStateCallback(global::GM_Tutorial self, TutorialState state);
+		public delegate void orig_AwakeStateCallback(global::GM_Tutorial self, global::TutorialState state);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_AwakeStateCallback(GM_Tutorial.orig_AwakeStateCallback orig, global::GM_Tutorial self, TutorialState state);
+		public delegate void hook_AwakeStateCallback(GM_Tutorial.orig_AwakeStateCallback orig, global::GM_Tutorial self, global::TutorialState state);
 	}
 }

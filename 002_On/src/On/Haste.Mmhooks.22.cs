@@ -40,7 +40,7 @@ namespace On
                 // here, in the remove accessor and in both delegates below.
                 HookEndpointManager.Add<hook_RedirectVelGo>((MethodBase)typeof(global::RedirectVelocity).GetMethod("RedirectVelGo", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[5]
                 {
-                    typeof(PlayerCharacter),
+                    typeof(global::PlayerCharacter),
                     typeof(Vector3),
                     typeof(AnimationCurve),
                     typeof(float),
@@ -51,7 +51,7 @@ namespace On
             {
                 HookEndpointManager.Remove<hook_RedirectVelGo>((MethodBase)typeof(global::RedirectVelocity).GetMethod("RedirectVelGo", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[5]
                 {
-                    typeof(PlayerCharacter),
+                    typeof(global::PlayerCharacter),
                     typeof(Vector3),
                     typeof(AnimationCurve),
                     typeof(float),
@@ -67,7 +67,7 @@ namespace On
                 // RedirectVelGo's five-type array would resolve a different method or none.
                 HookEndpointManager.Add<hook_RedirectVel>((MethodBase)typeof(global::RedirectVelocity).GetMethod("RedirectVel", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[6]
                 {
-                    typeof(PlayerCharacter),
+                    typeof(global::PlayerCharacter),
                     typeof(Vector3),
                     typeof(float),
                     typeof(AnimationCurve),
@@ -79,7 +79,7 @@ namespace On
             {
                 HookEndpointManager.Remove<hook_RedirectVel>((MethodBase)typeof(global::RedirectVelocity).GetMethod("RedirectVel", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[6]
                 {
-                    typeof(PlayerCharacter),
+                    typeof(global::PlayerCharacter),
                     typeof(Vector3),
                     typeof(float),
                     typeof(AnimationCurve),
@@ -207,16 +207,16 @@ namespace IL
         }
         public static event ILContext.Manipulator RedirectVelGo
         {
-            add { HookEndpointManager.Modify<On.RedirectVelocity.hook_RedirectVelGo>((MethodBase)typeof(global::RedirectVelocity).GetMethod("RedirectVelGo", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[5] { typeof(PlayerCharacter), typeof(Vector3), typeof(AnimationCurve), typeof(float), typeof(float) }, null), (Delegate)value); }
-            remove { HookEndpointManager.Unmodify<On.RedirectVelocity.hook_RedirectVelGo>((MethodBase)typeof(global::RedirectVelocity).GetMethod("RedirectVelGo", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[5] { typeof(PlayerCharacter), typeof(Vector3), typeof(AnimationCurve), typeof(float), typeof(float) }, null), (Delegate)value); }
+            add { HookEndpointManager.Modify<On.RedirectVelocity.hook_RedirectVelGo>((MethodBase)typeof(global::RedirectVelocity).GetMethod("RedirectVelGo", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[5] { typeof(global::PlayerCharacter), typeof(Vector3), typeof(AnimationCurve), typeof(float), typeof(float) }, null), (Delegate)value); }
+            remove { HookEndpointManager.Unmodify<On.RedirectVelocity.hook_RedirectVelGo>((MethodBase)typeof(global::RedirectVelocity).GetMethod("RedirectVelGo", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[5] { typeof(global::PlayerCharacter), typeof(Vector3), typeof(AnimationCurve), typeof(float), typeof(float) }, null), (Delegate)value); }
         }
         public static event ILContext.Manipulator RedirectVel
         {
             // The type list must match the target's parameters exactly, in order. Here the order
             // is PlayerCharacter, Vector3, float, AnimationCurve, float, float; lerpTime comes
             // before the curve, unlike RedirectVelGo.
-            add { HookEndpointManager.Modify<On.RedirectVelocity.hook_RedirectVel>((MethodBase)typeof(global::RedirectVelocity).GetMethod("RedirectVel", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[6] { typeof(PlayerCharacter), typeof(Vector3), typeof(float), typeof(AnimationCurve), typeof(float), typeof(float) }, null), (Delegate)value); }
-            remove { HookEndpointManager.Unmodify<On.RedirectVelocity.hook_RedirectVel>((MethodBase)typeof(global::RedirectVelocity).GetMethod("RedirectVel", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[6] { typeof(PlayerCharacter), typeof(Vector3), typeof(float), typeof(AnimationCurve), typeof(float), typeof(float) }, null), (Delegate)value); }
+            add { HookEndpointManager.Modify<On.RedirectVelocity.hook_RedirectVel>((MethodBase)typeof(global::RedirectVelocity).GetMethod("RedirectVel", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[6] { typeof(global::PlayerCharacter), typeof(Vector3), typeof(float), typeof(AnimationCurve), typeof(float), typeof(float) }, null), (Delegate)value); }
+            remove { HookEndpointManager.Unmodify<On.RedirectVelocity.hook_RedirectVel>((MethodBase)typeof(global::RedirectVelocity).GetMethod("RedirectVel", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[6] { typeof(global::PlayerCharacter), typeof(Vector3), typeof(float), typeof(AnimationCurve), typeof(float), typeof(float) }, null), (Delegate)value); }
         }
         public static event ILContext.Manipulator OnRestart
         {

@@ -259,7 +259,7 @@ namespace IL
                 // without the other makes the two hook kinds address different overloads or fail.
                 HookEndpointManager.Modify<On.UI_CloseCall.hook_CloseCall>(typeof(global::UI_CloseCall).GetMethod("CloseCall", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
                 {
-                    typeof(Player),
+                    typeof(global::Player),
                     typeof(bool),
                     typeof(bool)
                 }, null), value);
@@ -268,7 +268,7 @@ namespace IL
             {
                 HookEndpointManager.Unmodify<On.UI_CloseCall.hook_CloseCall>(typeof(global::UI_CloseCall).GetMethod("CloseCall", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
                 {
-                    typeof(Player),
+                    typeof(global::Player),
                     typeof(bool),
                     typeof(bool)
                 }, null), value);

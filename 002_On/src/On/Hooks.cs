@@ -250,11 +250,11 @@ namespace On
             {
                 // The three parameter types must appear in this order: PlayerCharacter,
                 // LandingType, bool. Changing the order or a type finds no method.
-                HookEndpointManager.Add<Ascension_Effect_LessCoinValueOnBadLandings.hook_OnLandingEffect>(typeof(global::Ascension_Effect_LessCoinValueOnBadLandings).GetMethod("OnLandingEffect", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(PlayerCharacter), typeof(LandingType), typeof(bool) }, null), value);
+                HookEndpointManager.Add<Ascension_Effect_LessCoinValueOnBadLandings.hook_OnLandingEffect>(typeof(global::Ascension_Effect_LessCoinValueOnBadLandings).GetMethod("OnLandingEffect", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::PlayerCharacter), typeof(LandingType), typeof(bool) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<Ascension_Effect_LessCoinValueOnBadLandings.hook_OnLandingEffect>(typeof(global::Ascension_Effect_LessCoinValueOnBadLandings).GetMethod("OnLandingEffect", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(PlayerCharacter), typeof(LandingType), typeof(bool) }, null), value);
+                HookEndpointManager.Remove<Ascension_Effect_LessCoinValueOnBadLandings.hook_OnLandingEffect>(typeof(global::Ascension_Effect_LessCoinValueOnBadLandings).GetMethod("OnLandingEffect", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::PlayerCharacter), typeof(LandingType), typeof(bool) }, null), value);
             }
         }
 
@@ -291,7 +291,7 @@ namespace On
         /// them to orig.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_OnLandingEffect(Ascension_Effect_LessCoinValueOnBadLandings.orig_OnLandingEffect orig, global::Ascension_Effect_LessCoinValueOnBadLandings self, PlayerCharacter playerCharacter, LandingType landingType, bool landingWasSaved);
+        public delegate void hook_OnLandingEffect(Ascension_Effect_LessCoinValueOnBadLandings.orig_OnLandingEffect orig, global::Ascension_Effect_LessCoinValueOnBadLandings self, global::PlayerCharacter playerCharacter, LandingType landingType, bool landingWasSaved);
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_OnDestroy(Ascension_Effect_LessCoinValueOnBadLandings.orig_OnDestroy orig, global::Ascension_Effect_LessCoinValueOnBadLandings self);
@@ -303,7 +303,7 @@ namespace On
         public delegate void orig_Start(global::Ascension_Effect_LessCoinValueOnBadLandings self);
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_OnLandingEffect(global::Ascension_Effect_LessCoinValueOnBadLandings self, PlayerCharacter playerCharacter, LandingType landingType, bool landingWasSaved);
+        public delegate void orig_OnLandingEffect(global::Ascension_Effect_LessCoinValueOnBadLandings self, global::PlayerCharacter playerCharacter, LandingType landingType, bool landingWasSaved);
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_OnDestroy(global::Ascension_Effect_LessCoinValueOnBadLandings self);

@@ -62,14 +62,14 @@ namespace On
 
         public static event hook_Delay Delay
         {
-            add { HookEndpointManager.Add<hook_Delay>(Method("Delay", typeof(PlayerCharacter)), value); }
-            remove { HookEndpointManager.Remove<hook_Delay>(Method("Delay", typeof(PlayerCharacter)), value); }
+            add { HookEndpointManager.Add<hook_Delay>(Method("Delay", typeof(global::PlayerCharacter)), value); }
+            remove { HookEndpointManager.Remove<hook_Delay>(Method("Delay", typeof(global::PlayerCharacter)), value); }
         }
 
         public static event hook_Trigger Trigger
         {
-            add { HookEndpointManager.Add<hook_Trigger>(Method("Trigger", typeof(PlayerCharacter)), value); }
-            remove { HookEndpointManager.Remove<hook_Trigger>(Method("Trigger", typeof(PlayerCharacter)), value); }
+            add { HookEndpointManager.Add<hook_Trigger>(Method("Trigger", typeof(global::PlayerCharacter)), value); }
+            remove { HookEndpointManager.Remove<hook_Trigger>(Method("Trigger", typeof(global::PlayerCharacter)), value); }
         }
 
         public static event hook_ctor ctor
@@ -84,7 +84,7 @@ namespace On
         /// after the hook has returned.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate IEnumerator hook_Delay(orig_Delay orig, global::TriggerEvent self, PlayerCharacter player);
+        public delegate IEnumerator hook_Delay(orig_Delay orig, global::TriggerEvent self, global::PlayerCharacter player);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_OnTriggerEnter(orig_OnTriggerEnter orig, global::TriggerEvent self, Collider other);
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -92,11 +92,11 @@ namespace On
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_Start(orig_Start orig, global::TriggerEvent self);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Trigger(orig_Trigger orig, global::TriggerEvent self, PlayerCharacter player);
+        public delegate void hook_Trigger(orig_Trigger orig, global::TriggerEvent self, global::PlayerCharacter player);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_ctor(orig_ctor orig, global::TriggerEvent self);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate IEnumerator orig_Delay(global::TriggerEvent self, PlayerCharacter player);
+        public delegate IEnumerator orig_Delay(global::TriggerEvent self, global::PlayerCharacter player);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_OnTriggerEnter(global::TriggerEvent self, Collider other);
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -104,7 +104,7 @@ namespace On
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_Start(global::TriggerEvent self);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Trigger(global::TriggerEvent self, PlayerCharacter player);
+        public delegate void orig_Trigger(global::TriggerEvent self, global::PlayerCharacter player);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::TriggerEvent self);
     }
@@ -139,14 +139,14 @@ namespace IL
 
         public static event ILContext.Manipulator Delay
         {
-            add { HookEndpointManager.Modify<On.TriggerEvent.hook_Delay>(On.TriggerEvent.Method("Delay", typeof(PlayerCharacter)), value); }
-            remove { HookEndpointManager.Unmodify<On.TriggerEvent.hook_Delay>(On.TriggerEvent.Method("Delay", typeof(PlayerCharacter)), value); }
+            add { HookEndpointManager.Modify<On.TriggerEvent.hook_Delay>(On.TriggerEvent.Method("Delay", typeof(global::PlayerCharacter)), value); }
+            remove { HookEndpointManager.Unmodify<On.TriggerEvent.hook_Delay>(On.TriggerEvent.Method("Delay", typeof(global::PlayerCharacter)), value); }
         }
 
         public static event ILContext.Manipulator Trigger
         {
-            add { HookEndpointManager.Modify<On.TriggerEvent.hook_Trigger>(On.TriggerEvent.Method("Trigger", typeof(PlayerCharacter)), value); }
-            remove { HookEndpointManager.Unmodify<On.TriggerEvent.hook_Trigger>(On.TriggerEvent.Method("Trigger", typeof(PlayerCharacter)), value); }
+            add { HookEndpointManager.Modify<On.TriggerEvent.hook_Trigger>(On.TriggerEvent.Method("Trigger", typeof(global::PlayerCharacter)), value); }
+            remove { HookEndpointManager.Unmodify<On.TriggerEvent.hook_Trigger>(On.TriggerEvent.Method("Trigger", typeof(global::PlayerCharacter)), value); }
         }
 
         public static event ILContext.Manipulator ctor

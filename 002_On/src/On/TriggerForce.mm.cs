@@ -44,8 +44,8 @@ namespace On
         {
             // Trigger is looked up with a PlayerCharacter parameter, not a Collider. Hooking
             // OnTriggerEnter instead intercepts every collider that enters.
-            add { HookEndpointManager.Add<hook_Trigger>(Method("Trigger", typeof(PlayerCharacter)), value); }
-            remove { HookEndpointManager.Remove<hook_Trigger>(Method("Trigger", typeof(PlayerCharacter)), value); }
+            add { HookEndpointManager.Add<hook_Trigger>(Method("Trigger", typeof(global::PlayerCharacter)), value); }
+            remove { HookEndpointManager.Remove<hook_Trigger>(Method("Trigger", typeof(global::PlayerCharacter)), value); }
         }
 
         /// <summary>
@@ -55,8 +55,8 @@ namespace On
         /// </summary>
         public static event hook_GetDirection GetDirection
         {
-            add { HookEndpointManager.Add<hook_GetDirection>(Method("GetDirection", typeof(PlayerCharacter)), value); }
-            remove { HookEndpointManager.Remove<hook_GetDirection>(Method("GetDirection", typeof(PlayerCharacter)), value); }
+            add { HookEndpointManager.Add<hook_GetDirection>(Method("GetDirection", typeof(global::PlayerCharacter)), value); }
+            remove { HookEndpointManager.Remove<hook_GetDirection>(Method("GetDirection", typeof(global::PlayerCharacter)), value); }
         }
 
         public static event hook_ctor ctor
@@ -66,19 +66,19 @@ namespace On
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Vector3 hook_GetDirection(orig_GetDirection orig, global::TriggerForce self, PlayerCharacter player);
+        public delegate Vector3 hook_GetDirection(orig_GetDirection orig, global::TriggerForce self, global::PlayerCharacter player);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_OnTriggerEnter(orig_OnTriggerEnter orig, global::TriggerForce self, Collider other);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Trigger(orig_Trigger orig, global::TriggerForce self, PlayerCharacter player);
+        public delegate void hook_Trigger(orig_Trigger orig, global::TriggerForce self, global::PlayerCharacter player);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_ctor(orig_ctor orig, global::TriggerForce self);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Vector3 orig_GetDirection(global::TriggerForce self, PlayerCharacter player);
+        public delegate Vector3 orig_GetDirection(global::TriggerForce self, global::PlayerCharacter player);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_OnTriggerEnter(global::TriggerForce self, Collider other);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Trigger(global::TriggerForce self, PlayerCharacter player);
+        public delegate void orig_Trigger(global::TriggerForce self, global::PlayerCharacter player);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::TriggerForce self);
     }
@@ -100,14 +100,14 @@ namespace IL
 
         public static event ILContext.Manipulator Trigger
         {
-            add { HookEndpointManager.Modify<On.TriggerForce.hook_Trigger>(On.TriggerForce.Method("Trigger", typeof(PlayerCharacter)), value); }
-            remove { HookEndpointManager.Unmodify<On.TriggerForce.hook_Trigger>(On.TriggerForce.Method("Trigger", typeof(PlayerCharacter)), value); }
+            add { HookEndpointManager.Modify<On.TriggerForce.hook_Trigger>(On.TriggerForce.Method("Trigger", typeof(global::PlayerCharacter)), value); }
+            remove { HookEndpointManager.Unmodify<On.TriggerForce.hook_Trigger>(On.TriggerForce.Method("Trigger", typeof(global::PlayerCharacter)), value); }
         }
 
         public static event ILContext.Manipulator GetDirection
         {
-            add { HookEndpointManager.Modify<On.TriggerForce.hook_GetDirection>(On.TriggerForce.Method("GetDirection", typeof(PlayerCharacter)), value); }
-            remove { HookEndpointManager.Unmodify<On.TriggerForce.hook_GetDirection>(On.TriggerForce.Method("GetDirection", typeof(PlayerCharacter)), value); }
+            add { HookEndpointManager.Modify<On.TriggerForce.hook_GetDirection>(On.TriggerForce.Method("GetDirection", typeof(global::PlayerCharacter)), value); }
+            remove { HookEndpointManager.Unmodify<On.TriggerForce.hook_GetDirection>(On.TriggerForce.Method("GetDirection", typeof(global::PlayerCharacter)), value); }
         }
 
         public static event ILContext.Manipulator ctor

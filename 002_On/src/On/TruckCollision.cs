@@ -18,10 +18,10 @@ namespace On;
 public static class TruckCollision
 {
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void orig_DoCollision(global::TruckCollision self, Transform hitTransform, Collider hitCollider, Vector3 hitNormal, Vector3 hitPoint, PlayerCharacter player);
+	public delegate void orig_DoCollision(global::TruckCollision self, Transform hitTransform, Collider hitCollider, Vector3 hitNormal, Vector3 hitPoint, global::PlayerCharacter player);
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void hook_DoCollision(orig_DoCollision orig, global::TruckCollision self, Transform hitTransform, Collider hitCollider, Vector3 hitNormal, Vector3 hitPoint, PlayerCharacter player);
+	public delegate void hook_DoCollision(orig_DoCollision orig, global::TruckCollision self, Transform hitTransform, Collider hitCollider, Vector3 hitNormal, Vector3 hitPoint, global::PlayerCharacter player);
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	public delegate void orig_ctor(global::TruckCollision self);
@@ -41,7 +41,7 @@ public static class TruckCollision
 				typeof(Collider),
 				typeof(Vector3),
 				typeof(Vector3),
-				typeof(PlayerCharacter)
+				typeof(global::PlayerCharacter)
 			}, null), value);
 		}
 		remove
@@ -52,7 +52,7 @@ public static class TruckCollision
 				typeof(Collider),
 				typeof(Vector3),
 				typeof(Vector3),
-				typeof(PlayerCharacter)
+				typeof(global::PlayerCharacter)
 			}, null), value);
 		}
 	}

@@ -28,8 +28,8 @@ namespace IL.Landfall.Haste
 			{
 				HookEndpointManager.Modify<On.Landfall.Haste.AngryTag.hook_Execute>(typeof(global::Landfall.Haste.AngryTag).GetMethod("Execute", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, Type.DefaultBinder, new Type[]
 				{
-					typeof(InteractionPlayer),
-					typeof(InteractionCharacter)
+					typeof(global::Landfall.Haste.InteractionPlayer),
+					typeof(global::Landfall.Haste.InteractionCharacter)
 				}, null), value);
 			}
 			remove
@@ -37,8 +37,8 @@ namespace IL.Landfall.Haste
 				// Unmodify needs the same manipulator instance that was passed to Modify.
 				HookEndpointManager.Unmodify<On.Landfall.Haste.AngryTag.hook_Execute>(typeof(global::Landfall.Haste.AngryTag).GetMethod("Execute", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, Type.DefaultBinder, new Type[]
 				{
-					typeof(InteractionPlayer),
-					typeof(InteractionCharacter)
+					typeof(global::Landfall.Haste.InteractionPlayer),
+					typeof(global::Landfall.Haste.InteractionCharacter)
 				}, null), value);
 			}
 		}

@@ -26,8 +26,8 @@ namespace IL.Landfall.Haste
 			{
 				HookEndpointManager.Modify<On.Landfall.Haste.ArriveTag.hook_Execute>(typeof(global::Landfall.Haste.ArriveTag).GetMethod("Execute", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, Type.DefaultBinder, new Type[]
 				{
-					typeof(InteractionPlayer),
-					typeof(InteractionCharacter)
+					typeof(global::Landfall.Haste.InteractionPlayer),
+					typeof(global::Landfall.Haste.InteractionCharacter)
 				}, null), value);
 			}
 			remove
@@ -35,8 +35,8 @@ namespace IL.Landfall.Haste
 				// The same delegate instance given to add is required to undo the edit.
 				HookEndpointManager.Unmodify<On.Landfall.Haste.ArriveTag.hook_Execute>(typeof(global::Landfall.Haste.ArriveTag).GetMethod("Execute", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, Type.DefaultBinder, new Type[]
 				{
-					typeof(InteractionPlayer),
-					typeof(InteractionCharacter)
+					typeof(global::Landfall.Haste.InteractionPlayer),
+					typeof(global::Landfall.Haste.InteractionCharacter)
 				}, null), value);
 			}
 		}

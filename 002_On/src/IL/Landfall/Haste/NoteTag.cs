@@ -20,8 +20,8 @@ namespace IL.Landfall.Haste
                 // with each other.
                 HookEndpointManager.Modify<On.Landfall.Haste.NoteTag.hook_Execute>(typeof(global::Landfall.Haste.NoteTag).GetMethod("Execute", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[]
                 {
-                    typeof(InteractionPlayer),
-                    typeof(InteractionCharacter)
+                    typeof(global::Landfall.Haste.InteractionPlayer),
+                    typeof(global::Landfall.Haste.InteractionCharacter)
                 }, null), value);
             }
             remove
@@ -30,8 +30,8 @@ namespace IL.Landfall.Haste
                 // lambda with identical code does not match.
                 HookEndpointManager.Unmodify<On.Landfall.Haste.NoteTag.hook_Execute>(typeof(global::Landfall.Haste.NoteTag).GetMethod("Execute", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[]
                 {
-                    typeof(InteractionPlayer),
-                    typeof(InteractionCharacter)
+                    typeof(global::Landfall.Haste.InteractionPlayer),
+                    typeof(global::Landfall.Haste.InteractionCharacter)
                 }, null), value);
             }
         }

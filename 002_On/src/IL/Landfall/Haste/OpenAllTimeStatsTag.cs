@@ -19,8 +19,8 @@ namespace IL.Landfall.Haste
                 // so both must refer to the same target.
                 HookEndpointManager.Modify<On.Landfall.Haste.OpenAllTimeStatsTag.hook_Execute>(typeof(global::Landfall.Haste.OpenAllTimeStatsTag).GetMethod("Execute", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[]
                 {
-                    typeof(InteractionPlayer),
-                    typeof(InteractionCharacter)
+                    typeof(global::Landfall.Haste.InteractionPlayer),
+                    typeof(global::Landfall.Haste.InteractionCharacter)
                 }, null), value);
             }
             remove
@@ -29,8 +29,8 @@ namespace IL.Landfall.Haste
                 // was added.
                 HookEndpointManager.Unmodify<On.Landfall.Haste.OpenAllTimeStatsTag.hook_Execute>(typeof(global::Landfall.Haste.OpenAllTimeStatsTag).GetMethod("Execute", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[]
                 {
-                    typeof(InteractionPlayer),
-                    typeof(InteractionCharacter)
+                    typeof(global::Landfall.Haste.InteractionPlayer),
+                    typeof(global::Landfall.Haste.InteractionCharacter)
                 }, null), value);
             }
         }

@@ -24,14 +24,14 @@ namespace IL.Landfall.Haste
 				// Edits apply to the Show overload taking a single InteractionCharacter.
 				HookEndpointManager.Modify<On.Landfall.Haste.SpeakerUI.hook_Show>(typeof(global::Landfall.Haste.SpeakerUI).GetMethod("Show", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, Type.DefaultBinder, new Type[]
 				{
-					typeof(InteractionCharacter)
+					typeof(global::Landfall.Haste.InteractionCharacter)
 				}, null), value);
 			}
 			remove
 			{
 				HookEndpointManager.Unmodify<On.Landfall.Haste.SpeakerUI.hook_Show>(typeof(global::Landfall.Haste.SpeakerUI).GetMethod("Show", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, Type.DefaultBinder, new Type[]
 				{
-					typeof(InteractionCharacter)
+					typeof(global::Landfall.Haste.InteractionCharacter)
 				}, null), value);
 			}
 		}

@@ -34,8 +34,8 @@ namespace On.Landfall.Haste
 				// only, so an overload with other parameters is never hooked.
 				HookEndpointManager.Add<AngryTag.hook_Execute>(typeof(global::Landfall.Haste.AngryTag).GetMethod("Execute", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, Type.DefaultBinder, new Type[]
 				{
-					typeof(InteractionPlayer),
-					typeof(InteractionCharacter)
+					typeof(global::Landfall.Haste.InteractionPlayer),
+					typeof(global::Landfall.Haste.InteractionCharacter)
 				}, null), value);
 			}
 			remove
@@ -44,8 +44,8 @@ namespace On.Landfall.Haste
 				// the same body does not match and leaves the first hook in place.
 				HookEndpointManager.Remove<AngryTag.hook_Execute>(typeof(global::Landfall.Haste.AngryTag).GetMethod("Execute", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, Type.DefaultBinder, new Type[]
 				{
-					typeof(InteractionPlayer),
-					typeof(InteractionCharacter)
+					typeof(global::Landfall.Haste.InteractionPlayer),
+					typeof(global::Landfall.Haste.InteractionCharacter)
 				}, null), value);
 			}
 		}
@@ -119,10 +119,10 @@ namespace On.Landfall.Haste
 		public delegate void hook_EndModifyText(AngryTag.orig_EndModifyText orig, global::Landfall.Haste.AngryTag self, global::Landfall.Haste.PrintableLine line);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_Execute(global::Landfall.Haste.AngryTag self, InteractionPlayer interaction, InteractionCharacter character);
+		public delegate void orig_Execute(global::Landfall.Haste.AngryTag self, global::Landfall.Haste.InteractionPlayer interaction, global::Landfall.Haste.InteractionCharacter character);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_Execute(AngryTag.orig_Execute orig, global::Landfall.Haste.AngryTag self, InteractionPlayer interaction, InteractionCharacter character);
+		public delegate void hook_Execute(AngryTag.orig_Execute orig, global::Landfall.Haste.AngryTag self, global::Landfall.Haste.InteractionPlayer interaction, global::Landfall.Haste.InteractionCharacter character);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void orig_StartModifyText(global::Landfall.Haste.AngryTag self, global::Landfall.Haste.PrintableLine line);

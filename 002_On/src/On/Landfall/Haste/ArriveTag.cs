@@ -32,8 +32,8 @@ namespace On.Landfall.Haste
 				// exactly the (InteractionPlayer, InteractionCharacter) overload.
 				HookEndpointManager.Add<ArriveTag.hook_Execute>(typeof(global::Landfall.Haste.ArriveTag).GetMethod("Execute", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, Type.DefaultBinder, new Type[]
 				{
-					typeof(InteractionPlayer),
-					typeof(InteractionCharacter)
+					typeof(global::Landfall.Haste.InteractionPlayer),
+					typeof(global::Landfall.Haste.InteractionCharacter)
 				}, null), value);
 			}
 			remove
@@ -42,8 +42,8 @@ namespace On.Landfall.Haste
 				// nothing is detached.
 				HookEndpointManager.Remove<ArriveTag.hook_Execute>(typeof(global::Landfall.Haste.ArriveTag).GetMethod("Execute", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, Type.DefaultBinder, new Type[]
 				{
-					typeof(InteractionPlayer),
-					typeof(InteractionCharacter)
+					typeof(global::Landfall.Haste.InteractionPlayer),
+					typeof(global::Landfall.Haste.InteractionCharacter)
 				}, null), value);
 			}
 		}
@@ -113,10 +113,10 @@ namespace On.Landfall.Haste
 		public delegate void hook_EndModifyText(ArriveTag.orig_EndModifyText orig, global::Landfall.Haste.ArriveTag self, global::Landfall.Haste.PrintableLine line);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_Execute(global::Landfall.Haste.ArriveTag self, InteractionPlayer interaction, InteractionCharacter character);
+		public delegate void orig_Execute(global::Landfall.Haste.ArriveTag self, global::Landfall.Haste.InteractionPlayer interaction, global::Landfall.Haste.InteractionCharacter character);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_Execute(ArriveTag.orig_Execute orig, global::Landfall.Haste.ArriveTag self, InteractionPlayer interaction, InteractionCharacter character);
+		public delegate void hook_Execute(ArriveTag.orig_Execute orig, global::Landfall.Haste.ArriveTag self, global::Landfall.Haste.InteractionPlayer interaction, global::Landfall.Haste.InteractionCharacter character);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void orig_StartModifyText(global::Landfall.Haste.ArriveTag self, global::Landfall.Haste.PrintableLine line);

@@ -10,7 +10,7 @@ namespace On.Landfall.Haste;
 public static partial class HasteTransitioner
 {
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate Enc_StartChallenge hook_GetStartChallenge(orig_GetStartChallenge orig);
+    public delegate global::Enc_StartChallenge hook_GetStartChallenge(orig_GetStartChallenge orig);
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate Enc_StartChallenge orig_GetStartChallenge();
+    public delegate global::Enc_StartChallenge orig_GetStartChallenge();
 }

@@ -37,7 +37,7 @@ public static partial class HasteTransitioner
 	public delegate bool orig_IsPostGameScreenLike(global::Landfall.Haste.NGOPlayer.PlayerNodeStatus status);
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate global::Landfall.Haste.NGOPlayer.PlayerNodeStatus orig_InitialStateForNode(LevelSelectionNode.NodeType nodeType);
+	public delegate global::Landfall.Haste.NGOPlayer.PlayerNodeStatus orig_InitialStateForNode(global::LevelSelectionNode.NodeType nodeType);
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	public delegate void orig_Update();
@@ -52,7 +52,7 @@ public static partial class HasteTransitioner
 	/// A hook may return the option orig produces or substitute a different Enc_StartChallenge.
 	/// </summary>
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate Enc_StartChallenge orig_StartChallengeOption();
+	public delegate global::Enc_StartChallenge orig_StartChallengeOption();
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	public delegate void orig_StartChallengeFromEncounter();
@@ -76,7 +76,7 @@ public static partial class HasteTransitioner
 	public delegate bool hook_IsPostGameScreenLike(orig_IsPostGameScreenLike orig, global::Landfall.Haste.NGOPlayer.PlayerNodeStatus status);
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate global::Landfall.Haste.NGOPlayer.PlayerNodeStatus hook_InitialStateForNode(orig_InitialStateForNode orig, LevelSelectionNode.NodeType nodeType);
+	public delegate global::Landfall.Haste.NGOPlayer.PlayerNodeStatus hook_InitialStateForNode(orig_InitialStateForNode orig, global::LevelSelectionNode.NodeType nodeType);
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	public delegate void hook_Update(orig_Update orig);
@@ -92,7 +92,7 @@ public static partial class HasteTransitioner
 	public delegate void hook_GoToTargetSceneState(orig_GoToTargetSceneState orig, global::Landfall.Haste.NGOPlayer.SceneState currentState, global::Landfall.Haste.NGOPlayer.SceneState targetState);
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate Enc_StartChallenge hook_StartChallengeOption(orig_StartChallengeOption orig);
+	public delegate global::Enc_StartChallenge hook_StartChallengeOption(orig_StartChallengeOption orig);
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	public delegate void hook_StartChallengeFromEncounter(orig_StartChallengeFromEncounter orig);
@@ -185,11 +185,11 @@ public static partial class HasteTransitioner
 	{
 		add
 		{
-			HookEndpointManager.Add<hook_InitialStateForNode>(typeof(global::Landfall.Haste.HasteTransitioner).GetMethod("InitialStateForNode", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[1] { typeof(LevelSelectionNode.NodeType) }, null), (System.Delegate)(object)value);
+			HookEndpointManager.Add<hook_InitialStateForNode>(typeof(global::Landfall.Haste.HasteTransitioner).GetMethod("InitialStateForNode", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[1] { typeof(global::LevelSelectionNode.NodeType) }, null), (System.Delegate)(object)value);
 		}
 		remove
 		{
-			HookEndpointManager.Remove<hook_InitialStateForNode>(typeof(global::Landfall.Haste.HasteTransitioner).GetMethod("InitialStateForNode", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[1] { typeof(LevelSelectionNode.NodeType) }, null), (System.Delegate)(object)value);
+			HookEndpointManager.Remove<hook_InitialStateForNode>(typeof(global::Landfall.Haste.HasteTransitioner).GetMethod("InitialStateForNode", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[1] { typeof(global::LevelSelectionNode.NodeType) }, null), (System.Delegate)(object)value);
 		}
 	}
 

@@ -20,8 +20,8 @@ namespace On.Landfall.Haste
                 // placed.
                 HookEndpointManager.Add<hook_Execute>(typeof(global::Landfall.Haste.NoteTag).GetMethod("Execute", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[]
                 {
-                    typeof(InteractionPlayer),
-                    typeof(InteractionCharacter)
+                    typeof(global::Landfall.Haste.InteractionPlayer),
+                    typeof(global::Landfall.Haste.InteractionCharacter)
                 }, null), value);
             }
             // Removal repeats the same lookup and must pass the same delegate instance that was
@@ -30,8 +30,8 @@ namespace On.Landfall.Haste
             {
                 HookEndpointManager.Remove<hook_Execute>(typeof(global::Landfall.Haste.NoteTag).GetMethod("Execute", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[]
                 {
-                    typeof(InteractionPlayer),
-                    typeof(InteractionCharacter)
+                    typeof(global::Landfall.Haste.InteractionPlayer),
+                    typeof(global::Landfall.Haste.InteractionCharacter)
                 }, null), value);
             }
         }
@@ -99,14 +99,14 @@ namespace On.Landfall.Haste
         /// calls it to run the game's own code.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Execute(global::Landfall.Haste.NoteTag self, InteractionPlayer interaction, InteractionCharacter character);
+        public delegate void orig_Execute(global::Landfall.Haste.NoteTag self, global::Landfall.Haste.InteractionPlayer interaction, global::Landfall.Haste.InteractionCharacter character);
 
         /// <summary>
         /// A handler receives orig ahead of the method's own arguments and decides whether, when
         /// and how often the original runs.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Execute(orig_Execute orig, global::Landfall.Haste.NoteTag self, InteractionPlayer interaction, InteractionCharacter character);
+        public delegate void hook_Execute(orig_Execute orig, global::Landfall.Haste.NoteTag self, global::Landfall.Haste.InteractionPlayer interaction, global::Landfall.Haste.InteractionCharacter character);
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_StartModifyText(global::Landfall.Haste.NoteTag self, global::Landfall.Haste.PrintableLine line);

@@ -19,8 +19,8 @@ namespace On.Landfall.Haste
                 // would resolve to it.
                 HookEndpointManager.Add<hook_Execute>(typeof(global::Landfall.Haste.OpenAllTimeStatsTag).GetMethod("Execute", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[]
                 {
-                    typeof(InteractionPlayer),
-                    typeof(InteractionCharacter)
+                    typeof(global::Landfall.Haste.InteractionPlayer),
+                    typeof(global::Landfall.Haste.InteractionCharacter)
                 }, null), value);
             }
             // Detaching depends on passing the same delegate instance that was attached; otherwise
@@ -29,8 +29,8 @@ namespace On.Landfall.Haste
             {
                 HookEndpointManager.Remove<hook_Execute>(typeof(global::Landfall.Haste.OpenAllTimeStatsTag).GetMethod("Execute", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[]
                 {
-                    typeof(InteractionPlayer),
-                    typeof(InteractionCharacter)
+                    typeof(global::Landfall.Haste.InteractionPlayer),
+                    typeof(global::Landfall.Haste.InteractionCharacter)
                 }, null), value);
             }
         }
@@ -93,14 +93,14 @@ namespace On.Landfall.Haste
         /// usable in handler signatures.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Execute(global::Landfall.Haste.OpenAllTimeStatsTag self, InteractionPlayer interaction, InteractionCharacter character);
+        public delegate void orig_Execute(global::Landfall.Haste.OpenAllTimeStatsTag self, global::Landfall.Haste.InteractionPlayer interaction, global::Landfall.Haste.InteractionCharacter character);
 
         /// <summary>
         /// self is the OpenAllTimeStatsTag instance being executed; interaction and character are
         /// passed through unchanged unless the handler substitutes other values when calling orig.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Execute(orig_Execute orig, global::Landfall.Haste.OpenAllTimeStatsTag self, InteractionPlayer interaction, InteractionCharacter character);
+        public delegate void hook_Execute(orig_Execute orig, global::Landfall.Haste.OpenAllTimeStatsTag self, global::Landfall.Haste.InteractionPlayer interaction, global::Landfall.Haste.InteractionCharacter character);
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_StartModifyText(global::Landfall.Haste.OpenAllTimeStatsTag self, global::Landfall.Haste.PrintableLine line);

@@ -27,7 +27,7 @@ namespace On.Landfall.Haste {
             // The exact parameter list picks the one overload taking (InteractionPlayer,
             // InteractionCharacter). If none matches, GetMethod returns null and that null is
             // passed straight to the endpoint manager.
-            get { return typeof(Target).GetMethod("Execute", AnyInstance, null, new Type[] { typeof(InteractionPlayer), typeof(InteractionCharacter) }, null); }
+            get { return typeof(Target).GetMethod("Execute", AnyInstance, null, new Type[] { typeof(global::Landfall.Haste.InteractionPlayer), typeof(global::Landfall.Haste.InteractionCharacter) }, null); }
         }
 
         internal static MethodBase StartModifyTextMethod {
@@ -73,7 +73,7 @@ namespace On.Landfall.Haste {
         public delegate void hook_EndModifyText(orig_EndModifyText orig, Target self, global::Landfall.Haste.PrintableLine line);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Execute(orig_Execute orig, Target self, InteractionPlayer interaction, InteractionCharacter character);
+        public delegate void hook_Execute(orig_Execute orig, Target self, global::Landfall.Haste.InteractionPlayer interaction, global::Landfall.Haste.InteractionCharacter character);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_StartModifyText(orig_StartModifyText orig, Target self, global::Landfall.Haste.PrintableLine line);
@@ -89,7 +89,7 @@ namespace On.Landfall.Haste {
         public delegate void orig_EndModifyText(Target self, global::Landfall.Haste.PrintableLine line);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Execute(Target self, InteractionPlayer interaction, InteractionCharacter character);
+        public delegate void orig_Execute(Target self, global::Landfall.Haste.InteractionPlayer interaction, global::Landfall.Haste.InteractionCharacter character);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_StartModifyText(Target self, global::Landfall.Haste.PrintableLine line);

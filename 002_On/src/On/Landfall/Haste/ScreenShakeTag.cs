@@ -19,7 +19,7 @@ namespace On.Landfall.Haste {
         internal static MethodBase ExecuteMethod {
             // The signature is exact. An Execute overload with any other parameter types is never
             // selected, and no match gives null.
-            get { return typeof(Target).GetMethod("Execute", AnyInstance, null, new Type[] { typeof(InteractionPlayer), typeof(InteractionCharacter) }, null); }
+            get { return typeof(Target).GetMethod("Execute", AnyInstance, null, new Type[] { typeof(global::Landfall.Haste.InteractionPlayer), typeof(global::Landfall.Haste.InteractionCharacter) }, null); }
         }
 
         internal static MethodBase StartModifyTextMethod {

@@ -30,14 +30,14 @@ namespace On.Landfall.Haste
 				// Only the Show overload taking a single InteractionCharacter is matched.
 				HookEndpointManager.Add<SpeakerUI.hook_Show>(typeof(global::Landfall.Haste.SpeakerUI).GetMethod("Show", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, Type.DefaultBinder, new Type[]
 				{
-					typeof(InteractionCharacter)
+					typeof(global::Landfall.Haste.InteractionCharacter)
 				}, null), value);
 			}
 			remove
 			{
 				HookEndpointManager.Remove<SpeakerUI.hook_Show>(typeof(global::Landfall.Haste.SpeakerUI).GetMethod("Show", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, Type.DefaultBinder, new Type[]
 				{
-					typeof(InteractionCharacter)
+					typeof(global::Landfall.Haste.InteractionCharacter)
 				}, null), value);
 			}
 		}
@@ -74,10 +74,10 @@ namespace On.Landfall.Haste
 		/// take orig as their leading argument.
 		/// </summary>
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_Show(global::Landfall.Haste.SpeakerUI self, InteractionCharacter character);
+		public delegate void orig_Show(global::Landfall.Haste.SpeakerUI self, global::Landfall.Haste.InteractionCharacter character);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_Show(SpeakerUI.orig_Show orig, global::Landfall.Haste.SpeakerUI self, InteractionCharacter character);
+		public delegate void hook_Show(SpeakerUI.orig_Show orig, global::Landfall.Haste.SpeakerUI self, global::Landfall.Haste.InteractionCharacter character);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void orig_Hide(global::Landfall.Haste.SpeakerUI self);

@@ -20,7 +20,7 @@ namespace On.Landfall.Haste
 		public delegate void orig_Start(global::Landfall.Haste.UI_LevelSelectTooltip self);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_ShowTooltip(global::Landfall.Haste.UI_LevelSelectTooltip self, LevelSelectionNode.Data node);
+		public delegate void orig_ShowTooltip(global::Landfall.Haste.UI_LevelSelectTooltip self, global::LevelSelectionNode.Data node);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void orig_HideTooltip(global::Landfall.Haste.UI_LevelSelectTooltip self);
@@ -29,10 +29,10 @@ namespace On.Landfall.Haste
 		public delegate void orig_ClearTooltip(global::Landfall.Haste.UI_LevelSelectTooltip self);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate string orig_GetNodeNameFromType(global::Landfall.Haste.UI_LevelSelectTooltip self, LevelSelectionNode.NodeType type);
+		public delegate string orig_GetNodeNameFromType(global::Landfall.Haste.UI_LevelSelectTooltip self, global::LevelSelectionNode.NodeType type);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate string orig_GetNodeDescriptionFromType(global::Landfall.Haste.UI_LevelSelectTooltip self, LevelSelectionNode.NodeType type);
+		public delegate string orig_GetNodeDescriptionFromType(global::Landfall.Haste.UI_LevelSelectTooltip self, global::LevelSelectionNode.NodeType type);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void orig_ctor(global::Landfall.Haste.UI_LevelSelectTooltip self);
@@ -45,7 +45,7 @@ namespace On.Landfall.Haste
 		public delegate void hook_Start(orig_Start orig, global::Landfall.Haste.UI_LevelSelectTooltip self);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_ShowTooltip(orig_ShowTooltip orig, global::Landfall.Haste.UI_LevelSelectTooltip self, LevelSelectionNode.Data node);
+		public delegate void hook_ShowTooltip(orig_ShowTooltip orig, global::Landfall.Haste.UI_LevelSelectTooltip self, global::LevelSelectionNode.Data node);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void hook_HideTooltip(orig_HideTooltip orig, global::Landfall.Haste.UI_LevelSelectTooltip self);
@@ -58,10 +58,10 @@ namespace On.Landfall.Haste
 		/// to change should return the result of orig.
 		/// </summary>
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate string hook_GetNodeNameFromType(orig_GetNodeNameFromType orig, global::Landfall.Haste.UI_LevelSelectTooltip self, LevelSelectionNode.NodeType type);
+		public delegate string hook_GetNodeNameFromType(orig_GetNodeNameFromType orig, global::Landfall.Haste.UI_LevelSelectTooltip self, global::LevelSelectionNode.NodeType type);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate string hook_GetNodeDescriptionFromType(orig_GetNodeDescriptionFromType orig, global::Landfall.Haste.UI_LevelSelectTooltip self, LevelSelectionNode.NodeType type);
+		public delegate string hook_GetNodeDescriptionFromType(orig_GetNodeDescriptionFromType orig, global::Landfall.Haste.UI_LevelSelectTooltip self, global::LevelSelectionNode.NodeType type);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void hook_ctor(orig_ctor orig, global::Landfall.Haste.UI_LevelSelectTooltip self);
@@ -90,13 +90,13 @@ namespace On.Landfall.Haste
 				// the parameter type, the lookup returns null.
 				HookEndpointManager.Add<On.Landfall.Haste.UI_LevelSelectTooltip.hook_ShowTooltip>(typeof(global::Landfall.Haste.UI_LevelSelectTooltip).GetMethod("ShowTooltip", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 				{
-					typeof(LevelSelectionNode.Data)
+					typeof(global::LevelSelectionNode.Data)
 				}, null), value);
 			}
 			remove {
 				HookEndpointManager.Remove<On.Landfall.Haste.UI_LevelSelectTooltip.hook_ShowTooltip>(typeof(global::Landfall.Haste.UI_LevelSelectTooltip).GetMethod("ShowTooltip", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 				{
-					typeof(LevelSelectionNode.Data)
+					typeof(global::LevelSelectionNode.Data)
 				}, null), value);
 			}
 		}
@@ -126,13 +126,13 @@ namespace On.Landfall.Haste
 				// targets the wrong method or none.
 				HookEndpointManager.Add<On.Landfall.Haste.UI_LevelSelectTooltip.hook_GetNodeNameFromType>(typeof(global::Landfall.Haste.UI_LevelSelectTooltip).GetMethod("GetNodeNameFromType", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 				{
-					typeof(LevelSelectionNode.NodeType)
+					typeof(global::LevelSelectionNode.NodeType)
 				}, null), value);
 			}
 			remove {
 				HookEndpointManager.Remove<On.Landfall.Haste.UI_LevelSelectTooltip.hook_GetNodeNameFromType>(typeof(global::Landfall.Haste.UI_LevelSelectTooltip).GetMethod("GetNodeNameFromType", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 				{
-					typeof(LevelSelectionNode.NodeType)
+					typeof(global::LevelSelectionNode.NodeType)
 				}, null), value);
 			}
 		}
@@ -141,13 +141,13 @@ namespace On.Landfall.Haste
 			add {
 				HookEndpointManager.Add<On.Landfall.Haste.UI_LevelSelectTooltip.hook_GetNodeDescriptionFromType>(typeof(global::Landfall.Haste.UI_LevelSelectTooltip).GetMethod("GetNodeDescriptionFromType", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 				{
-					typeof(LevelSelectionNode.NodeType)
+					typeof(global::LevelSelectionNode.NodeType)
 				}, null), value);
 			}
 			remove {
 				HookEndpointManager.Remove<On.Landfall.Haste.UI_LevelSelectTooltip.hook_GetNodeDescriptionFromType>(typeof(global::Landfall.Haste.UI_LevelSelectTooltip).GetMethod("GetNodeDescriptionFromType", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 				{
-					typeof(LevelSelectionNode.NodeType)
+					typeof(global::LevelSelectionNode.NodeType)
 				}, null), value);
 			}
 		}
