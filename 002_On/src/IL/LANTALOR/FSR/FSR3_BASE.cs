@@ -7,7 +7,6 @@ using System.Runtime.CompilerServices;
 using MonoMod.RuntimeDetour;
 using MonoMod.RuntimeDetour.HookGen;
 using UnityEngine;
-using Haste;
 using Landfall.Modding;
 #pragma warning restore CS0108 // hides members
 

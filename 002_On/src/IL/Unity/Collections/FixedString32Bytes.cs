@@ -6,7 +6,7 @@ using System.Text;
 using System.Runtime.CompilerServices;
 using Unity.Collections;
 using Unity.Collections.LowLevel.Unsafe;
-using Unity.Collections.Unicode;
+using static Unity.Collections.Unicode;
 
 namespace IL.Unity.Collections
 {

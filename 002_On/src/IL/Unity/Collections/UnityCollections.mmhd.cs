@@ -2,7 +2,7 @@ using System;
 using System.Text;
 using UnityEngine;
 using Unity.Collections.LowLevel.Unsafe;
-using Unity.Collections.Unicode;
+using static Unity.Collections.Unicode;
 using System.Diagnostics.CodeAnalysis;
 using Unity.Collections;
 using System.Reflection;

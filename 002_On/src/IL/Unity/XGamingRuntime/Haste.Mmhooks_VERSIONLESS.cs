@@ -4,7 +4,6 @@ using MonoMod.Cil;
 using MonoMod.RuntimeDetour.HookGen;
 using Xgr = Unity.XGamingRuntime;
 using GameSdk = Unity.XGamingRuntime.SDK;
-using OnSdk = On.Unity.XGamingRuntime.SDK;
 
 namespace IL.Unity.XGamingRuntime
 {

@@ -4,7 +4,6 @@ using MonoMod.Cil;
 using MonoMod.RuntimeDetour.HookGen;
 using Xgr = Unity.XGamingRuntime;
 using XblTarget = Unity.XGamingRuntime.SDK.XBL;
-using OnXbl = On.Unity.XGamingRuntime.SDK.XBL;
 
 namespace IL.Unity.XGamingRuntime
 {

@@ -3,7 +3,6 @@ using System.Reflection;
 using MonoMod.Cil;
 using MonoMod.RuntimeDetour.HookGen;
 using XGR = Unity.XGamingRuntime;
-using OnSdk = On.Unity.XGamingRuntime.SDK;
 
 namespace IL.Unity.XGamingRuntime
 {

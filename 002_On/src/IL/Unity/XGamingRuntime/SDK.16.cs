@@ -3,7 +3,6 @@ using System.Reflection;
 using MonoMod.Cil;
 using MonoMod.RuntimeDetour.HookGen;
 using MonoMod.Utils;
-using static On.Unity.XGamingRuntime.SDK.XBL;
 
 namespace IL.Unity.XGamingRuntime
 {

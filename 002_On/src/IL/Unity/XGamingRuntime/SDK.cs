@@ -2,7 +2,6 @@ using MonoMod.Cil;
 using MonoMod.RuntimeDetour;
 using MonoMod.RuntimeDetour.HookGen;
 using System.Reflection;
-using static On.Unity.XGamingRuntime.SDK;
 
 // ReSharper disable CheckNamespace
 

@@ -5,7 +5,6 @@ using MonoMod.Utils;
 using System;
 using System.Reflection;
 using Unity.XGamingRuntime;
-using static On.Unity.XGamingRuntime.SDK.XBL;
 
 namespace IL.Unity.XGamingRuntime
 {

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using MonoMod.Cil;
 using MonoMod.RuntimeDetour.HookGen;
-using InstructionList = System.Collections.Generic.List<MonoMod.Cil.Instruction>;
 
 namespace IL.UnityEngine.Animations
 {

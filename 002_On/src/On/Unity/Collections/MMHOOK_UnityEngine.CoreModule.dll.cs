@@ -7,7 +7,7 @@ namespace On.Unity.Collections {
     using global::System.Runtime.CompilerServices;
     using global::Unity.Collections;
     using global::Unity.Collections.LowLevel.Unsafe;
-    using global::Unity.Collections.Unicode;
+    using static global::Unity.Collections.Unicode;
     using global::Unity.Mathematics;
     using global::MonoMod.RuntimeDetour.HookGen;
     

@@ -1,5 +1,4 @@
 using System;
-using Microsoft.Xbox;
 using MonoMod;
 using MonoMod.Cil;
 using System.Collections.Generic;

@@ -6,7 +6,6 @@ using System.Collections.Generic;
 using System.Reflection;
 using System.Runtime.Serialization;
 using UnityEngine.AddressableAssets;
-using UnityEngine.AddressableAssets.Utility;
 
 namespace On.UnityEngine.AddressableAssets {
     /// <summary>

@@ -6,7 +6,6 @@ using UnityEngine.ResourceManagement.AsyncOperations;
 using UnityEngine.Scripting;
 using UnityEngine.UIElements;
 using UnityEngine.ResourceManagement.Util;
-using UnityEngine.Localization.Operations;
 using UnityEngine.Localization.Metadata;
 using System.ComponentModel;
 using MonoMod.Utils;

@@ -4,7 +4,6 @@ using System.Diagnostics.CodeAnalysis;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using UnityEngine;
-using UnityEngine.Bindings;
 using UnityEngine.Internal;
 using UnityEngine.Rendering;
 using UnityEngine.Scripting;

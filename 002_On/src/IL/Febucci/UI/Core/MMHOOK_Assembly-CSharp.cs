@@ -6,8 +6,6 @@ namespace IL.Febucci.UI.Core
     using global::Febucci.UI.Core;
     using global::Febucci.UI.Core.Parsing;
     using global::Febucci.UI.Effects;
-    using global::Febucci.UI.Events;
-    using global::Febucci.UI.Pro;
     using global::System.Collections;
     using global::System.Collections.Generic;
     using global::System.Text.RegularExpressions;

@@ -16,7 +16,6 @@ namespace IL.Unity.Burst.Intrinsics
     using ILRegen = global::MonoMod.Cil.RuntimeILReferenceBag.FastDelegateInvokers;
     using On = global::On;
     using Unity.Burst.Intrinsics;
-    using Unity.Burst.LowLevel;
     using Unity.Burst;
     using Unity.Mathematics;
 

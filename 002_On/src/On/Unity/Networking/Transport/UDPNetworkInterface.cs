@@ -12,9 +12,7 @@ using MonoMod.Utils;
 using Mono.Cecil.Cil;
 #pragma warning disable CS0618 // Do not warn when using obsolete members (reflecting over them)
 using Unity.Networking.Transport;
-using Unity.Networking.Transport.Protocols;
 using Unity.Networking.Transport.Utilities;
-using Unity.Networking.Transport.Utilities.LowLevel.Unsafe;
 using UnityEngine;
 using UnityEngine.Profiling;
 

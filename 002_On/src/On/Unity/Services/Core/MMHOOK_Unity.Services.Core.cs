@@ -9,7 +9,6 @@ using BASE_TYPE_2 = global::Unity.Services.Core.RequestFailedException;
 using BASE_TYPE_3 = global::Unity.Services.Core.ServicesCreationException;
 using BASE_TYPE_4 = global::Unity.Services.Core.ServicesInitializationException;
 using BASE_TYPE_5 = global::Unity.Services.Core.UnityServices;
-using BASE_TYPE_6 = global::Unity.Services.Core.UnityServicesExtensions;
 
 namespace On.Unity.Services.Core {
     /// <inheritdoc cref="BASE_TYPE_0"/>
