@@ -1,0 +1,290 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Reflection;
+using Landfall.Haste;
+using Landfall.Haste.Music;
+using TMPro;
+using UnityEngine;
+using UnityEngine.Localization;
+using UnityEngine.SceneManagement;
+using UnityEngine.UI;
+using Xunit;
+
+namespace Tests.Part001;
+
+public class RunPlayTests : IDisposable
+{
+	private readonly string folder = Path.Combine(Path.GetTempPath(), "run-play-" + Guid.NewGuid().ToString("N"));
+
+	public RunPlayTests()
+	{
+		EngineLoop.Reset();
+		EngineLoop.PersistentDataPath = folder;
+		SaveSystem.SaveSlots.Clear();
+		SaveSystem.CurrentSlot = -1;
+		FactSystem.SetSerializedFacts(new List<SerializedFact>());
+		PlatformSelector.Platform = new DebugPlatform();
+	}
+
+	public void Dispose()
+	{
+		PlatformSelector.Platform = null;
+		RunHandler.WipeStaticState();
+		FactSystem.SetSerializedFacts(new List<SerializedFact>());
+		SaveSystem.SaveSlots.Clear();
+		SaveSystem.CurrentSlot = -1;
+		EngineLoop.Reset();
+		if (Directory.Exists(folder))
+		{
+			Directory.Delete(folder, recursive: true);
+		}
+	}
+
+	private static void SetField(object target, string name, object value)
+	{
+		target.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).SetValue(target, value);
+	}
+
+	private static GameObject Kept(string name)
+	{
+		GameObject gameObject = new GameObject(name);
+		UnityEngine.Object.DontDestroyOnLoad(gameObject);
+		return gameObject;
+	}
+
+	// What the game keeps across scenes for a run's end: the game handler (settings and save slot),
+	// the run timer, the music, the items, the shard effect (shown before the post-game screen) and the local
+	// player; and the scene's MonoFunctions that delays the post-game screen.
+	private static Player RunEndObjects()
+	{
+		new GameObject("GameHandler").AddComponent<GameHandler>();
+		new GameObject("MonoFunctions").AddComponent<MonoFunctions>();
+		Transitions();
+		Kept("RunTimeCounter").AddComponent<RunTimeCounter>();
+		Kept("MusicPlayer").AddComponent<MusicPlayer>();
+		GameObject items = Kept("ItemDatabase");
+		items.SetActive(false);
+		ItemDatabase database = items.AddComponent<ItemDatabase>();
+		database.items = new List<ItemInstance>();
+		database.defaultUnlockedItems = new List<ItemInstance>();
+		items.SetActive(true);
+		GameObject effect = Kept("WinShardEffect");
+		foreach (Type part in new[] { typeof(Image), typeof(TextMeshProUGUI), typeof(Animator) })
+		{
+			GameObject child = new GameObject(part.Name);
+			child.transform.SetParent(effect.transform);
+			child.AddComponent(part);
+		}
+		WinShardEffect shardEffect = effect.AddComponent<WinShardEffect>();
+		shardEffect.winMat = new Material((Shader)null);
+		shardEffect.lostMat = new Material((Shader)null);
+		shardEffect.winString = new LocalizedString("UI", "ShardWon");
+		shardEffect.loseString = new LocalizedString("UI", "ShardLost");
+		MetaProgression meta = ScriptableObject.CreateInstance<MetaProgression>();
+		foreach (string entry in new[] { "Lives", "ItemRarity", "MaxEnergy", "MaxHealth", "LevelSparks", "StartingResource" })
+		{
+			MetaProgression.EntryLevel level = new MetaProgression.EntryLevel { stat = new PlayerStat { baseValue = 0f, multiplier = 1f } };
+			SetField(meta, entry, new MetaProgression.Entry { fact = "meta_" + entry, levels = new[] { level } });
+		}
+		EngineLoop.RegisterResource("MetaProgression", meta);
+		GameObject playerObject = Kept("Player");
+		playerObject.SetActive(false);
+		Player.localPlayer = null;
+		Player player = playerObject.AddComponent<Player>();
+		player.stats = new PlayerStats();
+		foreach (FieldInfo field in typeof(PlayerStats).GetFields())
+		{
+			field.SetValue(player.stats, new PlayerStat { baseValue = 0f, multiplier = 1f });
+		}
+		player.stats.maxHealth.baseValue = 100f;
+		player.stats.maxHealthMultiplier.baseValue = 1f;
+		player.stats.lives.baseValue = 3f;
+		playerObject.SetActive(true);
+		return player;
+	}
+
+	// The screen transitions the run plays between scenes (kept across scene loads, as in the game).
+	private static void Transitions()
+	{
+		GameObject handler = new GameObject("UI_TransitionHandler");
+		foreach (string name in new[] { "Dots", "Stripes" })
+		{
+			GameObject transition = new GameObject(name);
+			transition.transform.SetParent(handler.transform);
+			transition.AddComponent<Image>().material = new Material((Shader)null);
+			transition.AddComponent<UI_Transition>();
+			transition.SetActive(false);
+		}
+		handler.AddComponent<UI_TransitionHandler>();
+		UnityEngine.Object.DontDestroyOnLoad(handler);
+	}
+
+	private static string SceneAfterTransition(float wait = 0f)
+	{
+		EngineLoop.RunForSeconds(wait + 1.5f);
+		return SceneManager.GetActiveScene().name;
+	}
+
+	/// <summary>
+	/// A map node is played by its type: the run's current node and its first status are set, the
+	/// mod event is raised, and each type loads its own scene (a challenge with the ethereal config).
+	/// </summary>
+	[Fact]
+	public void AMapNodeIsPlayedByItsType()
+	{
+		Transitions();
+		RunConfig config = ScriptableObject.CreateInstance<RunConfig>();
+		config.bossScene = "Boss_Shard1";
+		RunHandler.InRun = true;
+		RunHandler.RunData = new RunData(100, config, 0, new RunConfigRuntimeData(disableFragmentModifiers: true));
+		LevelGenConfig ethereal = ScriptableObject.CreateInstance<LevelGenConfig>();
+		EngineLoop.RegisterResource("Ethereal", ethereal);
+		GameObject database = new GameObject("EncounterDatabase");
+		UnityEngine.Object.DontDestroyOnLoad(database);
+		Encounter encounter = new GameObject("Encounter").AddComponent<Encounter>();
+		encounter.transform.SetParent(database.transform);
+		EncounterDatabase encounters = database.AddComponent<EncounterDatabase>();
+		encounters.encounters = new[] { encounter };
+		encounters.challengeEncounters = new[] { encounter };
+		List<LevelSelectionNode.Data> played = new List<LevelSelectionNode.Data>();
+		Action<LevelSelectionNode.Data> onPlay = played.Add;
+		GM_API.PlayNode += onPlay;
+		try
+		{
+			var expected = new (LevelSelectionNode.NodeType type, string scene, NGOPlayer.PlayerNodeStatus status)[]
+			{
+				(LevelSelectionNode.NodeType.Default, "RunScene", NGOPlayer.PlayerNodeStatus.Loading),
+				(LevelSelectionNode.NodeType.Shop, "ShopScene", NGOPlayer.PlayerNodeStatus.Running),
+				(LevelSelectionNode.NodeType.Encounter, "EncounterScene", NGOPlayer.PlayerNodeStatus.Encountering),
+				(LevelSelectionNode.NodeType.RestStop, "RestScene_Current", NGOPlayer.PlayerNodeStatus.Running),
+				(LevelSelectionNode.NodeType.Challenge, "RunScene", NGOPlayer.PlayerNodeStatus.Loading),
+				(LevelSelectionNode.NodeType.Boss, "Boss_Shard1", NGOPlayer.PlayerNodeStatus.Loading),
+			};
+			for (int i = 0; i < expected.Length; i++)
+			{
+				SceneManager.LoadScene("LevelSelection_Art");
+				EngineLoop.RunFrame();
+				LevelSelectionNode.Data node = new LevelSelectionNode.Data(i + 1, expected[i].type, i + 1);
+				LevelSelectionHandler.PlayNode(node);
+				Assert.Equal(node.id, RunHandler.RunData.currentNode.id);
+				Assert.Equal(expected[i].status, RunHandler.RunData.currentNodeStatus);
+				Assert.Equal(expected[i].scene, SceneAfterTransition());
+				if (expected[i].type == LevelSelectionNode.NodeType.Challenge)
+				{
+					Assert.Same(ethereal, RunHandler.configOverride);
+				}
+				if (expected[i].type == LevelSelectionNode.NodeType.Encounter)
+				{
+					Assert.Same(encounter, EncounterInteraction2.ActiveEncounter);
+				}
+				// The level scene holds the screen covered until the level has loaded; done here.
+				RunHandler.RunData.currentNodeStatus = NGOPlayer.PlayerNodeStatus.Running;
+				EngineLoop.RunForSeconds(1.5f);
+			}
+			Assert.Equal(new[] { 1, 2, 3, 4, 5, 6 }, played.ConvertAll(n => n.id));
+		}
+		finally
+		{
+			GM_API.PlayNode -= onPlay;
+			EncounterInteraction2.ActiveEncounter = null;
+		}
+	}
+
+	/// <summary>
+	/// Winning the last shard at or above the unlocked ascension: the next shard and ascension level
+	/// are unlocked with the ascension skin, mods hear the outcome, the shard effect plays and the
+	/// post-game screen follows; clearing the run counts the win and saves. A later loss of an
+	/// earlier shard breaks the winning streak and unlocks nothing.
+	/// </summary>
+	[Fact]
+	public void ARunIsWonOrLost()
+	{
+		RunEndObjects();
+		PlayerProgress.CurrentUnlockedShard = 9;
+		FactSystem.SetFact(new Fact("Current_UnlockedAscensionLevel"), 1f);
+		FactSystem.SetFact(new Fact("successive_wins"), 2f);
+		RunConfig config = ScriptableObject.CreateInstance<RunConfig>();
+		config.ascensionLevel = 1;
+		RunHandler.InRun = true;
+		RunHandler.RunData = new RunData(100, config, 9, new RunConfigRuntimeData(disableFragmentModifiers: true));
+		List<RunHandler.LastRunState> ends = new List<RunHandler.LastRunState>();
+		Action<RunHandler.LastRunState> onEnd = ends.Add;
+		GM_API.RunEnd += onEnd;
+		try
+		{
+			RunHandler.WinRun();
+			Assert.Equal(RunHandler.LastRunState.WinUnlock, RunHandler.lastRunState);
+			Assert.Equal(NGOPlayer.PlayerNodeStatus.PostGameScreenWin, RunHandler.RunData.currentNodeStatus);
+			Assert.Equal(3f, FactSystem.GetFact(new Fact("successive_wins")));
+			Assert.Equal(10, PlayerProgress.CurrentUnlockedShard);
+			Assert.Equal(2f, FactSystem.GetFact(new Fact("Current_UnlockedAscensionLevel")));
+			Assert.Equal(1f, FactSystem.GetFact(new Fact("skin_status_" + SkinManager.Skin.DarkClown)));
+			Assert.Equal("ShardWon", WinShardEffect.instance.GetComponentInChildren<TextMeshProUGUI>().text);
+			Assert.Equal("PostGameScene", SceneAfterTransition(5f));
+
+			RunHandler.ClearCurrentRun();
+			Assert.False(RunHandler.InRun);
+			Assert.Equal(1f, FactSystem.GetFact(new Fact("wins")));
+			Assert.Equal(1f, FactSystem.GetFact(new Fact("total_runs")));
+			Assert.Equal(1f, FactSystem.GetFact(new Fact("last_run_was_win")));
+			Assert.Equal(0f, FactSystem.GetFact(new Fact("in_run")));
+			EngineLoop.RunFrames(5);
+			Assert.NotEmpty(Directory.GetFiles(folder, "*", SearchOption.AllDirectories));
+
+			RunHandler.InRun = true;
+			RunHandler.RunData = new RunData(200, config, 4, new RunConfigRuntimeData(disableFragmentModifiers: true));
+			RunHandler.LoseRun(transitionOutOverride: true);
+			Assert.Equal(RunHandler.LastRunState.Lose, RunHandler.lastRunState);
+			Assert.Equal(NGOPlayer.PlayerNodeStatus.PostGameScreenLose, RunHandler.RunData.currentNodeStatus);
+			Assert.Equal(0f, FactSystem.GetFact(new Fact("successive_wins")));
+			Assert.Equal(10, PlayerProgress.CurrentUnlockedShard);
+			Assert.Equal(new[] { RunHandler.LastRunState.WinUnlock, RunHandler.LastRunState.Lose }, ends);
+		}
+		finally
+		{
+			GM_API.RunEnd -= onEnd;
+		}
+	}
+
+	/// <summary>
+	/// A quick restart from the pause menu loses the run and starts the same shard again with the
+	/// same seed, straight into its first level.
+	/// </summary>
+	[Fact]
+	public void AQuickRestartLosesTheRunAndReplaysTheShardWithItsSeed()
+	{
+		RunEndObjects();
+		EscapeMenu menu = Kept("EscapeMenu").AddComponent<EscapeMenu>();
+		GameObject content = new GameObject("Content");
+		content.transform.SetParent(menu.transform);
+		SetField(menu, "m_content", content);
+		RunConfig config = ScriptableObject.CreateInstance<RunConfig>();
+		RunHandler.InRun = true;
+		RunHandler.RunData = new RunData(4321, config, 2, new RunConfigRuntimeData(disableFragmentModifiers: true));
+		RunHandler.RunData.currentNode = new LevelSelectionNode.Data(5, LevelSelectionNode.NodeType.Default, 3);
+		List<RunHandler.LastRunState> ends = new List<RunHandler.LastRunState>();
+		Action<RunHandler.LastRunState> onEnd = ends.Add;
+		GM_API.RunEnd += onEnd;
+		try
+		{
+			EscapeMenuAbandonPage.DoQuickRestart(newSeed: false);
+			Assert.Equal(new[] { RunHandler.LastRunState.Lose }, ends);
+			Assert.Equal(RunHandler.LastRunState.None, RunHandler.lastRunState);
+			Assert.True(RunHandler.InRun);
+			Assert.Equal(4321, RunHandler.RunData.currentSeed);
+			Assert.Equal(2, RunHandler.RunData.shardID);
+			Assert.Equal(0, RunHandler.RunData.currentLevel);
+			Assert.Equal(LevelSelectionNode.NodeType.Default, RunHandler.RunData.currentNode.type);
+			Assert.Equal(2f, FactSystem.GetFact(new Fact("current_run_shard")));
+			Assert.Equal("RunScene", SceneAfterTransition());
+			// The lost run's post-game screen was due with the old scene, and went with it.
+			EngineLoop.RunForSeconds(6f);
+			Assert.Equal("RunScene", SceneManager.GetActiveScene().name);
+		}
+		finally
+		{
+			GM_API.RunEnd -= onEnd;
+		}
+	}
+}
