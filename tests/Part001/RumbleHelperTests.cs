@@ -19,16 +19,8 @@ public class RumbleHelperTests : IDisposable
 	{
 		EngineLoop.Reset();
 		EngineLoop.PersistentDataPath = folder;
-		// The game's input actions (HasteInputSystem binds to them by name when the settings load).
-		InputActionAsset asset = ScriptableObject.CreateInstance<InputActionAsset>();
-		InputActionMap map = asset.AddActionMap("Player");
-		map.AddAction("Move", InputActionType.Value, "<Gamepad>/leftStick");
-		map.AddAction("Look", InputActionType.Value, "<Gamepad>/rightStick");
-		foreach (string button in new[] { "Dive", "Ability", "Interact", "FastRun", "Item1", "Item2", "Item3", "Item4", "Item5", "ItemView", "PingInGame", "PingUI", "PingOpen", "SpectateNext", "SpectatePrevious", "EmoteMenu" })
-		{
-			map.AddAction(button, InputActionType.Button);
-		}
-		InputSystem.actions = asset;
+		// The game's input actions (HasteInputSystem binds to them by name when the settings load): the project's file, read afresh.
+		InputSystem.actions = null;
 		pad = InputSystem.AddDevice<Gamepad>();
 		InputHandler.Instance.PlayerInput.SwitchCurrentControlScheme("Gamepad", pad);
 	}

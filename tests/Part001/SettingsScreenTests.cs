@@ -39,14 +39,8 @@ public class SettingsScreenTests : IDisposable
 	{
 		EngineLoop.Reset();
 		EngineLoop.PersistentDataPath = folder;
-		// The game's input actions, which the rebinding settings are made from.
-		InputActionAsset asset = ScriptableObject.CreateInstance<InputActionAsset>();
-		InputActionMap map = asset.AddActionMap("Player");
-		foreach (string action in new[] { "Move", "Look", "Dive", "Ability", "Interact", "FastRun", "Item1", "Item2", "Item3", "Item4", "Item5", "ItemView", "PingInGame", "PingUI", "PingOpen", "SpectateNext", "SpectatePrevious", "EmoteMenu" })
-		{
-			map.AddAction(action, InputActionType.Button);
-		}
-		InputSystem.actions = asset;
+		// The game's input actions, which the rebinding settings are made from: the project's file, read afresh.
+		InputSystem.actions = null;
 	}
 
 	public void Dispose()
