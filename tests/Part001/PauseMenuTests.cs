@@ -1,4 +1,3 @@
-using System.Reflection;
 using TMPro;
 using UnityEngine;
 using UnityEngine.Localization;
@@ -10,11 +9,6 @@ namespace Tests.Part001;
 
 public class PauseMenuTests
 {
-	private static void Set(object target, string field, object value)
-	{
-		target.GetType().GetField(field, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).SetValue(target, value);
-	}
-
 	private static Button AddButton(Transform parent, string name)
 	{
 		GameObject gameObject = new GameObject(name);
@@ -44,20 +38,20 @@ public class PauseMenuTests
 		EscapeMenuMainPage main = AddPage<EscapeMenuMainPage>(content.transform);
 		Button resume = AddButton(main.transform, "Resume");
 		Button settings = AddButton(main.transform, "Settings");
-		Set(main, "m_resumeButton", resume);
-		Set(main, "m_settingsPageButton", settings);
-		Set(main, "m_abandonButton", AddButton(main.transform, "Abandon"));
+		Fields.Set(main, "m_resumeButton", resume);
+		Fields.Set(main, "m_settingsPageButton", settings);
+		Fields.Set(main, "m_abandonButton", AddButton(main.transform, "Abandon"));
 		Button saveQuit = AddButton(main.transform, "SaveQuit");
-		Set(main, "m_saveQuitButton", saveQuit);
+		Fields.Set(main, "m_saveQuitButton", saveQuit);
 		main.abandonText = new LocalizedString("UI", "Abandon");
 		main.completeText = new LocalizedString("UI", "Complete");
 		main.saveQuitText = new LocalizedString("UI", "SaveAndQuit");
 		main.disconnectText = new LocalizedString("UI", "Disconnect");
 		EscapeMenuSettingsPage settingsPage = AddPage<EscapeMenuSettingsPage>(content.transform);
 		Button back = AddButton(settingsPage.transform, "Back");
-		Set(settingsPage, "m_backButton", back);
-		Set(menu, "m_content", content);
-		Set(menu, "m_pageHandler", handler);
+		Fields.Set(settingsPage, "m_backButton", back);
+		Fields.Set(menu, "m_content", content);
+		Fields.Set(menu, "m_pageHandler", handler);
 		EngineLoop.RunFrame();
 		Assert.False(EscapeMenu.IsOpen);
 		Assert.False(content.activeSelf);

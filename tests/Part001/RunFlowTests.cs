@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Linq;
-using System.Reflection;
 using Landfall.Haste;
 using UnityEngine;
 using Xunit;
@@ -14,24 +13,19 @@ public class RunFlowTests
 		EngineLoop.Reset();
 	}
 
-	private static void SetField(object target, string name, object value)
-	{
-		target.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).SetValue(target, value);
-	}
-
 	// The map node prefab with the parts a node shows (ring, type icons, modifier effects).
 	private static GameObject NodePrefab()
 	{
 		GameObject prefab = new GameObject("LevelSelectionNode");
 		LevelSelectionNode node = prefab.AddComponent<LevelSelectionNode>();
-		SetField(node, "m_ring", new GameObject("Ring").transform);
+		Fields.Set(node, "m_ring", new GameObject("Ring").transform);
 		foreach (string icon in new[] { "m_storeIcon", "m_challengeIcon", "m_encounterIcon", "m_bossIcon", "m_restStopIcon" })
 		{
 			GameObject iconObject = new GameObject(icon);
 			iconObject.transform.SetParent(prefab.transform);
-			SetField(node, icon, iconObject);
+			Fields.Set(node, icon, iconObject);
 		}
-		SetField(node, "m_modifierIcons", new GameObject[0]);
+		Fields.Set(node, "m_modifierIcons", new GameObject[0]);
 		GameObject effects = new GameObject("Modifiers");
 		effects.transform.SetParent(prefab.transform);
 		node.modifierVFXContainer = effects.AddComponent<LevelSelectionNodeModifierVFXContainer>();
@@ -43,7 +37,7 @@ public class RunFlowTests
 	{
 		GameObject map = new GameObject("LevelSelection");
 		LevelSelectionHandler handler = map.AddComponent<LevelSelectionHandler>();
-		SetField(handler, "m_levelSelectionNodePrefab", prefab);
+		Fields.Set(handler, "m_levelSelectionNodePrefab", prefab);
 		handler.UnlockedColor = new LevelSelectionHandler.ColorMode();
 		handler.LockedColor = new LevelSelectionHandler.ColorMode();
 		handler.PlayedColor = new LevelSelectionHandler.ColorMode();

@@ -41,11 +41,6 @@ public class RunPlayTests : IDisposable
 		}
 	}
 
-	private static void SetField(object target, string name, object value)
-	{
-		target.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).SetValue(target, value);
-	}
-
 	private static GameObject Kept(string name)
 	{
 		GameObject gameObject = new GameObject(name);
@@ -85,7 +80,7 @@ public class RunPlayTests : IDisposable
 		foreach (string entry in new[] { "Lives", "ItemRarity", "MaxEnergy", "MaxHealth", "LevelSparks", "StartingResource" })
 		{
 			MetaProgression.EntryLevel level = new MetaProgression.EntryLevel { stat = new PlayerStat { baseValue = 0f, multiplier = 1f } };
-			SetField(meta, entry, new MetaProgression.Entry { fact = "meta_" + entry, levels = new[] { level } });
+			Fields.Set(meta, entry, new MetaProgression.Entry { fact = "meta_" + entry, levels = new[] { level } });
 		}
 		EngineLoop.RegisterResource("MetaProgression", meta);
 		GameObject playerObject = Kept("Player");
@@ -258,7 +253,7 @@ public class RunPlayTests : IDisposable
 		EscapeMenu menu = Kept("EscapeMenu").AddComponent<EscapeMenu>();
 		GameObject content = new GameObject("Content");
 		content.transform.SetParent(menu.transform);
-		SetField(menu, "m_content", content);
+		Fields.Set(menu, "m_content", content);
 		RunConfig config = ScriptableObject.CreateInstance<RunConfig>();
 		RunHandler.InRun = true;
 		RunHandler.RunData = new RunData(4321, config, 2, new RunConfigRuntimeData(disableFragmentModifiers: true));
