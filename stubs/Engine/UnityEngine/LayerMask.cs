@@ -23,7 +23,6 @@ namespace UnityEngine
 			return -1;
 		}
 
-
 		public static int GetMask(params string[] layerNames)
 		{
 			int mask = 0;

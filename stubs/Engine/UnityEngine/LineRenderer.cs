@@ -20,11 +20,9 @@ namespace UnityEngine
 
 		public Color endColor { get; set; } = Color.white;
 
-
 		public void SetPosition(int index, Vector3 position) => m_Positions[index] = position;
 
 		public Vector3 GetPosition(int index) => m_Positions[index];
-
 
 		/// <summary>
 		/// Sets the first positions.Length points (positionCount stays as set).

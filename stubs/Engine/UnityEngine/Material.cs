@@ -43,7 +43,6 @@ namespace UnityEngine
 		public void SetColor(int nameID, Color value) => m_Values[nameID] = value;
 		public Color GetColor(string name) => m_Values.TryGetValue(Shader.PropertyToID(name), out var v) && v is Color c ? c : default;
 
-
 		public void SetFloat(string name, float value) => m_Values[Shader.PropertyToID(name)] = value;
 		public void SetFloat(int nameID, float value) => m_Values[nameID] = value;
 		public float GetFloat(string name) => m_Values.TryGetValue(Shader.PropertyToID(name), out var v) && v is float f ? f : 0f;
