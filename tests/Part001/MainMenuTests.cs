@@ -5,6 +5,7 @@ using TMPro;
 using UnityEngine;
 using UnityEngine.InputSystem;
 using UnityEngine.Localization;
+using UnityEngine.SceneManagement;
 using UnityEngine.UI;
 using Xunit;
 using Zorro.Localization;
@@ -82,5 +83,45 @@ public class MainMenuTests : IDisposable
 		MainMenuMainPage second = MainPage();
 		EngineLoop.RunFrame();
 		Assert.Equal("Continue", second.playButton.GetComponentInChildren<TMP_Text>().text);
+	}
+
+	/// <summary>
+	/// With a save, Play tells the mods and, a moment later, plays from the menu: a player past the
+	/// tutorial goes to the hub.
+	/// </summary>
+	[Fact]
+	public void PlayWithASaveGoesToTheHubOnceTheTutorialIsDone()
+	{
+		new GameObject("GameHandler").AddComponent<GameHandler>();
+		new GameObject("MonoFunctions").AddComponent<MonoFunctions>();
+		GameObject transitions = new GameObject("UI_TransitionHandler");
+		GameObject stripes = new GameObject("Stripes");
+		stripes.transform.SetParent(transitions.transform);
+		stripes.AddComponent<Image>().material = new Material((Shader)null);
+		stripes.AddComponent<UI_Transition>();
+		transitions.AddComponent<UI_TransitionHandler>();
+		UnityEngine.Object.DontDestroyOnLoad(transitions);
+		FactSystem.SetFact(new Fact("tutorial_finished"), 1f);
+		SaveSystem.Save();
+		EngineLoop.RunFrames(5);
+		MainMenuMainPage page = MainPage();
+		EngineLoop.RunFrame();
+		int played = 0;
+		Action onPlay = () => played++;
+		GM_API.MainMenuPlayButton += onPlay;
+		try
+		{
+			page.playButton.onClick.Invoke();
+			Assert.Equal(1, played);
+			EngineLoop.RunForSeconds(2f);
+			Assert.Equal("FullHub", SceneManager.GetActiveScene().name);
+			Assert.True(GM_Hub.loadingFromMainMenu);
+		}
+		finally
+		{
+			GM_API.MainMenuPlayButton -= onPlay;
+			GM_Hub.loadingFromMainMenu = false;
+			FactSystem.SetFact(new Fact("tutorial_finished"), 0f);
+		}
 	}
 }
