@@ -8,10 +8,19 @@ using Xunit;
 
 namespace Tests.Part001;
 
-public class GameplayTests
+public class GameplayTests : System.IDisposable
 {
 	public GameplayTests()
 	{
+		EngineLoop.Reset();
+	}
+
+	public void Dispose()
+	{
+		RunHandler.InRun = false;
+		Player.localPlayer = null;
+		ItemDatabase.instance = null;
+		PlayerVocalSFX.Instance = null;
 		EngineLoop.Reset();
 	}
 
@@ -121,5 +130,149 @@ public class GameplayTests
 		Assert.Equal(0f, FactSystem.GetFact(new Fact("encounter_test_chance_zero")));
 		EngineLoop.RunForSeconds(1f);
 		Assert.Equal(NGOPlayer.PlayerNodeStatus.EncounteringComplete, RunHandler.RunData.currentNodeStatus);
+	}
+
+	private static PlayerStats NeutralStats()
+	{
+		PlayerStats stats = new PlayerStats();
+		foreach (FieldInfo field in typeof(PlayerStats).GetFields())
+		{
+			field.SetValue(stats, new PlayerStat { baseValue = 0f, multiplier = 1f });
+		}
+		return stats;
+	}
+
+	/// <summary>
+	/// Buying in the shop takes the price in sparks and gives the item, whose stats then count
+	/// for the player; the item is marked bought.
+	/// </summary>
+	[Fact]
+	public void BuyingAnItemSpendsSparksAndAddsTheItem()
+	{
+		Player player = RunPlayer();
+		player.data.resource = 300f;
+		EngineLoop.RunFrame();
+		GameObject prefabObject = new GameObject("Test_Boots");
+		prefabObject.SetActive(false);
+		ItemInstance boots = prefabObject.AddComponent<ItemInstance>();
+		boots.itemName = "Test_Boots";
+		boots.stats = NeutralStats();
+		boots.stats.maxHealth.baseValue = 20f;
+		GameObject database = new GameObject("ItemDatabase");
+		database.SetActive(false);
+		ItemDatabase.instance = database.AddComponent<ItemDatabase>();
+		GameObject cloakObject = new GameObject("Test_Cloak");
+		cloakObject.SetActive(false);
+		ItemInstance cloak = cloakObject.AddComponent<ItemInstance>();
+		cloak.itemName = "Test_Cloak";
+		ItemDatabase.instance.items = new List<ItemInstance> { boots, cloak };
+		GameObject shopObject = new GameObject("Shop");
+		shopObject.SetActive(false);
+		ShopItemHandler shop = shopObject.AddComponent<ShopItemHandler>();
+		shop.buy = ScriptableObject.CreateInstance<SFX_Instance>();
+		GameObject voice = new GameObject("Voice");
+		voice.SetActive(false);
+		PlayerVocalSFX.Instance = voice.AddComponent<PlayerVocalSFX>();
+		Zorro.ControllerSupport.Rumble.RumbleClip rumble = ScriptableObject.CreateInstance<Zorro.ControllerSupport.Rumble.RumbleClip>();
+		rumble.LowFrequencyCurve = AnimationCurve.Constant(0f, 0.1f, 0f);
+		rumble.HighFrequencyCurve = AnimationCurve.Constant(0f, 0.1f, 0f);
+		Zorro.Core.SingletonAsset<StaticReferences>.Instance.BuyItemRumble = rumble;
+
+		shop.BuyItemImpl(boots, 120);
+		EngineLoop.RunFrame();
+
+		Assert.Equal(180f, player.data.resource);
+		Assert.Single(player.items);
+		Assert.Equal(120f, player.GetMaxHealth());
+		Assert.True(boots.IsBought);
+		Assert.Contains(RunHandler.RunData.itemData, entry => entry.Item1 == boots);
+	}
+
+	private static ItemInstance DatabaseItem(string name, Rarity rarity)
+	{
+		GameObject gameObject = new GameObject(name);
+		gameObject.SetActive(false);
+		ItemInstance item = gameObject.AddComponent<ItemInstance>();
+		item.itemName = name;
+		item.rarity = rarity;
+		return item;
+	}
+
+	/// <summary>
+	/// Items are drawn by rarity: with no rarity weight only common ones come up, with a large
+	/// weight mostly legendary ones; locked and excluded items are never drawn.
+	/// </summary>
+	[Fact]
+	public void ItemsRollByRarity()
+	{
+		string folder = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "item-roll-" + System.Guid.NewGuid().ToString("N"));
+		EngineLoop.PersistentDataPath = folder;
+		PlatformSelector.Platform = new DebugPlatform();
+		try
+		{
+			new GameObject("GameHandler").AddComponent<GameHandler>();
+			Player player = RunPlayer();
+			ItemInstance common = DatabaseItem("Test_Common", Rarity.Common);
+			ItemInstance legendary = DatabaseItem("Test_Legendary", Rarity.Legendary);
+			ItemInstance locked = DatabaseItem("Test_Locked", Rarity.Legendary);
+			ItemInstance excluded = DatabaseItem("Test_Excluded", Rarity.Common);
+			GameObject database = new GameObject("ItemDatabase");
+			database.SetActive(false);
+			ItemDatabase.instance = database.AddComponent<ItemDatabase>();
+			ItemDatabase.instance.items = new List<ItemInstance> { common, legendary, locked, excluded };
+			ItemDatabase.instance.defaultUnlockedItemsSet = new HashSet<string> { "Test_Common", "Test_Legendary", "Test_Excluded" };
+			ItemDatabase.instance.equalProbabilityPoint = 1f;
+			System.Random random = new System.Random(11);
+			List<ItemInstance> exclude = new List<ItemInstance> { excluded };
+
+			for (int i = 0; i < 20; i++)
+			{
+				Assert.Same(common, ItemDatabase.GetRandomItem(player, random, GetRandomItemFlags.Major, TagInteraction.None, null, exclude));
+			}
+			player.stats.itemRarity.baseValue = 100f;
+			int legendaries = 0;
+			for (int i = 0; i < 20; i++)
+			{
+				ItemInstance drawn = ItemDatabase.GetRandomItem(player, random, GetRandomItemFlags.Major, TagInteraction.None, null, exclude);
+				Assert.True(drawn == common || drawn == legendary);
+				legendaries += (drawn == legendary) ? 1 : 0;
+			}
+			Assert.True(legendaries >= 18, $"{legendaries} of 20 legendary");
+		}
+		finally
+		{
+			PlatformSelector.Platform = null;
+			EngineLoop.Reset();
+			if (System.IO.Directory.Exists(folder))
+			{
+				System.IO.Directory.Delete(folder, recursive: true);
+			}
+		}
+	}
+
+	/// <summary>
+	/// A skin goes from locked to unlocked to bought, and a later unlock never takes a bought skin
+	/// back; others stay locked. Abilities unlock through their facts.
+	/// </summary>
+	[Fact]
+	public void SkinsAndAbilitiesUnlockAndSkinsAreBought()
+	{
+		foreach (SkinManager.Skin skin in new[] { SkinManager.Skin.Weeboh, SkinManager.Skin.Clown })
+		{
+			FactSystem.SetFact(new Fact("skin_status_" + skin), 0f);
+		}
+		FactSystem.SetFact(MetaProgression.GrappleUnlocked, 0f);
+
+		SkinManager.UnlockSkin(SkinManager.Skin.Weeboh);
+		Assert.Equal(SkinManager.SkinStatus.Unlocked, SkinManager.GetSkinStatus(SkinManager.Skin.Weeboh));
+		Assert.Equal(SkinManager.SkinStatus.Locked, SkinManager.GetSkinStatus(SkinManager.Skin.Clown));
+
+		SkinManager.PurchaseSkin(SkinManager.Skin.Weeboh);
+		SkinManager.UnlockSkin(SkinManager.Skin.Weeboh);
+		Assert.Equal(SkinManager.SkinStatus.Purchased, SkinManager.GetSkinStatus(SkinManager.Skin.Weeboh));
+
+		Assert.False(MetaProgression.IsUnlocked(AbilityKind.Grapple));
+		MetaProgression.Unlock(AbilityKind.Grapple);
+		Assert.True(MetaProgression.IsUnlocked(AbilityKind.Grapple));
 	}
 }
