@@ -1,7 +1,7 @@
 using System;
 using System.Reflection;
 using Landfall.Haste;
-using Landfall.Haste.SkinManager;
+using static Landfall.Haste.SkinManager;
 using MonoMod.Cil;
 using MonoMod.RuntimeDetour;
 using MonoMod.RuntimeDetour.HookGen;

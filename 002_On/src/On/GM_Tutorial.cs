@@ -451,10 +451,10 @@ namespace On
 		public delegate void hook_SetTutorialComplete(GM_Tutorial.orig_SetTutorialComplete orig, global::GM_Tutorial self);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate AsyncOperation orig_GoToLevelMap(global::GM_Tutorial self);
+		public delegate global::UnityEngine.AsyncOperation orig_GoToLevelMap(global::GM_Tutorial self);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate AsyncOperation hook_GoToLevelMap(GM_Tutorial.orig_GoToLevelMap orig, global::GM_Tutorial self);
+		public delegate global::UnityEngine.AsyncOperation hook_GoToLevelMap(GM_Tutorial.orig_GoToLevelMap orig, global::GM_Tutorial self);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void orig_EnterGate(global::GM_Tutorial self);

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Reflection;
+using MonoMod.RuntimeDetour.HookGen;
 using UnityEngine;
 using Mono.Cecil;
 using Mono.Cecil.Cil;

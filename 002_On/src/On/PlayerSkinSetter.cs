@@ -7,7 +7,7 @@ using System.ComponentModel;
 
 using UnityEngine;
 
-using Landfall.Haste.SkinManager;
+using static Landfall.Haste.SkinManager;
 
 using MonoMod.RuntimeDetour;
 using MonoMod.RuntimeDetour.HookGen;

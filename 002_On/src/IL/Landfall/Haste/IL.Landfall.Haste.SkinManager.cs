@@ -24,13 +24,13 @@ public static class SkinManager
 			// Static combined with Public and NonPublic lets private static targets match, while
 			// instance methods of the same name are never matched. The one-element Type array
 			// selects the overload that takes a single Skin.
-			HookEndpointManager.Modify(typeof(global::Landfall.Haste.SkinManager).GetMethod("SetBodySkin", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, (global::System.Type[])null, new global::System.Type[1] { typeof(global::Landfall.Haste.SkinManager.Skin) }, (global::System.Reflection.ParameterModifier[])null), (Delegate)value);
+			HookEndpointManager.Modify(typeof(global::Landfall.Haste.SkinManager).GetMethod("SetBodySkin", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, (global::System.Reflection.Binder)null, new global::System.Type[1] { typeof(global::Landfall.Haste.SkinManager.Skin) }, (global::System.Reflection.ParameterModifier[])null), (Delegate)value);
 		}
 		remove
 		{
 			// Removal repeats the lookup and must receive a delegate equal to the one that was
 			// added. A new lambda with the same body is a different delegate and removes nothing.
-			HookEndpointManager.Unmodify(typeof(global::Landfall.Haste.SkinManager).GetMethod("SetBodySkin", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, (global::System.Type[])null, new global::System.Type[1] { typeof(global::Landfall.Haste.SkinManager.Skin) }, (global::System.Reflection.ParameterModifier[])null), (Delegate)value);
+			HookEndpointManager.Unmodify(typeof(global::Landfall.Haste.SkinManager).GetMethod("SetBodySkin", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, (global::System.Reflection.Binder)null, new global::System.Type[1] { typeof(global::Landfall.Haste.SkinManager.Skin) }, (global::System.Reflection.ParameterModifier[])null), (Delegate)value);
 		}
 	}
 
@@ -41,11 +41,11 @@ public static class SkinManager
 	{
 		add
 		{
-			HookEndpointManager.Modify(typeof(global::Landfall.Haste.SkinManager).GetMethod("SetHeadSkin", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, (global::System.Type[])null, new global::System.Type[1] { typeof(global::Landfall.Haste.SkinManager.Skin) }, (global::System.Reflection.ParameterModifier[])null), (Delegate)value);
+			HookEndpointManager.Modify(typeof(global::Landfall.Haste.SkinManager).GetMethod("SetHeadSkin", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, (global::System.Reflection.Binder)null, new global::System.Type[1] { typeof(global::Landfall.Haste.SkinManager.Skin) }, (global::System.Reflection.ParameterModifier[])null), (Delegate)value);
 		}
 		remove
 		{
-			HookEndpointManager.Unmodify(typeof(global::Landfall.Haste.SkinManager).GetMethod("SetHeadSkin", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, (global::System.Type[])null, new global::System.Type[1] { typeof(global::Landfall.Haste.SkinManager.Skin) }, (global::System.Reflection.ParameterModifier[])null), (Delegate)value);
+			HookEndpointManager.Unmodify(typeof(global::Landfall.Haste.SkinManager).GetMethod("SetHeadSkin", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, (global::System.Reflection.Binder)null, new global::System.Type[1] { typeof(global::Landfall.Haste.SkinManager.Skin) }, (global::System.Reflection.ParameterModifier[])null), (Delegate)value);
 		}
 	}
 
@@ -57,11 +57,11 @@ public static class SkinManager
 	{
 		add
 		{
-			HookEndpointManager.Modify(typeof(global::Landfall.Haste.SkinManager).GetMethod("SetFullOutfit", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, (global::System.Type[])null, new global::System.Type[1] { typeof(global::Landfall.Haste.SkinManager.Skin) }, (global::System.Reflection.ParameterModifier[])null), (Delegate)value);
+			HookEndpointManager.Modify(typeof(global::Landfall.Haste.SkinManager).GetMethod("SetFullOutfit", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, (global::System.Reflection.Binder)null, new global::System.Type[1] { typeof(global::Landfall.Haste.SkinManager.Skin) }, (global::System.Reflection.ParameterModifier[])null), (Delegate)value);
 		}
 		remove
 		{
-			HookEndpointManager.Unmodify(typeof(global::Landfall.Haste.SkinManager).GetMethod("SetFullOutfit", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, (global::System.Type[])null, new global::System.Type[1] { typeof(global::Landfall.Haste.SkinManager.Skin) }, (global::System.Reflection.ParameterModifier[])null), (Delegate)value);
+			HookEndpointManager.Unmodify(typeof(global::Landfall.Haste.SkinManager).GetMethod("SetFullOutfit", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, (global::System.Reflection.Binder)null, new global::System.Type[1] { typeof(global::Landfall.Haste.SkinManager.Skin) }, (global::System.Reflection.ParameterModifier[])null), (Delegate)value);
 		}
 	}
 
@@ -73,11 +73,11 @@ public static class SkinManager
 	{
 		add
 		{
-			HookEndpointManager.Modify(typeof(global::Landfall.Haste.SkinManager).GetMethod("UpdateSkinFromFacts", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, (global::System.Type[])null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[])null), (Delegate)value);
+			HookEndpointManager.Modify(typeof(global::Landfall.Haste.SkinManager).GetMethod("UpdateSkinFromFacts", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, (global::System.Reflection.Binder)null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[])null), (Delegate)value);
 		}
 		remove
 		{
-			HookEndpointManager.Unmodify(typeof(global::Landfall.Haste.SkinManager).GetMethod("UpdateSkinFromFacts", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, (global::System.Type[])null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[])null), (Delegate)value);
+			HookEndpointManager.Unmodify(typeof(global::Landfall.Haste.SkinManager).GetMethod("UpdateSkinFromFacts", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, (global::System.Reflection.Binder)null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[])null), (Delegate)value);
 		}
 	}
 
@@ -88,11 +88,11 @@ public static class SkinManager
 	{
 		add
 		{
-			HookEndpointManager.Modify(typeof(global::Landfall.Haste.SkinManager).GetMethod("GetHeadSkinFromFacts", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, (global::System.Type[])null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[])null), (Delegate)value);
+			HookEndpointManager.Modify(typeof(global::Landfall.Haste.SkinManager).GetMethod("GetHeadSkinFromFacts", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, (global::System.Reflection.Binder)null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[])null), (Delegate)value);
 		}
 		remove
 		{
-			HookEndpointManager.Unmodify(typeof(global::Landfall.Haste.SkinManager).GetMethod("GetHeadSkinFromFacts", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, (global::System.Type[])null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[])null), (Delegate)value);
+			HookEndpointManager.Unmodify(typeof(global::Landfall.Haste.SkinManager).GetMethod("GetHeadSkinFromFacts", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, (global::System.Reflection.Binder)null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[])null), (Delegate)value);
 		}
 	}
 
@@ -104,11 +104,11 @@ public static class SkinManager
 	{
 		add
 		{
-			HookEndpointManager.Modify(typeof(global::Landfall.Haste.SkinManager).GetMethod("GetBodySkinFromFacts", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, (global::System.Type[])null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[])null), (Delegate)value);
+			HookEndpointManager.Modify(typeof(global::Landfall.Haste.SkinManager).GetMethod("GetBodySkinFromFacts", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, (global::System.Reflection.Binder)null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[])null), (Delegate)value);
 		}
 		remove
 		{
-			HookEndpointManager.Unmodify(typeof(global::Landfall.Haste.SkinManager).GetMethod("GetBodySkinFromFacts", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, (global::System.Type[])null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[])null), (Delegate)value);
+			HookEndpointManager.Unmodify(typeof(global::Landfall.Haste.SkinManager).GetMethod("GetBodySkinFromFacts", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, (global::System.Reflection.Binder)null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[])null), (Delegate)value);
 		}
 	}
 
@@ -119,11 +119,11 @@ public static class SkinManager
 	{
 		add
 		{
-			HookEndpointManager.Modify(typeof(global::Landfall.Haste.SkinManager).GetMethod("GetSkinStatus", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, (global::System.Type[])null, new global::System.Type[1] { typeof(global::Landfall.Haste.SkinManager.Skin) }, (global::System.Reflection.ParameterModifier[])null), (Delegate)value);
+			HookEndpointManager.Modify(typeof(global::Landfall.Haste.SkinManager).GetMethod("GetSkinStatus", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, (global::System.Reflection.Binder)null, new global::System.Type[1] { typeof(global::Landfall.Haste.SkinManager.Skin) }, (global::System.Reflection.ParameterModifier[])null), (Delegate)value);
 		}
 		remove
 		{
-			HookEndpointManager.Unmodify(typeof(global::Landfall.Haste.SkinManager).GetMethod("GetSkinStatus", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, (global::System.Type[])null, new global::System.Type[1] { typeof(global::Landfall.Haste.SkinManager.Skin) }, (global::System.Reflection.ParameterModifier[])null), (Delegate)value);
+			HookEndpointManager.Unmodify(typeof(global::Landfall.Haste.SkinManager).GetMethod("GetSkinStatus", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, (global::System.Reflection.Binder)null, new global::System.Type[1] { typeof(global::Landfall.Haste.SkinManager.Skin) }, (global::System.Reflection.ParameterModifier[])null), (Delegate)value);
 		}
 	}
 
@@ -133,7 +133,7 @@ public static class SkinManager
 		{
 			// The types must stay in declared order, Skin then bool. Swapping them or dropping the
 			// bool makes the lookup pick a different overload or none.
-			HookEndpointManager.Modify(typeof(global::Landfall.Haste.SkinManager).GetMethod("UnlockSkin", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, (global::System.Type[])null, new global::System.Type[2]
+			HookEndpointManager.Modify(typeof(global::Landfall.Haste.SkinManager).GetMethod("UnlockSkin", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, (global::System.Reflection.Binder)null, new global::System.Type[2]
 			{
 				typeof(global::Landfall.Haste.SkinManager.Skin),
 				typeof(bool)
@@ -143,7 +143,7 @@ public static class SkinManager
 		{
 			// This array must match the two-element array in add, entry for entry, so that the
 			// same method is unmodified.
-			HookEndpointManager.Unmodify(typeof(global::Landfall.Haste.SkinManager).GetMethod("UnlockSkin", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, (global::System.Type[])null, new global::System.Type[2]
+			HookEndpointManager.Unmodify(typeof(global::Landfall.Haste.SkinManager).GetMethod("UnlockSkin", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, (global::System.Reflection.Binder)null, new global::System.Type[2]
 			{
 				typeof(global::Landfall.Haste.SkinManager.Skin),
 				typeof(bool)
@@ -159,11 +159,11 @@ public static class SkinManager
 	{
 		add
 		{
-			HookEndpointManager.Modify(typeof(global::Landfall.Haste.SkinManager).GetMethod("UnpurchaseSkin", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, (global::System.Type[])null, new global::System.Type[1] { typeof(global::Landfall.Haste.SkinManager.Skin) }, (global::System.Reflection.ParameterModifier[])null), (Delegate)value);
+			HookEndpointManager.Modify(typeof(global::Landfall.Haste.SkinManager).GetMethod("UnpurchaseSkin", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, (global::System.Reflection.Binder)null, new global::System.Type[1] { typeof(global::Landfall.Haste.SkinManager.Skin) }, (global::System.Reflection.ParameterModifier[])null), (Delegate)value);
 		}
 		remove
 		{
-			HookEndpointManager.Unmodify(typeof(global::Landfall.Haste.SkinManager).GetMethod("UnpurchaseSkin", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, (global::System.Type[])null, new global::System.Type[1] { typeof(global::Landfall.Haste.SkinManager.Skin) }, (global::System.Reflection.ParameterModifier[])null), (Delegate)value);
+			HookEndpointManager.Unmodify(typeof(global::Landfall.Haste.SkinManager).GetMethod("UnpurchaseSkin", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, (global::System.Reflection.Binder)null, new global::System.Type[1] { typeof(global::Landfall.Haste.SkinManager.Skin) }, (global::System.Reflection.ParameterModifier[])null), (Delegate)value);
 		}
 	}
 
@@ -171,11 +171,11 @@ public static class SkinManager
 	{
 		add
 		{
-			HookEndpointManager.Modify(typeof(global::Landfall.Haste.SkinManager).GetMethod("PurchaseSkin", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, (global::System.Type[])null, new global::System.Type[1] { typeof(global::Landfall.Haste.SkinManager.Skin) }, (global::System.Reflection.ParameterModifier[])null), (Delegate)value);
+			HookEndpointManager.Modify(typeof(global::Landfall.Haste.SkinManager).GetMethod("PurchaseSkin", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, (global::System.Reflection.Binder)null, new global::System.Type[1] { typeof(global::Landfall.Haste.SkinManager.Skin) }, (global::System.Reflection.ParameterModifier[])null), (Delegate)value);
 		}
 		remove
 		{
-			HookEndpointManager.Unmodify(typeof(global::Landfall.Haste.SkinManager).GetMethod("PurchaseSkin", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, (global::System.Type[])null, new global::System.Type[1] { typeof(global::Landfall.Haste.SkinManager.Skin) }, (global::System.Reflection.ParameterModifier[])null), (Delegate)value);
+			HookEndpointManager.Unmodify(typeof(global::Landfall.Haste.SkinManager).GetMethod("PurchaseSkin", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, (global::System.Reflection.Binder)null, new global::System.Type[1] { typeof(global::Landfall.Haste.SkinManager.Skin) }, (global::System.Reflection.ParameterModifier[])null), (Delegate)value);
 		}
 	}
 
@@ -186,11 +186,11 @@ public static class SkinManager
 	{
 		add
 		{
-			HookEndpointManager.Modify(typeof(global::Landfall.Haste.SkinManager).GetMethod("LockSkin", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, (global::System.Type[])null, new global::System.Type[1] { typeof(global::Landfall.Haste.SkinManager.Skin) }, (global::System.Reflection.ParameterModifier[])null), (Delegate)value);
+			HookEndpointManager.Modify(typeof(global::Landfall.Haste.SkinManager).GetMethod("LockSkin", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, (global::System.Reflection.Binder)null, new global::System.Type[1] { typeof(global::Landfall.Haste.SkinManager.Skin) }, (global::System.Reflection.ParameterModifier[])null), (Delegate)value);
 		}
 		remove
 		{
-			HookEndpointManager.Unmodify(typeof(global::Landfall.Haste.SkinManager).GetMethod("LockSkin", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, (global::System.Type[])null, new global::System.Type[1] { typeof(global::Landfall.Haste.SkinManager.Skin) }, (global::System.Reflection.ParameterModifier[])null), (Delegate)value);
+			HookEndpointManager.Unmodify(typeof(global::Landfall.Haste.SkinManager).GetMethod("LockSkin", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, (global::System.Reflection.Binder)null, new global::System.Type[1] { typeof(global::Landfall.Haste.SkinManager.Skin) }, (global::System.Reflection.ParameterModifier[])null), (Delegate)value);
 		}
 	}
 
@@ -201,11 +201,11 @@ public static class SkinManager
 	{
 		add
 		{
-			HookEndpointManager.Modify(typeof(global::Landfall.Haste.SkinManager).GetMethod("OpenSkinSelection", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, (global::System.Type[])null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[])null), (Delegate)value);
+			HookEndpointManager.Modify(typeof(global::Landfall.Haste.SkinManager).GetMethod("OpenSkinSelection", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, (global::System.Reflection.Binder)null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[])null), (Delegate)value);
 		}
 		remove
 		{
-			HookEndpointManager.Unmodify(typeof(global::Landfall.Haste.SkinManager).GetMethod("OpenSkinSelection", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, (global::System.Type[])null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[])null), (Delegate)value);
+			HookEndpointManager.Unmodify(typeof(global::Landfall.Haste.SkinManager).GetMethod("OpenSkinSelection", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, (global::System.Reflection.Binder)null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[])null), (Delegate)value);
 		}
 	}
 
@@ -218,11 +218,11 @@ public static class SkinManager
 	{
 		add
 		{
-			HookEndpointManager.Modify(typeof(global::Landfall.Haste.SkinManager).GetMethod("UnlockAllSkins", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, (global::System.Type[])null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[])null), (Delegate)value);
+			HookEndpointManager.Modify(typeof(global::Landfall.Haste.SkinManager).GetMethod("UnlockAllSkins", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, (global::System.Reflection.Binder)null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[])null), (Delegate)value);
 		}
 		remove
 		{
-			HookEndpointManager.Unmodify(typeof(global::Landfall.Haste.SkinManager).GetMethod("UnlockAllSkins", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, (global::System.Type[])null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[])null), (Delegate)value);
+			HookEndpointManager.Unmodify(typeof(global::Landfall.Haste.SkinManager).GetMethod("UnlockAllSkins", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, (global::System.Reflection.Binder)null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[])null), (Delegate)value);
 		}
 	}
 
@@ -230,11 +230,11 @@ public static class SkinManager
 	{
 		add
 		{
-			HookEndpointManager.Modify(typeof(global::Landfall.Haste.SkinManager).GetMethod("PurchaseAllUnlockedSkins", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, (global::System.Type[])null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[])null), (Delegate)value);
+			HookEndpointManager.Modify(typeof(global::Landfall.Haste.SkinManager).GetMethod("PurchaseAllUnlockedSkins", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, (global::System.Reflection.Binder)null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[])null), (Delegate)value);
 		}
 		remove
 		{
-			HookEndpointManager.Unmodify(typeof(global::Landfall.Haste.SkinManager).GetMethod("PurchaseAllUnlockedSkins", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, (global::System.Type[])null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[])null), (Delegate)value);
+			HookEndpointManager.Unmodify(typeof(global::Landfall.Haste.SkinManager).GetMethod("PurchaseAllUnlockedSkins", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, (global::System.Reflection.Binder)null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[])null), (Delegate)value);
 		}
 	}
 
@@ -242,11 +242,11 @@ public static class SkinManager
 	{
 		add
 		{
-			HookEndpointManager.Modify(typeof(global::Landfall.Haste.SkinManager).GetMethod("LockAllSkins", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, (global::System.Type[])null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[])null), (Delegate)value);
+			HookEndpointManager.Modify(typeof(global::Landfall.Haste.SkinManager).GetMethod("LockAllSkins", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, (global::System.Reflection.Binder)null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[])null), (Delegate)value);
 		}
 		remove
 		{
-			HookEndpointManager.Unmodify(typeof(global::Landfall.Haste.SkinManager).GetMethod("LockAllSkins", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, (global::System.Type[])null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[])null), (Delegate)value);
+			HookEndpointManager.Unmodify(typeof(global::Landfall.Haste.SkinManager).GetMethod("LockAllSkins", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, (global::System.Reflection.Binder)null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[])null), (Delegate)value);
 		}
 	}
 
@@ -254,11 +254,11 @@ public static class SkinManager
 	{
 		add
 		{
-			HookEndpointManager.Modify(typeof(global::Landfall.Haste.SkinManager).GetMethod("UnlockFashionableWeeboh", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, (global::System.Type[])null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[])null), (Delegate)value);
+			HookEndpointManager.Modify(typeof(global::Landfall.Haste.SkinManager).GetMethod("UnlockFashionableWeeboh", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, (global::System.Reflection.Binder)null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[])null), (Delegate)value);
 		}
 		remove
 		{
-			HookEndpointManager.Unmodify(typeof(global::Landfall.Haste.SkinManager).GetMethod("UnlockFashionableWeeboh", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, (global::System.Type[])null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[])null), (Delegate)value);
+			HookEndpointManager.Unmodify(typeof(global::Landfall.Haste.SkinManager).GetMethod("UnlockFashionableWeeboh", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, (global::System.Reflection.Binder)null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[])null), (Delegate)value);
 		}
 	}
 
@@ -269,11 +269,11 @@ public static class SkinManager
 	{
 		add
 		{
-			HookEndpointManager.Modify(typeof(global::Landfall.Haste.SkinManager).GetMethod("SetDefaultUnlockedSkins", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, (global::System.Type[])null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[])null), (Delegate)value);
+			HookEndpointManager.Modify(typeof(global::Landfall.Haste.SkinManager).GetMethod("SetDefaultUnlockedSkins", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, (global::System.Reflection.Binder)null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[])null), (Delegate)value);
 		}
 		remove
 		{
-			HookEndpointManager.Unmodify(typeof(global::Landfall.Haste.SkinManager).GetMethod("SetDefaultUnlockedSkins", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, (global::System.Type[])null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[])null), (Delegate)value);
+			HookEndpointManager.Unmodify(typeof(global::Landfall.Haste.SkinManager).GetMethod("SetDefaultUnlockedSkins", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, (global::System.Reflection.Binder)null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[])null), (Delegate)value);
 		}
 	}
 
@@ -283,11 +283,11 @@ public static class SkinManager
 		{
 			// Only an overload taking a single int argument is considered here. Any other
 			// parameter list under this name is not selected.
-			HookEndpointManager.Modify(typeof(global::Landfall.Haste.SkinManager).GetMethod("CompleteRunUnlockSkins", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, (global::System.Type[])null, new global::System.Type[1] { typeof(int) }, (global::System.Reflection.ParameterModifier[])null), (Delegate)value);
+			HookEndpointManager.Modify(typeof(global::Landfall.Haste.SkinManager).GetMethod("CompleteRunUnlockSkins", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, (global::System.Reflection.Binder)null, new global::System.Type[1] { typeof(int) }, (global::System.Reflection.ParameterModifier[])null), (Delegate)value);
 		}
 		remove
 		{
-			HookEndpointManager.Unmodify(typeof(global::Landfall.Haste.SkinManager).GetMethod("CompleteRunUnlockSkins", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, (global::System.Type[])null, new global::System.Type[1] { typeof(int) }, (global::System.Reflection.ParameterModifier[])null), (Delegate)value);
+			HookEndpointManager.Unmodify(typeof(global::Landfall.Haste.SkinManager).GetMethod("CompleteRunUnlockSkins", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, (global::System.Reflection.Binder)null, new global::System.Type[1] { typeof(int) }, (global::System.Reflection.ParameterModifier[])null), (Delegate)value);
 		}
 	}
 
@@ -299,11 +299,11 @@ public static class SkinManager
 	{
 		add
 		{
-			HookEndpointManager.Modify(typeof(global::Landfall.Haste.SkinManager).GetMethod("HubWorldUnlockSkins", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, (global::System.Type[])null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[])null), (Delegate)value);
+			HookEndpointManager.Modify(typeof(global::Landfall.Haste.SkinManager).GetMethod("HubWorldUnlockSkins", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, (global::System.Reflection.Binder)null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[])null), (Delegate)value);
 		}
 		remove
 		{
-			HookEndpointManager.Unmodify(typeof(global::Landfall.Haste.SkinManager).GetMethod("HubWorldUnlockSkins", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, (global::System.Type[])null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[])null), (Delegate)value);
+			HookEndpointManager.Unmodify(typeof(global::Landfall.Haste.SkinManager).GetMethod("HubWorldUnlockSkins", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, (global::System.Reflection.Binder)null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[])null), (Delegate)value);
 		}
 	}
 }
