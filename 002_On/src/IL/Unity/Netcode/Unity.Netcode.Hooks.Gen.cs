@@ -16,7 +16,6 @@ using MethodBody = Mono.Cecil.Cil.MethodBody;
 using UnityEngine;
 using Unity.IO.LowLevel.Unsafe;
 using UnityEngine.UI;
-using LogLevel = MonoMod.Logs.LogLevel;
 using MonoMod;
 using MonoMod.Logs;
 using MonoMod.RuntimeDetour;

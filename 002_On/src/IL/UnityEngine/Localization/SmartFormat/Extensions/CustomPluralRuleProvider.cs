@@ -4,7 +4,7 @@ using System;
 using System.Reflection;
 
 using MonoModHooks = MonoMod.RuntimeDetour.HookGen.HookEndpointManager;
-using UnityEngine.Localization.SmartFormat.Utilities.PluralRules;
+using static UnityEngine.Localization.SmartFormat.Utilities.PluralRules;
 
 namespace IL.UnityEngine.Localization.SmartFormat.Extensions {
   /// <summary>

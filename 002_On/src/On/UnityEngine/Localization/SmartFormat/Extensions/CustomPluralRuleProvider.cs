@@ -3,7 +3,7 @@ using MonoMod.RuntimeDetour.HookGen;
 using System;
 using System.ComponentModel;
 using System.Reflection;
-using UnityEngine.Localization.SmartFormat.Utilities.PluralRules;
+using static UnityEngine.Localization.SmartFormat.Utilities.PluralRules;
 
 namespace On.UnityEngine.Localization.SmartFormat.Extensions {
     /// <summary>

@@ -4,7 +4,7 @@ using System;
 using System.ComponentModel;
 using System.Reflection;
 using UnityEngine.Localization.SmartFormat.Core.Extensions;
-using UnityEngine.Localization.SmartFormat.Utilities.PluralRules;
+using static UnityEngine.Localization.SmartFormat.Utilities.PluralRules;
 
 namespace On.UnityEngine.Localization.SmartFormat.Extensions {
     /// <summary>
