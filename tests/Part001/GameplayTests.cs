@@ -21,6 +21,7 @@ public class GameplayTests : System.IDisposable
 		Player.localPlayer = null;
 		ItemDatabase.instance = null;
 		PlayerVocalSFX.Instance = null;
+		GM_Shop.instance = null;
 		EngineLoop.Reset();
 	}
 
@@ -142,30 +143,19 @@ public class GameplayTests : System.IDisposable
 		return stats;
 	}
 
-	/// <summary>
-	/// Buying in the shop takes the price in sparks and gives the item, whose stats then count
-	/// for the player; the item is marked bought.
-	/// </summary>
-	[Fact]
-	public void BuyingAnItemSpendsSparksAndAddsTheItem()
+	// A shop in a run: the item database holds the given items (all unlocked, rarities weighed
+	// evenly); the shop (not yet awake) has its buy sound, the voice and the buy rumble.
+	private static ShopItemHandler ShopScene(params ItemInstance[] items)
 	{
-		Player player = RunPlayer();
-		player.data.resource = 300f;
-		EngineLoop.RunFrame();
-		GameObject prefabObject = new GameObject("Test_Boots");
-		prefabObject.SetActive(false);
-		ItemInstance boots = prefabObject.AddComponent<ItemInstance>();
-		boots.itemName = "Test_Boots";
-		boots.stats = NeutralStats();
-		boots.stats.maxHealth.baseValue = 20f;
 		GameObject database = new GameObject("ItemDatabase");
 		database.SetActive(false);
 		ItemDatabase.instance = database.AddComponent<ItemDatabase>();
-		GameObject cloakObject = new GameObject("Test_Cloak");
-		cloakObject.SetActive(false);
-		ItemInstance cloak = cloakObject.AddComponent<ItemInstance>();
-		cloak.itemName = "Test_Cloak";
-		ItemDatabase.instance.items = new List<ItemInstance> { boots, cloak };
+		ItemDatabase.instance.items = new List<ItemInstance>(items);
+		ItemDatabase.instance.equalProbabilityPoint = 1f;
+		foreach (ItemInstance item in items)
+		{
+			ItemDatabase.instance.defaultUnlockedItemsSet.Add(item.itemName);
+		}
 		GameObject shopObject = new GameObject("Shop");
 		shopObject.SetActive(false);
 		ShopItemHandler shop = shopObject.AddComponent<ShopItemHandler>();
@@ -177,6 +167,23 @@ public class GameplayTests : System.IDisposable
 		rumble.LowFrequencyCurve = AnimationCurve.Constant(0f, 0.1f, 0f);
 		rumble.HighFrequencyCurve = AnimationCurve.Constant(0f, 0.1f, 0f);
 		Zorro.Core.SingletonAsset<StaticReferences>.Instance.BuyItemRumble = rumble;
+		return shop;
+	}
+
+	/// <summary>
+	/// Buying in the shop takes the price in sparks and gives the item, whose stats then count
+	/// for the player; the item is marked bought.
+	/// </summary>
+	[Fact]
+	public void BuyingAnItemSpendsSparksAndAddsTheItem()
+	{
+		Player player = RunPlayer();
+		player.data.resource = 300f;
+		EngineLoop.RunFrame();
+		ItemInstance boots = DatabaseItem("Test_Boots", Rarity.Common);
+		boots.stats = NeutralStats();
+		boots.stats.maxHealth.baseValue = 20f;
+		ShopItemHandler shop = ShopScene(boots, DatabaseItem("Test_Cloak", Rarity.Common));
 
 		shop.BuyItemImpl(boots, 120);
 		EngineLoop.RunFrame();
@@ -186,6 +193,52 @@ public class GameplayTests : System.IDisposable
 		Assert.Equal(120f, player.GetMaxHealth());
 		Assert.True(boots.IsBought);
 		Assert.Contains(RunHandler.RunData.itemData, entry => entry.Item1 == boots);
+	}
+
+	/// <summary>
+	/// Using the reroll station takes the reroll price in sparks, counts the reroll and puts three
+	/// new items in place of the three offered.
+	/// </summary>
+	[Fact]
+	public void RerollingTheShopSpendsSparksAndOffersNewItems()
+	{
+		Player player = RunPlayer();
+		player.data.resource = 300f;
+		List<ItemInstance> items = new List<ItemInstance>();
+		for (int i = 0; i < 6; i++)
+		{
+			items.Add(DatabaseItem("Test_Item" + i, Rarity.Common));
+		}
+		ShopItemHandler shop = ShopScene(items.ToArray());
+		new GameObject("Interactables").AddComponent<InteractableHandler>();
+		GameObject gameMode = new GameObject("GM_Shop");
+		gameMode.SetActive(false);
+		GM_Shop.instance = gameMode.AddComponent<GM_Shop>();
+		GM_Shop.instance.shopItemHandler = shop;
+		GameObject station = new GameObject("Reroll");
+		station.transform.SetParent(shop.transform);
+		// Out of interaction reach, so the handler selects nothing.
+		station.transform.localPosition = new Vector3(100f, 0f, 0f);
+		RerollShop reroll = station.AddComponent<RerollShop>();
+		station.AddComponent<Animator>();
+		new GameObject("Price").AddComponent<TextMeshPro>().transform.SetParent(station.transform);
+		reroll.priceTextParnet = new GameObject("PriceParent").transform;
+		reroll.reRollMesh = station.AddComponent<MeshRenderer>();
+		reroll.reRollMesh.material = new Material((Shader)null);
+		shop.gameObject.SetActive(true);
+		EngineLoop.RunFrame();
+		ShopItemHandler.Serialized offered = shop.Serialize();
+
+		reroll.Interact();
+
+		ShopItemHandler.Serialized rerolled = shop.Serialize();
+		Assert.Equal(100f, player.data.resource);
+		Assert.Equal(1, rerolled.rerolls);
+		string[] before = { offered.one.ToString(), offered.two.ToString(), offered.three.ToString() };
+		string[] after = { rerolled.one.ToString(), rerolled.two.ToString(), rerolled.three.ToString() };
+		Assert.All(before, name => Assert.StartsWith("Test_Item", name));
+		Assert.All(after, name => Assert.StartsWith("Test_Item", name));
+		Assert.Empty(System.Linq.Enumerable.Intersect(before, after));
 	}
 
 	private static ItemInstance DatabaseItem(string name, Rarity rarity)
