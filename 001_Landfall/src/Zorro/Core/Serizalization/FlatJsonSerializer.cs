@@ -1,0 +1,10 @@
+// Declaration only: named by the hook library; the first commit holds none of its code.
+namespace Zorro.Core.Serizalization
+{
+	public class FlatJsonSerializer
+	{
+		public class DeserializeResult
+		{
+		}
+	}
+}

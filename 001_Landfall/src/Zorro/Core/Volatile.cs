@@ -1,0 +1,10 @@
+// Declaration only: named by the hook library; the first commit holds none of its code.
+namespace Zorro.Core
+{
+	public class Volatile
+	{
+		public struct PaddedLong
+		{
+		}
+	}
+}

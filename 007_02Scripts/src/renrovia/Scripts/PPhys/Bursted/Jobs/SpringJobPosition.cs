@@ -1,0 +1,10 @@
+// Declaration only: named by the hook library; the first commit holds none of its code.
+namespace renrovia.Scripts.PPhys.Bursted.Jobs
+{
+	public struct SpringJobPosition
+	{
+		public class SpringData
+		{
+		}
+	}
+}

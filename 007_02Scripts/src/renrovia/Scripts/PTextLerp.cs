@@ -1,0 +1,16 @@
+// Declaration only: named by the hook library; the first commit holds none of its code.
+namespace renrovia.Scripts
+{
+	public class PTextLerp
+	{
+		public class CharLerp
+		{
+		}
+		public class LerpValues
+		{
+		}
+		public class StringLerp
+		{
+		}
+	}
+}
