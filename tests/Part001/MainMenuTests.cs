@@ -20,13 +20,8 @@ public class MainMenuTests : IDisposable
 	{
 		EngineLoop.Reset();
 		EngineLoop.PersistentDataPath = folder;
-		InputActionAsset asset = ScriptableObject.CreateInstance<InputActionAsset>();
-		InputActionMap map = asset.AddActionMap("Player");
-		foreach (string action in new[] { "Move", "Look", "Dive", "Ability", "Interact", "FastRun", "Item1", "Item2", "Item3", "Item4", "Item5", "ItemView", "PingInGame", "PingUI", "PingOpen", "SpectateNext", "SpectatePrevious", "EmoteMenu" })
-		{
-			map.AddAction(action, InputActionType.Button);
-		}
-		InputSystem.actions = asset;
+		// The engine loads the game's shipped input actions when none are set.
+		InputSystem.actions = null;
 		PlatformSelector.Platform = new DebugPlatform();
 		// Saves read by earlier tests stay in memory; this test starts from an empty data folder.
 		SaveSystem.SaveSlots.Clear();
