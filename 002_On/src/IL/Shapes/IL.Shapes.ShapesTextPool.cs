@@ -48,30 +48,30 @@ namespace IL.Shapes {
             // parameter list changes, the lookup misses. The same rule holds for AllocateElement,
             // ReleaseElement and CreateElement below.
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Shapes.ShapesTextPool.hook_GetElement>((global::System.Reflection.MethodBase)typeof(global::Shapes.ShapesTextPool).GetMethod("GetElement", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] {
-typeof(int)}, null), value));
+typeof(int)}, null), value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Shapes.ShapesTextPool.hook_GetElement>((global::System.Reflection.MethodBase)typeof(global::Shapes.ShapesTextPool).GetMethod("GetElement", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] {
-typeof(int)}, null), value));
+typeof(int)}, null), value);
         }
 
         public static event MonoMod.Cil.ILContext.Manipulator AllocateElement {
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Shapes.ShapesTextPool.hook_AllocateElement>((global::System.Reflection.MethodBase)typeof(global::Shapes.ShapesTextPool).GetMethod("AllocateElement", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] {
-typeof(int)}, null), value));
+typeof(int)}, null), value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Shapes.ShapesTextPool.hook_AllocateElement>((global::System.Reflection.MethodBase)typeof(global::Shapes.ShapesTextPool).GetMethod("AllocateElement", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] {
-typeof(int)}, null), value));
+typeof(int)}, null), value);
         }
 
         public static event MonoMod.Cil.ILContext.Manipulator ReleaseElement {
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Shapes.ShapesTextPool.hook_ReleaseElement>((global::System.Reflection.MethodBase)typeof(global::Shapes.ShapesTextPool).GetMethod("ReleaseElement", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] {
-typeof(int)}, null), value));
+typeof(int)}, null), value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Shapes.ShapesTextPool.hook_ReleaseElement>((global::System.Reflection.MethodBase)typeof(global::Shapes.ShapesTextPool).GetMethod("ReleaseElement", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] {
-typeof(int)}, null), value));
+typeof(int)}, null), value);
         }
 
         public static event MonoMod.Cil.ILContext.Manipulator CreateElement {
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Shapes.ShapesTextPool.hook_CreateElement>((global::System.Reflection.MethodBase)typeof(global::Shapes.ShapesTextPool).GetMethod("CreateElement", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] {
-typeof(int)}, null), value));
+typeof(int)}, null), value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Shapes.ShapesTextPool.hook_CreateElement>((global::System.Reflection.MethodBase)typeof(global::Shapes.ShapesTextPool).GetMethod("CreateElement", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] {
-typeof(int)}, null), value));
+typeof(int)}, null), value);
         }
 
         public static event MonoMod.Cil.ILContext.Manipulator ctor {

@@ -46,7 +46,6 @@ namespace On.FidelityFX {
 	/// <summary>
 	/// A set of editor convenience methods for generating On-style hooks for FidelityFX.
 	/// </summary>
-	[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 	public static partial class Fsr3UpscalerCallbacksBase
 	{
 		/// <param name="orig">The original method that's being hooked.</param>
@@ -66,7 +65,6 @@ namespace On.FidelityFX {
 	/// <summary>
 	/// A set of editor convenience methods for generating On-style hooks for FidelityFX.
 	/// </summary>
-	[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 	public static partial class Fsr3UpscalerCallbacksBase
 	{
 		/// <param name="orig">The original method that's being hooked.</param>
@@ -106,7 +104,6 @@ namespace On.FidelityFX {
 	/// <summary>
 	/// A set of editor convenience methods for generating On-style hooks for FidelityFX.
 	/// </summary>
-	[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 	public static partial class Fsr3UpscalerContext
 	{
 		/// <param name="orig">The original method that's being hooked.</param>
@@ -126,7 +123,6 @@ namespace On.FidelityFX {
 	/// <summary>
 	/// A set of editor convenience methods for generating On-style hooks for FidelityFX.
 	/// </summary>
-	[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 	public static partial class Fsr3UpscalerContext
 	{
 		/// <param name="orig">The original method that's being hooked.</param>
@@ -146,7 +142,6 @@ namespace On.FidelityFX {
 	/// <summary>
 	/// A set of editor convenience methods for generating On-style hooks for FidelityFX.
 	/// </summary>
-	[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 	public static partial class Fsr3UpscalerContext
 	{
 		/// <param name="orig">The original method that's being hooked.</param>
@@ -166,7 +161,6 @@ namespace On.FidelityFX {
 	/// <summary>
 	/// A set of editor convenience methods for generating On-style hooks for FidelityFX.
 	/// </summary>
-	[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 	public static partial class Fsr3UpscalerContext
 	{
 		/// <param name="orig">The original method that's being hooked.</param>
@@ -184,7 +178,6 @@ namespace On.FidelityFX {
 	/// <summary>
 	/// A set of editor convenience methods for generating On-style hooks for FidelityFX.
 	/// </summary>
-	[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 	public static partial class Fsr3UpscalerContext
 	{
 		/// <param name="orig">The original method that's being hooked.</param>
@@ -202,7 +195,6 @@ namespace On.FidelityFX {
 	/// <summary>
 	/// A set of editor convenience methods for generating On-style hooks for FidelityFX.
 	/// </summary>
-	[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 	public static partial class Fsr3UpscalerContext
 	{
 		/// <param name="orig">The original method that's being hooked.</param>
@@ -222,7 +214,6 @@ namespace On.FidelityFX {
 	/// <summary>
 	/// A set of editor convenience methods for generating On-style hooks for FidelityFX.
 	/// </summary>
-	[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 	public static partial class Fsr3UpscalerContext
 	{
 		/// <param name="orig">The original method that's being hooked.</param>
@@ -242,7 +233,6 @@ namespace On.FidelityFX {
 	/// <summary>
 	/// A set of editor convenience methods for generating On-style hooks for FidelityFX.
 	/// </summary>
-	[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 	public static partial class Fsr3UpscalerContext
 	{
 		/// <param name="orig">The original method that's being hooked.</param>
@@ -262,7 +252,6 @@ namespace On.FidelityFX {
 	/// <summary>
 	/// A set of editor convenience methods for generating On-style hooks for FidelityFX.
 	/// </summary>
-	[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 	public static partial class Fsr3UpscalerContext
 	{
 		/// <param name="orig">The original method that's being hooked.</param>
@@ -282,7 +271,6 @@ namespace On.FidelityFX {
 	/// <summary>
 	/// A set of editor convenience methods for generating On-style hooks for FidelityFX.
 	/// </summary>
-	[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 	public static partial class Fsr3UpscalerContext
 	{
 		/// <param name="orig">The original method that's being hooked.</param>
@@ -302,7 +290,6 @@ namespace On.FidelityFX {
 	/// <summary>
 	/// A set of editor convenience methods for generating On-style hooks for FidelityFX.
 	/// </summary>
-	[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 	public static partial class Fsr3UpscalerContext
 	{
 		/// <param name="orig">The original method that's being hooked.</param>
@@ -322,7 +309,6 @@ namespace On.FidelityFX {
 	/// <summary>
 	/// A set of editor convenience methods for generating On-style hooks for FidelityFX.
 	/// </summary>
-	[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 	public static partial class Fsr3UpscalerContext
 	{
 		/// <param name="orig">The original method that's being hooked.</param>
@@ -342,7 +328,6 @@ namespace On.FidelityFX {
 	/// <summary>
 	/// A set of editor convenience methods for generating On-style hooks for FidelityFX.
 	/// </summary>
-	[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 	public static partial class Fsr3UpscalerContext
 	{
 		/// <param name="orig">The original method that's being hooked.</param>
@@ -362,7 +347,6 @@ namespace On.FidelityFX {
 	/// <summary>
 	/// A set of editor convenience methods for generating On-style hooks for FidelityFX.
 	/// </summary>
-	[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 	public static partial class Fsr3UpscalerContext
 	{
 		/// <param name="orig">The original method that's being hooked.</param>
@@ -382,7 +366,6 @@ namespace On.FidelityFX {
 	/// <summary>
 	/// A set of editor convenience methods for generating On-style hooks for FidelityFX.
 	/// </summary>
-	[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 	public static partial class Fsr3UpscalerContext
 	{
 		/// <param name="orig">The original method that's being hooked.</param>
@@ -400,7 +383,6 @@ namespace On.FidelityFX {
 	/// <summary>
 	/// A set of editor convenience methods for generating On-style hooks for FidelityFX.
 	/// </summary>
-	[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 	public static partial class Fsr3UpscalerContext
 	{
 		/// <param name="orig">The original method that's being hooked.</param>
@@ -418,7 +400,6 @@ namespace On.FidelityFX {
 	/// <summary>
 	/// A set of editor convenience methods for generating On-style hooks for FidelityFX.
 	/// </summary>
-	[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 	public static partial class Fsr3UpscalerContext
 	{
 		/// <param name="orig">The original method that's being hooked.</param>
@@ -458,7 +439,6 @@ namespace On.FidelityFX {
 	/// <summary>
 	/// A set of editor convenience methods for generating On-style hooks for FidelityFX.
 	/// </summary>
-	[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 	public static partial class Fsr3UpscalerPass
 	{
 		/// <param name="orig">The original method that's being hooked.</param>
@@ -478,7 +458,6 @@ namespace On.FidelityFX {
 	/// <summary>
 	/// A set of editor convenience methods for generating On-style hooks for FidelityFX.
 	/// </summary>
-	[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 	public static partial class Fsr3UpscalerPass
 	{
 		/// <param name="orig">The original method that's being hooked.</param>
@@ -498,7 +477,6 @@ namespace On.FidelityFX {
 	/// <summary>
 	/// A set of editor convenience methods for generating On-style hooks for FidelityFX.
 	/// </summary>
-	[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 	public static partial class Fsr3UpscalerPass
 	{
 		/// <param name="orig">The original method that's being hooked.</param>
@@ -518,7 +496,6 @@ namespace On.FidelityFX {
 	/// <summary>
 	/// A set of editor convenience methods for generating On-style hooks for FidelityFX.
 	/// </summary>
-	[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 	public static partial class Fsr3UpscalerPass
 	{
 		/// <param name="orig">The original method that's being hooked.</param>
@@ -558,7 +535,6 @@ namespace On.FidelityFX {
 	/// <summary>
 	/// A set of editor convenience methods for generating On-style hooks for FidelityFX.
 	/// </summary>
-	[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 	public static partial class Fsr3UpscalerResources
 	{
 		/// <param name="orig">The original method that's being hooked.</param>
@@ -576,7 +552,6 @@ namespace On.FidelityFX {
 	/// <summary>
 	/// A set of editor convenience methods for generating On-style hooks for FidelityFX.
 	/// </summary>
-	[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 	public static partial class Fsr3UpscalerResources
 	{
 		/// <param name="orig">The original method that's being hooked.</param>
@@ -594,7 +569,6 @@ namespace On.FidelityFX {
 	/// <summary>
 	/// A set of editor convenience methods for generating On-style hooks for FidelityFX.
 	/// </summary>
-	[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 	public static partial class Fsr3UpscalerResources
 	{
 		/// <param name="orig">The original method that's being hooked.</param>
@@ -614,7 +588,6 @@ namespace On.FidelityFX {
 	/// <summary>
 	/// A set of editor convenience methods for generating On-style hooks for FidelityFX.
 	/// </summary>
-	[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 	public static partial class Fsr3UpscalerResources
 	{
 		/// <param name="orig">The original method that's being hooked.</param>
@@ -634,7 +607,6 @@ namespace On.FidelityFX {
 	/// <summary>
 	/// A set of editor convenience methods for generating On-style hooks for FidelityFX.
 	/// </summary>
-	[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 	public static partial class Fsr3UpscalerResources
 	{
 		/// <param name="orig">The original method that's being hooked.</param>
@@ -652,7 +624,6 @@ namespace On.FidelityFX {
 	/// <summary>
 	/// A set of editor convenience methods for generating On-style hooks for FidelityFX.
 	/// </summary>
-	[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 	public static partial class Fsr3UpscalerResources
 	{
 		/// <param name="orig">The original method that's being hooked.</param>
@@ -670,7 +641,6 @@ namespace On.FidelityFX {
 	/// <summary>
 	/// A set of editor convenience methods for generating On-style hooks for FidelityFX.
 	/// </summary>
-	[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 	public static partial class Fsr3UpscalerResources
 	{
 		/// <param name="orig">The original method that's being hooked.</param>
@@ -688,7 +658,6 @@ namespace On.FidelityFX {
 	/// <summary>
 	/// A set of editor convenience methods for generating On-style hooks for FidelityFX.
 	/// </summary>
-	[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 	public static partial class Fsr3UpscalerResources
 	{
 		/// <param name="orig">The original method that's being hooked.</param>
@@ -706,7 +675,6 @@ namespace On.FidelityFX {
 	/// <summary>
 	/// A set of editor convenience methods for generating On-style hooks for FidelityFX.
 	/// </summary>
-	[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 	public static partial class Fsr3UpscalerResources
 	{
 		/// <param name="orig">The original method that's being hooked.</param>
@@ -726,7 +694,6 @@ namespace On.FidelityFX {
 	/// <summary>
 	/// A set of editor convenience methods for generating On-style hooks for FidelityFX.
 	/// </summary>
-	[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 	public static partial class Fsr3UpscalerResources
 	{
 		/// <param name="orig">The original method that's being hooked.</param>
@@ -766,7 +733,6 @@ namespace On.FidelityFX {
 	/// <summary>
 	/// A set of editor convenience methods for generating On-style hooks for FidelityFX.
 	/// </summary>
-	[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 	public static partial class Fsr3UpscalerShaders
 	{
 		/// <param name="orig">The original method that's being hooked.</param>
@@ -786,7 +752,6 @@ namespace On.FidelityFX {
 	/// <summary>
 	/// A set of editor convenience methods for generating On-style hooks for FidelityFX.
 	/// </summary>
-	[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 	public static partial class Fsr3UpscalerShaders
 	{
 		/// <param name="orig">The original method that's being hooked.</param>
@@ -806,7 +771,6 @@ namespace On.FidelityFX {
 	/// <summary>
 	/// A set of editor convenience methods for generating On-style hooks for FidelityFX.
 	/// </summary>
-	[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 	public static partial class Fsr3UpscalerShaders
 	{
 		/// <param name="orig">The original method that's being hooked.</param>
@@ -844,7 +808,6 @@ namespace On.FidelityFX {
 	/// <summary>
 	/// A set of editor convenience methods for generating On-style hooks for FidelityFX.
 	/// </summary>
-	[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 	public static partial class ResourceView
 	{
 		/// <param name="orig">The original method that's being hooked.</param>
@@ -888,7 +851,6 @@ namespace On.Graphy.Runtime.UI {
 	/// <summary>
 	/// A set of editor convenience methods for generating On-style hooks for Graphy.
 	/// </summary>
-	[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 	public static partial class G_SafeArea
 	{
 		/// <param name="orig">The original method that's being hooked.</param>
@@ -908,7 +870,6 @@ namespace On.Graphy.Runtime.UI {
 	/// <summary>
 	/// A set of editor convenience methods for generating On-style hooks for Graphy.
 	/// </summary>
-	[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 	public static partial class G_SafeArea
 	{
 		/// <param name="orig">The original method that's being hooked.</param>
@@ -928,7 +889,6 @@ namespace On.Graphy.Runtime.UI {
 	/// <summary>
 	/// A set of editor convenience methods for generating On-style hooks for Graphy.
 	/// </summary>
-	[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 	public static partial class G_SafeArea
 	{
 		/// <param name="orig">The original method that's being hooked.</param>
@@ -948,7 +908,6 @@ namespace On.Graphy.Runtime.UI {
 	/// <summary>
 	/// A set of editor convenience methods for generating On-style hooks for Graphy.
 	/// </summary>
-	[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 	public static partial class G_SafeArea
 	{
 		/// <param name="orig">The original method that's being hooked.</param>

@@ -1238,6 +1238,10 @@ namespace On.UnityWebSocketSharp
                 }, null), value);
         }
         
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate global::System.Net.IPAddress orig_ToIPAddress(string value);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate global::System.Net.IPAddress hook_ToIPAddress(orig_ToIPAddress orig, string value);
         /// <summary>
         /// Hook for ToIPAddress, matched on a single string parameter.
         /// </summary>

@@ -223,6 +223,18 @@ namespace On.UnityWebSocketSharp.Net
         }
 
         /// <summary>
+        /// The orig delegate for convertToIPAddress, which returns the resolved address.
+        /// </summary>
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate global::System.Net.IPAddress orig_convertToIPAddress(string hostname);
+
+        /// <summary>
+        /// The handler wraps convertToIPAddress.
+        /// </summary>
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate global::System.Net.IPAddress hook_convertToIPAddress(orig_convertToIPAddress orig, string hostname);
+
+        /// <summary>
         /// The orig delegate for addPrefix. The listener is typed object, so a handler passing it
         /// through to orig must hand over the same HttpListener it received.
         /// </summary>

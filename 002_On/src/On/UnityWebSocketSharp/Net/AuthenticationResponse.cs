@@ -393,6 +393,21 @@ public static partial class AuthenticationResponse {
     public delegate object hook_Parse(orig_Parse orig, string value);
 
     /// <summary>
+    /// Delegate of UnityWebSocketSharp.Net.AuthenticationResponse.ParseBasicCredentials.
+    /// </summary>
+    /// <param name="value">The value parameter.</param>
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public delegate global::System.Collections.Specialized.NameValueCollection orig_ParseBasicCredentials(string value);
+
+    /// <summary>
+    /// Delegate for hooks of UnityWebSocketSharp.Net.AuthenticationResponse.ParseBasicCredentials.
+    /// </summary>
+    /// <param name="orig">The callable original method.</param>
+    /// <param name="value">The value parameter.</param>
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public delegate global::System.Collections.Specialized.NameValueCollection hook_ParseBasicCredentials(orig_ParseBasicCredentials orig, string value);
+
+    /// <summary>
     /// Delegate of UnityWebSocketSharp.Net.AuthenticationResponse.ToBasicString.
     /// </summary>
     /// <param name="self">The this instance.</param>

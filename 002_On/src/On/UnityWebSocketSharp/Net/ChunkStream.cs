@@ -173,6 +173,12 @@ namespace On.UnityWebSocketSharp.Net
             }
         }
 
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_ctor(object self, object headers);
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_ctor(orig_ctor orig, object self, object headers);
+
         /// <summary>
         /// The instance arrives as object, and a hook must cast it to reach the stream's members.
         /// </summary>

@@ -58,10 +58,22 @@ namespace On.UnityWebSocketSharp.Net {
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(typeof(global::UnityWebSocketSharp.Net.HttpListenerRequest).GetMethod("BeginGetClientCertificate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.AsyncCallback), typeof(object) }, null), value);
         }
 
+        [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
+        public delegate global::System.Security.Cryptography.X509Certificates.X509Certificate2 orig_EndGetClientCertificate(object self, global::System.IAsyncResult asyncResult);
+
+        [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
+        public delegate global::System.Security.Cryptography.X509Certificates.X509Certificate2 hook_EndGetClientCertificate(orig_EndGetClientCertificate orig, object self, global::System.IAsyncResult asyncResult);
+
         public static event hook_EndGetClientCertificate EndGetClientCertificate {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add(typeof(global::UnityWebSocketSharp.Net.HttpListenerRequest).GetMethod("EndGetClientCertificate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(typeof(global::UnityWebSocketSharp.Net.HttpListenerRequest).GetMethod("EndGetClientCertificate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null), value);
         }
+
+        [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
+        public delegate global::System.Security.Cryptography.X509Certificates.X509Certificate2 orig_GetClientCertificate(object self);
+
+        [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
+        public delegate global::System.Security.Cryptography.X509Certificates.X509Certificate2 hook_GetClientCertificate(orig_GetClientCertificate orig, object self);
 
         public static event hook_GetClientCertificate GetClientCertificate {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add(typeof(global::UnityWebSocketSharp.Net.HttpListenerRequest).GetMethod("GetClientCertificate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);

@@ -986,5 +986,175 @@ namespace On.UnityWebSocketSharp.Net
                 }, null), value);
             }
         }
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_AddWithoutValidate(object self, string headerName, string headerValue);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_AddWithoutValidate(WebHeaderCollection.orig_AddWithoutValidate orig, object self, string headerName, string headerValue);
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_Add_HttpRequestHeader_string(object self, int header, string value);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_Add_HttpRequestHeader_string(WebHeaderCollection.orig_Add_HttpRequestHeader_string orig, object self, int header, string value);
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_Add_HttpResponseHeader_string(object self, int header, string value);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_Add_HttpResponseHeader_string(WebHeaderCollection.orig_Add_HttpResponseHeader_string orig, object self, int header, string value);
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_Add_string(object self, string header);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_Add_string(WebHeaderCollection.orig_Add_string orig, object self, string header);
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_Add_string_string(object self, string name, string value);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_Add_string_string(WebHeaderCollection.orig_Add_string_string orig, object self, string name, string value);
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_Clear(object self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_Clear(WebHeaderCollection.orig_Clear orig, object self);
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate global::System.Collections.IEnumerator orig_GetEnumerator(object self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate global::System.Collections.IEnumerator hook_GetEnumerator(WebHeaderCollection.orig_GetEnumerator orig, object self);
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate string orig_GetKey(object self, int index);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate string hook_GetKey(WebHeaderCollection.orig_GetKey orig, object self, int index);
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_GetObjectData(object self, global::System.Runtime.Serialization.SerializationInfo serializationInfo, global::System.Runtime.Serialization.StreamingContext streamingContext);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_GetObjectData(WebHeaderCollection.orig_GetObjectData orig, object self, global::System.Runtime.Serialization.SerializationInfo serializationInfo, global::System.Runtime.Serialization.StreamingContext streamingContext);
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate string[] orig_GetValues_int(object self, int index);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate string[] hook_GetValues_int(WebHeaderCollection.orig_GetValues_int orig, object self, int index);
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate string[] orig_GetValues_string(object self, string name);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate string[] hook_GetValues_string(WebHeaderCollection.orig_GetValues_string orig, object self, string name);
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate string orig_Get_int(object self, int index);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate string hook_Get_int(WebHeaderCollection.orig_Get_int orig, object self, int index);
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate string orig_Get_string(object self, string name);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate string hook_Get_string(WebHeaderCollection.orig_Get_string orig, object self, string name);
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_InternalRemove(object self, string name);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_InternalRemove(WebHeaderCollection.orig_InternalRemove orig, object self, string name);
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_InternalSet_string_bool(object self, string header, bool response);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_InternalSet_string_bool(WebHeaderCollection.orig_InternalSet_string_bool orig, object self, string header, bool response);
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_InternalSet_string_string_bool(object self, string name, string value, bool response);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_InternalSet_string_string_bool(WebHeaderCollection.orig_InternalSet_string_string_bool orig, object self, string name, string value, bool response);
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_OnDeserialization(object self, object sender);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_OnDeserialization(WebHeaderCollection.orig_OnDeserialization orig, object self, object sender);
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_Remove_HttpRequestHeader(object self, int header);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_Remove_HttpRequestHeader(WebHeaderCollection.orig_Remove_HttpRequestHeader orig, object self, int header);
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_Remove_HttpResponseHeader(object self, int header);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_Remove_HttpResponseHeader(WebHeaderCollection.orig_Remove_HttpResponseHeader orig, object self, int header);
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_Remove_string(object self, string name);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_Remove_string(WebHeaderCollection.orig_Remove_string orig, object self, string name);
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_Set_HttpRequestHeader_string(object self, int header, string value);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_Set_HttpRequestHeader_string(WebHeaderCollection.orig_Set_HttpRequestHeader_string orig, object self, int header, string value);
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_Set_HttpResponseHeader_string(object self, int header, string value);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_Set_HttpResponseHeader_string(WebHeaderCollection.orig_Set_HttpResponseHeader_string orig, object self, int header, string value);
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_Set_string_string(object self, string name, string value);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_Set_string_string(WebHeaderCollection.orig_Set_string_string orig, object self, string name, string value);
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_System_Runtime_Serialization_ISerializable_GetObjectData(object self, global::System.Runtime.Serialization.SerializationInfo serializationInfo, global::System.Runtime.Serialization.StreamingContext streamingContext);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_System_Runtime_Serialization_ISerializable_GetObjectData(WebHeaderCollection.orig_System_Runtime_Serialization_ISerializable_GetObjectData orig, object self, global::System.Runtime.Serialization.SerializationInfo serializationInfo, global::System.Runtime.Serialization.StreamingContext streamingContext);
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate byte[] orig_ToByteArray(object self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate byte[] hook_ToByteArray(WebHeaderCollection.orig_ToByteArray orig, object self);
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate string orig_ToString(object self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate string hook_ToString(WebHeaderCollection.orig_ToString orig, object self);
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate string orig_ToStringMultiValue(object self, bool response);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate string hook_ToStringMultiValue(WebHeaderCollection.orig_ToStringMultiValue orig, object self, bool response);
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_add(object self, string name, string value, int headerType);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_add(WebHeaderCollection.orig_add orig, object self, string name, string value, int headerType);
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_checkAllowed(object self, int headerType);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_checkAllowed(WebHeaderCollection.orig_checkAllowed orig, object self, int headerType);
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_checkRestricted(object self, string name, int headerType);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_checkRestricted(WebHeaderCollection.orig_checkRestricted orig, object self, string name, int headerType);
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_ctor(object self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_ctor(WebHeaderCollection.orig_ctor orig, object self);
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_ctor_HttpHeaderType_bool(object self, int state, bool internallyUsed);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_ctor_HttpHeaderType_bool(WebHeaderCollection.orig_ctor_HttpHeaderType_bool orig, object self, int state, bool internallyUsed);
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_ctor_SerializationInfo_StreamingContext(object self, global::System.Runtime.Serialization.SerializationInfo serializationInfo, global::System.Runtime.Serialization.StreamingContext streamingContext);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_ctor_SerializationInfo_StreamingContext(WebHeaderCollection.orig_ctor_SerializationInfo_StreamingContext orig, object self, global::System.Runtime.Serialization.SerializationInfo serializationInfo, global::System.Runtime.Serialization.StreamingContext streamingContext);
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_set(object self, string name, string value, int headerType);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_set(WebHeaderCollection.orig_set orig, object self, string name, string value, int headerType);
     }
 }

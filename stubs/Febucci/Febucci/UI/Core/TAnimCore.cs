@@ -53,7 +53,9 @@ namespace Febucci.UI.Core
 			Characters = characters.ToArray();
 			maxVisibleCharacters = hideText ? 0 : Characters.Length;
 		}
+
+		public class DefaultRegion { }
+
+		public class ShowTextMode { }
 	}
-	public class DefaultRegion { }
-	public class ShowTextMode { }
 }

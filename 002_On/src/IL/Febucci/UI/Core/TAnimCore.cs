@@ -409,10 +409,10 @@ namespace IL.Febucci.UI.Core
         public static event global::MonoMod.Cil.ILContext.Manipulator IsCharacterVisible
         {
             add =>
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Febucci.UI.Core.TAnimCore.kx>(
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(
                     typeof(global::Febucci.UI.Core.TAnimCore).GetMethod("<get_anyLetterVisible>g__IsCharacterVisible|30_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int) }, null), value);
             remove =>
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Febucci.UI.Core.TAnimCore.kx>(
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(
                     typeof(global::Febucci.UI.Core.TAnimCore).GetMethod("<get_anyLetterVisible>g__IsCharacterVisible|30_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int) }, null), value);
         }
 
@@ -425,10 +425,10 @@ namespace IL.Febucci.UI.Core
         public static event global::MonoMod.Cil.ILContext.Manipulator PopulateCharacters
         {
             add =>
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Febucci.UI.Core.TAnimCore.kz>(
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(
                     typeof(global::Febucci.UI.Core.TAnimCore).GetMethod("<ConvertText>g__PopulateCharacters|119_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(bool) }, null), value);
             remove =>
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Febucci.UI.Core.TAnimCore.kz>(
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(
                     typeof(global::Febucci.UI.Core.TAnimCore).GetMethod("<ConvertText>g__PopulateCharacters|119_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(bool) }, null), value);
         }
 
@@ -439,10 +439,10 @@ namespace IL.Febucci.UI.Core
         public static event global::MonoMod.Cil.ILContext.Manipulator CalculateWords
         {
             add =>
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Febucci.UI.Core.TAnimCore.lf>(
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(
                     typeof(global::Febucci.UI.Core.TAnimCore).GetMethod("<ConvertText>g__CalculateWords|119_1", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             remove =>
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Febucci.UI.Core.TAnimCore.lf>(
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(
                     typeof(global::Febucci.UI.Core.TAnimCore).GetMethod("<ConvertText>g__CalculateWords|119_1", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
         }
 
@@ -453,10 +453,10 @@ namespace IL.Febucci.UI.Core
         public static event global::MonoMod.Cil.ILContext.Manipulator HideCharacterTime
         {
             add =>
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Febucci.UI.Core.TAnimCore.lh>(
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(
                     typeof(global::Febucci.UI.Core.TAnimCore).GetMethod("<ConvertText>g__HideCharacterTime|119_2", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int) }, null), value);
             remove =>
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Febucci.UI.Core.TAnimCore.lh>(
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(
                     typeof(global::Febucci.UI.Core.TAnimCore).GetMethod("<ConvertText>g__HideCharacterTime|119_2", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int) }, null), value);
         }
 
@@ -467,10 +467,10 @@ namespace IL.Febucci.UI.Core
         public static event global::MonoMod.Cil.ILContext.Manipulator HideAllCharactersTime
         {
             add =>
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Febucci.UI.Core.TAnimCore.lj>(
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(
                     typeof(global::Febucci.UI.Core.TAnimCore).GetMethod("<ConvertText>g__HideAllCharactersTime|119_3", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             remove =>
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Febucci.UI.Core.TAnimCore.lj>(
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(
                     typeof(global::Febucci.UI.Core.TAnimCore).GetMethod("<ConvertText>g__HideAllCharactersTime|119_3", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
         }
 
@@ -481,10 +481,10 @@ namespace IL.Febucci.UI.Core
         public static event global::MonoMod.Cil.ILContext.Manipulator ShowCharacterTimes
         {
             add =>
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Febucci.UI.Core.TAnimCore.ll>(
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(
                     typeof(global::Febucci.UI.Core.TAnimCore).GetMethod("<ConvertText>g__ShowCharacterTimes|119_4", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             remove =>
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Febucci.UI.Core.TAnimCore.ll>(
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(
                     typeof(global::Febucci.UI.Core.TAnimCore).GetMethod("<ConvertText>g__ShowCharacterTimes|119_4", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
         }
 
@@ -496,10 +496,10 @@ namespace IL.Febucci.UI.Core
         public static event global::MonoMod.Cil.ILContext.Manipulator IsCharacterInsideAnyEffect
         {
             add =>
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Febucci.UI.Core.TAnimCore.ln>(
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(
                     typeof(global::Febucci.UI.Core.TAnimCore).GetMethod("<ConvertText>g__IsCharacterInsideAnyEffect|119_5", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(int), typeof(global::Febucci.UI.Core.Parsing.AnimationRegion[]) }, null), value);
             remove =>
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Febucci.UI.Core.TAnimCore.ln>(
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(
                     typeof(global::Febucci.UI.Core.TAnimCore).GetMethod("<ConvertText>g__IsCharacterInsideAnyEffect|119_5", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(int), typeof(global::Febucci.UI.Core.Parsing.AnimationRegion[]) }, null), value);
         }
 

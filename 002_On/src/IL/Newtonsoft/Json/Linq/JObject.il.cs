@@ -616,12 +616,12 @@ namespace IL.Newtonsoft.Json.Linq
             {
                 // The type argument is qx, not a hook_ name. The remove accessor below must use
                 // the same qx, or Modify and Unmodify are keyed to different hook types.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Newtonsoft.Json.Linq.JObject.qx>((global::System.Reflection.MethodBase)typeof(global::Newtonsoft.Json.Linq.JObject).GetMethod("System.Collections.Generic.ICollection<System.Collections.Generic.KeyValuePair<System.String,Newtonsoft.Json.Linq.JToken>>.Add", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.Collections.Generic.KeyValuePair<string, global::Newtonsoft.Json.Linq.JToken>) }, null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((global::System.Reflection.MethodBase)typeof(global::Newtonsoft.Json.Linq.JObject).GetMethod("System.Collections.Generic.ICollection<System.Collections.Generic.KeyValuePair<System.String,Newtonsoft.Json.Linq.JToken>>.Add", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.Collections.Generic.KeyValuePair<string, global::Newtonsoft.Json.Linq.JToken>) }, null), (global::System.Delegate)value);
             }
 
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Newtonsoft.Json.Linq.JObject.qx>((global::System.Reflection.MethodBase)typeof(global::Newtonsoft.Json.Linq.JObject).GetMethod("System.Collections.Generic.ICollection<System.Collections.Generic.KeyValuePair<System.String,Newtonsoft.Json.Linq.JToken>>.Add", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.Collections.Generic.KeyValuePair<string, global::Newtonsoft.Json.Linq.JToken>) }, null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((global::System.Reflection.MethodBase)typeof(global::Newtonsoft.Json.Linq.JObject).GetMethod("System.Collections.Generic.ICollection<System.Collections.Generic.KeyValuePair<System.String,Newtonsoft.Json.Linq.JToken>>.Add", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.Collections.Generic.KeyValuePair<string, global::Newtonsoft.Json.Linq.JToken>) }, null), (global::System.Delegate)value);
             }
         }
 
@@ -634,12 +634,12 @@ namespace IL.Newtonsoft.Json.Linq
             add
             {
                 // The type argument is qz; the remove accessor below must pass qz as well.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Newtonsoft.Json.Linq.JObject.qz>((global::System.Reflection.MethodBase)typeof(global::Newtonsoft.Json.Linq.JObject).GetMethod("System.Collections.Generic.ICollection<System.Collections.Generic.KeyValuePair<System.String,Newtonsoft.Json.Linq.JToken>>.Clear", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((global::System.Reflection.MethodBase)typeof(global::Newtonsoft.Json.Linq.JObject).GetMethod("System.Collections.Generic.ICollection<System.Collections.Generic.KeyValuePair<System.String,Newtonsoft.Json.Linq.JToken>>.Clear", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
             }
 
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Newtonsoft.Json.Linq.JObject.qz>((global::System.Reflection.MethodBase)typeof(global::Newtonsoft.Json.Linq.JObject).GetMethod("System.Collections.Generic.ICollection<System.Collections.Generic.KeyValuePair<System.String,Newtonsoft.Json.Linq.JToken>>.Clear", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((global::System.Reflection.MethodBase)typeof(global::Newtonsoft.Json.Linq.JObject).GetMethod("System.Collections.Generic.ICollection<System.Collections.Generic.KeyValuePair<System.String,Newtonsoft.Json.Linq.JToken>>.Clear", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
             }
         }
 
@@ -652,12 +652,12 @@ namespace IL.Newtonsoft.Json.Linq
             add
             {
                 // The type argument is rb, matched by the remove accessor below.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Newtonsoft.Json.Linq.JObject.rb>((global::System.Reflection.MethodBase)typeof(global::Newtonsoft.Json.Linq.JObject).GetMethod("System.Collections.Generic.ICollection<System.Collections.Generic.KeyValuePair<System.String,Newtonsoft.Json.Linq.JToken>>.Contains", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.Collections.Generic.KeyValuePair<string, global::Newtonsoft.Json.Linq.JToken>) }, null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((global::System.Reflection.MethodBase)typeof(global::Newtonsoft.Json.Linq.JObject).GetMethod("System.Collections.Generic.ICollection<System.Collections.Generic.KeyValuePair<System.String,Newtonsoft.Json.Linq.JToken>>.Contains", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.Collections.Generic.KeyValuePair<string, global::Newtonsoft.Json.Linq.JToken>) }, null), (global::System.Delegate)value);
             }
 
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Newtonsoft.Json.Linq.JObject.rb>((global::System.Reflection.MethodBase)typeof(global::Newtonsoft.Json.Linq.JObject).GetMethod("System.Collections.Generic.ICollection<System.Collections.Generic.KeyValuePair<System.String,Newtonsoft.Json.Linq.JToken>>.Contains", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.Collections.Generic.KeyValuePair<string, global::Newtonsoft.Json.Linq.JToken>) }, null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((global::System.Reflection.MethodBase)typeof(global::Newtonsoft.Json.Linq.JObject).GetMethod("System.Collections.Generic.ICollection<System.Collections.Generic.KeyValuePair<System.String,Newtonsoft.Json.Linq.JToken>>.Contains", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.Collections.Generic.KeyValuePair<string, global::Newtonsoft.Json.Linq.JToken>) }, null), (global::System.Delegate)value);
             }
         }
 
@@ -670,12 +670,12 @@ namespace IL.Newtonsoft.Json.Linq
             add
             {
                 // The type argument is re, matched by the remove accessor below.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Newtonsoft.Json.Linq.JObject.re>((global::System.Reflection.MethodBase)typeof(global::Newtonsoft.Json.Linq.JObject).GetMethod("System.Collections.Generic.ICollection<System.Collections.Generic.KeyValuePair<System.String,Newtonsoft.Json.Linq.JToken>>.CopyTo", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.Collections.Generic.KeyValuePair<string, global::Newtonsoft.Json.Linq.JToken>[]), typeof(int) }, null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((global::System.Reflection.MethodBase)typeof(global::Newtonsoft.Json.Linq.JObject).GetMethod("System.Collections.Generic.ICollection<System.Collections.Generic.KeyValuePair<System.String,Newtonsoft.Json.Linq.JToken>>.CopyTo", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.Collections.Generic.KeyValuePair<string, global::Newtonsoft.Json.Linq.JToken>[]), typeof(int) }, null), (global::System.Delegate)value);
             }
 
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Newtonsoft.Json.Linq.JObject.re>((global::System.Reflection.MethodBase)typeof(global::Newtonsoft.Json.Linq.JObject).GetMethod("System.Collections.Generic.ICollection<System.Collections.Generic.KeyValuePair<System.String,Newtonsoft.Json.Linq.JToken>>.CopyTo", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.Collections.Generic.KeyValuePair<string, global::Newtonsoft.Json.Linq.JToken>[]), typeof(int) }, null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((global::System.Reflection.MethodBase)typeof(global::Newtonsoft.Json.Linq.JObject).GetMethod("System.Collections.Generic.ICollection<System.Collections.Generic.KeyValuePair<System.String,Newtonsoft.Json.Linq.JToken>>.CopyTo", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.Collections.Generic.KeyValuePair<string, global::Newtonsoft.Json.Linq.JToken>[]), typeof(int) }, null), (global::System.Delegate)value);
             }
         }
 
@@ -688,12 +688,12 @@ namespace IL.Newtonsoft.Json.Linq
             add
             {
                 // The type argument is rg, matched by the remove accessor below.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Newtonsoft.Json.Linq.JObject.rg>((global::System.Reflection.MethodBase)typeof(global::Newtonsoft.Json.Linq.JObject).GetMethod("System.Collections.Generic.ICollection<System.Collections.Generic.KeyValuePair<System.String,Newtonsoft.Json.Linq.JToken>>.Remove", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.Collections.Generic.KeyValuePair<string, global::Newtonsoft.Json.Linq.JToken>) }, null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((global::System.Reflection.MethodBase)typeof(global::Newtonsoft.Json.Linq.JObject).GetMethod("System.Collections.Generic.ICollection<System.Collections.Generic.KeyValuePair<System.String,Newtonsoft.Json.Linq.JToken>>.Remove", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.Collections.Generic.KeyValuePair<string, global::Newtonsoft.Json.Linq.JToken>) }, null), (global::System.Delegate)value);
             }
 
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Newtonsoft.Json.Linq.JObject.rg>((global::System.Reflection.MethodBase)typeof(global::Newtonsoft.Json.Linq.JObject).GetMethod("System.Collections.Generic.ICollection<System.Collections.Generic.KeyValuePair<System.String,Newtonsoft.Json.Linq.JToken>>.Remove", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.Collections.Generic.KeyValuePair<string, global::Newtonsoft.Json.Linq.JToken>) }, null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((global::System.Reflection.MethodBase)typeof(global::Newtonsoft.Json.Linq.JObject).GetMethod("System.Collections.Generic.ICollection<System.Collections.Generic.KeyValuePair<System.String,Newtonsoft.Json.Linq.JToken>>.Remove", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.Collections.Generic.KeyValuePair<string, global::Newtonsoft.Json.Linq.JToken>) }, null), (global::System.Delegate)value);
             }
         }
 
@@ -985,12 +985,12 @@ namespace IL.Newtonsoft.Json.Linq
             add
             {
                 // The type argument is ri; Unmodify in the remove accessor below must name ri too.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Newtonsoft.Json.Linq.JObject.ri>((global::System.Reflection.MethodBase)typeof(global::Newtonsoft.Json.Linq.JObject).GetMethod("<WriteToAsync>g__AwaitProperties|0_0", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.Threading.Tasks.Task), typeof(int), typeof(global::Newtonsoft.Json.JsonWriter), typeof(global::System.Threading.CancellationToken), typeof(global::Newtonsoft.Json.JsonConverter[]) }, null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((global::System.Reflection.MethodBase)typeof(global::Newtonsoft.Json.Linq.JObject).GetMethod("<WriteToAsync>g__AwaitProperties|0_0", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.Threading.Tasks.Task), typeof(int), typeof(global::Newtonsoft.Json.JsonWriter), typeof(global::System.Threading.CancellationToken), typeof(global::Newtonsoft.Json.JsonConverter[]) }, null), (global::System.Delegate)value);
             }
 
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Newtonsoft.Json.Linq.JObject.ri>((global::System.Reflection.MethodBase)typeof(global::Newtonsoft.Json.Linq.JObject).GetMethod("<WriteToAsync>g__AwaitProperties|0_0", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.Threading.Tasks.Task), typeof(int), typeof(global::Newtonsoft.Json.JsonWriter), typeof(global::System.Threading.CancellationToken), typeof(global::Newtonsoft.Json.JsonConverter[]) }, null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((global::System.Reflection.MethodBase)typeof(global::Newtonsoft.Json.Linq.JObject).GetMethod("<WriteToAsync>g__AwaitProperties|0_0", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.Threading.Tasks.Task), typeof(int), typeof(global::Newtonsoft.Json.JsonWriter), typeof(global::System.Threading.CancellationToken), typeof(global::Newtonsoft.Json.JsonConverter[]) }, null), (global::System.Delegate)value);
             }
         }
 

@@ -7,6 +7,7 @@ namespace On.Newtonsoft.Json.Linq
     using global::System.Runtime.CompilerServices;
     using global::System.Collections.Generic;
     using global::MonoMod.RuntimeDetour;
+    using global::MonoMod.RuntimeDetour.HookGen;
     using global::System.Reflection;
     using global::System.ComponentModel;
     using global::System.Collections.ObjectModel;

@@ -8,7 +8,6 @@ using System.ComponentModel;
 using MonoMod.RuntimeDetour;
 using MonoMod.RuntimeDetour.HookGen;
 using Newtonsoft.Json;
-using Newtonsoft.Json.Collections;
 using Newtonsoft.Json.Converters;
 using Newtonsoft.Json.Linq;
 using Newtonsoft.Json.Serialization;
