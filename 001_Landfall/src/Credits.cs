@@ -31,7 +31,7 @@ public class Credits : MonoBehaviour
     public Animator anim;
     private float counter;
 
-    private void Start()
+    internal void Start()
     {
         var doc = GetComponent<UIDocument>();
 
@@ -76,7 +76,7 @@ public class Credits : MonoBehaviour
         }
     }
 
-    private void Update()
+    internal void Update()
     {
         if (!UserScrolling)
         {

@@ -12,7 +12,7 @@ public class SplatEvaluation : MonoBehaviour
 		public uint ValidPixels;
 	}
 
-	private enum State
+	internal enum State
 	{
 		None,
 		EvaluateSplat,

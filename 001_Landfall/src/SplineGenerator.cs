@@ -11,13 +11,13 @@ using UnityEngine.Splines;
 // read by level progress (0 at the start, 1 at the end), lowered by the level's slope.
 public class SplineGenerator : MonoBehaviour
 {
-	private class Generator
+	internal class Generator
 	{
 		private const float CollisionDistance = 60f;
 
 		private const int MaxSteps = 2000;
 
-		private struct MapSegment
+		internal struct MapSegment
 		{
 			public readonly Spline spline;
 
@@ -68,7 +68,7 @@ public class SplineGenerator : MonoBehaviour
 			}
 		}
 
-		private struct Map
+		internal struct Map
 		{
 			private readonly List<MapSegment> segments;
 

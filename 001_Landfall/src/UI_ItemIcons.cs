@@ -255,7 +255,7 @@ public class UI_ItemIcons : MonoBehaviour
 
 	public InputActionReference Cancel;
 
-	private struct Icon
+	internal struct Icon
 	{
 		public bool Matches(UI_ItemIcons.Icon other)
 		{
@@ -269,7 +269,7 @@ public class UI_ItemIcons : MonoBehaviour
 		public GameObject icon;
 	}
 
-	private class ItemIconSelectionHandler
+	internal class ItemIconSelectionHandler
 	{
 		public bool HasSelection;
 		public int CurrentSelection;

@@ -16,7 +16,7 @@ public class UI_PlayerJoin : Singleton<UI_PlayerJoin>
 	/// State is 1 for join, 2 for leave, 3 for a win; AdditionalInfo holds the win time and stays 0
 	/// otherwise.
 	/// </summary>
-	private class UI_DisplayData
+	internal class UI_DisplayData
 	{
 		public string PlayerName;
 

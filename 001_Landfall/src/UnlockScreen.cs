@@ -76,7 +76,7 @@ public class UnlockScreen : MonoBehaviour
 
 	public List<ItemInstance> itemsToAdd = new List<ItemInstance>();
 
-	private enum DisplayMode
+	internal enum DisplayMode
 	{
 		OnlyItem,
 		OnlyVariable,

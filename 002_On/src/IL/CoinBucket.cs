@@ -24,10 +24,10 @@ namespace IL {
             // The empty Type array selects only the parameterless Update overload. The binding
             // flags reach private instance methods, which covers Unity message methods that are
             // usually declared private.
-            add => HookEndpointManager.Modify<On.CoinBucket.hook_Update>(typeof(global::CoinBucket).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+            add => HookEndpointManager.Modify(typeof(global::CoinBucket).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             // Removal repeats the same lookup as add, so the identical MethodBase is found. If the
             // two lookups differed, the manipulator would stay applied.
-            remove => HookEndpointManager.Unmodify<On.CoinBucket.hook_Update>(typeof(global::CoinBucket).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+            remove => HookEndpointManager.Unmodify(typeof(global::CoinBucket).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
         }
         
         /// <summary>
@@ -36,16 +36,16 @@ namespace IL {
         public static event ILContext.Manipulator DoSpawn {
             // If the target type has no parameterless DoSpawn, GetMethod returns null and the hook
             // manager receives null instead of a method.
-            add => HookEndpointManager.Modify<On.CoinBucket.hook_DoSpawn>(typeof(global::CoinBucket).GetMethod("DoSpawn", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
-            remove => HookEndpointManager.Unmodify<On.CoinBucket.hook_DoSpawn>(typeof(global::CoinBucket).GetMethod("DoSpawn", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+            add => HookEndpointManager.Modify(typeof(global::CoinBucket).GetMethod("DoSpawn", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+            remove => HookEndpointManager.Unmodify(typeof(global::CoinBucket).GetMethod("DoSpawn", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
         }
         
         /// <summary>
         /// System.Void CoinBucket::OnDrawGizmos()
         /// </summary>
         public static event ILContext.Manipulator OnDrawGizmos {
-            add => HookEndpointManager.Modify<On.CoinBucket.hook_OnDrawGizmos>(typeof(global::CoinBucket).GetMethod("OnDrawGizmos", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
-            remove => HookEndpointManager.Unmodify<On.CoinBucket.hook_OnDrawGizmos>(typeof(global::CoinBucket).GetMethod("OnDrawGizmos", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+            add => HookEndpointManager.Modify(typeof(global::CoinBucket).GetMethod("OnDrawGizmos", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+            remove => HookEndpointManager.Unmodify(typeof(global::CoinBucket).GetMethod("OnDrawGizmos", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
         }
         
         /// <summary>
@@ -54,8 +54,8 @@ namespace IL {
         public static event ILContext.Manipulator ctor {
             // Constructors need GetConstructor, because GetMethod never returns .ctor. The empty
             // Type array picks the parameterless constructor only.
-            add => HookEndpointManager.Modify<On.CoinBucket.hook_ctor>(typeof(global::CoinBucket).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
-            remove => HookEndpointManager.Unmodify<On.CoinBucket.hook_ctor>(typeof(global::CoinBucket).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+            add => HookEndpointManager.Modify(typeof(global::CoinBucket).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+            remove => HookEndpointManager.Unmodify(typeof(global::CoinBucket).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
         }
     }
 }

@@ -38,45 +38,45 @@ namespace IL
         {
             // The generic argument names the On-side hook delegate for the same method. Keep each
             // IL event paired with its On counterpart so both sides describe one signature.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.DecalFaderHandler.hook_Awake>(typeof(global::DecalFaderHandler).GetMethod("Awake", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { }, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::DecalFaderHandler).GetMethod("Awake", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { }, null), value);
             // Remove repeats the same reflection lookup as add and must receive the same
             // manipulator instance. Passing a fresh lambda with identical code does not detach the
             // one that was added.
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.DecalFaderHandler.hook_Awake>(typeof(global::DecalFaderHandler).GetMethod("Awake", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::DecalFaderHandler).GetMethod("Awake", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { }, null), value);
         }
         public static event ILContext.Manipulator OnDestroy
         {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.DecalFaderHandler.hook_OnDestroy>(typeof(global::DecalFaderHandler).GetMethod("OnDestroy", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { }, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.DecalFaderHandler.hook_OnDestroy>(typeof(global::DecalFaderHandler).GetMethod("OnDestroy", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { }, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::DecalFaderHandler).GetMethod("OnDestroy", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::DecalFaderHandler).GetMethod("OnDestroy", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { }, null), value);
         }
         public static event ILContext.Manipulator Register
         {
             // The single DecalFader type in the array selects the Register overload that takes one
             // fader. The empty arrays used elsewhere select only parameterless overloads.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.DecalFaderHandler.hook_Register>(typeof(global::DecalFaderHandler).GetMethod("Register", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(global::DecalFader) }, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.DecalFaderHandler.hook_Register>(typeof(global::DecalFaderHandler).GetMethod("Register", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(global::DecalFader) }, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::DecalFaderHandler).GetMethod("Register", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(global::DecalFader) }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::DecalFaderHandler).GetMethod("Register", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(global::DecalFader) }, null), value);
         }
         public static event ILContext.Manipulator Unregister
         {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.DecalFaderHandler.hook_Unregister>(typeof(global::DecalFaderHandler).GetMethod("Unregister", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(global::DecalFader) }, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.DecalFaderHandler.hook_Unregister>(typeof(global::DecalFaderHandler).GetMethod("Unregister", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(global::DecalFader) }, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::DecalFaderHandler).GetMethod("Unregister", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(global::DecalFader) }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::DecalFaderHandler).GetMethod("Unregister", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(global::DecalFader) }, null), value);
         }
         public static event ILContext.Manipulator Update
         {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.DecalFaderHandler.hook_Update>(typeof(global::DecalFaderHandler).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { }, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.DecalFaderHandler.hook_Update>(typeof(global::DecalFaderHandler).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { }, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::DecalFaderHandler).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::DecalFaderHandler).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { }, null), value);
         }
         public static event ILContext.Manipulator Process
         {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.DecalFaderHandler.hook_Process>(typeof(global::DecalFaderHandler).GetMethod("Process", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { }, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.DecalFaderHandler.hook_Process>(typeof(global::DecalFaderHandler).GetMethod("Process", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { }, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::DecalFaderHandler).GetMethod("Process", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::DecalFaderHandler).GetMethod("Process", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { }, null), value);
         }
         public static event ILContext.Manipulator ctor
         {
             // GetConstructor with an empty type array targets only the parameterless instance
             // constructor. Other constructors, if any, are not reached by this event.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.DecalFaderHandler.hook_ctor>(typeof(global::DecalFaderHandler).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { }, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.DecalFaderHandler.hook_ctor>(typeof(global::DecalFaderHandler).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { }, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::DecalFaderHandler).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::DecalFaderHandler).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { }, null), value);
         }
     }
 #pragma warning restore IL2090

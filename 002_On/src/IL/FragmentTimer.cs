@@ -29,7 +29,7 @@ public static class FragmentTimer
 		{
 			// The parameter list picks the overload taking three floats; a Fade with another
 			// signature is not hooked.
-			HookEndpointManager.Modify<On.FragmentTimer.hook_Fade>((MethodBase)typeof(global::FragmentTimer).GetMethod("Fade", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+			HookEndpointManager.Modify((MethodBase)typeof(global::FragmentTimer).GetMethod("Fade", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 			{
 				typeof(float),
 				typeof(float),
@@ -40,7 +40,7 @@ public static class FragmentTimer
 		{
 			// Unmodify must resolve the same method with the same signature as the add accessor,
 			// or the manipulator registered there is never removed.
-			HookEndpointManager.Unmodify<On.FragmentTimer.hook_Fade>((MethodBase)typeof(global::FragmentTimer).GetMethod("Fade", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+			HookEndpointManager.Unmodify((MethodBase)typeof(global::FragmentTimer).GetMethod("Fade", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 			{
 				typeof(float),
 				typeof(float),
@@ -53,7 +53,7 @@ public static class FragmentTimer
 	{
 		add
 		{
-			HookEndpointManager.Modify<On.FragmentTimer.hook_Scale>((MethodBase)typeof(global::FragmentTimer).GetMethod("Scale", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+			HookEndpointManager.Modify((MethodBase)typeof(global::FragmentTimer).GetMethod("Scale", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 			{
 				typeof(float),
 				typeof(float),
@@ -62,7 +62,7 @@ public static class FragmentTimer
 		}
 		remove
 		{
-			HookEndpointManager.Unmodify<On.FragmentTimer.hook_Scale>((MethodBase)typeof(global::FragmentTimer).GetMethod("Scale", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+			HookEndpointManager.Unmodify((MethodBase)typeof(global::FragmentTimer).GetMethod("Scale", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 			{
 				typeof(float),
 				typeof(float),
@@ -76,11 +76,11 @@ public static class FragmentTimer
 		add
 		{
 			// An empty type array selects only the parameterless overload.
-			HookEndpointManager.Modify<On.FragmentTimer.hook_SetLocalisedText>((MethodBase)typeof(global::FragmentTimer).GetMethod("SetLocalisedText", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+			HookEndpointManager.Modify((MethodBase)typeof(global::FragmentTimer).GetMethod("SetLocalisedText", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
 		}
 		remove
 		{
-			HookEndpointManager.Unmodify<On.FragmentTimer.hook_SetLocalisedText>((MethodBase)typeof(global::FragmentTimer).GetMethod("SetLocalisedText", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+			HookEndpointManager.Unmodify((MethodBase)typeof(global::FragmentTimer).GetMethod("SetLocalisedText", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
 		}
 	}
 
@@ -90,11 +90,11 @@ public static class FragmentTimer
 		{
 			// Hooks the parameterless instance constructor, so the manipulator rewrites the code
 			// that runs when each instance is built.
-			HookEndpointManager.Modify<On.FragmentTimer.hook_ctor>((MethodBase)typeof(global::FragmentTimer).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+			HookEndpointManager.Modify((MethodBase)typeof(global::FragmentTimer).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
 		}
 		remove
 		{
-			HookEndpointManager.Unmodify<On.FragmentTimer.hook_ctor>((MethodBase)typeof(global::FragmentTimer).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+			HookEndpointManager.Unmodify((MethodBase)typeof(global::FragmentTimer).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
 		}
 	}
 
@@ -105,7 +105,7 @@ public static class FragmentTimer
 			// The name is the compiler-generated name of the local function DoFade inside Fade;
 			// renaming or reordering members in the game class changes it, GetMethod then returns
 			// null and the hook cannot be placed.
-			HookEndpointManager.Modify<On.FragmentTimer.ah>((MethodBase)typeof(global::FragmentTimer).GetMethod("<Fade>g__DoFade|5_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+			HookEndpointManager.Modify((MethodBase)typeof(global::FragmentTimer).GetMethod("<Fade>g__DoFade|5_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 			{
 				typeof(float),
 				typeof(float),
@@ -114,7 +114,7 @@ public static class FragmentTimer
 		}
 		remove
 		{
-			HookEndpointManager.Unmodify<On.FragmentTimer.ah>((MethodBase)typeof(global::FragmentTimer).GetMethod("<Fade>g__DoFade|5_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+			HookEndpointManager.Unmodify((MethodBase)typeof(global::FragmentTimer).GetMethod("<Fade>g__DoFade|5_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 			{
 				typeof(float),
 				typeof(float),
@@ -129,7 +129,7 @@ public static class FragmentTimer
 		{
 			// Same rule as DoFade: this name belongs to the local function inside Scale and only
 			// holds while the game class keeps its current shape.
-			HookEndpointManager.Modify<On.FragmentTimer.aj>((MethodBase)typeof(global::FragmentTimer).GetMethod("<Scale>g__DoScale|6_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+			HookEndpointManager.Modify((MethodBase)typeof(global::FragmentTimer).GetMethod("<Scale>g__DoScale|6_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 			{
 				typeof(float),
 				typeof(float),
@@ -138,7 +138,7 @@ public static class FragmentTimer
 		}
 		remove
 		{
-			HookEndpointManager.Unmodify<On.FragmentTimer.aj>((MethodBase)typeof(global::FragmentTimer).GetMethod("<Scale>g__DoScale|6_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+			HookEndpointManager.Unmodify((MethodBase)typeof(global::FragmentTimer).GetMethod("<Scale>g__DoScale|6_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 			{
 				typeof(float),
 				typeof(float),

@@ -115,8 +115,8 @@ namespace IL {
             // Hooks the compiler-generated lambda inside Awake that takes a TutorialState; the
             // name encodes its position in Awake, so lookup returns null if Awake's lambdas
             // change.
-            add { HookEndpointManager.Modify<On.GM_Tutorial.dr>(typeof(global::GM_Tutorial).GetMethod("<Awake>b__36_0", Flags, null, new Type[] { typeof(global::TutorialState) }, null), value); }
-            remove { HookEndpointManager.Unmodify<On.GM_Tutorial.dr>(typeof(global::GM_Tutorial).GetMethod("<Awake>b__36_0", Flags, null, new Type[] { typeof(global::TutorialState) }, null), value); }
+            add { HookEndpointManager.Modify(typeof(global::GM_Tutorial).GetMethod("<Awake>b__36_0", Flags, null, new Type[] { typeof(global::TutorialState) }, null), value); }
+            remove { HookEndpointManager.Unmodify(typeof(global::GM_Tutorial).GetMethod("<Awake>b__36_0", Flags, null, new Type[] { typeof(global::TutorialState) }, null), value); }
         }
     }
 }

@@ -92,11 +92,11 @@ namespace IL
                 // generated name and its single Type parameter. A rebuild of the game that
                 // renumbers or reshapes that lambda makes the lookup fail, so this name must track
                 // the shipped binary exactly.
-                HookEndpointManager.Modify<On.HasteSettingsHandler.al>(typeof(global::HasteSettingsHandler).GetMethod("<.ctor>b__2_0", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(Type) }, null), value);
+                HookEndpointManager.Modify(typeof(global::HasteSettingsHandler).GetMethod("<.ctor>b__2_0", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(Type) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.HasteSettingsHandler.al>(typeof(global::HasteSettingsHandler).GetMethod("<.ctor>b__2_0", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(Type) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::HasteSettingsHandler).GetMethod("<.ctor>b__2_0", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(Type) }, null), value);
             }
         }
 
@@ -107,11 +107,11 @@ namespace IL
                 // Targets the parameterless compiler-generated lambda inside RegisterPage by its
                 // generated name. Like the constructor lambda, it is matched by exact name and
                 // signature and breaks if the game's build renumbers it.
-                HookEndpointManager.Modify<On.HasteSettingsHandler.an>(typeof(global::HasteSettingsHandler).GetMethod("<RegisterPage>b__3_0", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { }, null), value);
+                HookEndpointManager.Modify(typeof(global::HasteSettingsHandler).GetMethod("<RegisterPage>b__3_0", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.HasteSettingsHandler.an>(typeof(global::HasteSettingsHandler).GetMethod("<RegisterPage>b__3_0", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::HasteSettingsHandler).GetMethod("<RegisterPage>b__3_0", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
         }
     }

@@ -15,14 +15,14 @@ namespace IL {
         public static event ILContext.Manipulator Clear {
             // The lookup passes an empty parameter array, so it binds only to the parameterless
             // instance Clear; an overload with parameters would not be hooked.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.SpawnPropsOnSpline.hook_Clear>(
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(
                 (global::System.Reflection.MethodBase)typeof(global::SpawnPropsOnSpline).GetMethod("Clear", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] {
                     }, null),
                 value
             );
             // Removal repeats the exact lookup used by add, so the same MethodBase and delegate
             // pair must be given to undo the modification.
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.SpawnPropsOnSpline.hook_Clear>(
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(
                 (global::System.Reflection.MethodBase)typeof(global::SpawnPropsOnSpline).GetMethod("Clear", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] {
                     }, null),
                 value
@@ -33,7 +33,7 @@ namespace IL {
         /// GetMethod returns null and the hook cannot bind.
         /// </summary>
         public static event ILContext.Manipulator Generate {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.SpawnPropsOnSpline.hook_Generate>(
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(
                 (global::System.Reflection.MethodBase)typeof(global::SpawnPropsOnSpline).GetMethod("Generate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] {
                     typeof(global::System.Random)
                     }, null),
@@ -41,7 +41,7 @@ namespace IL {
             );
             // Must match the add lookup exactly, including the Random parameter type, or the
             // manipulator is not taken off.
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.SpawnPropsOnSpline.hook_Generate>(
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(
                 (global::System.Reflection.MethodBase)typeof(global::SpawnPropsOnSpline).GetMethod("Generate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] {
                     typeof(global::System.Random)
                     }, null),
@@ -53,13 +53,13 @@ namespace IL {
         /// than GetMethod.
         /// </summary>
         public static event ILContext.Manipulator ctor {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.SpawnPropsOnSpline.hook_ctor>(
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(
                 (global::System.Reflection.MethodBase)typeof(global::SpawnPropsOnSpline).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] {
                     }, null),
                 value
             );
             // Same constructor lookup as add, so removal targets the same body that was modified.
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.SpawnPropsOnSpline.hook_ctor>(
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(
                 (global::System.Reflection.MethodBase)typeof(global::SpawnPropsOnSpline).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] {
                     }, null),
                 value

@@ -507,7 +507,7 @@ namespace IL
                 // same parameter list as CopyToArrayBurst, so only the name tells the two apart.
                 // Rewriting one leaves the other's instructions unchanged, so a mod that wants
                 // both changed has to subscribe to both events.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.WorldGenerator.hook_CopyToArrayBurst_BurstManaged>(typeof(global::WorldGenerator).GetMethod("CopyToArrayBurst$BurstManaged", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::WorldGenerator).GetMethod("CopyToArrayBurst$BurstManaged", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
                 {
                     typeof(global::NeighbouringChunkData*),
                     typeof(int),
@@ -518,7 +518,7 @@ namespace IL
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.WorldGenerator.hook_CopyToArrayBurst_BurstManaged>(typeof(global::WorldGenerator).GetMethod("CopyToArrayBurst$BurstManaged", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::WorldGenerator).GetMethod("CopyToArrayBurst$BurstManaged", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
                 {
                     typeof(global::NeighbouringChunkData*),
                     typeof(int),

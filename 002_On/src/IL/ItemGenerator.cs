@@ -13,13 +13,13 @@ namespace IL
             // The method is looked up by name with no parameter types (empty Type array), so only
             // a parameterless Start matches; if none exists GetMethod returns null.
             add =>
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.ItemGenerator.hook_Start>(
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(
                     typeof(global::ItemGenerator).GetMethod("Start", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null),
                     (global::System.Delegate)value);
             // Removal must pass the same delegate instance that was added, since the manager
             // matches hooks by delegate.
             remove =>
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.ItemGenerator.hook_Start>(
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(
                     typeof(global::ItemGenerator).GetMethod("Start", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null),
                     (global::System.Delegate)value);
         }
@@ -31,11 +31,11 @@ namespace IL
         public static event global::MonoMod.Cil.ILContext.Manipulator GetRandomItem
         {
             add =>
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.ItemGenerator.hook_GetRandomItem>(
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(
                     typeof(global::ItemGenerator).GetMethod("GetRandomItem", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null),
                     (global::System.Delegate)value);
             remove =>
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.ItemGenerator.hook_GetRandomItem>(
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(
                     typeof(global::ItemGenerator).GetMethod("GetRandomItem", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null),
                     (global::System.Delegate)value);
         }
@@ -47,11 +47,11 @@ namespace IL
         public static event global::MonoMod.Cil.ILContext.Manipulator ctor
         {
             add =>
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.ItemGenerator.hook_ctor>(
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(
                     typeof(global::ItemGenerator).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null),
                     (global::System.Delegate)value);
             remove =>
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.ItemGenerator.hook_ctor>(
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(
                     typeof(global::ItemGenerator).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null),
                     (global::System.Delegate)value);
         }

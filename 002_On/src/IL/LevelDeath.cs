@@ -118,8 +118,8 @@ namespace IL {
             // The method is found by its generated name, including the "34_0" suffix, so a change
             // to the component that renumbers its inner functions makes GetMethod return null for
             // this event.
-            add => HookEndpointManager.Modify<On.LevelDeath.fm>((MethodBase)typeof(global::LevelDeath).GetMethod("<BigReset>g__LerpBack|34_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1] { typeof(float) }, null), (Delegate)value);
-            remove => HookEndpointManager.Unmodify<On.LevelDeath.fm>((MethodBase)typeof(global::LevelDeath).GetMethod("<BigReset>g__LerpBack|34_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1] { typeof(float) }, null), (Delegate)value);
+            add => HookEndpointManager.Modify((MethodBase)typeof(global::LevelDeath).GetMethod("<BigReset>g__LerpBack|34_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1] { typeof(float) }, null), (Delegate)value);
+            remove => HookEndpointManager.Unmodify((MethodBase)typeof(global::LevelDeath).GetMethod("<BigReset>g__LerpBack|34_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1] { typeof(float) }, null), (Delegate)value);
         }
 
         /// <summary>
@@ -129,8 +129,8 @@ namespace IL {
             // The lookup uses BindingFlags.Static, unlike every other event here, because this
             // inner helper has no instance; searching with Instance would return null and the edit
             // would not attach.
-            add => HookEndpointManager.Modify<On.LevelDeath.fo>((MethodBase)typeof(global::LevelDeath).GetMethod("<DelayCall>g__IToggleObject|35_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[1] { typeof(Action) }, null), (Delegate)value);
-            remove => HookEndpointManager.Unmodify<On.LevelDeath.fo>((MethodBase)typeof(global::LevelDeath).GetMethod("<DelayCall>g__IToggleObject|35_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[1] { typeof(Action) }, null), (Delegate)value);
+            add => HookEndpointManager.Modify((MethodBase)typeof(global::LevelDeath).GetMethod("<DelayCall>g__IToggleObject|35_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[1] { typeof(Action) }, null), (Delegate)value);
+            remove => HookEndpointManager.Unmodify((MethodBase)typeof(global::LevelDeath).GetMethod("<DelayCall>g__IToggleObject|35_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[1] { typeof(Action) }, null), (Delegate)value);
         }
 
     }

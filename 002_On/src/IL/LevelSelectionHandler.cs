@@ -177,24 +177,24 @@ namespace IL
             // inside ForgetUnreachableNodes; it is matched exactly, so renaming, reordering or
             // moving that local function changes the name and GetMethod returns null. It is an
             // instance method taking one LevelSelectionNode, so it reads the handler's own state.
-            add => HookEndpointManager.Modify<On.LevelSelectionHandler.bg>(typeof(global::LevelSelectionHandler).GetMethod("<ForgetUnreachableNodes>g__IsAllBehindForgotten|33_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::LevelSelectionNode) }, null), value);
-            remove => HookEndpointManager.Unmodify<On.LevelSelectionHandler.bg>(typeof(global::LevelSelectionHandler).GetMethod("<ForgetUnreachableNodes>g__IsAllBehindForgotten|33_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::LevelSelectionNode) }, null), value);
+            add => HookEndpointManager.Modify(typeof(global::LevelSelectionHandler).GetMethod("<ForgetUnreachableNodes>g__IsAllBehindForgotten|33_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::LevelSelectionNode) }, null), value);
+            remove => HookEndpointManager.Unmodify(typeof(global::LevelSelectionHandler).GetMethod("<ForgetUnreachableNodes>g__IsAllBehindForgotten|33_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::LevelSelectionNode) }, null), value);
         }
         public static event ILContext.Manipulator CompareNodePaths
         {
             // CompareNodePaths is a static local function inside GetPathToNode taking two bool
             // arrays; the numeric suffix in its runtime name depends on where it sits in the
             // source, so any edit to the class around it can make this lookup miss.
-            add => HookEndpointManager.Modify<On.LevelSelectionHandler.bk>(typeof(global::LevelSelectionHandler).GetMethod("<GetPathToNode>g__CompareNodePaths|34_1", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(bool[]), typeof(bool[]) }, null), value);
-            remove => HookEndpointManager.Unmodify<On.LevelSelectionHandler.bk>(typeof(global::LevelSelectionHandler).GetMethod("<GetPathToNode>g__CompareNodePaths|34_1", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(bool[]), typeof(bool[]) }, null), value);
+            add => HookEndpointManager.Modify(typeof(global::LevelSelectionHandler).GetMethod("<GetPathToNode>g__CompareNodePaths|34_1", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(bool[]), typeof(bool[]) }, null), value);
+            remove => HookEndpointManager.Unmodify(typeof(global::LevelSelectionHandler).GetMethod("<GetPathToNode>g__CompareNodePaths|34_1", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(bool[]), typeof(bool[]) }, null), value);
         }
         public static event ILContext.Manipulator EverybodyReady
         {
             // EverybodyReady is a parameterless static local function of AttemptPlayNode; as with
             // the other local functions, the lookup depends on the exact runtime name, including
             // its numeric suffix.
-            add => HookEndpointManager.Modify<On.LevelSelectionHandler.bm>(typeof(global::LevelSelectionHandler).GetMethod("<AttemptPlayNode>g__EverybodyReady|35_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { }, null), value);
-            remove => HookEndpointManager.Unmodify<On.LevelSelectionHandler.bm>(typeof(global::LevelSelectionHandler).GetMethod("<AttemptPlayNode>g__EverybodyReady|35_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { }, null), value);
+            add => HookEndpointManager.Modify(typeof(global::LevelSelectionHandler).GetMethod("<AttemptPlayNode>g__EverybodyReady|35_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { }, null), value);
+            remove => HookEndpointManager.Unmodify(typeof(global::LevelSelectionHandler).GetMethod("<AttemptPlayNode>g__EverybodyReady|35_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { }, null), value);
         }
         public static event ILContext.Manipulator CreateShardPathAndEnqueue_Lambda
         {
@@ -202,15 +202,15 @@ namespace IL
             // single int parameter; it is an instance method, so the lambda captures the handler.
             // Both overloads of CreateShardPathAndEnqueue share the name prefix, so the suffix
             // alone tells which lambda is bound here.
-            add => HookEndpointManager.Modify<On.LevelSelectionHandler.bo>(typeof(global::LevelSelectionHandler).GetMethod("<CreateShardPathAndEnqueue>b__37_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int) }, null), value);
-            remove => HookEndpointManager.Unmodify<On.LevelSelectionHandler.bo>(typeof(global::LevelSelectionHandler).GetMethod("<CreateShardPathAndEnqueue>b__37_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int) }, null), value);
+            add => HookEndpointManager.Modify(typeof(global::LevelSelectionHandler).GetMethod("<CreateShardPathAndEnqueue>b__37_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int) }, null), value);
+            remove => HookEndpointManager.Unmodify(typeof(global::LevelSelectionHandler).GetMethod("<CreateShardPathAndEnqueue>b__37_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int) }, null), value);
         }
         public static event ILContext.Manipulator CreateShardPath_Lambda
         {
             // The lambda inside CreateShardPath is looked up like the one above, by exact runtime
             // name, instance binding and one int parameter.
-            add => HookEndpointManager.Modify<On.LevelSelectionHandler.bq>(typeof(global::LevelSelectionHandler).GetMethod("<CreateShardPath>b__38_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int) }, null), value);
-            remove => HookEndpointManager.Unmodify<On.LevelSelectionHandler.bq>(typeof(global::LevelSelectionHandler).GetMethod("<CreateShardPath>b__38_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int) }, null), value);
+            add => HookEndpointManager.Modify(typeof(global::LevelSelectionHandler).GetMethod("<CreateShardPath>b__38_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int) }, null), value);
+            remove => HookEndpointManager.Unmodify(typeof(global::LevelSelectionHandler).GetMethod("<CreateShardPath>b__38_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int) }, null), value);
         }
         /// <summary>
         /// Hooks for the nested ColorMode type are grouped in a class of the same name so that the

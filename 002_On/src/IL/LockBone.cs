@@ -19,13 +19,13 @@ namespace IL
             {
                 // The lookup covers public and non-public instance methods with no parameters, so
                 // a LateUpdate overload taking arguments is never picked.
-                HookEndpointManager.Modify<global::On.LockBone.hook_LateUpdate>(typeof(global::LockBone).GetMethod("LateUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+                HookEndpointManager.Modify(typeof(global::LockBone).GetMethod("LateUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
             remove
             {
                 // Removal repeats the same reflection lookup; the manipulator must be the same
                 // delegate instance that was added, or nothing is undone.
-                HookEndpointManager.Unmodify<global::On.LockBone.hook_LateUpdate>(typeof(global::LockBone).GetMethod("LateUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::LockBone).GetMethod("LateUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
         }
 
@@ -35,11 +35,11 @@ namespace IL
             {
                 // The parameterless instance constructor; a constructor with arguments would not
                 // match this lookup.
-                HookEndpointManager.Modify<global::On.LockBone.hook_ctor>(typeof(global::LockBone).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+                HookEndpointManager.Modify(typeof(global::LockBone).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<global::On.LockBone.hook_ctor>(typeof(global::LockBone).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::LockBone).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
         }
     }

@@ -130,11 +130,11 @@ namespace IL
 			{
 				// The delegate type argument names the hook signature paired with this target. The
 				// IL manipulator itself is passed only as a plain Delegate.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.MonoFunctions.fr>((global::System.Reflection.MethodBase)typeof(global::MonoFunctions).GetMethod("<ToggleObject>g__IToggleObject|2_0", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::UnityEngine.GameObject), typeof(float) }, null), (global::System.Delegate)value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((global::System.Reflection.MethodBase)typeof(global::MonoFunctions).GetMethod("<ToggleObject>g__IToggleObject|2_0", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::UnityEngine.GameObject), typeof(float) }, null), (global::System.Delegate)value);
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.MonoFunctions.fr>((global::System.Reflection.MethodBase)typeof(global::MonoFunctions).GetMethod("<ToggleObject>g__IToggleObject|2_0", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::UnityEngine.GameObject), typeof(float) }, null), (global::System.Delegate)value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((global::System.Reflection.MethodBase)typeof(global::MonoFunctions).GetMethod("<ToggleObject>g__IToggleObject|2_0", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::UnityEngine.GameObject), typeof(float) }, null), (global::System.Delegate)value);
 			}
 		}
 
@@ -147,11 +147,11 @@ namespace IL
 		{
 			add
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.MonoFunctions.fu>((global::System.Reflection.MethodBase)typeof(global::MonoFunctions).GetMethod("<ToggleObjectOff>g__IToggleObject|3_0", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::UnityEngine.GameObject), typeof(float) }, null), (global::System.Delegate)value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((global::System.Reflection.MethodBase)typeof(global::MonoFunctions).GetMethod("<ToggleObjectOff>g__IToggleObject|3_0", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::UnityEngine.GameObject), typeof(float) }, null), (global::System.Delegate)value);
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.MonoFunctions.fu>((global::System.Reflection.MethodBase)typeof(global::MonoFunctions).GetMethod("<ToggleObjectOff>g__IToggleObject|3_0", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::UnityEngine.GameObject), typeof(float) }, null), (global::System.Delegate)value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((global::System.Reflection.MethodBase)typeof(global::MonoFunctions).GetMethod("<ToggleObjectOff>g__IToggleObject|3_0", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::UnityEngine.GameObject), typeof(float) }, null), (global::System.Delegate)value);
 			}
 		}
 
@@ -163,11 +163,11 @@ namespace IL
 		{
 			add
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.MonoFunctions.fw>((global::System.Reflection.MethodBase)typeof(global::MonoFunctions).GetMethod("<DelayCall>g__IToggleObject|4_0", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.Action), typeof(float) }, null), (global::System.Delegate)value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((global::System.Reflection.MethodBase)typeof(global::MonoFunctions).GetMethod("<DelayCall>g__IToggleObject|4_0", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.Action), typeof(float) }, null), (global::System.Delegate)value);
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.MonoFunctions.fw>((global::System.Reflection.MethodBase)typeof(global::MonoFunctions).GetMethod("<DelayCall>g__IToggleObject|4_0", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.Action), typeof(float) }, null), (global::System.Delegate)value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((global::System.Reflection.MethodBase)typeof(global::MonoFunctions).GetMethod("<DelayCall>g__IToggleObject|4_0", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.Action), typeof(float) }, null), (global::System.Delegate)value);
 			}
 		}
 
@@ -179,11 +179,11 @@ namespace IL
 		{
 			add
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.MonoFunctions.gb>((global::System.Reflection.MethodBase)typeof(global::MonoFunctions).GetMethod("<StopTime>g__IToggleObject|5_0", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(float), typeof(float), typeof(float) }, null), (global::System.Delegate)value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((global::System.Reflection.MethodBase)typeof(global::MonoFunctions).GetMethod("<StopTime>g__IToggleObject|5_0", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(float), typeof(float), typeof(float) }, null), (global::System.Delegate)value);
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.MonoFunctions.gb>((global::System.Reflection.MethodBase)typeof(global::MonoFunctions).GetMethod("<StopTime>g__IToggleObject|5_0", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(float), typeof(float), typeof(float) }, null), (global::System.Delegate)value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((global::System.Reflection.MethodBase)typeof(global::MonoFunctions).GetMethod("<StopTime>g__IToggleObject|5_0", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(float), typeof(float), typeof(float) }, null), (global::System.Delegate)value);
 			}
 		}
 	}

@@ -1,5 +1,4 @@
 using IL;
-using ItemTriggers;
 using MonoMod.Cil;
 using MonoMod.RuntimeDetour.HookGen;
 using System;
@@ -25,12 +24,12 @@ namespace IL
             // chosen. NonPublic is included so the lookup still finds the method when it is
             // private or internal. The generic argument names the matching On.Player hook delegate
             // type and must stay paired with this method.
-            add => HookEndpointManager.Modify<On.Player.hook_HealthPercentage>(typeof(global::Player).GetMethod("HealthPercentage", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+            add => HookEndpointManager.Modify(typeof(global::Player).GetMethod("HealthPercentage", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             // Unmodify has to receive the same method and the same manipulator instance that
             // Modify received. A different delegate instance, such as a new lambda, will not match
             // the one that was attached. The lookup is repeated on each add and remove rather than
             // cached.
-            remove => HookEndpointManager.Unmodify<On.Player.hook_HealthPercentage>(typeof(global::Player).GetMethod("HealthPercentage", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+            remove => HookEndpointManager.Unmodify(typeof(global::Player).GetMethod("HealthPercentage", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
         }
 
         #endregion
@@ -42,8 +41,8 @@ namespace IL
             // Awake, Start, FixedUpdate and Update are matched by name with no parameters. Each
             // one is resolved independently, so a manipulator attached to one of them never
             // affects the others.
-            add => HookEndpointManager.Modify<On.Player.hook_Awake>(typeof(global::Player).GetMethod("Awake", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
-            remove => HookEndpointManager.Unmodify<On.Player.hook_Awake>(typeof(global::Player).GetMethod("Awake", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+            add => HookEndpointManager.Modify(typeof(global::Player).GetMethod("Awake", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+            remove => HookEndpointManager.Unmodify(typeof(global::Player).GetMethod("Awake", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
         }
 
         #endregion
@@ -52,8 +51,8 @@ namespace IL
 
         public static event ILContext.Manipulator Start
         {
-            add => HookEndpointManager.Modify<On.Player.hook_Start>(typeof(global::Player).GetMethod("Start", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
-            remove => HookEndpointManager.Unmodify<On.Player.hook_Start>(typeof(global::Player).GetMethod("Start", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+            add => HookEndpointManager.Modify(typeof(global::Player).GetMethod("Start", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+            remove => HookEndpointManager.Unmodify(typeof(global::Player).GetMethod("Start", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
         }
 
         #endregion
@@ -62,8 +61,8 @@ namespace IL
 
         public static event ILContext.Manipulator FixedUpdate
         {
-            add => HookEndpointManager.Modify<On.Player.hook_FixedUpdate>(typeof(global::Player).GetMethod("FixedUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
-            remove => HookEndpointManager.Unmodify<On.Player.hook_FixedUpdate>(typeof(global::Player).GetMethod("FixedUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+            add => HookEndpointManager.Modify(typeof(global::Player).GetMethod("FixedUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+            remove => HookEndpointManager.Unmodify(typeof(global::Player).GetMethod("FixedUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
         }
 
         #endregion
@@ -72,8 +71,8 @@ namespace IL
 
         public static event ILContext.Manipulator Update
         {
-            add => HookEndpointManager.Modify<On.Player.hook_Update>(typeof(global::Player).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
-            remove => HookEndpointManager.Unmodify<On.Player.hook_Update>(typeof(global::Player).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+            add => HookEndpointManager.Modify(typeof(global::Player).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+            remove => HookEndpointManager.Unmodify(typeof(global::Player).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
         }
 
         #endregion
@@ -82,8 +81,8 @@ namespace IL
 
         public static event ILContext.Manipulator TriggerActiveItems
         {
-            add => HookEndpointManager.Modify<On.Player.hook_TriggerActiveItems>(typeof(global::Player).GetMethod("TriggerActiveItems", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
-            remove => HookEndpointManager.Unmodify<On.Player.hook_TriggerActiveItems>(typeof(global::Player).GetMethod("TriggerActiveItems", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+            add => HookEndpointManager.Modify(typeof(global::Player).GetMethod("TriggerActiveItems", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+            remove => HookEndpointManager.Unmodify(typeof(global::Player).GetMethod("TriggerActiveItems", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
         }
 
         #endregion
@@ -96,8 +95,8 @@ namespace IL
             // this exact order to pick this overload. A change to the game method's parameter list
             // makes this lookup stop matching, so update the type array on both accessors
             // together.
-            add => HookEndpointManager.Modify<On.Player.hook_TryTriggerItem>(typeof(global::Player).GetMethod("TryTriggerItem", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(global::Player.triggerType) }, null), value);
-            remove => HookEndpointManager.Unmodify<On.Player.hook_TryTriggerItem>(typeof(global::Player).GetMethod("TryTriggerItem", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(global::Player.triggerType) }, null), value);
+            add => HookEndpointManager.Modify(typeof(global::Player).GetMethod("TryTriggerItem", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(global::Player.triggerType) }, null), value);
+            remove => HookEndpointManager.Unmodify(typeof(global::Player).GetMethod("TryTriggerItem", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(global::Player.triggerType) }, null), value);
         }
 
         #endregion
@@ -106,11 +105,11 @@ namespace IL
 
         public static event ILContext.Manipulator TriggerItemsOfType
         {
-            // ItemTriggerType comes from the ItemTriggers namespace imported above. It is a
+            // ItemTriggerType is a
             // different type from Player.triggerType used by TryTriggerItem, so the two lookups
             // are not interchangeable.
-            add => HookEndpointManager.Modify<On.Player.hook_TriggerItemsOfType>(typeof(global::Player).GetMethod("TriggerItemsOfType", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(ItemTriggerType) }, null), value);
-            remove => HookEndpointManager.Unmodify<On.Player.hook_TriggerItemsOfType>(typeof(global::Player).GetMethod("TriggerItemsOfType", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(ItemTriggerType) }, null), value);
+            add => HookEndpointManager.Modify(typeof(global::Player).GetMethod("TriggerItemsOfType", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(ItemTriggerType) }, null), value);
+            remove => HookEndpointManager.Unmodify(typeof(global::Player).GetMethod("TriggerItemsOfType", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(ItemTriggerType) }, null), value);
         }
 
         #endregion
@@ -120,8 +119,8 @@ namespace IL
         public static event ILContext.Manipulator EditLives
         {
             // EditLives takes one int; its sign or range is not checked here.
-            add => HookEndpointManager.Modify<On.Player.hook_EditLives>(typeof(global::Player).GetMethod("EditLives", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int) }, null), value);
-            remove => HookEndpointManager.Unmodify<On.Player.hook_EditLives>(typeof(global::Player).GetMethod("EditLives", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int) }, null), value);
+            add => HookEndpointManager.Modify(typeof(global::Player).GetMethod("EditLives", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int) }, null), value);
+            remove => HookEndpointManager.Unmodify(typeof(global::Player).GetMethod("EditLives", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int) }, null), value);
         }
 
         #endregion
@@ -133,8 +132,8 @@ namespace IL
             // The item methods RegisterItem, AddItem, RemoveItem, BoughtItem and RemoveItemOfType
             // each take exactly one global::ItemInstance. Only the method name tells these lookups
             // apart.
-            add => HookEndpointManager.Modify<On.Player.hook_RegisterItem>(typeof(global::Player).GetMethod("RegisterItem", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::ItemInstance) }, null), value);
-            remove => HookEndpointManager.Unmodify<On.Player.hook_RegisterItem>(typeof(global::Player).GetMethod("RegisterItem", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::ItemInstance) }, null), value);
+            add => HookEndpointManager.Modify(typeof(global::Player).GetMethod("RegisterItem", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::ItemInstance) }, null), value);
+            remove => HookEndpointManager.Unmodify(typeof(global::Player).GetMethod("RegisterItem", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::ItemInstance) }, null), value);
         }
 
         #endregion
@@ -143,8 +142,8 @@ namespace IL
 
         public static event ILContext.Manipulator BuildActiveItemList
         {
-            add => HookEndpointManager.Modify<On.Player.hook_BuildActiveItemList>(typeof(global::Player).GetMethod("BuildActiveItemList", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
-            remove => HookEndpointManager.Unmodify<On.Player.hook_BuildActiveItemList>(typeof(global::Player).GetMethod("BuildActiveItemList", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+            add => HookEndpointManager.Modify(typeof(global::Player).GetMethod("BuildActiveItemList", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+            remove => HookEndpointManager.Unmodify(typeof(global::Player).GetMethod("BuildActiveItemList", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
         }
 
         #endregion
@@ -156,8 +155,8 @@ namespace IL
             // The AddStats signature is PlayerStats, bool and float, in that order. RemoveStats
             // below omits the bool, so copying a type array between the two would resolve the
             // wrong method or none at all.
-            add => HookEndpointManager.Modify<On.Player.hook_AddStats>(typeof(global::Player).GetMethod("AddStats", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::PlayerStats), typeof(bool), typeof(float) }, null), value);
-            remove => HookEndpointManager.Unmodify<On.Player.hook_AddStats>(typeof(global::Player).GetMethod("AddStats", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::PlayerStats), typeof(bool), typeof(float) }, null), value);
+            add => HookEndpointManager.Modify(typeof(global::Player).GetMethod("AddStats", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::PlayerStats), typeof(bool), typeof(float) }, null), value);
+            remove => HookEndpointManager.Unmodify(typeof(global::Player).GetMethod("AddStats", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::PlayerStats), typeof(bool), typeof(float) }, null), value);
         }
 
         #endregion
@@ -167,8 +166,8 @@ namespace IL
         public static event ILContext.Manipulator RemoveStats
         {
             // The RemoveStats signature is PlayerStats then float, with no bool, unlike AddStats.
-            add => HookEndpointManager.Modify<On.Player.hook_RemoveStats>(typeof(global::Player).GetMethod("RemoveStats", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::PlayerStats), typeof(float) }, null), value);
-            remove => HookEndpointManager.Unmodify<On.Player.hook_RemoveStats>(typeof(global::Player).GetMethod("RemoveStats", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::PlayerStats), typeof(float) }, null), value);
+            add => HookEndpointManager.Modify(typeof(global::Player).GetMethod("RemoveStats", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::PlayerStats), typeof(float) }, null), value);
+            remove => HookEndpointManager.Unmodify(typeof(global::Player).GetMethod("RemoveStats", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::PlayerStats), typeof(float) }, null), value);
         }
 
         #endregion
@@ -179,8 +178,8 @@ namespace IL
         {
             // SetHealthPercentage is matched on a single float. It is a separate method from the
             // parameterless HealthPercentage getter hooked above.
-            add => HookEndpointManager.Modify<On.Player.hook_SetHealthPercentage>(typeof(global::Player).GetMethod("SetHealthPercentage", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float) }, null), value);
-            remove => HookEndpointManager.Unmodify<On.Player.hook_SetHealthPercentage>(typeof(global::Player).GetMethod("SetHealthPercentage", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float) }, null), value);
+            add => HookEndpointManager.Modify(typeof(global::Player).GetMethod("SetHealthPercentage", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float) }, null), value);
+            remove => HookEndpointManager.Unmodify(typeof(global::Player).GetMethod("SetHealthPercentage", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float) }, null), value);
         }
 
         #endregion
@@ -192,8 +191,8 @@ namespace IL
             // TakeDamage is matched on four parameters: float, Transform, string and EffectSource.
             // Transform comes from UnityEngine. All four types and their order must match the game
             // method for the lookup to succeed.
-            add => HookEndpointManager.Modify<On.Player.hook_TakeDamage>(typeof(global::Player).GetMethod("TakeDamage", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float), typeof(Transform), typeof(string), typeof(EffectSource) }, null), value);
-            remove => HookEndpointManager.Unmodify<On.Player.hook_TakeDamage>(typeof(global::Player).GetMethod("TakeDamage", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float), typeof(Transform), typeof(string), typeof(EffectSource) }, null), value);
+            add => HookEndpointManager.Modify(typeof(global::Player).GetMethod("TakeDamage", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float), typeof(Transform), typeof(string), typeof(EffectSource) }, null), value);
+            remove => HookEndpointManager.Unmodify(typeof(global::Player).GetMethod("TakeDamage", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float), typeof(Transform), typeof(string), typeof(EffectSource) }, null), value);
         }
 
         #endregion
@@ -202,8 +201,8 @@ namespace IL
 
         public static event ILContext.Manipulator CheckDeath
         {
-            add => HookEndpointManager.Modify<On.Player.hook_CheckDeath>(typeof(global::Player).GetMethod("CheckDeath", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
-            remove => HookEndpointManager.Unmodify<On.Player.hook_CheckDeath>(typeof(global::Player).GetMethod("CheckDeath", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+            add => HookEndpointManager.Modify(typeof(global::Player).GetMethod("CheckDeath", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+            remove => HookEndpointManager.Unmodify(typeof(global::Player).GetMethod("CheckDeath", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
         }
 
         #endregion
@@ -212,8 +211,8 @@ namespace IL
 
         public static event ILContext.Manipulator Die
         {
-            add => HookEndpointManager.Modify<On.Player.hook_Die>(typeof(global::Player).GetMethod("Die", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
-            remove => HookEndpointManager.Unmodify<On.Player.hook_Die>(typeof(global::Player).GetMethod("Die", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+            add => HookEndpointManager.Modify(typeof(global::Player).GetMethod("Die", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+            remove => HookEndpointManager.Unmodify(typeof(global::Player).GetMethod("Die", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
         }
 
         #endregion
@@ -222,8 +221,8 @@ namespace IL
 
         public static event ILContext.Manipulator AddHealth
         {
-            add => HookEndpointManager.Modify<On.Player.hook_AddHealth>(typeof(global::Player).GetMethod("AddHealth", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float) }, null), value);
-            remove => HookEndpointManager.Unmodify<On.Player.hook_AddHealth>(typeof(global::Player).GetMethod("AddHealth", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float) }, null), value);
+            add => HookEndpointManager.Modify(typeof(global::Player).GetMethod("AddHealth", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float) }, null), value);
+            remove => HookEndpointManager.Unmodify(typeof(global::Player).GetMethod("AddHealth", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float) }, null), value);
         }
 
         #endregion
@@ -232,8 +231,8 @@ namespace IL
 
         public static event ILContext.Manipulator SetEnergy
         {
-            add => HookEndpointManager.Modify<On.Player.hook_SetEnergy>(typeof(global::Player).GetMethod("SetEnergy", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float) }, null), value);
-            remove => HookEndpointManager.Unmodify<On.Player.hook_SetEnergy>(typeof(global::Player).GetMethod("SetEnergy", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float) }, null), value);
+            add => HookEndpointManager.Modify(typeof(global::Player).GetMethod("SetEnergy", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float) }, null), value);
+            remove => HookEndpointManager.Unmodify(typeof(global::Player).GetMethod("SetEnergy", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float) }, null), value);
         }
 
         #endregion
@@ -242,8 +241,8 @@ namespace IL
 
         public static event ILContext.Manipulator AddEnergy
         {
-            add => HookEndpointManager.Modify<On.Player.hook_AddEnergy>(typeof(global::Player).GetMethod("AddEnergy", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float) }, null), value);
-            remove => HookEndpointManager.Unmodify<On.Player.hook_AddEnergy>(typeof(global::Player).GetMethod("AddEnergy", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float) }, null), value);
+            add => HookEndpointManager.Modify(typeof(global::Player).GetMethod("AddEnergy", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float) }, null), value);
+            remove => HookEndpointManager.Unmodify(typeof(global::Player).GetMethod("AddEnergy", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float) }, null), value);
         }
 
         #endregion
@@ -252,8 +251,8 @@ namespace IL
 
         public static event ILContext.Manipulator UseEnergy
         {
-            add => HookEndpointManager.Modify<On.Player.hook_UseEnergy>(typeof(global::Player).GetMethod("UseEnergy", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float) }, null), value);
-            remove => HookEndpointManager.Unmodify<On.Player.hook_UseEnergy>(typeof(global::Player).GetMethod("UseEnergy", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float) }, null), value);
+            add => HookEndpointManager.Modify(typeof(global::Player).GetMethod("UseEnergy", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float) }, null), value);
+            remove => HookEndpointManager.Unmodify(typeof(global::Player).GetMethod("UseEnergy", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float) }, null), value);
         }
 
         #endregion
@@ -264,8 +263,8 @@ namespace IL
         {
             // AddResource takes an int and an EffectSource. RemoveResource below takes only an
             // int, so the two signatures differ and must not be swapped.
-            add => HookEndpointManager.Modify<On.Player.hook_AddResource>(typeof(global::Player).GetMethod("AddResource", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(EffectSource) }, null), value);
-            remove => HookEndpointManager.Unmodify<On.Player.hook_AddResource>(typeof(global::Player).GetMethod("AddResource", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(EffectSource) }, null), value);
+            add => HookEndpointManager.Modify(typeof(global::Player).GetMethod("AddResource", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(EffectSource) }, null), value);
+            remove => HookEndpointManager.Unmodify(typeof(global::Player).GetMethod("AddResource", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(EffectSource) }, null), value);
         }
 
         #endregion
@@ -275,8 +274,8 @@ namespace IL
         public static event ILContext.Manipulator RemoveResource
         {
             // RemoveResource is matched on a single int parameter.
-            add => HookEndpointManager.Modify<On.Player.hook_RemoveResource>(typeof(global::Player).GetMethod("RemoveResource", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int) }, null), value);
-            remove => HookEndpointManager.Unmodify<On.Player.hook_RemoveResource>(typeof(global::Player).GetMethod("RemoveResource", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int) }, null), value);
+            add => HookEndpointManager.Modify(typeof(global::Player).GetMethod("RemoveResource", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int) }, null), value);
+            remove => HookEndpointManager.Unmodify(typeof(global::Player).GetMethod("RemoveResource", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int) }, null), value);
         }
 
         #endregion
@@ -287,8 +286,8 @@ namespace IL
         {
             // ResetPlayer and ResetStats are separate parameterless methods, each with its own
             // hook delegate type.
-            add => HookEndpointManager.Modify<On.Player.hook_ResetPlayer>(typeof(global::Player).GetMethod("ResetPlayer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
-            remove => HookEndpointManager.Unmodify<On.Player.hook_ResetPlayer>(typeof(global::Player).GetMethod("ResetPlayer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+            add => HookEndpointManager.Modify(typeof(global::Player).GetMethod("ResetPlayer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+            remove => HookEndpointManager.Unmodify(typeof(global::Player).GetMethod("ResetPlayer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
         }
 
         #endregion
@@ -297,8 +296,8 @@ namespace IL
 
         public static event ILContext.Manipulator ResetStats
         {
-            add => HookEndpointManager.Modify<On.Player.hook_ResetStats>(typeof(global::Player).GetMethod("ResetStats", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
-            remove => HookEndpointManager.Unmodify<On.Player.hook_ResetStats>(typeof(global::Player).GetMethod("ResetStats", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+            add => HookEndpointManager.Modify(typeof(global::Player).GetMethod("ResetStats", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+            remove => HookEndpointManager.Unmodify(typeof(global::Player).GetMethod("ResetStats", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
         }
 
         #endregion
@@ -307,8 +306,8 @@ namespace IL
 
         public static event ILContext.Manipulator RemoveItems
         {
-            add => HookEndpointManager.Modify<On.Player.hook_RemoveItems>(typeof(global::Player).GetMethod("RemoveItems", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
-            remove => HookEndpointManager.Unmodify<On.Player.hook_RemoveItems>(typeof(global::Player).GetMethod("RemoveItems", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+            add => HookEndpointManager.Modify(typeof(global::Player).GetMethod("RemoveItems", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+            remove => HookEndpointManager.Unmodify(typeof(global::Player).GetMethod("RemoveItems", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
         }
 
         #endregion
@@ -318,8 +317,8 @@ namespace IL
         public static event ILContext.Manipulator EditCooldowns
         {
             // EditCooldowns takes a single float.
-            add => HookEndpointManager.Modify<On.Player.hook_EditCooldowns>(typeof(global::Player).GetMethod("EditCooldowns", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float) }, null), value);
-            remove => HookEndpointManager.Unmodify<On.Player.hook_EditCooldowns>(typeof(global::Player).GetMethod("EditCooldowns", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float) }, null), value);
+            add => HookEndpointManager.Modify(typeof(global::Player).GetMethod("EditCooldowns", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float) }, null), value);
+            remove => HookEndpointManager.Unmodify(typeof(global::Player).GetMethod("EditCooldowns", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float) }, null), value);
         }
 
         #endregion
@@ -328,8 +327,8 @@ namespace IL
 
         public static event ILContext.Manipulator SetFullHealth
         {
-            add => HookEndpointManager.Modify<On.Player.hook_SetFullHealth>(typeof(global::Player).GetMethod("SetFullHealth", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
-            remove => HookEndpointManager.Unmodify<On.Player.hook_SetFullHealth>(typeof(global::Player).GetMethod("SetFullHealth", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+            add => HookEndpointManager.Modify(typeof(global::Player).GetMethod("SetFullHealth", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+            remove => HookEndpointManager.Unmodify(typeof(global::Player).GetMethod("SetFullHealth", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
         }
 
         #endregion
@@ -338,8 +337,8 @@ namespace IL
 
         public static event ILContext.Manipulator AddItem
         {
-            add => HookEndpointManager.Modify<On.Player.hook_AddItem>(typeof(global::Player).GetMethod("AddItem", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::ItemInstance) }, null), value);
-            remove => HookEndpointManager.Unmodify<On.Player.hook_AddItem>(typeof(global::Player).GetMethod("AddItem", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::ItemInstance) }, null), value);
+            add => HookEndpointManager.Modify(typeof(global::Player).GetMethod("AddItem", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::ItemInstance) }, null), value);
+            remove => HookEndpointManager.Unmodify(typeof(global::Player).GetMethod("AddItem", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::ItemInstance) }, null), value);
         }
 
         #endregion
@@ -348,8 +347,8 @@ namespace IL
 
         public static event ILContext.Manipulator RemoveItem
         {
-            add => HookEndpointManager.Modify<On.Player.hook_RemoveItem>(typeof(global::Player).GetMethod("RemoveItem", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::ItemInstance) }, null), value);
-            remove => HookEndpointManager.Unmodify<On.Player.hook_RemoveItem>(typeof(global::Player).GetMethod("RemoveItem", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::ItemInstance) }, null), value);
+            add => HookEndpointManager.Modify(typeof(global::Player).GetMethod("RemoveItem", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::ItemInstance) }, null), value);
+            remove => HookEndpointManager.Unmodify(typeof(global::Player).GetMethod("RemoveItem", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::ItemInstance) }, null), value);
         }
 
         #endregion
@@ -360,8 +359,8 @@ namespace IL
         {
             // CloseCall takes two bool parameters. Both entries are required; a single bool would
             // match a different overload or nothing.
-            add => HookEndpointManager.Modify<On.Player.hook_CloseCall>(typeof(global::Player).GetMethod("CloseCall", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(bool), typeof(bool) }, null), value);
-            remove => HookEndpointManager.Unmodify<On.Player.hook_CloseCall>(typeof(global::Player).GetMethod("CloseCall", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(bool), typeof(bool) }, null), value);
+            add => HookEndpointManager.Modify(typeof(global::Player).GetMethod("CloseCall", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(bool), typeof(bool) }, null), value);
+            remove => HookEndpointManager.Unmodify(typeof(global::Player).GetMethod("CloseCall", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(bool), typeof(bool) }, null), value);
         }
 
         #endregion
@@ -370,8 +369,8 @@ namespace IL
 
         public static event ILContext.Manipulator BoughtItem
         {
-            add => HookEndpointManager.Modify<On.Player.hook_BoughtItem>(typeof(global::Player).GetMethod("BoughtItem", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::ItemInstance) }, null), value);
-            remove => HookEndpointManager.Unmodify<On.Player.hook_BoughtItem>(typeof(global::Player).GetMethod("BoughtItem", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::ItemInstance) }, null), value);
+            add => HookEndpointManager.Modify(typeof(global::Player).GetMethod("BoughtItem", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::ItemInstance) }, null), value);
+            remove => HookEndpointManager.Unmodify(typeof(global::Player).GetMethod("BoughtItem", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::ItemInstance) }, null), value);
         }
 
         #endregion
@@ -381,8 +380,8 @@ namespace IL
         public static event ILContext.Manipulator GetItemAction
         {
             // GetItemAction is matched on a single int parameter.
-            add => HookEndpointManager.Modify<On.Player.hook_GetItemAction>(typeof(global::Player).GetMethod("GetItemAction", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int) }, null), value);
-            remove => HookEndpointManager.Unmodify<On.Player.hook_GetItemAction>(typeof(global::Player).GetMethod("GetItemAction", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int) }, null), value);
+            add => HookEndpointManager.Modify(typeof(global::Player).GetMethod("GetItemAction", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int) }, null), value);
+            remove => HookEndpointManager.Unmodify(typeof(global::Player).GetMethod("GetItemAction", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int) }, null), value);
         }
 
         #endregion
@@ -391,8 +390,8 @@ namespace IL
 
         public static event ILContext.Manipulator RemoveItemOfType
         {
-            add => HookEndpointManager.Modify<On.Player.hook_RemoveItemOfType>(typeof(global::Player).GetMethod("RemoveItemOfType", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::ItemInstance) }, null), value);
-            remove => HookEndpointManager.Unmodify<On.Player.hook_RemoveItemOfType>(typeof(global::Player).GetMethod("RemoveItemOfType", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::ItemInstance) }, null), value);
+            add => HookEndpointManager.Modify(typeof(global::Player).GetMethod("RemoveItemOfType", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::ItemInstance) }, null), value);
+            remove => HookEndpointManager.Unmodify(typeof(global::Player).GetMethod("RemoveItemOfType", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::ItemInstance) }, null), value);
         }
 
         #endregion
@@ -402,8 +401,8 @@ namespace IL
         public static event ILContext.Manipulator OnTriggerItem
         {
             // OnTriggerItem is matched on an ItemInstance followed by a bool.
-            add => HookEndpointManager.Modify<On.Player.hook_OnTriggerItem>(typeof(global::Player).GetMethod("OnTriggerItem", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::ItemInstance), typeof(bool) }, null), value);
-            remove => HookEndpointManager.Unmodify<On.Player.hook_OnTriggerItem>(typeof(global::Player).GetMethod("OnTriggerItem", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::ItemInstance), typeof(bool) }, null), value);
+            add => HookEndpointManager.Modify(typeof(global::Player).GetMethod("OnTriggerItem", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::ItemInstance), typeof(bool) }, null), value);
+            remove => HookEndpointManager.Unmodify(typeof(global::Player).GetMethod("OnTriggerItem", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::ItemInstance), typeof(bool) }, null), value);
         }
 
         #endregion
@@ -416,8 +415,8 @@ namespace IL
             // only matches static methods under these flags, so switching to Instance would stop
             // the lookup from finding this method. The parameter list must still be exactly one
             // float.
-            add => HookEndpointManager.Modify<On.Player.hook_AddEnergyCmd>(typeof(global::Player).GetMethod("AddEnergyCmd", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float) }, null), value);
-            remove => HookEndpointManager.Unmodify<On.Player.hook_AddEnergyCmd>(typeof(global::Player).GetMethod("AddEnergyCmd", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float) }, null), value);
+            add => HookEndpointManager.Modify(typeof(global::Player).GetMethod("AddEnergyCmd", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float) }, null), value);
+            remove => HookEndpointManager.Unmodify(typeof(global::Player).GetMethod("AddEnergyCmd", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float) }, null), value);
         }
 
         #endregion
@@ -430,8 +429,8 @@ namespace IL
             // is what the empty type array selects. Remove must use the same flags and signature
             // as add, or it would resolve a different method than the one the manipulator was
             // attached to.
-            add => HookEndpointManager.Modify<On.Player.hook_Hide>(typeof(global::Player).GetMethod("Hide", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { }, null), value);
-            remove => HookEndpointManager.Unmodify<On.Player.hook_Hide>(typeof(global::Player).GetMethod("Hide", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { }, null), value);
+            add => HookEndpointManager.Modify(typeof(global::Player).GetMethod("Hide", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { }, null), value);
+            remove => HookEndpointManager.Unmodify(typeof(global::Player).GetMethod("Hide", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { }, null), value);
         }
 
         #endregion
@@ -442,8 +441,8 @@ namespace IL
         {
             // Show follows the same rule as Hide: it is static and takes no parameters. Keep add
             // and remove identical so detaching targets the method that was modified.
-            add => HookEndpointManager.Modify<On.Player.hook_Show>(typeof(global::Player).GetMethod("Show", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { }, null), value);
-            remove => HookEndpointManager.Unmodify<On.Player.hook_Show>(typeof(global::Player).GetMethod("Show", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { }, null), value);
+            add => HookEndpointManager.Modify(typeof(global::Player).GetMethod("Show", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { }, null), value);
+            remove => HookEndpointManager.Unmodify(typeof(global::Player).GetMethod("Show", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { }, null), value);
         }
 
         #endregion
@@ -453,8 +452,8 @@ namespace IL
         public static event ILContext.Manipulator GetMaxHealth
         {
             // GetMaxHealth is an instance method with no parameters.
-            add => HookEndpointManager.Modify<On.Player.hook_GetMaxHealth>(typeof(global::Player).GetMethod("GetMaxHealth", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
-            remove => HookEndpointManager.Unmodify<On.Player.hook_GetMaxHealth>(typeof(global::Player).GetMethod("GetMaxHealth", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+            add => HookEndpointManager.Modify(typeof(global::Player).GetMethod("GetMaxHealth", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+            remove => HookEndpointManager.Unmodify(typeof(global::Player).GetMethod("GetMaxHealth", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
         }
 
         #endregion
@@ -467,8 +466,8 @@ namespace IL
             // are not returned by GetMethod. The empty type array selects the parameterless
             // instance constructor only. Any other constructor overload on the game type is never
             // touched by this event.
-            add => HookEndpointManager.Modify<On.Player.hook_ctor>(typeof(global::Player).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
-            remove => HookEndpointManager.Unmodify<On.Player.hook_ctor>(typeof(global::Player).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+            add => HookEndpointManager.Modify(typeof(global::Player).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+            remove => HookEndpointManager.Unmodify(typeof(global::Player).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
         }
 
         #endregion

@@ -49,8 +49,8 @@ namespace IL {
         public static event ILContext.Manipulator TakedamageAnim {
             // Single, Transform and EffectSource must stay in this order. Reordering them selects
             // a different overload or none at all.
-            add => HookEndpointManager.Modify<On.PlayerAnimationHandler.hook_TakedamageAnim>(typeof(global::PlayerAnimationHandler).GetMethod(@"TakedamageAnim", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{typeof(Single), typeof(global::UnityEngine.Transform), typeof(Zorro.ControllerSupport.EffectSource)}, null), value);
-            remove => HookEndpointManager.Unmodify<On.PlayerAnimationHandler.hook_TakedamageAnim>(typeof(global::PlayerAnimationHandler).GetMethod(@"TakedamageAnim", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{typeof(Single), typeof(global::UnityEngine.Transform), typeof(Zorro.ControllerSupport.EffectSource)}, null), value);
+            add => HookEndpointManager.Modify<On.PlayerAnimationHandler.hook_TakedamageAnim>(typeof(global::PlayerAnimationHandler).GetMethod(@"TakedamageAnim", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{typeof(Single), typeof(global::UnityEngine.Transform), typeof(global::EffectSource)}, null), value);
+            remove => HookEndpointManager.Unmodify<On.PlayerAnimationHandler.hook_TakedamageAnim>(typeof(global::PlayerAnimationHandler).GetMethod(@"TakedamageAnim", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{typeof(Single), typeof(global::UnityEngine.Transform), typeof(global::EffectSource)}, null), value);
         }
         public static event ILContext.Manipulator OnDestroy {
             add => HookEndpointManager.Modify<On.PlayerAnimationHandler.hook_OnDestroy>(typeof(global::PlayerAnimationHandler).GetMethod(@"OnDestroy", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{}, null), value);
@@ -121,15 +121,15 @@ namespace
             public static event hook_SurfaceChanged SurfaceChanged {
                 add
                 {
-                    // Haste.SurfaceTypeEnum is fully qualified here, and the same type must appear
+                    // global::SurfaceTypeEnum is fully qualified here, and the same type must appear
                     // in hook_SurfaceChanged, or the delegate and the method signature will
                     // disagree.
-                    HookEndpointManager.Add<hook_SurfaceChanged>(typeof(global::PlayerDustVFX).GetMethod(@"SurfaceChanged", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(Haste.SurfaceTypeEnum) }, null), value);
+                    HookEndpointManager.Add<hook_SurfaceChanged>(typeof(global::PlayerDustVFX).GetMethod(@"SurfaceChanged", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::SurfaceTypeEnum) }, null), value);
                 }
 
                 remove
                 {
-                    HookEndpointManager.Remove<hook_SurfaceChanged>(typeof(global::PlayerDustVFX).GetMethod(@"SurfaceChanged", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(Haste.SurfaceTypeEnum) }, null), value);
+                    HookEndpointManager.Remove<hook_SurfaceChanged>(typeof(global::PlayerDustVFX).GetMethod(@"SurfaceChanged", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::SurfaceTypeEnum) }, null), value);
                 }
             }
             public static event hook_Update Update {
@@ -170,10 +170,10 @@ namespace
             public delegate void hook_Start(orig_Start orig, global::PlayerDustVFX self);
 
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_SurfaceChanged(global::PlayerDustVFX self, Haste.SurfaceTypeEnum setSurfaceType);
+            public delegate void orig_SurfaceChanged(global::PlayerDustVFX self, global::SurfaceTypeEnum setSurfaceType);
 
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_SurfaceChanged(orig_SurfaceChanged orig, global::PlayerDustVFX self, Haste.SurfaceTypeEnum setSurfaceType);
+            public delegate void hook_SurfaceChanged(orig_SurfaceChanged orig, global::PlayerDustVFX self, global::SurfaceTypeEnum setSurfaceType);
 
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void orig_Update(global::PlayerDustVFX self);
@@ -203,8 +203,8 @@ namespace IL {
             remove => HookEndpointManager.Unmodify<On.PlayerDustVFX.hook_Start>(typeof(global::PlayerDustVFX).GetMethod(@"Start", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{}, null), value);
         }
         public static event ILContext.Manipulator SurfaceChanged {
-            add => HookEndpointManager.Modify<On.PlayerDustVFX.hook_SurfaceChanged>(typeof(global::PlayerDustVFX).GetMethod(@"SurfaceChanged", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{typeof(Haste.SurfaceTypeEnum)}, null), value);
-            remove => HookEndpointManager.Unmodify<On.PlayerDustVFX.hook_SurfaceChanged>(typeof(global::PlayerDustVFX).GetMethod(@"SurfaceChanged", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{typeof(Haste.SurfaceTypeEnum)}, null), value);
+            add => HookEndpointManager.Modify<On.PlayerDustVFX.hook_SurfaceChanged>(typeof(global::PlayerDustVFX).GetMethod(@"SurfaceChanged", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{typeof(global::SurfaceTypeEnum)}, null), value);
+            remove => HookEndpointManager.Unmodify<On.PlayerDustVFX.hook_SurfaceChanged>(typeof(global::PlayerDustVFX).GetMethod(@"SurfaceChanged", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{typeof(global::SurfaceTypeEnum)}, null), value);
         }
         public static event ILContext.Manipulator Update {
             add => HookEndpointManager.Modify<On.PlayerDustVFX.hook_Update>(typeof(global::PlayerDustVFX).GetMethod(@"Update", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{}, null), value);
@@ -272,15 +272,15 @@ namespace
             public delegate void hook_Start(orig_Start orig, global::PlayerLandingVFX self);
 
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_Landing(global::PlayerLandingVFX self, global::PlayerCharacter player, Haste.LandingType landingType, bool arg3);
+            public delegate void orig_Landing(global::PlayerLandingVFX self, global::PlayerCharacter player, global::LandingType landingType, bool arg3);
 
             /// <summary>
-            /// Haste.LandingType here must be the same type that the lookup resolves through its
+            /// global::LandingType here must be the same type that the lookup resolves through its
             /// using directive. If two LandingType types were in scope, the delegate and the lookup
             /// would diverge.
             /// </summary>
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_Landing(orig_Landing orig, global::PlayerLandingVFX self, global::PlayerCharacter player, Haste.LandingType landingType, bool arg3);
+            public delegate void hook_Landing(orig_Landing orig, global::PlayerLandingVFX self, global::PlayerCharacter player, global::LandingType landingType, bool arg3);
 
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::PlayerLandingVFX self);

@@ -323,7 +323,7 @@ public static class PlayerList_Element
         // RemoveMe. It must match that generated name character for character. The name can change
         // whenever RemoveMe or the class around it is recompiled, so check it first after an
         // update. GetMethod returns null when nothing matches.
-        add => HookEndpointManager.Modify<On.PlayerList_Element.bz>(typeof(global::PlayerList_Element).GetMethod("<RemoveMe>g__DoRemove|64_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
-        remove => HookEndpointManager.Unmodify<On.PlayerList_Element.bz>(typeof(global::PlayerList_Element).GetMethod("<RemoveMe>g__DoRemove|64_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+        add => HookEndpointManager.Modify(typeof(global::PlayerList_Element).GetMethod("<RemoveMe>g__DoRemove|64_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+        remove => HookEndpointManager.Unmodify(typeof(global::PlayerList_Element).GetMethod("<RemoveMe>g__DoRemove|64_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
     }
 }

@@ -14,7 +14,7 @@ public static partial class PoleHeight
     public static event ILContext.Manipulator ctor
     {
         // GetConstructor is used because a constructor cannot be found by name through GetMethod.
-        add => HookEndpointManager.Modify<On.PoleHeight.hook_ctor>(typeof(global::PoleHeight).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
-        remove => HookEndpointManager.Unmodify<On.PoleHeight.hook_ctor>(typeof(global::PoleHeight).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
+        add => HookEndpointManager.Modify(typeof(global::PoleHeight).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
+        remove => HookEndpointManager.Unmodify(typeof(global::PoleHeight).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
     }
 }

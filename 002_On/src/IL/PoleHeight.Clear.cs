@@ -15,7 +15,7 @@ public static partial class PoleHeight
     {
         // Public and NonPublic are both set because the target's visibility is not fixed; a static
         // Clear would not be found.
-        add => HookEndpointManager.Modify<On.PoleHeight.hook_Clear>(typeof(global::PoleHeight).GetMethod("Clear", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
-        remove => HookEndpointManager.Unmodify<On.PoleHeight.hook_Clear>(typeof(global::PoleHeight).GetMethod("Clear", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
+        add => HookEndpointManager.Modify(typeof(global::PoleHeight).GetMethod("Clear", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
+        remove => HookEndpointManager.Unmodify(typeof(global::PoleHeight).GetMethod("Clear", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
     }
 }

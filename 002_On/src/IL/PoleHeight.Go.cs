@@ -16,7 +16,7 @@ public static partial class PoleHeight
     {
         // The same reflection query is run on add and remove so that Unmodify finds the method
         // Modify patched.
-        add => HookEndpointManager.Modify<On.PoleHeight.hook_Go>(typeof(global::PoleHeight).GetMethod("Go", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::System.Random) }, null), value);
-        remove => HookEndpointManager.Unmodify<On.PoleHeight.hook_Go>(typeof(global::PoleHeight).GetMethod("Go", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::System.Random) }, null), value);
+        add => HookEndpointManager.Modify(typeof(global::PoleHeight).GetMethod("Go", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::System.Random) }, null), value);
+        remove => HookEndpointManager.Unmodify(typeof(global::PoleHeight).GetMethod("Go", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::System.Random) }, null), value);
     }
 }

@@ -26,35 +26,35 @@ namespace IL
         {
             // The On hook_Start type is passed only as a type argument to key the endpoint. The
             // manipulator itself never receives an orig delegate.
-            add => HookEndpointManager.Modify<On.PostLevelScreenHandler.hook_Start>((MethodBase)typeof(global::PostLevelScreenHandler).GetMethod("Start", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{  }, null), (Delegate)value);
+            add => HookEndpointManager.Modify((MethodBase)typeof(global::PostLevelScreenHandler).GetMethod("Start", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{  }, null), (Delegate)value);
             // Remove repeats the exact lookup used by add. The same MethodBase and delegate
             // instance must be given for the earlier modification to be found and undone.
-            remove => HookEndpointManager.Unmodify<On.PostLevelScreenHandler.hook_Start>((MethodBase)typeof(global::PostLevelScreenHandler).GetMethod("Start", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{  }, null), (Delegate)value);
+            remove => HookEndpointManager.Unmodify((MethodBase)typeof(global::PostLevelScreenHandler).GetMethod("Start", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{  }, null), (Delegate)value);
         }
         public static event ILContext.Manipulator RunPostLevelScreen
         {
-            add => HookEndpointManager.Modify<On.PostLevelScreenHandler.hook_RunPostLevelScreen>((MethodBase)typeof(global::PostLevelScreenHandler).GetMethod("RunPostLevelScreen", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{  }, null), (Delegate)value);
-            remove => HookEndpointManager.Unmodify<On.PostLevelScreenHandler.hook_RunPostLevelScreen>((MethodBase)typeof(global::PostLevelScreenHandler).GetMethod("RunPostLevelScreen", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{  }, null), (Delegate)value);
+            add => HookEndpointManager.Modify((MethodBase)typeof(global::PostLevelScreenHandler).GetMethod("RunPostLevelScreen", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{  }, null), (Delegate)value);
+            remove => HookEndpointManager.Unmodify((MethodBase)typeof(global::PostLevelScreenHandler).GetMethod("RunPostLevelScreen", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{  }, null), (Delegate)value);
         }
         public static event ILContext.Manipulator Update
         {
-            add => HookEndpointManager.Modify<On.PostLevelScreenHandler.hook_Update>((MethodBase)typeof(global::PostLevelScreenHandler).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{  }, null), (Delegate)value);
-            remove => HookEndpointManager.Unmodify<On.PostLevelScreenHandler.hook_Update>((MethodBase)typeof(global::PostLevelScreenHandler).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{  }, null), (Delegate)value);
+            add => HookEndpointManager.Modify((MethodBase)typeof(global::PostLevelScreenHandler).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{  }, null), (Delegate)value);
+            remove => HookEndpointManager.Unmodify((MethodBase)typeof(global::PostLevelScreenHandler).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{  }, null), (Delegate)value);
         }
         public static event ILContext.Manipulator Skip
         {
-            add => HookEndpointManager.Modify<On.PostLevelScreenHandler.hook_Skip>((MethodBase)typeof(global::PostLevelScreenHandler).GetMethod("Skip", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{  }, null), (Delegate)value);
-            remove => HookEndpointManager.Unmodify<On.PostLevelScreenHandler.hook_Skip>((MethodBase)typeof(global::PostLevelScreenHandler).GetMethod("Skip", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{  }, null), (Delegate)value);
+            add => HookEndpointManager.Modify((MethodBase)typeof(global::PostLevelScreenHandler).GetMethod("Skip", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{  }, null), (Delegate)value);
+            remove => HookEndpointManager.Unmodify((MethodBase)typeof(global::PostLevelScreenHandler).GetMethod("Skip", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{  }, null), (Delegate)value);
         }
         public static event ILContext.Manipulator PostLevel
         {
-            add => HookEndpointManager.Modify<On.PostLevelScreenHandler.hook_PostLevel>((MethodBase)typeof(global::PostLevelScreenHandler).GetMethod("PostLevel", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{  }, null), (Delegate)value);
-            remove => HookEndpointManager.Unmodify<On.PostLevelScreenHandler.hook_PostLevel>((MethodBase)typeof(global::PostLevelScreenHandler).GetMethod("PostLevel", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{  }, null), (Delegate)value);
+            add => HookEndpointManager.Modify((MethodBase)typeof(global::PostLevelScreenHandler).GetMethod("PostLevel", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{  }, null), (Delegate)value);
+            remove => HookEndpointManager.Unmodify((MethodBase)typeof(global::PostLevelScreenHandler).GetMethod("PostLevel", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{  }, null), (Delegate)value);
         }
         public static event ILContext.Manipulator GetEffectMaterial
         {
-            add => HookEndpointManager.Modify<On.PostLevelScreenHandler.hook_GetEffectMaterial>((MethodBase)typeof(global::PostLevelScreenHandler).GetMethod("GetEffectMaterial", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{  }, null), (Delegate)value);
-            remove => HookEndpointManager.Unmodify<On.PostLevelScreenHandler.hook_GetEffectMaterial>((MethodBase)typeof(global::PostLevelScreenHandler).GetMethod("GetEffectMaterial", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{  }, null), (Delegate)value);
+            add => HookEndpointManager.Modify((MethodBase)typeof(global::PostLevelScreenHandler).GetMethod("GetEffectMaterial", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{  }, null), (Delegate)value);
+            remove => HookEndpointManager.Unmodify((MethodBase)typeof(global::PostLevelScreenHandler).GetMethod("GetEffectMaterial", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{  }, null), (Delegate)value);
         }
         /// <summary>
         /// GetTierString differs from its neighbours in two ways: it is bound with the Static flag
@@ -64,53 +64,53 @@ namespace IL
         {
             // If the game's GetTierString gains an overload or changes its parameter type, this
             // lookup no longer matches. GetMethod returns null, and that null goes to Modify.
-            add => HookEndpointManager.Modify<On.PostLevelScreenHandler.hook_GetTierString>((MethodBase)typeof(global::PostLevelScreenHandler).GetMethod("GetTierString", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{ typeof(System.Int32) }, null), (Delegate)value);
-            remove => HookEndpointManager.Unmodify<On.PostLevelScreenHandler.hook_GetTierString>((MethodBase)typeof(global::PostLevelScreenHandler).GetMethod("GetTierString", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{ typeof(System.Int32) }, null), (Delegate)value);
+            add => HookEndpointManager.Modify((MethodBase)typeof(global::PostLevelScreenHandler).GetMethod("GetTierString", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{ typeof(System.Int32) }, null), (Delegate)value);
+            remove => HookEndpointManager.Unmodify((MethodBase)typeof(global::PostLevelScreenHandler).GetMethod("GetTierString", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{ typeof(System.Int32) }, null), (Delegate)value);
         }
         public static event ILContext.Manipulator GetSparks
         {
-            add => HookEndpointManager.Modify<On.PostLevelScreenHandler.hook_GetSparks>((MethodBase)typeof(global::PostLevelScreenHandler).GetMethod("GetSparks", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{  }, null), (Delegate)value);
-            remove => HookEndpointManager.Unmodify<On.PostLevelScreenHandler.hook_GetSparks>((MethodBase)typeof(global::PostLevelScreenHandler).GetMethod("GetSparks", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{  }, null), (Delegate)value);
+            add => HookEndpointManager.Modify((MethodBase)typeof(global::PostLevelScreenHandler).GetMethod("GetSparks", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{  }, null), (Delegate)value);
+            remove => HookEndpointManager.Unmodify((MethodBase)typeof(global::PostLevelScreenHandler).GetMethod("GetSparks", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{  }, null), (Delegate)value);
         }
         public static event ILContext.Manipulator AwardSparks
         {
-            add => HookEndpointManager.Modify<On.PostLevelScreenHandler.hook_AwardSparks>((MethodBase)typeof(global::PostLevelScreenHandler).GetMethod("AwardSparks", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{  }, null), (Delegate)value);
-            remove => HookEndpointManager.Unmodify<On.PostLevelScreenHandler.hook_AwardSparks>((MethodBase)typeof(global::PostLevelScreenHandler).GetMethod("AwardSparks", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{  }, null), (Delegate)value);
+            add => HookEndpointManager.Modify((MethodBase)typeof(global::PostLevelScreenHandler).GetMethod("AwardSparks", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{  }, null), (Delegate)value);
+            remove => HookEndpointManager.Unmodify((MethodBase)typeof(global::PostLevelScreenHandler).GetMethod("AwardSparks", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{  }, null), (Delegate)value);
         }
         public static event ILContext.Manipulator Separate
         {
-            add => HookEndpointManager.Modify<On.PostLevelScreenHandler.hook_Separate>((MethodBase)typeof(global::PostLevelScreenHandler).GetMethod("Separate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{  }, null), (Delegate)value);
-            remove => HookEndpointManager.Unmodify<On.PostLevelScreenHandler.hook_Separate>((MethodBase)typeof(global::PostLevelScreenHandler).GetMethod("Separate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{  }, null), (Delegate)value);
+            add => HookEndpointManager.Modify((MethodBase)typeof(global::PostLevelScreenHandler).GetMethod("Separate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{  }, null), (Delegate)value);
+            remove => HookEndpointManager.Unmodify((MethodBase)typeof(global::PostLevelScreenHandler).GetMethod("Separate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{  }, null), (Delegate)value);
         }
         public static event ILContext.Manipulator Done
         {
-            add => HookEndpointManager.Modify<On.PostLevelScreenHandler.hook_Done>((MethodBase)typeof(global::PostLevelScreenHandler).GetMethod("Done", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{  }, null), (Delegate)value);
-            remove => HookEndpointManager.Unmodify<On.PostLevelScreenHandler.hook_Done>((MethodBase)typeof(global::PostLevelScreenHandler).GetMethod("Done", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{  }, null), (Delegate)value);
+            add => HookEndpointManager.Modify((MethodBase)typeof(global::PostLevelScreenHandler).GetMethod("Done", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{  }, null), (Delegate)value);
+            remove => HookEndpointManager.Unmodify((MethodBase)typeof(global::PostLevelScreenHandler).GetMethod("Done", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{  }, null), (Delegate)value);
         }
         public static event ILContext.Manipulator Finish
         {
-            add => HookEndpointManager.Modify<On.PostLevelScreenHandler.hook_Finish>((MethodBase)typeof(global::PostLevelScreenHandler).GetMethod("Finish", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{  }, null), (Delegate)value);
-            remove => HookEndpointManager.Unmodify<On.PostLevelScreenHandler.hook_Finish>((MethodBase)typeof(global::PostLevelScreenHandler).GetMethod("Finish", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{  }, null), (Delegate)value);
+            add => HookEndpointManager.Modify((MethodBase)typeof(global::PostLevelScreenHandler).GetMethod("Finish", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{  }, null), (Delegate)value);
+            remove => HookEndpointManager.Unmodify((MethodBase)typeof(global::PostLevelScreenHandler).GetMethod("Finish", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{  }, null), (Delegate)value);
         }
         public static event ILContext.Manipulator CompletelyFinish
         {
-            add => HookEndpointManager.Modify<On.PostLevelScreenHandler.hook_CompletelyFinish>((MethodBase)typeof(global::PostLevelScreenHandler).GetMethod("CompletelyFinish", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{  }, null), (Delegate)value);
-            remove => HookEndpointManager.Unmodify<On.PostLevelScreenHandler.hook_CompletelyFinish>((MethodBase)typeof(global::PostLevelScreenHandler).GetMethod("CompletelyFinish", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{  }, null), (Delegate)value);
+            add => HookEndpointManager.Modify((MethodBase)typeof(global::PostLevelScreenHandler).GetMethod("CompletelyFinish", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{  }, null), (Delegate)value);
+            remove => HookEndpointManager.Unmodify((MethodBase)typeof(global::PostLevelScreenHandler).GetMethod("CompletelyFinish", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{  }, null), (Delegate)value);
         }
         public static event ILContext.Manipulator SetSkipAnimation
         {
-            add => HookEndpointManager.Modify<On.PostLevelScreenHandler.hook_SetSkipAnimation>((MethodBase)typeof(global::PostLevelScreenHandler).GetMethod("SetSkipAnimation", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{  }, null), (Delegate)value);
-            remove => HookEndpointManager.Unmodify<On.PostLevelScreenHandler.hook_SetSkipAnimation>((MethodBase)typeof(global::PostLevelScreenHandler).GetMethod("SetSkipAnimation", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{  }, null), (Delegate)value);
+            add => HookEndpointManager.Modify((MethodBase)typeof(global::PostLevelScreenHandler).GetMethod("SetSkipAnimation", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{  }, null), (Delegate)value);
+            remove => HookEndpointManager.Unmodify((MethodBase)typeof(global::PostLevelScreenHandler).GetMethod("SetSkipAnimation", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{  }, null), (Delegate)value);
         }
         public static event ILContext.Manipulator HandleFragmentModifiers
         {
-            add => HookEndpointManager.Modify<On.PostLevelScreenHandler.hook_HandleFragmentModifiers>((MethodBase)typeof(global::PostLevelScreenHandler).GetMethod("HandleFragmentModifiers", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{  }, null), (Delegate)value);
-            remove => HookEndpointManager.Unmodify<On.PostLevelScreenHandler.hook_HandleFragmentModifiers>((MethodBase)typeof(global::PostLevelScreenHandler).GetMethod("HandleFragmentModifiers", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{  }, null), (Delegate)value);
+            add => HookEndpointManager.Modify((MethodBase)typeof(global::PostLevelScreenHandler).GetMethod("HandleFragmentModifiers", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{  }, null), (Delegate)value);
+            remove => HookEndpointManager.Unmodify((MethodBase)typeof(global::PostLevelScreenHandler).GetMethod("HandleFragmentModifiers", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{  }, null), (Delegate)value);
         }
         public static event ILContext.Manipulator HandleNextFragmentModifier
         {
-            add => HookEndpointManager.Modify<On.PostLevelScreenHandler.hook_HandleNextFragmentModifier>((MethodBase)typeof(global::PostLevelScreenHandler).GetMethod("HandleNextFragmentModifier", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{  }, null), (Delegate)value);
-            remove => HookEndpointManager.Unmodify<On.PostLevelScreenHandler.hook_HandleNextFragmentModifier>((MethodBase)typeof(global::PostLevelScreenHandler).GetMethod("HandleNextFragmentModifier", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{  }, null), (Delegate)value);
+            add => HookEndpointManager.Modify((MethodBase)typeof(global::PostLevelScreenHandler).GetMethod("HandleNextFragmentModifier", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{  }, null), (Delegate)value);
+            remove => HookEndpointManager.Unmodify((MethodBase)typeof(global::PostLevelScreenHandler).GetMethod("HandleNextFragmentModifier", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{  }, null), (Delegate)value);
         }
         /// <summary>
         /// The constructor is found with GetConstructor rather than by name. The empty type array
@@ -118,8 +118,8 @@ namespace IL
         /// </summary>
         public static event ILContext.Manipulator ctor
         {
-            add => HookEndpointManager.Modify<On.PostLevelScreenHandler.hook_ctor>((MethodBase)typeof(global::PostLevelScreenHandler).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{  }, null), (Delegate)value);
-            remove => HookEndpointManager.Unmodify<On.PostLevelScreenHandler.hook_ctor>((MethodBase)typeof(global::PostLevelScreenHandler).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{  }, null), (Delegate)value);
+            add => HookEndpointManager.Modify((MethodBase)typeof(global::PostLevelScreenHandler).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{  }, null), (Delegate)value);
+            remove => HookEndpointManager.Unmodify((MethodBase)typeof(global::PostLevelScreenHandler).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{  }, null), (Delegate)value);
         }
         /// <summary>
         /// This event targets a local function that the C# compiler emits inside Finish. Its
@@ -130,8 +130,8 @@ namespace IL
         {
             // The key type is On.PostLevelScreenHandler.gf rather than a hook_ name, so it is used
             // here exactly as that class declares it.
-            add => HookEndpointManager.Modify<On.PostLevelScreenHandler.gf>((MethodBase)typeof(global::PostLevelScreenHandler).GetMethod("<Finish>g__DoHandleFragmentModifiers|43_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{  }, null), (Delegate)value);
-            remove => HookEndpointManager.Unmodify<On.PostLevelScreenHandler.gf>((MethodBase)typeof(global::PostLevelScreenHandler).GetMethod("<Finish>g__DoHandleFragmentModifiers|43_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{  }, null), (Delegate)value);
+            add => HookEndpointManager.Modify((MethodBase)typeof(global::PostLevelScreenHandler).GetMethod("<Finish>g__DoHandleFragmentModifiers|43_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{  }, null), (Delegate)value);
+            remove => HookEndpointManager.Unmodify((MethodBase)typeof(global::PostLevelScreenHandler).GetMethod("<Finish>g__DoHandleFragmentModifiers|43_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{  }, null), (Delegate)value);
         }
     }
 }

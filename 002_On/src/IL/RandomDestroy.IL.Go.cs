@@ -17,13 +17,13 @@ public static class RandomDestroy
         {
             // The lookup matches only the overload taking one System.Random; if no such method
             // exists GetMethod returns null and the call receives null.
-            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.RandomDestroy.hook_Go>(typeof(global::RandomDestroy).GetMethod("Go", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]{typeof(System.Random)}, null), value);
+            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::RandomDestroy).GetMethod("Go", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]{typeof(System.Random)}, null), value);
         }
         remove
         {
             // Removal must rebuild the same method lookup and pass the same delegate instance, or
             // the manipulator stays applied.
-            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.RandomDestroy.hook_Go>(typeof(global::RandomDestroy).GetMethod("Go", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]{typeof(System.Random)}, null), value);
+            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::RandomDestroy).GetMethod("Go", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]{typeof(System.Random)}, null), value);
         }
     }
 
@@ -31,11 +31,11 @@ public static class RandomDestroy
     {
         add
         {
-            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.RandomDestroy.hook_Start>(typeof(global::RandomDestroy).GetMethod("Start", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]{}, null), value);
+            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::RandomDestroy).GetMethod("Start", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]{}, null), value);
         }
         remove
         {
-            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.RandomDestroy.hook_Start>(typeof(global::RandomDestroy).GetMethod("Start", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]{}, null), value);
+            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::RandomDestroy).GetMethod("Start", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]{}, null), value);
         }
     }
 
@@ -47,11 +47,11 @@ public static class RandomDestroy
     {
         add
         {
-            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.RandomDestroy.hook_ctor>(typeof(global::RandomDestroy).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]{}, null), value);
+            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::RandomDestroy).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]{}, null), value);
         }
         remove
         {
-            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.RandomDestroy.hook_ctor>(typeof(global::RandomDestroy).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]{}, null), value);
+            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::RandomDestroy).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]{}, null), value);
         }
     }
 }

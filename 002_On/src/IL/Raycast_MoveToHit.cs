@@ -12,10 +12,10 @@ namespace IL {
             // The lookup asks for an instance method with an empty parameter list, so an overload
             // that takes arguments is never matched; if the game renames or removes Start,
             // GetMethod returns null here.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Raycast_MoveToHit.hook_Start>(typeof(global::Raycast_MoveToHit).GetMethod("Start", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Raycast_MoveToHit).GetMethod("Start", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
             // Removal must repeat the exact same lookup and pass the same delegate instance that
             // was added, or the manipulator stays applied.
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Raycast_MoveToHit.hook_Start>(typeof(global::Raycast_MoveToHit).GetMethod("Start", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Raycast_MoveToHit).GetMethod("Start", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
         }
 
         /// <summary>
@@ -24,8 +24,8 @@ namespace IL {
         public static event MonoMod.Cil.ILContext.Manipulator Update {
             // Update is resolved the same way as Start: instance only, public or non-public, and
             // no parameters.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Raycast_MoveToHit.hook_Update>(typeof(global::Raycast_MoveToHit).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Raycast_MoveToHit.hook_Update>(typeof(global::Raycast_MoveToHit).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Raycast_MoveToHit).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Raycast_MoveToHit).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
         }
 
         /// <summary>
@@ -34,8 +34,8 @@ namespace IL {
         public static event MonoMod.Cil.ILContext.Manipulator ctor {
             // GetConstructor with an empty type array picks only the parameterless constructor;
             // constructors taking arguments are never hooked by this event.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Raycast_MoveToHit.hook_ctor>(typeof(global::Raycast_MoveToHit).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Raycast_MoveToHit.hook_ctor>(typeof(global::Raycast_MoveToHit).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Raycast_MoveToHit).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Raycast_MoveToHit).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
         }
 
     }

@@ -9,7 +9,6 @@ using MonoMod.Cil;
 using MonoMod.RuntimeDetour;
 using MonoMod.RuntimeDetour.HookGen;
 using MonoMod.Utils;
-using SimpleJSON;
 using Steamworks;
 using TMPro;
 using Unity.Mathematics;

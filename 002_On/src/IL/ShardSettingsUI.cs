@@ -45,104 +45,104 @@ namespace IL
         /// </summary>
         public static event ILContext.Manipulator Awake
         {
-            add { HookEndpointManager.Modify<On.ShardSettingsUI.hook_Awake>(Method("Awake"), value); }
-            remove { HookEndpointManager.Unmodify<On.ShardSettingsUI.hook_Awake>(Method("Awake"), value); }
+            add { HookEndpointManager.Modify(Method("Awake"), value); }
+            remove { HookEndpointManager.Unmodify(Method("Awake"), value); }
         }
 
         public static event ILContext.Manipulator Open
         {
             // Open is looked up with a single WorldShard parameter, so an overload with any other
             // signature is not edited.
-            add { HookEndpointManager.Modify<On.ShardSettingsUI.hook_Open>(Method("Open", typeof(global::WorldShard)), value); }
-            remove { HookEndpointManager.Unmodify<On.ShardSettingsUI.hook_Open>(Method("Open", typeof(global::WorldShard)), value); }
+            add { HookEndpointManager.Modify(Method("Open", typeof(global::WorldShard)), value); }
+            remove { HookEndpointManager.Unmodify(Method("Open", typeof(global::WorldShard)), value); }
         }
 
         public static event ILContext.Manipulator Close
         {
-            add { HookEndpointManager.Modify<On.ShardSettingsUI.hook_Close>(Method("Close"), value); }
-            remove { HookEndpointManager.Unmodify<On.ShardSettingsUI.hook_Close>(Method("Close"), value); }
+            add { HookEndpointManager.Modify(Method("Close"), value); }
+            remove { HookEndpointManager.Unmodify(Method("Close"), value); }
         }
 
         public static event ILContext.Manipulator SetInactive
         {
-            add { HookEndpointManager.Modify<On.ShardSettingsUI.hook_SetInactive>(Method("SetInactive"), value); }
-            remove { HookEndpointManager.Unmodify<On.ShardSettingsUI.hook_SetInactive>(Method("SetInactive"), value); }
+            add { HookEndpointManager.Modify(Method("SetInactive"), value); }
+            remove { HookEndpointManager.Unmodify(Method("SetInactive"), value); }
         }
 
         public static event ILContext.Manipulator ChangeDifficulty
         {
             // The int parameter picks the ChangeDifficulty overload; the local function inside it
             // is hooked separately below.
-            add { HookEndpointManager.Modify<On.ShardSettingsUI.hook_ChangeDifficulty>(Method("ChangeDifficulty", typeof(int)), value); }
-            remove { HookEndpointManager.Unmodify<On.ShardSettingsUI.hook_ChangeDifficulty>(Method("ChangeDifficulty", typeof(int)), value); }
+            add { HookEndpointManager.Modify(Method("ChangeDifficulty", typeof(int)), value); }
+            remove { HookEndpointManager.Unmodify(Method("ChangeDifficulty", typeof(int)), value); }
         }
 
         public static event ILContext.Manipulator OnSeedChanged
         {
-            add { HookEndpointManager.Modify<On.ShardSettingsUI.hook_OnSeedChanged>(Method("OnSeedChanged", typeof(string)), value); }
-            remove { HookEndpointManager.Unmodify<On.ShardSettingsUI.hook_OnSeedChanged>(Method("OnSeedChanged", typeof(string)), value); }
+            add { HookEndpointManager.Modify(Method("OnSeedChanged", typeof(string)), value); }
+            remove { HookEndpointManager.Unmodify(Method("OnSeedChanged", typeof(string)), value); }
         }
 
         public static event ILContext.Manipulator Update
         {
-            add { HookEndpointManager.Modify<On.ShardSettingsUI.hook_Update>(Method("Update"), value); }
-            remove { HookEndpointManager.Unmodify<On.ShardSettingsUI.hook_Update>(Method("Update"), value); }
+            add { HookEndpointManager.Modify(Method("Update"), value); }
+            remove { HookEndpointManager.Unmodify(Method("Update"), value); }
         }
 
         public static event ILContext.Manipulator DefocusSeedIfSelected
         {
-            add { HookEndpointManager.Modify<On.ShardSettingsUI.hook_DefocusSeedIfSelected>(Method("DefocusSeedIfSelected"), value); }
-            remove { HookEndpointManager.Unmodify<On.ShardSettingsUI.hook_DefocusSeedIfSelected>(Method("DefocusSeedIfSelected"), value); }
+            add { HookEndpointManager.Modify(Method("DefocusSeedIfSelected"), value); }
+            remove { HookEndpointManager.Unmodify(Method("DefocusSeedIfSelected"), value); }
         }
 
         public static event ILContext.Manipulator OnToggleFragmentModifiers
         {
             // The parameter type is spelled with the full global name so this lookup does not
             // resolve to the IL.ShardSettingsUI class's own namespace.
-            add { HookEndpointManager.Modify<On.ShardSettingsUI.hook_OnToggleFragmentModifiers>(Method("OnToggleFragmentModifiers", typeof(global::UnityEngine.UI.Toggle)), value); }
-            remove { HookEndpointManager.Unmodify<On.ShardSettingsUI.hook_OnToggleFragmentModifiers>(Method("OnToggleFragmentModifiers", typeof(global::UnityEngine.UI.Toggle)), value); }
+            add { HookEndpointManager.Modify(Method("OnToggleFragmentModifiers", typeof(global::UnityEngine.UI.Toggle)), value); }
+            remove { HookEndpointManager.Unmodify(Method("OnToggleFragmentModifiers", typeof(global::UnityEngine.UI.Toggle)), value); }
         }
 
         public static event ILContext.Manipulator ChangeDisasterLevel
         {
-            add { HookEndpointManager.Modify<On.ShardSettingsUI.hook_ChangeDisasterLevel>(Method("ChangeDisasterLevel", typeof(int)), value); }
-            remove { HookEndpointManager.Unmodify<On.ShardSettingsUI.hook_ChangeDisasterLevel>(Method("ChangeDisasterLevel", typeof(int)), value); }
+            add { HookEndpointManager.Modify(Method("ChangeDisasterLevel", typeof(int)), value); }
+            remove { HookEndpointManager.Unmodify(Method("ChangeDisasterLevel", typeof(int)), value); }
         }
 
         public static event ILContext.Manipulator SetTextForDisasterLevel
         {
-            add { HookEndpointManager.Modify<On.ShardSettingsUI.hook_SetTextForDisasterLevel>(Method("SetTextForDisasterLevel", typeof(int)), value); }
-            remove { HookEndpointManager.Unmodify<On.ShardSettingsUI.hook_SetTextForDisasterLevel>(Method("SetTextForDisasterLevel", typeof(int)), value); }
+            add { HookEndpointManager.Modify(Method("SetTextForDisasterLevel", typeof(int)), value); }
+            remove { HookEndpointManager.Unmodify(Method("SetTextForDisasterLevel", typeof(int)), value); }
         }
 
         public static event ILContext.Manipulator SetCloseButtonText
         {
-            add { HookEndpointManager.Modify<On.ShardSettingsUI.hook_SetCloseButtonText>(Method("SetCloseButtonText", typeof(bool)), value); }
-            remove { HookEndpointManager.Unmodify<On.ShardSettingsUI.hook_SetCloseButtonText>(Method("SetCloseButtonText", typeof(bool)), value); }
+            add { HookEndpointManager.Modify(Method("SetCloseButtonText", typeof(bool)), value); }
+            remove { HookEndpointManager.Unmodify(Method("SetCloseButtonText", typeof(bool)), value); }
         }
 
         public static event ILContext.Manipulator OpenTimeTrialView
         {
-            add { HookEndpointManager.Modify<On.ShardSettingsUI.hook_OpenTimeTrialView>(Method("OpenTimeTrialView"), value); }
-            remove { HookEndpointManager.Unmodify<On.ShardSettingsUI.hook_OpenTimeTrialView>(Method("OpenTimeTrialView"), value); }
+            add { HookEndpointManager.Modify(Method("OpenTimeTrialView"), value); }
+            remove { HookEndpointManager.Unmodify(Method("OpenTimeTrialView"), value); }
         }
 
         public static event ILContext.Manipulator ReturnFromTimeTrialView
         {
-            add { HookEndpointManager.Modify<On.ShardSettingsUI.hook_ReturnFromTimeTrialView>(Method("ReturnFromTimeTrialView"), value); }
-            remove { HookEndpointManager.Unmodify<On.ShardSettingsUI.hook_ReturnFromTimeTrialView>(Method("ReturnFromTimeTrialView"), value); }
+            add { HookEndpointManager.Modify(Method("ReturnFromTimeTrialView"), value); }
+            remove { HookEndpointManager.Unmodify(Method("ReturnFromTimeTrialView"), value); }
         }
 
         public static event ILContext.Manipulator SetTimeTrialActive
         {
-            add { HookEndpointManager.Modify<On.ShardSettingsUI.hook_SetTimeTrialActive>(Method("SetTimeTrialActive"), value); }
-            remove { HookEndpointManager.Unmodify<On.ShardSettingsUI.hook_SetTimeTrialActive>(Method("SetTimeTrialActive"), value); }
+            add { HookEndpointManager.Modify(Method("SetTimeTrialActive"), value); }
+            remove { HookEndpointManager.Unmodify(Method("SetTimeTrialActive"), value); }
         }
 
         public static event ILContext.Manipulator SetIsAllowedToClose
         {
-            add { HookEndpointManager.Modify<On.ShardSettingsUI.hook_SetIsAllowedToClose>(Method("SetIsAllowedToClose", typeof(bool)), value); }
-            remove { HookEndpointManager.Unmodify<On.ShardSettingsUI.hook_SetIsAllowedToClose>(Method("SetIsAllowedToClose", typeof(bool)), value); }
+            add { HookEndpointManager.Modify(Method("SetIsAllowedToClose", typeof(bool)), value); }
+            remove { HookEndpointManager.Unmodify(Method("SetIsAllowedToClose", typeof(bool)), value); }
         }
 
         /// <summary>
@@ -151,8 +151,8 @@ namespace IL
         /// </summary>
         public static event ILContext.Manipulator ctor
         {
-            add { HookEndpointManager.Modify<On.ShardSettingsUI.hook_ctor>(Constructor(), value); }
-            remove { HookEndpointManager.Unmodify<On.ShardSettingsUI.hook_ctor>(Constructor(), value); }
+            add { HookEndpointManager.Modify(Constructor(), value); }
+            remove { HookEndpointManager.Unmodify(Constructor(), value); }
         }
 
         /// <summary>
@@ -163,8 +163,8 @@ namespace IL
             // Targets the compiler-named body of an Awake lambda by its exact name. If Awake's
             // lambdas or members change order, the number in the name can point to a different
             // callback or none.
-            add { HookEndpointManager.Modify<On.ShardSettingsUI.da>(Method("<Awake>b__34_0"), value); }
-            remove { HookEndpointManager.Unmodify<On.ShardSettingsUI.da>(Method("<Awake>b__34_0"), value); }
+            add { HookEndpointManager.Modify(Method("<Awake>b__34_0"), value); }
+            remove { HookEndpointManager.Unmodify(Method("<Awake>b__34_0"), value); }
         }
 
         /// <summary>
@@ -172,8 +172,8 @@ namespace IL
         /// </summary>
         public static event ILContext.Manipulator AwakeCallback1
         {
-            add { HookEndpointManager.Modify<On.ShardSettingsUI.dd>(Method("<Awake>b__34_1"), value); }
-            remove { HookEndpointManager.Unmodify<On.ShardSettingsUI.dd>(Method("<Awake>b__34_1"), value); }
+            add { HookEndpointManager.Modify(Method("<Awake>b__34_1"), value); }
+            remove { HookEndpointManager.Unmodify(Method("<Awake>b__34_1"), value); }
         }
 
         /// <summary>
@@ -181,8 +181,8 @@ namespace IL
         /// </summary>
         public static event ILContext.Manipulator AwakeCallback2
         {
-            add { HookEndpointManager.Modify<On.ShardSettingsUI.df>(Method("<Awake>b__34_2", typeof(bool)), value); }
-            remove { HookEndpointManager.Unmodify<On.ShardSettingsUI.df>(Method("<Awake>b__34_2", typeof(bool)), value); }
+            add { HookEndpointManager.Modify(Method("<Awake>b__34_2", typeof(bool)), value); }
+            remove { HookEndpointManager.Unmodify(Method("<Awake>b__34_2", typeof(bool)), value); }
         }
 
         /// <summary>
@@ -190,8 +190,8 @@ namespace IL
         /// </summary>
         public static event ILContext.Manipulator AwakeCallback3
         {
-            add { HookEndpointManager.Modify<On.ShardSettingsUI.di>(Method("<Awake>b__34_3"), value); }
-            remove { HookEndpointManager.Unmodify<On.ShardSettingsUI.di>(Method("<Awake>b__34_3"), value); }
+            add { HookEndpointManager.Modify(Method("<Awake>b__34_3"), value); }
+            remove { HookEndpointManager.Unmodify(Method("<Awake>b__34_3"), value); }
         }
 
         /// <summary>
@@ -199,8 +199,8 @@ namespace IL
         /// </summary>
         public static event ILContext.Manipulator AwakeCallback4
         {
-            add { HookEndpointManager.Modify<On.ShardSettingsUI.dk>(Method("<Awake>b__34_4"), value); }
-            remove { HookEndpointManager.Unmodify<On.ShardSettingsUI.dk>(Method("<Awake>b__34_4"), value); }
+            add { HookEndpointManager.Modify(Method("<Awake>b__34_4"), value); }
+            remove { HookEndpointManager.Unmodify(Method("<Awake>b__34_4"), value); }
         }
 
         /// <summary>
@@ -210,8 +210,8 @@ namespace IL
         {
             // The local function is found by its exact compiler-generated name, including the name
             // segment as it stands. A name that doesn't match makes the lookup yield null.
-            add { HookEndpointManager.Modify<On.ShardSettingsUI.dm>(Method("<ChangeDifficulty>g__Ahgidsojfdsa|38_0"), value); }
-            remove { HookEndpointManager.Unmodify<On.ShardSettingsUI.dm>(Method("<ChangeDifficulty>g__Ahgidsojfdsa|38_0"), value); }
+            add { HookEndpointManager.Modify(Method("<ChangeDifficulty>g__Ahgidsojfdsa|38_0"), value); }
+            remove { HookEndpointManager.Unmodify(Method("<ChangeDifficulty>g__Ahgidsojfdsa|38_0"), value); }
         }
 
         /// <summary>
@@ -221,8 +221,8 @@ namespace IL
         {
             // Only an overload taking exactly one Selectable parameter matches, since Method
             // compares parameter types exactly.
-            add { HookEndpointManager.Modify<On.ShardSettingsUI.dp>(Method("<DefocusSeedIfSelected>b__41_0", typeof(global::UnityEngine.UI.Selectable)), value); }
-            remove { HookEndpointManager.Unmodify<On.ShardSettingsUI.dp>(Method("<DefocusSeedIfSelected>b__41_0", typeof(global::UnityEngine.UI.Selectable)), value); }
+            add { HookEndpointManager.Modify(Method("<DefocusSeedIfSelected>b__41_0", typeof(global::UnityEngine.UI.Selectable)), value); }
+            remove { HookEndpointManager.Unmodify(Method("<DefocusSeedIfSelected>b__41_0", typeof(global::UnityEngine.UI.Selectable)), value); }
         }
     }
 }

@@ -16,8 +16,8 @@ namespace IL
         {
             // The empty Type array matches only the parameterless overload. The Instance flag
             // excludes any static method of the same name.
-            add => HookEndpointManager.Modify<On.SphericalSparkBlocker.hook_OnDrawGizmosSelected>(typeof(global::SphericalSparkBlocker).GetMethod("OnDrawGizmosSelected", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {}, null), value);
-            remove => HookEndpointManager.Unmodify<On.SphericalSparkBlocker.hook_OnDrawGizmosSelected>(typeof(global::SphericalSparkBlocker).GetMethod("OnDrawGizmosSelected", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {}, null), value);
+            add => HookEndpointManager.Modify(typeof(global::SphericalSparkBlocker).GetMethod("OnDrawGizmosSelected", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {}, null), value);
+            remove => HookEndpointManager.Unmodify(typeof(global::SphericalSparkBlocker).GetMethod("OnDrawGizmosSelected", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {}, null), value);
         }
 
         /// <summary>
@@ -26,8 +26,8 @@ namespace IL
         /// </summary>
         public static event ILContext.Manipulator ctor
         {
-            add => HookEndpointManager.Modify<On.SphericalSparkBlocker.hook_ctor>(typeof(global::SphericalSparkBlocker).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {}, null), value);
-            remove => HookEndpointManager.Unmodify<On.SphericalSparkBlocker.hook_ctor>(typeof(global::SphericalSparkBlocker).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {}, null), value);
+            add => HookEndpointManager.Modify(typeof(global::SphericalSparkBlocker).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {}, null), value);
+            remove => HookEndpointManager.Unmodify(typeof(global::SphericalSparkBlocker).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {}, null), value);
         }
     }
 }

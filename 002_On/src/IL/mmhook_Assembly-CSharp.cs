@@ -293,12 +293,12 @@ namespace IL
                 // for character, special characters included, because GetMethod compares names
                 // exactly. If the target is renamed or renumbered, GetMethod returns null and the
                 // hook cannot be placed.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.ShopItemHandler.gn>(typeof(global::ShopItemHandler).GetMethod("<Serialize>g__NameFor|21_0", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::ShopItemHandler).GetMethod("<Serialize>g__NameFor|21_0", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int) }, null), value);
             }
 
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.ShopItemHandler.gn>(typeof(global::ShopItemHandler).GetMethod("<Serialize>g__NameFor|21_0", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::ShopItemHandler).GetMethod("<Serialize>g__NameFor|21_0", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int) }, null), value);
             }
         }
 
@@ -313,12 +313,12 @@ namespace IL
                 // The lookup key is the literal name string plus the exact pair (int,
                 // FixedString64Bytes). A change to either one makes GetMethod return null, and the
                 // manipulator is then never attached.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.ShopItemHandler.gq>(typeof(global::ShopItemHandler).GetMethod("<Deserialize>g__Do|24_0", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(global::Unity.Collections.FixedString64Bytes) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::ShopItemHandler).GetMethod("<Deserialize>g__Do|24_0", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(global::Unity.Collections.FixedString64Bytes) }, null), value);
             }
 
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.ShopItemHandler.gq>(typeof(global::ShopItemHandler).GetMethod("<Deserialize>g__Do|24_0", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(global::Unity.Collections.FixedString64Bytes) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::ShopItemHandler).GetMethod("<Deserialize>g__Do|24_0", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(global::Unity.Collections.FixedString64Bytes) }, null), value);
             }
         }
     }

@@ -12,13 +12,13 @@ namespace On
             {
                 // Public | NonPublic | Instance lets the lookup find Awake whatever its access
                 // level is. An empty type array restricts the match to the parameterless overload.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.DropOffZone.hook_Awake>(typeof(global::DropOffZone).GetMethod("Awake", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] {  }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.DropOffZone.hook_Awake>(typeof(global::Landfall.Haste.DropOffZone).GetMethod("Awake", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] {  }, null), value);
             }
             remove
             {
                 // Pass the same delegate instance that was added. A fresh lambda with the same
                 // body is a different delegate and leaves the first one attached.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.DropOffZone.hook_Awake>(typeof(global::DropOffZone).GetMethod("Awake", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] {  }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.DropOffZone.hook_Awake>(typeof(global::Landfall.Haste.DropOffZone).GetMethod("Awake", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] {  }, null), value);
             }
         }
 
@@ -30,11 +30,11 @@ namespace On
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.DropOffZone.hook_Update>(typeof(global::DropOffZone).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] {  }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.DropOffZone.hook_Update>(typeof(global::Landfall.Haste.DropOffZone).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] {  }, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.DropOffZone.hook_Update>(typeof(global::DropOffZone).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] {  }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.DropOffZone.hook_Update>(typeof(global::Landfall.Haste.DropOffZone).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] {  }, null), value);
             }
         }
 
@@ -46,11 +46,11 @@ namespace On
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.DropOffZone.hook_OnDrawGizmosSelected>(typeof(global::DropOffZone).GetMethod("OnDrawGizmosSelected", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] {  }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.DropOffZone.hook_OnDrawGizmosSelected>(typeof(global::Landfall.Haste.DropOffZone).GetMethod("OnDrawGizmosSelected", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] {  }, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.DropOffZone.hook_OnDrawGizmosSelected>(typeof(global::DropOffZone).GetMethod("OnDrawGizmosSelected", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] {  }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.DropOffZone.hook_OnDrawGizmosSelected>(typeof(global::Landfall.Haste.DropOffZone).GetMethod("OnDrawGizmosSelected", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] {  }, null), value);
             }
         }
 
@@ -64,11 +64,11 @@ namespace On
             {
                 // The Type[1] array must list exactly the parameter types of OnTriggerStay. An
                 // empty array would look for a parameterless overload and miss this one.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.DropOffZone.hook_OnTriggerStay>(typeof(global::DropOffZone).GetMethod("OnTriggerStay", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] { typeof(global::UnityEngine.Collider) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.DropOffZone.hook_OnTriggerStay>(typeof(global::Landfall.Haste.DropOffZone).GetMethod("OnTriggerStay", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] { typeof(global::UnityEngine.Collider) }, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.DropOffZone.hook_OnTriggerStay>(typeof(global::DropOffZone).GetMethod("OnTriggerStay", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] { typeof(global::UnityEngine.Collider) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.DropOffZone.hook_OnTriggerStay>(typeof(global::Landfall.Haste.DropOffZone).GetMethod("OnTriggerStay", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] { typeof(global::UnityEngine.Collider) }, null), value);
             }
         }
 
@@ -76,11 +76,11 @@ namespace On
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.DropOffZone.hook_Resque>(typeof(global::DropOffZone).GetMethod("Resque", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] {  }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.DropOffZone.hook_Resque>(typeof(global::Landfall.Haste.DropOffZone).GetMethod("Resque", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] {  }, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.DropOffZone.hook_Resque>(typeof(global::DropOffZone).GetMethod("Resque", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] {  }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.DropOffZone.hook_Resque>(typeof(global::Landfall.Haste.DropOffZone).GetMethod("Resque", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] {  }, null), value);
             }
         }
 
@@ -88,11 +88,11 @@ namespace On
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.DropOffZone.hook_SpawnRewards>(typeof(global::DropOffZone).GetMethod("SpawnRewards", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] {  }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.DropOffZone.hook_SpawnRewards>(typeof(global::Landfall.Haste.DropOffZone).GetMethod("SpawnRewards", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] {  }, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.DropOffZone.hook_SpawnRewards>(typeof(global::DropOffZone).GetMethod("SpawnRewards", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] {  }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.DropOffZone.hook_SpawnRewards>(typeof(global::Landfall.Haste.DropOffZone).GetMethod("SpawnRewards", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] {  }, null), value);
             }
         }
 
@@ -103,11 +103,11 @@ namespace On
                 // GetConstructor with Instance and an empty type array picks the parameterless
                 // instance constructor. Field initialisers run inside it, so a hook that acts
                 // before calling orig sees the object before they have run.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.DropOffZone.hook_ctor>(typeof(global::DropOffZone).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] {  }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.DropOffZone.hook_ctor>(typeof(global::Landfall.Haste.DropOffZone).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] {  }, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.DropOffZone.hook_ctor>(typeof(global::DropOffZone).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] {  }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.DropOffZone.hook_ctor>(typeof(global::Landfall.Haste.DropOffZone).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] {  }, null), value);
             }
         }
 
@@ -120,14 +120,14 @@ namespace On
                 // depends on the layout of DropOffZone, so editing that class can change it. When
                 // no method matches, GetMethod returns null and this hook has nothing to attach
                 // to.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.DropOffZone.hook_SpawnCoin>(typeof(global::DropOffZone).GetMethod("<SpawnRewards>g__SpawnCoin|16_0", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] { typeof(global::ZoronGlassWindow) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.DropOffZone.hook_SpawnCoin>(typeof(global::Landfall.Haste.DropOffZone).GetMethod("<SpawnRewards>g__SpawnCoin|16_0", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] { typeof(global::ZoronGlassWindow) }, null), value);
             }
             remove
             {
                 // This lookup must stay character-for-character identical to the one in add.
                 // Otherwise the handler is looked up on a different endpoint and is never
                 // detached.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.DropOffZone.hook_SpawnCoin>(typeof(global::DropOffZone).GetMethod("<SpawnRewards>g__SpawnCoin|16_0", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] { typeof(global::ZoronGlassWindow) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.DropOffZone.hook_SpawnCoin>(typeof(global::Landfall.Haste.DropOffZone).GetMethod("<SpawnRewards>g__SpawnCoin|16_0", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] { typeof(global::ZoronGlassWindow) }, null), value);
             }
         }
 
@@ -136,29 +136,29 @@ namespace On
         /// and are still the types that handlers must match.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Awake(global::DropOffZone self);
+        public delegate void orig_Awake(global::Landfall.Haste.DropOffZone self);
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Update(global::DropOffZone self);
+        public delegate void orig_Update(global::Landfall.Haste.DropOffZone self);
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_OnDrawGizmosSelected(global::DropOffZone self);
+        public delegate void orig_OnDrawGizmosSelected(global::Landfall.Haste.DropOffZone self);
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_OnTriggerStay(global::DropOffZone self, global::UnityEngine.Collider other);
+        public delegate void orig_OnTriggerStay(global::Landfall.Haste.DropOffZone self, global::UnityEngine.Collider other);
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Resque(global::DropOffZone self);
+        public delegate void orig_Resque(global::Landfall.Haste.DropOffZone self);
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_SpawnRewards(global::DropOffZone self);
+        public delegate void orig_SpawnRewards(global::Landfall.Haste.DropOffZone self);
 
         /// <summary>
         /// orig_ctor takes the already-allocated instance as self. The hook runs on an existing
         /// object; it does not create one.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::DropOffZone self);
+        public delegate void orig_ctor(global::Landfall.Haste.DropOffZone self);
 
         /// <summary>
         /// A hook replaces the call. The original body runs only if the hook invokes orig(self),
@@ -166,36 +166,36 @@ namespace On
         /// original entirely.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Awake(On.DropOffZone.orig_Awake orig, global::DropOffZone self);
+        public delegate void hook_Awake(On.DropOffZone.orig_Awake orig, global::Landfall.Haste.DropOffZone self);
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Update(On.DropOffZone.orig_Update orig, global::DropOffZone self);
+        public delegate void hook_Update(On.DropOffZone.orig_Update orig, global::Landfall.Haste.DropOffZone self);
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_OnDrawGizmosSelected(On.DropOffZone.orig_OnDrawGizmosSelected orig, global::DropOffZone self);
+        public delegate void hook_OnDrawGizmosSelected(On.DropOffZone.orig_OnDrawGizmosSelected orig, global::Landfall.Haste.DropOffZone self);
 
         /// <summary>
         /// The original needs the collider argument forwarded as orig(self, other). Passing a
         /// different collider changes which object the original reacts to.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_OnTriggerStay(On.DropOffZone.orig_OnTriggerStay orig, global::DropOffZone self, global::UnityEngine.Collider other);
+        public delegate void hook_OnTriggerStay(On.DropOffZone.orig_OnTriggerStay orig, global::Landfall.Haste.DropOffZone self, global::UnityEngine.Collider other);
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Resque(On.DropOffZone.orig_Resque orig, global::DropOffZone self);
+        public delegate void hook_Resque(On.DropOffZone.orig_Resque orig, global::Landfall.Haste.DropOffZone self);
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_SpawnRewards(On.DropOffZone.orig_SpawnRewards orig, global::DropOffZone self);
+        public delegate void hook_SpawnRewards(On.DropOffZone.orig_SpawnRewards orig, global::Landfall.Haste.DropOffZone self);
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(On.DropOffZone.orig_ctor orig, global::DropOffZone self);
+        public delegate void hook_ctor(On.DropOffZone.orig_ctor orig, global::Landfall.Haste.DropOffZone self);
 
         /// <summary>
         /// The signature must match the local function exactly: an instance method taking one
         /// ZoronGlassWindow and returning IEnumerator.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::System.Collections.IEnumerator orig_SpawnCoin(global::DropOffZone self, global::ZoronGlassWindow window);
+        public delegate global::System.Collections.IEnumerator orig_SpawnCoin(global::Landfall.Haste.DropOffZone self, global::ZoronGlassWindow window);
 
         /// <summary>
         /// orig returns an IEnumerator, so the hook only wraps the call that produces it. If orig
@@ -204,7 +204,7 @@ namespace On
         /// between steps, wrap the returned enumerator.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::System.Collections.IEnumerator hook_SpawnCoin(On.DropOffZone.orig_SpawnCoin orig, global::DropOffZone self, global::ZoronGlassWindow window);
+        public delegate global::System.Collections.IEnumerator hook_SpawnCoin(On.DropOffZone.orig_SpawnCoin orig, global::Landfall.Haste.DropOffZone self, global::ZoronGlassWindow window);
     }
 }
 
@@ -224,11 +224,11 @@ namespace IL
                 // Modify registers an IL manipulator, which rewrites the method body, instead of a
                 // wrapper around the call. The type argument ties it to the same method as the On
                 // hook. Keep both lookups pointing at the same method.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.DropOffZone.hook_Awake>(typeof(global::DropOffZone).GetMethod("Awake", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] {  }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.DropOffZone.hook_Awake>(typeof(global::Landfall.Haste.DropOffZone).GetMethod("Awake", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] {  }, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.DropOffZone.hook_Awake>(typeof(global::DropOffZone).GetMethod("Awake", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] {  }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.DropOffZone.hook_Awake>(typeof(global::Landfall.Haste.DropOffZone).GetMethod("Awake", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] {  }, null), value);
             }
         }
 
@@ -236,11 +236,11 @@ namespace IL
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.DropOffZone.hook_Update>(typeof(global::DropOffZone).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] {  }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.DropOffZone.hook_Update>(typeof(global::Landfall.Haste.DropOffZone).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] {  }, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.DropOffZone.hook_Update>(typeof(global::DropOffZone).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] {  }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.DropOffZone.hook_Update>(typeof(global::Landfall.Haste.DropOffZone).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] {  }, null), value);
             }
         }
 
@@ -248,11 +248,11 @@ namespace IL
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.DropOffZone.hook_OnDrawGizmosSelected>(typeof(global::DropOffZone).GetMethod("OnDrawGizmosSelected", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] {  }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.DropOffZone.hook_OnDrawGizmosSelected>(typeof(global::Landfall.Haste.DropOffZone).GetMethod("OnDrawGizmosSelected", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] {  }, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.DropOffZone.hook_OnDrawGizmosSelected>(typeof(global::DropOffZone).GetMethod("OnDrawGizmosSelected", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] {  }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.DropOffZone.hook_OnDrawGizmosSelected>(typeof(global::Landfall.Haste.DropOffZone).GetMethod("OnDrawGizmosSelected", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] {  }, null), value);
             }
         }
 
@@ -260,11 +260,11 @@ namespace IL
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.DropOffZone.hook_OnTriggerStay>(typeof(global::DropOffZone).GetMethod("OnTriggerStay", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] { typeof(global::UnityEngine.Collider) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.DropOffZone.hook_OnTriggerStay>(typeof(global::Landfall.Haste.DropOffZone).GetMethod("OnTriggerStay", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] { typeof(global::UnityEngine.Collider) }, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.DropOffZone.hook_OnTriggerStay>(typeof(global::DropOffZone).GetMethod("OnTriggerStay", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] { typeof(global::UnityEngine.Collider) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.DropOffZone.hook_OnTriggerStay>(typeof(global::Landfall.Haste.DropOffZone).GetMethod("OnTriggerStay", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] { typeof(global::UnityEngine.Collider) }, null), value);
             }
         }
 
@@ -272,11 +272,11 @@ namespace IL
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.DropOffZone.hook_Resque>(typeof(global::DropOffZone).GetMethod("Resque", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] {  }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.DropOffZone.hook_Resque>(typeof(global::Landfall.Haste.DropOffZone).GetMethod("Resque", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] {  }, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.DropOffZone.hook_Resque>(typeof(global::DropOffZone).GetMethod("Resque", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] {  }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.DropOffZone.hook_Resque>(typeof(global::Landfall.Haste.DropOffZone).GetMethod("Resque", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] {  }, null), value);
             }
         }
 
@@ -284,11 +284,11 @@ namespace IL
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.DropOffZone.hook_SpawnRewards>(typeof(global::DropOffZone).GetMethod("SpawnRewards", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] {  }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.DropOffZone.hook_SpawnRewards>(typeof(global::Landfall.Haste.DropOffZone).GetMethod("SpawnRewards", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] {  }, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.DropOffZone.hook_SpawnRewards>(typeof(global::DropOffZone).GetMethod("SpawnRewards", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] {  }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.DropOffZone.hook_SpawnRewards>(typeof(global::Landfall.Haste.DropOffZone).GetMethod("SpawnRewards", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] {  }, null), value);
             }
         }
 
@@ -296,11 +296,11 @@ namespace IL
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.DropOffZone.hook_ctor>(typeof(global::DropOffZone).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] {  }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.DropOffZone.hook_ctor>(typeof(global::Landfall.Haste.DropOffZone).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] {  }, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.DropOffZone.hook_ctor>(typeof(global::DropOffZone).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] {  }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.DropOffZone.hook_ctor>(typeof(global::Landfall.Haste.DropOffZone).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] {  }, null), value);
             }
         }
 
@@ -310,11 +310,11 @@ namespace IL
             {
                 // This uses the same mangled local-function name as the On.SpawnCoin hook. The
                 // same risk applies: if the name shifts, the lookup fails.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.DropOffZone.hook_SpawnCoin>(typeof(global::DropOffZone).GetMethod("<SpawnRewards>g__SpawnCoin|16_0", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] { typeof(global::ZoronGlassWindow) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.DropOffZone.hook_SpawnCoin>(typeof(global::Landfall.Haste.DropOffZone).GetMethod("<SpawnRewards>g__SpawnCoin|16_0", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] { typeof(global::ZoronGlassWindow) }, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.DropOffZone.hook_SpawnCoin>(typeof(global::DropOffZone).GetMethod("<SpawnRewards>g__SpawnCoin|16_0", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] { typeof(global::ZoronGlassWindow) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.DropOffZone.hook_SpawnCoin>(typeof(global::Landfall.Haste.DropOffZone).GetMethod("<SpawnRewards>g__SpawnCoin|16_0", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] { typeof(global::ZoronGlassWindow) }, null), value);
             }
         }
     }

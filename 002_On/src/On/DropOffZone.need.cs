@@ -15,8 +15,8 @@ public static partial class DropOffZone
     /// Hidden from code completion only; the type stays public and callable.
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate IEnumerator orig_SpawnSkyscraper(global::DropOffZone self, global::ZoronGlassWindow window);
+    public delegate IEnumerator orig_SpawnSkyscraper(global::Landfall.Haste.DropOffZone self, global::ZoronGlassWindow window);
 
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate IEnumerator hook_SpawnSkyscraper(orig_SpawnSkyscraper orig, global::DropOffZone self, global::ZoronGlassWindow window);
+    public delegate IEnumerator hook_SpawnSkyscraper(orig_SpawnSkyscraper orig, global::Landfall.Haste.DropOffZone self, global::ZoronGlassWindow window);
 }

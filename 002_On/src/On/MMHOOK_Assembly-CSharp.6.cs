@@ -191,36 +191,36 @@ namespace IL
 		{
 			// The generic argument refers to On.Item_KillObstacles, not the Pulse class. A
 			// mismatched pair would key this rewrite to the other type's endpoint.
-			add { HookEndpointManager.Modify<On.Item_KillObstacles.hook_Start>(typeof(global::Item_KillObstacles).GetMethod("Start", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,new Type[]{}, null), value); }
-			remove { HookEndpointManager.Unmodify<On.Item_KillObstacles.hook_Start>(typeof(global::Item_KillObstacles).GetMethod("Start", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,new Type[]{}, null), value); }
+			add { HookEndpointManager.Modify(typeof(global::Item_KillObstacles).GetMethod("Start", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,new Type[]{}, null), value); }
+			remove { HookEndpointManager.Unmodify(typeof(global::Item_KillObstacles).GetMethod("Start", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,new Type[]{}, null), value); }
 		}
 		public static event MonoMod.Cil.ILContext.Manipulator Trigger
 		{
-			add { HookEndpointManager.Modify<On.Item_KillObstacles.hook_Trigger>(typeof(global::Item_KillObstacles).GetMethod("Trigger", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,new Type[]{}, null), value); }
-			remove { HookEndpointManager.Unmodify<On.Item_KillObstacles.hook_Trigger>(typeof(global::Item_KillObstacles).GetMethod("Trigger", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,new Type[]{}, null), value); }
+			add { HookEndpointManager.Modify(typeof(global::Item_KillObstacles).GetMethod("Trigger", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,new Type[]{}, null), value); }
+			remove { HookEndpointManager.Unmodify(typeof(global::Item_KillObstacles).GetMethod("Trigger", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,new Type[]{}, null), value); }
 		}
 		public static event MonoMod.Cil.ILContext.Manipulator KillObstacles
 		{
 			// Like the Pulse version, this rewrites only the body of KillObstacles on
 			// Item_KillObstacles, the method that hands back the enumerator.
-			add { HookEndpointManager.Modify<On.Item_KillObstacles.hook_KillObstacles>(typeof(global::Item_KillObstacles).GetMethod("KillObstacles", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,new Type[]{}, null), value); }
-			remove { HookEndpointManager.Unmodify<On.Item_KillObstacles.hook_KillObstacles>(typeof(global::Item_KillObstacles).GetMethod("KillObstacles", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,new Type[]{}, null), value); }
+			add { HookEndpointManager.Modify(typeof(global::Item_KillObstacles).GetMethod("KillObstacles", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,new Type[]{}, null), value); }
+			remove { HookEndpointManager.Unmodify(typeof(global::Item_KillObstacles).GetMethod("KillObstacles", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,new Type[]{}, null), value); }
 		}
 		public static event MonoMod.Cil.ILContext.Manipulator OnDestroy
 		{
-			add { HookEndpointManager.Modify<On.Item_KillObstacles.hook_OnDestroy>(typeof(global::Item_KillObstacles).GetMethod("OnDestroy", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,new Type[]{}, null), value); }
-			remove { HookEndpointManager.Unmodify<On.Item_KillObstacles.hook_OnDestroy>(typeof(global::Item_KillObstacles).GetMethod("OnDestroy", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,new Type[]{}, null), value); }
+			add { HookEndpointManager.Modify(typeof(global::Item_KillObstacles).GetMethod("OnDestroy", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,new Type[]{}, null), value); }
+			remove { HookEndpointManager.Unmodify(typeof(global::Item_KillObstacles).GetMethod("OnDestroy", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,new Type[]{}, null), value); }
 		}
 		public static event MonoMod.Cil.ILContext.Manipulator ClearProps
 		{
-			add { HookEndpointManager.Modify<On.Item_KillObstacles.hook_ClearProps>(typeof(global::Item_KillObstacles).GetMethod("ClearProps", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,new Type[]{}, null), value); }
-			remove { HookEndpointManager.Unmodify<On.Item_KillObstacles.hook_ClearProps>(typeof(global::Item_KillObstacles).GetMethod("ClearProps", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,new Type[]{}, null), value); }
+			add { HookEndpointManager.Modify(typeof(global::Item_KillObstacles).GetMethod("ClearProps", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,new Type[]{}, null), value); }
+			remove { HookEndpointManager.Unmodify(typeof(global::Item_KillObstacles).GetMethod("ClearProps", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,new Type[]{}, null), value); }
 		}
 		public static event MonoMod.Cil.ILContext.Manipulator ctor
 		{
 			// As with the Pulse class, only the parameterless instance constructor is targeted.
-			add { HookEndpointManager.Modify<On.Item_KillObstacles.hook_ctor>(typeof(global::Item_KillObstacles).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,new Type[]{}, null), value); }
-			remove { HookEndpointManager.Unmodify<On.Item_KillObstacles.hook_ctor>(typeof(global::Item_KillObstacles).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,new Type[]{}, null), value); }
+			add { HookEndpointManager.Modify(typeof(global::Item_KillObstacles).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,new Type[]{}, null), value); }
+			remove { HookEndpointManager.Unmodify(typeof(global::Item_KillObstacles).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,new Type[]{}, null), value); }
 		}
 	}
 }

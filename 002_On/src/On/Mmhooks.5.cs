@@ -308,8 +308,8 @@ namespace IL {
             // The target name is matched as a literal string, including its angle brackets and
             // numeric suffix. Any change to the body of ResetState can change that name, after
             // which this lookup returns null.
-            add => HookEndpointManager.Modify<On.UnlockScreen.gy>(typeof(global::UnlockScreen).GetMethod("<ResetState>b__49_2", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, Type.DefaultBinder, new Type[] { typeof(global::UnlockScreen.Roots), }, null), value);
-            remove => HookEndpointManager.Unmodify<On.UnlockScreen.gy>(typeof(global::UnlockScreen).GetMethod("<ResetState>b__49_2", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, Type.DefaultBinder, new Type[] { typeof(global::UnlockScreen.Roots), }, null), value);
+            add => HookEndpointManager.Modify(typeof(global::UnlockScreen).GetMethod("<ResetState>b__49_2", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, Type.DefaultBinder, new Type[] { typeof(global::UnlockScreen.Roots), }, null), value);
+            remove => HookEndpointManager.Unmodify(typeof(global::UnlockScreen).GetMethod("<ResetState>b__49_2", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, Type.DefaultBinder, new Type[] { typeof(global::UnlockScreen.Roots), }, null), value);
         }
 
 

@@ -11,7 +11,6 @@ using MonoMod.Cil;
 using MonoMod.RuntimeDetour;
 using MonoMod.RuntimeDetour.HookGen;
 using MonoMod.Utils;
-using SimpleJSON;
 using Steamworks;
 using TMPro;
 using Unity.Mathematics;

@@ -8,23 +8,23 @@ namespace On;
 public static class Nut
 {
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_Start(global::Nut self);
+    public delegate void orig_Start(global::Landfall.Haste.Nut self);
 
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_Start(orig_Start orig, global::Nut self);
+    public delegate void hook_Start(orig_Start orig, global::Landfall.Haste.Nut self);
 
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_Update(global::Nut self);
+    public delegate void orig_Update(global::Landfall.Haste.Nut self);
 
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_Update(orig_Update orig, global::Nut self);
+    public delegate void hook_Update(orig_Update orig, global::Landfall.Haste.Nut self);
 
     /// <summary>
     /// Constructor hook; self exists but its fields are not yet initialised until orig runs.
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_ctor(global::Nut self);
+    public delegate void orig_ctor(global::Landfall.Haste.Nut self);
 
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_ctor(orig_ctor orig, global::Nut self);
+    public delegate void hook_ctor(orig_ctor orig, global::Landfall.Haste.Nut self);
 }

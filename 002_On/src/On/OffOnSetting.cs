@@ -15,13 +15,13 @@ namespace On
         /// orig_ctor runs the real constructor body and takes the instance being built.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::OffOnSetting self);
+        public delegate void orig_ctor(global::Zorro.Settings.OffOnSetting self);
         /// <summary>
         /// Calling orig runs the real constructor; a hook that skips it leaves the instance's
         /// constructor-set fields unassigned.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::OffOnSetting self);
+        public delegate void hook_ctor(orig_ctor orig, global::Zorro.Settings.OffOnSetting self);
 
         #pragma warning restore CS0414
     }

@@ -14,51 +14,51 @@ public static class SauronBase
     /// its own steps.
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate IEnumerator orig_Go(global::SauronBase self);
+    public delegate IEnumerator orig_Go(global::Landfall.Haste.SauronBase self);
 
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate IEnumerator hook_Go(orig_Go orig, global::SauronBase self);
+    public delegate IEnumerator hook_Go(orig_Go orig, global::Landfall.Haste.SauronBase self);
 
     /// <summary>
     /// Enter, Stay and Exit fire in that order for one overlap; skipping orig in Enter while
     /// keeping Exit can leave the game's state unbalanced.
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_OnTriggerEnter(global::SauronBase self, Collider other);
+    public delegate void orig_OnTriggerEnter(global::Landfall.Haste.SauronBase self, Collider other);
 
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_OnTriggerEnter(orig_OnTriggerEnter orig, global::SauronBase self, Collider other);
+    public delegate void hook_OnTriggerEnter(orig_OnTriggerEnter orig, global::Landfall.Haste.SauronBase self, Collider other);
 
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_OnTriggerExit(global::SauronBase self, Collider other);
+    public delegate void orig_OnTriggerExit(global::Landfall.Haste.SauronBase self, Collider other);
 
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_OnTriggerExit(orig_OnTriggerExit orig, global::SauronBase self, Collider other);
+    public delegate void hook_OnTriggerExit(orig_OnTriggerExit orig, global::Landfall.Haste.SauronBase self, Collider other);
 
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_OnTriggerStay(global::SauronBase self, Collider other);
+    public delegate void orig_OnTriggerStay(global::Landfall.Haste.SauronBase self, Collider other);
 
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_OnTriggerStay(orig_OnTriggerStay orig, global::SauronBase self, Collider other);
+    public delegate void hook_OnTriggerStay(orig_OnTriggerStay orig, global::Landfall.Haste.SauronBase self, Collider other);
 
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_Start(global::SauronBase self);
+    public delegate void orig_Start(global::Landfall.Haste.SauronBase self);
 
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_Start(orig_Start orig, global::SauronBase self);
+    public delegate void hook_Start(orig_Start orig, global::Landfall.Haste.SauronBase self);
 
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_Update(global::SauronBase self);
+    public delegate void orig_Update(global::Landfall.Haste.SauronBase self);
 
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_Update(orig_Update orig, global::SauronBase self);
+    public delegate void hook_Update(orig_Update orig, global::Landfall.Haste.SauronBase self);
 
     /// <summary>
     /// Constructor hook; runs before Start.
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_ctor(global::SauronBase self);
+    public delegate void orig_ctor(global::Landfall.Haste.SauronBase self);
 
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_ctor(orig_ctor orig, global::SauronBase self);
+    public delegate void hook_ctor(orig_ctor orig, global::Landfall.Haste.SauronBase self);
 }

@@ -13,60 +13,60 @@ public static class WeeboResuable
     /// on a fixed call path.
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_AnimationEventFinishCatch(global::WeeboResuable self);
+    public delegate void orig_AnimationEventFinishCatch(global::Landfall.Haste.WeeboResuable self);
 
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_AnimationEventFinishCatch(orig_AnimationEventFinishCatch orig, global::WeeboResuable self);
+    public delegate void hook_AnimationEventFinishCatch(orig_AnimationEventFinishCatch orig, global::Landfall.Haste.WeeboResuable self);
 
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_Awake(global::WeeboResuable self);
+    public delegate void orig_Awake(global::Landfall.Haste.WeeboResuable self);
 
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_Awake(orig_Awake orig, global::WeeboResuable self);
+    public delegate void hook_Awake(orig_Awake orig, global::Landfall.Haste.WeeboResuable self);
 
     /// <summary>
     /// BeginRescue and Rescue both take the player, FinishRescue does not; hooks must pick the
     /// right stage to see who rescued.
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_BeginRescue(global::WeeboResuable self, global::PlayerCharacter player);
+    public delegate void orig_BeginRescue(global::Landfall.Haste.WeeboResuable self, global::PlayerCharacter player);
 
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_BeginRescue(orig_BeginRescue orig, global::WeeboResuable self, global::PlayerCharacter player);
+    public delegate void hook_BeginRescue(orig_BeginRescue orig, global::Landfall.Haste.WeeboResuable self, global::PlayerCharacter player);
 
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_FinishRescue(global::WeeboResuable self);
+    public delegate void orig_FinishRescue(global::Landfall.Haste.WeeboResuable self);
 
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_FinishRescue(orig_FinishRescue orig, global::WeeboResuable self);
+    public delegate void hook_FinishRescue(orig_FinishRescue orig, global::Landfall.Haste.WeeboResuable self);
 
     /// <summary>
     /// Fires every physics step while overlapping.
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_OnTriggerStay(global::WeeboResuable self, Collider other);
+    public delegate void orig_OnTriggerStay(global::Landfall.Haste.WeeboResuable self, Collider other);
 
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_OnTriggerStay(orig_OnTriggerStay orig, global::WeeboResuable self, Collider other);
+    public delegate void hook_OnTriggerStay(orig_OnTriggerStay orig, global::Landfall.Haste.WeeboResuable self, Collider other);
 
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_Rescue(global::WeeboResuable self, global::PlayerCharacter player);
+    public delegate void orig_Rescue(global::Landfall.Haste.WeeboResuable self, global::PlayerCharacter player);
 
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_Rescue(orig_Rescue orig, global::WeeboResuable self, global::PlayerCharacter player);
+    public delegate void hook_Rescue(orig_Rescue orig, global::Landfall.Haste.WeeboResuable self, global::PlayerCharacter player);
 
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_Update(global::WeeboResuable self);
+    public delegate void orig_Update(global::Landfall.Haste.WeeboResuable self);
 
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_Update(orig_Update orig, global::WeeboResuable self);
+    public delegate void hook_Update(orig_Update orig, global::Landfall.Haste.WeeboResuable self);
 
     /// <summary>
     /// Constructor hook; runs before Awake.
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_ctor(global::WeeboResuable self);
+    public delegate void orig_ctor(global::Landfall.Haste.WeeboResuable self);
 
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_ctor(orig_ctor orig, global::WeeboResuable self);
+    public delegate void hook_ctor(orig_ctor orig, global::Landfall.Haste.WeeboResuable self);
 }

@@ -34,6 +34,13 @@ public class MusicPlayer : MonoBehaviour
 		}
 	}
 
+	/// <summary>
+	/// A music bus: the index of its parameter in mixBusParameters.
+	/// </summary>
+	internal enum MixerGroupMode
+	{
+	}
+
 	public static MusicPlayer Instance;
 
 	public MusicTracker currentlyPlaying = new MusicTracker();
@@ -115,7 +122,7 @@ public class MusicPlayer : MonoBehaviour
 		if (wanted != currentBus)
 		{
 			currentBus = wanted;
-			StartCoroutine(SwitchMixBus(wanted, busFadeTime));
+			StartCoroutine(SwitchMixBus((MixerGroupMode)wanted, busFadeTime));
 		}
 	}
 
@@ -376,7 +383,7 @@ public class MusicPlayer : MonoBehaviour
 		}
 	}
 
-	private IEnumerator SwitchMixBus(int busTarget, float fadeTime)
+	private IEnumerator SwitchMixBus(MixerGroupMode busTarget, float fadeTime)
 	{
 		if (mixer == null || mixBusParameters.Length == 0)
 		{
@@ -393,7 +400,7 @@ public class MusicPlayer : MonoBehaviour
 			float k = (fadeTime > 0f) ? Mathf.Clamp01(t / fadeTime) : 1f;
 			for (int i = 0; i < mixBusParameters.Length; i++)
 			{
-				mixer.SetFloat(mixBusParameters[i], Mathf.Lerp(start[i], (i == busTarget) ? 0f : -80f, k));
+				mixer.SetFloat(mixBusParameters[i], Mathf.Lerp(start[i], (i == (int)busTarget) ? 0f : -80f, k));
 			}
 			if (k >= 1f)
 			{

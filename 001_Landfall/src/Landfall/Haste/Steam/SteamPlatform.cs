@@ -642,7 +642,7 @@ namespace Landfall.Haste.Steam {
             _ => EInputActionOrigin.k_EInputActionOrigin_None
         };
 
-        private class EventLoopPumper: MonoBehaviour {
+        internal class EventLoopPumper: MonoBehaviour {
             // Shutdown Steams even loop when the app is closed
             public void OnApplicationQuit() {
                 try {

@@ -101,7 +101,7 @@ namespace IL.Landfall.Haste
                 // and its (int, int) signature. If BossSyncer's source changes the number or order
                 // of its lambdas, the name can shift and GetMethod returns null, so the hook
                 // target depends on the compiled layout of the game assembly.
-                HookEndpointManager.Modify<On.Landfall.Haste.BossSyncer.hq>(typeof(global::Landfall.Haste.BossSyncer).GetMethod("<OnNetworkSpawn>b__2_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[2]
+                HookEndpointManager.Modify(typeof(global::Landfall.Haste.BossSyncer).GetMethod("<OnNetworkSpawn>b__2_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[2]
                 {
                     typeof(int),
                     typeof(int)
@@ -109,7 +109,7 @@ namespace IL.Landfall.Haste
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Landfall.Haste.BossSyncer.hq>(typeof(global::Landfall.Haste.BossSyncer).GetMethod("<OnNetworkSpawn>b__2_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[2]
+                HookEndpointManager.Unmodify(typeof(global::Landfall.Haste.BossSyncer).GetMethod("<OnNetworkSpawn>b__2_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[2]
                 {
                     typeof(int),
                     typeof(int)

@@ -429,10 +429,10 @@ namespace IL.Landfall.Haste {
 		/// </summary>
 		public static event ILContext.Manipulator AwakeNodeStatusChanged {
 			add {
-				HookEndpointManager.Modify<On.Landfall.Haste.NGOPlayer.il>(typeof(global::Landfall.Haste.NGOPlayer).GetMethod(@"<Awake>b__108_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{typeof(global::Landfall.Haste.NGOPlayer.PlayerNodeStatus), typeof(global::Landfall.Haste.NGOPlayer.PlayerNodeStatus)}, null), value);
+				HookEndpointManager.Modify(typeof(global::Landfall.Haste.NGOPlayer).GetMethod(@"<Awake>b__108_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{typeof(global::Landfall.Haste.NGOPlayer.PlayerNodeStatus), typeof(global::Landfall.Haste.NGOPlayer.PlayerNodeStatus)}, null), value);
 			}
 			remove {
-				HookEndpointManager.Unmodify<On.Landfall.Haste.NGOPlayer.il>(typeof(global::Landfall.Haste.NGOPlayer).GetMethod(@"<Awake>b__108_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{typeof(global::Landfall.Haste.NGOPlayer.PlayerNodeStatus), typeof(global::Landfall.Haste.NGOPlayer.PlayerNodeStatus)}, null), value);
+				HookEndpointManager.Unmodify(typeof(global::Landfall.Haste.NGOPlayer).GetMethod(@"<Awake>b__108_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{typeof(global::Landfall.Haste.NGOPlayer.PlayerNodeStatus), typeof(global::Landfall.Haste.NGOPlayer.PlayerNodeStatus)}, null), value);
 			}
 		}
 		/// <summary>
@@ -442,10 +442,10 @@ namespace IL.Landfall.Haste {
 		/// </summary>
 		public static event ILContext.Manipulator OnNetworkSpawnPlatformIdChanged {
 			add {
-				HookEndpointManager.Modify<On.Landfall.Haste.NGOPlayer.io>(typeof(global::Landfall.Haste.NGOPlayer).GetMethod(@"<OnNetworkSpawn>b__109_5", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{typeof(global::Landfall.Haste.PlatformId), typeof(global::Landfall.Haste.PlatformId)}, null), value);
+				HookEndpointManager.Modify(typeof(global::Landfall.Haste.NGOPlayer).GetMethod(@"<OnNetworkSpawn>b__109_5", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{typeof(global::Landfall.Haste.PlatformId), typeof(global::Landfall.Haste.PlatformId)}, null), value);
 			}
 			remove {
-				HookEndpointManager.Unmodify<On.Landfall.Haste.NGOPlayer.io>(typeof(global::Landfall.Haste.NGOPlayer).GetMethod(@"<OnNetworkSpawn>b__109_5", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{typeof(global::Landfall.Haste.PlatformId), typeof(global::Landfall.Haste.PlatformId)}, null), value);
+				HookEndpointManager.Unmodify(typeof(global::Landfall.Haste.NGOPlayer).GetMethod(@"<OnNetworkSpawn>b__109_5", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{typeof(global::Landfall.Haste.PlatformId), typeof(global::Landfall.Haste.PlatformId)}, null), value);
 			}
 		}
 		/// <summary>
@@ -455,10 +455,10 @@ namespace IL.Landfall.Haste {
 		/// </summary>
 		public static event ILContext.Manipulator OnNetworkSpawnOnUsernameValueChanged {
 			add {
-				HookEndpointManager.Modify<On.Landfall.Haste.NGOPlayer.ir>(typeof(global::Landfall.Haste.NGOPlayer).GetMethod(@"<OnNetworkSpawn>g__OnUsernameValueChanged|109_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{typeof(global::Unity.Collections.FixedString128Bytes), typeof(global::Unity.Collections.FixedString128Bytes)}, null), value);
+				HookEndpointManager.Modify(typeof(global::Landfall.Haste.NGOPlayer).GetMethod(@"<OnNetworkSpawn>g__OnUsernameValueChanged|109_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{typeof(global::Unity.Collections.FixedString128Bytes), typeof(global::Unity.Collections.FixedString128Bytes)}, null), value);
 			}
 			remove {
-				HookEndpointManager.Unmodify<On.Landfall.Haste.NGOPlayer.ir>(typeof(global::Landfall.Haste.NGOPlayer).GetMethod(@"<OnNetworkSpawn>g__OnUsernameValueChanged|109_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{typeof(global::Unity.Collections.FixedString128Bytes), typeof(global::Unity.Collections.FixedString128Bytes)}, null), value);
+				HookEndpointManager.Unmodify(typeof(global::Landfall.Haste.NGOPlayer).GetMethod(@"<OnNetworkSpawn>g__OnUsernameValueChanged|109_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{typeof(global::Unity.Collections.FixedString128Bytes), typeof(global::Unity.Collections.FixedString128Bytes)}, null), value);
 			}
 		}
 		/// <summary>
@@ -468,10 +468,10 @@ namespace IL.Landfall.Haste {
 		/// </summary>
 		public static event ILContext.Manipulator OnNetworkSpawnSetPlayedWith {
 			add {
-				HookEndpointManager.Modify<On.Landfall.Haste.NGOPlayer.iu>(typeof(global::Landfall.Haste.NGOPlayer).GetMethod(@"<OnNetworkSpawn>g__SetPlayedWith|109_1", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{}, null), value);
+				HookEndpointManager.Modify(typeof(global::Landfall.Haste.NGOPlayer).GetMethod(@"<OnNetworkSpawn>g__SetPlayedWith|109_1", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{}, null), value);
 			}
 			remove {
-				HookEndpointManager.Unmodify<On.Landfall.Haste.NGOPlayer.iu>(typeof(global::Landfall.Haste.NGOPlayer).GetMethod(@"<OnNetworkSpawn>g__SetPlayedWith|109_1", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{}, null), value);
+				HookEndpointManager.Unmodify(typeof(global::Landfall.Haste.NGOPlayer).GetMethod(@"<OnNetworkSpawn>g__SetPlayedWith|109_1", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{}, null), value);
 			}
 		}
 		/// <summary>

@@ -74,8 +74,8 @@ namespace IL.Landfall.Haste {
       // The target is bound only by this exact name string, angle brackets included, and by its
       // two int parameters. The event name and the hook type name carry no link to it. If the
       // game's method name changes, the lookup finds nothing.
-      add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Landfall.Haste.SnakeBossSyncer.iw>(t_This.GetMethod("<OnNetworkSpawn>b__6_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(int) }, null), value);
-      remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Landfall.Haste.SnakeBossSyncer.iw>(t_This.GetMethod("<OnNetworkSpawn>b__6_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(int) }, null), value);
+      add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(t_This.GetMethod("<OnNetworkSpawn>b__6_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(int) }, null), value);
+      remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(t_This.GetMethod("<OnNetworkSpawn>b__6_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(int) }, null), value);
     }
 
     /// <summary>
@@ -84,16 +84,16 @@ namespace IL.Landfall.Haste {
     public static event MonoMod.Cil.ILContext.Manipulator buy {
       // This and the next event both take two Vector3 values, so only the name string decides
       // which method is rewritten.
-      add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Landfall.Haste.SnakeBossSyncer.jb>(t_This.GetMethod("<OnNetworkSpawn>b__6_1", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityEngine.Vector3), typeof(global::UnityEngine.Vector3) }, null), value);
-      remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Landfall.Haste.SnakeBossSyncer.jb>(t_This.GetMethod("<OnNetworkSpawn>b__6_1", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityEngine.Vector3), typeof(global::UnityEngine.Vector3) }, null), value);
+      add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(t_This.GetMethod("<OnNetworkSpawn>b__6_1", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityEngine.Vector3), typeof(global::UnityEngine.Vector3) }, null), value);
+      remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(t_This.GetMethod("<OnNetworkSpawn>b__6_1", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityEngine.Vector3), typeof(global::UnityEngine.Vector3) }, null), value);
     }
 
     /// <summary>
     /// IL Hook for &lt;OnNetworkSpawn&gt;b__6_2.
     /// </summary>
     public static event MonoMod.Cil.ILContext.Manipulator buz {
-      add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Landfall.Haste.SnakeBossSyncer.jd>(t_This.GetMethod("<OnNetworkSpawn>b__6_2", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityEngine.Vector3), typeof(global::UnityEngine.Vector3) }, null), value);
-      remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Landfall.Haste.SnakeBossSyncer.jd>(t_This.GetMethod("<OnNetworkSpawn>b__6_2", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityEngine.Vector3), typeof(global::UnityEngine.Vector3) }, null), value);
+      add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(t_This.GetMethod("<OnNetworkSpawn>b__6_2", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityEngine.Vector3), typeof(global::UnityEngine.Vector3) }, null), value);
+      remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(t_This.GetMethod("<OnNetworkSpawn>b__6_2", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityEngine.Vector3), typeof(global::UnityEngine.Vector3) }, null), value);
     }
 
     /// <summary>
@@ -102,8 +102,8 @@ namespace IL.Landfall.Haste {
     public static event MonoMod.Cil.ILContext.Manipulator bva {
       // Both the name and the float pair must match; a different type array finds nothing even
       // when the name is right.
-      add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Landfall.Haste.SnakeBossSyncer.jf>(t_This.GetMethod("<OnNetworkSpawn>b__6_3", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float), typeof(float) }, null), value);
-      remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Landfall.Haste.SnakeBossSyncer.jf>(t_This.GetMethod("<OnNetworkSpawn>b__6_3", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float), typeof(float) }, null), value);
+      add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(t_This.GetMethod("<OnNetworkSpawn>b__6_3", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float), typeof(float) }, null), value);
+      remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(t_This.GetMethod("<OnNetworkSpawn>b__6_3", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float), typeof(float) }, null), value);
     }
 
     /// <summary>

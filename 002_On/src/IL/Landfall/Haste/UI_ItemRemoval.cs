@@ -166,10 +166,10 @@ namespace IL.Landfall.Haste
 				// The target is matched by the exact string "<PopulateList>b__23_1" as a
 				// parameterless instance method. Any change in the game type that alters this name
 				// makes GetMethod return null.
-				HookEndpointManager.Modify<On.Landfall.Haste.UI_ItemRemoval.jh>(typeof(global::Landfall.Haste.UI_ItemRemoval).GetMethod("<PopulateList>b__23_1", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+				HookEndpointManager.Modify(typeof(global::Landfall.Haste.UI_ItemRemoval).GetMethod("<PopulateList>b__23_1", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
 			}
 			remove {
-				HookEndpointManager.Unmodify<On.Landfall.Haste.UI_ItemRemoval.jh>(typeof(global::Landfall.Haste.UI_ItemRemoval).GetMethod("<PopulateList>b__23_1", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+				HookEndpointManager.Unmodify(typeof(global::Landfall.Haste.UI_ItemRemoval).GetMethod("<PopulateList>b__23_1", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
 			}
 		}
 	}

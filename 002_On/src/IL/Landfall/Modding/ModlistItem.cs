@@ -53,11 +53,11 @@ public static class ModlistItem
     {
         add
         {
-            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Landfall.Modding.ModlistItem.ma>(typeof(global::Landfall.Modding.ModlistItem).GetMethod("<.ctor>b__5_0", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, global::System.Type.DefaultBinder, new global::System.Type[] { typeof(global::UnityEngine.UIElements.ClickEvent) }, null), value);
+            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Landfall.Modding.ModlistItem).GetMethod("<.ctor>b__5_0", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, global::System.Type.DefaultBinder, new global::System.Type[] { typeof(global::UnityEngine.UIElements.ClickEvent) }, null), value);
         }
         remove
         {
-            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Landfall.Modding.ModlistItem.ma>(typeof(global::Landfall.Modding.ModlistItem).GetMethod("<.ctor>b__5_0", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, global::System.Type.DefaultBinder, new global::System.Type[] { typeof(global::UnityEngine.UIElements.ClickEvent) }, null), value);
+            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Landfall.Modding.ModlistItem).GetMethod("<.ctor>b__5_0", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, global::System.Type.DefaultBinder, new global::System.Type[] { typeof(global::UnityEngine.UIElements.ClickEvent) }, null), value);
         }
     }
     /// <summary>
@@ -67,11 +67,11 @@ public static class ModlistItem
     {
         add
         {
-            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Landfall.Modding.ModlistItem.mf>(typeof(global::Landfall.Modding.ModlistItem).GetMethod("<.ctor>b__5_1", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, global::System.Type.DefaultBinder, new global::System.Type[] { typeof(global::UnityEngine.UIElements.PointerEnterEvent) }, null), value);
+            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Landfall.Modding.ModlistItem).GetMethod("<.ctor>b__5_1", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, global::System.Type.DefaultBinder, new global::System.Type[] { typeof(global::UnityEngine.UIElements.PointerEnterEvent) }, null), value);
         }
         remove
         {
-            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Landfall.Modding.ModlistItem.mf>(typeof(global::Landfall.Modding.ModlistItem).GetMethod("<.ctor>b__5_1", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, global::System.Type.DefaultBinder, new global::System.Type[] { typeof(global::UnityEngine.UIElements.PointerEnterEvent) }, null), value);
+            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Landfall.Modding.ModlistItem).GetMethod("<.ctor>b__5_1", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, global::System.Type.DefaultBinder, new global::System.Type[] { typeof(global::UnityEngine.UIElements.PointerEnterEvent) }, null), value);
         }
     }
     /// <summary>
@@ -81,11 +81,11 @@ public static class ModlistItem
     {
         add
         {
-            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Landfall.Modding.ModlistItem.mh>(typeof(global::Landfall.Modding.ModlistItem).GetMethod("<.ctor>b__5_2", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, global::System.Type.DefaultBinder, new global::System.Type[] { typeof(global::UnityEngine.UIElements.PointerLeaveEvent) }, null), value);
+            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Landfall.Modding.ModlistItem).GetMethod("<.ctor>b__5_2", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, global::System.Type.DefaultBinder, new global::System.Type[] { typeof(global::UnityEngine.UIElements.PointerLeaveEvent) }, null), value);
         }
         remove
         {
-            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Landfall.Modding.ModlistItem.mh>(typeof(global::Landfall.Modding.ModlistItem).GetMethod("<.ctor>b__5_2", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, global::System.Type.DefaultBinder, new global::System.Type[] { typeof(global::UnityEngine.UIElements.PointerLeaveEvent) }, null), value);
+            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Landfall.Modding.ModlistItem).GetMethod("<.ctor>b__5_2", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, global::System.Type.DefaultBinder, new global::System.Type[] { typeof(global::UnityEngine.UIElements.PointerLeaveEvent) }, null), value);
         }
     }
 }

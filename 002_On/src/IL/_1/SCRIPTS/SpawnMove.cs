@@ -18,13 +18,13 @@ namespace IL._1.SCRIPTS
 			{
 				// Modify applies the manipulator to the method body; the On delegate type given
 				// here only picks the hook shape and is not invoked.
-				HookEndpointManager.Modify<On._1.SCRIPTS.SpawnMove.hook_Start>(typeof(global::_1.SCRIPTS.SpawnMove).GetMethod("Start", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[0], null), value);
+				HookEndpointManager.Modify(typeof(global::_1.SCRIPTS.SpawnMove).GetMethod("Start", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[0], null), value);
 			}
 			remove
 			{
 				// Unmodify must receive the same delegate instance passed to add, or the
 				// manipulator stays applied.
-				HookEndpointManager.Unmodify<On._1.SCRIPTS.SpawnMove.hook_Start>(typeof(global::_1.SCRIPTS.SpawnMove).GetMethod("Start", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[0], null), value);
+				HookEndpointManager.Unmodify(typeof(global::_1.SCRIPTS.SpawnMove).GetMethod("Start", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[0], null), value);
 			}
 		}
 		/// <summary>
@@ -34,22 +34,22 @@ namespace IL._1.SCRIPTS
 		{
 			add
 			{
-				HookEndpointManager.Modify<On._1.SCRIPTS.SpawnMove.hook_DoSpawnMove>(typeof(global::_1.SCRIPTS.SpawnMove).GetMethod("DoSpawnMove", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[0], null), value);
+				HookEndpointManager.Modify(typeof(global::_1.SCRIPTS.SpawnMove).GetMethod("DoSpawnMove", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[0], null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On._1.SCRIPTS.SpawnMove.hook_DoSpawnMove>(typeof(global::_1.SCRIPTS.SpawnMove).GetMethod("DoSpawnMove", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[0], null), value);
+				HookEndpointManager.Unmodify(typeof(global::_1.SCRIPTS.SpawnMove).GetMethod("DoSpawnMove", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[0], null), value);
 			}
 		}
 		public static event ILContext.Manipulator MoveAll
 		{
 			add
 			{
-				HookEndpointManager.Modify<On._1.SCRIPTS.SpawnMove.hook_MoveAll>(typeof(global::_1.SCRIPTS.SpawnMove).GetMethod("MoveAll", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[0], null), value);
+				HookEndpointManager.Modify(typeof(global::_1.SCRIPTS.SpawnMove).GetMethod("MoveAll", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[0], null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On._1.SCRIPTS.SpawnMove.hook_MoveAll>(typeof(global::_1.SCRIPTS.SpawnMove).GetMethod("MoveAll", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[0], null), value);
+				HookEndpointManager.Unmodify(typeof(global::_1.SCRIPTS.SpawnMove).GetMethod("MoveAll", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[0], null), value);
 			}
 		}
 		/// <summary>
@@ -60,11 +60,11 @@ namespace IL._1.SCRIPTS
 		{
 			add
 			{
-				HookEndpointManager.Modify<On._1.SCRIPTS.SpawnMove.hook_ctor>(typeof(global::_1.SCRIPTS.SpawnMove).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[0], null), value);
+				HookEndpointManager.Modify(typeof(global::_1.SCRIPTS.SpawnMove).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[0], null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On._1.SCRIPTS.SpawnMove.hook_ctor>(typeof(global::_1.SCRIPTS.SpawnMove).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[0], null), value);
+				HookEndpointManager.Unmodify(typeof(global::_1.SCRIPTS.SpawnMove).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[0], null), value);
 			}
 		}
 	}

@@ -103,10 +103,10 @@ namespace IL.renrovia.Scripts
 		{ 
 			// The local function PhysStep inside Update is found by this exact name string and one
 			// float parameter. If the name no longer matches, GetMethod returns null.
-			add => HookEndpointManager.Modify<global::On.renrovia.Scripts.PChartCameraMover.rz>(typeof(global::renrovia.Scripts.PChartCameraMover).GetMethod("<Update>g__PhysStep|36_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float) }, null), value);
+			add => HookEndpointManager.Modify(typeof(global::renrovia.Scripts.PChartCameraMover).GetMethod("<Update>g__PhysStep|36_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float) }, null), value);
 			// Must use the same name and parameter list as the adder, or Unmodify resolves a
 			// different method from the one the manipulator was added to.
-			remove => HookEndpointManager.Unmodify<global::On.renrovia.Scripts.PChartCameraMover.rz>(typeof(global::renrovia.Scripts.PChartCameraMover).GetMethod("<Update>g__PhysStep|36_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float) }, null), value);
+			remove => HookEndpointManager.Unmodify(typeof(global::renrovia.Scripts.PChartCameraMover).GetMethod("<Update>g__PhysStep|36_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float) }, null), value);
 		}
 
 	}

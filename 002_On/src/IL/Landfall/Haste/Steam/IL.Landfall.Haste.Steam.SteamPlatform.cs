@@ -722,14 +722,14 @@ namespace IL.Landfall.Haste.Steam
     {
       add
       {
-        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Landfall.Haste.Steam.SteamPlatform.jt>((System.Reflection.MethodBase) typeof (global::Landfall.Haste.Steam.SteamPlatform).GetMethod("<Initialize>b__22_0", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder) null, new System.Type[1]
+        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((System.Reflection.MethodBase) typeof (global::Landfall.Haste.Steam.SteamPlatform).GetMethod("<Initialize>b__22_0", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder) null, new System.Type[1]
         {
           typeof (global::Steamworks.FloatingGamepadTextInputDismissed_t)
         }, (System.Reflection.ParameterModifier[]) null), (System.Delegate) value);
       }
       remove
       {
-        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Landfall.Haste.Steam.SteamPlatform.jt>((System.Reflection.MethodBase) typeof (global::Landfall.Haste.Steam.SteamPlatform).GetMethod("<Initialize>b__22_0", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder) null, new System.Type[1]
+        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((System.Reflection.MethodBase) typeof (global::Landfall.Haste.Steam.SteamPlatform).GetMethod("<Initialize>b__22_0", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder) null, new System.Type[1]
         {
           typeof (global::Steamworks.FloatingGamepadTextInputDismissed_t)
         }, (System.Reflection.ParameterModifier[]) null), (System.Delegate) value);
@@ -744,14 +744,14 @@ namespace IL.Landfall.Haste.Steam
     {
       add
       {
-        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Landfall.Haste.Steam.SteamPlatform.jv>((System.Reflection.MethodBase) typeof (global::Landfall.Haste.Steam.SteamPlatform).GetMethod("<Initialize>b__22_2", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder) null, new System.Type[1]
+        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((System.Reflection.MethodBase) typeof (global::Landfall.Haste.Steam.SteamPlatform).GetMethod("<Initialize>b__22_2", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder) null, new System.Type[1]
         {
           typeof (global::Steamworks.NewUrlLaunchParameters_t)
         }, (System.Reflection.ParameterModifier[]) null), (System.Delegate) value);
       }
       remove
       {
-        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Landfall.Haste.Steam.SteamPlatform.jv>((System.Reflection.MethodBase) typeof (global::Landfall.Haste.Steam.SteamPlatform).GetMethod("<Initialize>b__22_2", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder) null, new System.Type[1]
+        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((System.Reflection.MethodBase) typeof (global::Landfall.Haste.Steam.SteamPlatform).GetMethod("<Initialize>b__22_2", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder) null, new System.Type[1]
         {
           typeof (global::Steamworks.NewUrlLaunchParameters_t)
         }, (System.Reflection.ParameterModifier[]) null), (System.Delegate) value);
@@ -767,14 +767,14 @@ namespace IL.Landfall.Haste.Steam
     {
       add
       {
-        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Landfall.Haste.Steam.SteamPlatform.jx>((System.Reflection.MethodBase) typeof (global::Landfall.Haste.Steam.SteamPlatform).GetMethod("<ConfigureServer>g__ValidateConnection|53_0", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, (System.Reflection.Binder) null, new System.Type[1]
+        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((System.Reflection.MethodBase) typeof (global::Landfall.Haste.Steam.SteamPlatform).GetMethod("<ConfigureServer>g__ValidateConnection|53_0", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, (System.Reflection.Binder) null, new System.Type[1]
         {
           typeof (global::Steamworks.SteamNetworkingIdentity)
         }, (System.Reflection.ParameterModifier[]) null), (System.Delegate) value);
       }
       remove
       {
-        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Landfall.Haste.Steam.SteamPlatform.jx>((System.Reflection.MethodBase) typeof (global::Landfall.Haste.Steam.SteamPlatform).GetMethod("<ConfigureServer>g__ValidateConnection|53_0", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, (System.Reflection.Binder) null, new System.Type[1]
+        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((System.Reflection.MethodBase) typeof (global::Landfall.Haste.Steam.SteamPlatform).GetMethod("<ConfigureServer>g__ValidateConnection|53_0", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, (System.Reflection.Binder) null, new System.Type[1]
         {
           typeof (global::Steamworks.SteamNetworkingIdentity)
         }, (System.Reflection.ParameterModifier[]) null), (System.Delegate) value);

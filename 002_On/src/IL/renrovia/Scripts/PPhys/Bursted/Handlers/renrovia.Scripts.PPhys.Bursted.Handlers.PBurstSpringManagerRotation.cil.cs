@@ -1,4 +1,3 @@
-using Landfall.Settings;
 using UnityEngine;
 using Unity.Mathematics;
 using MonoMod.Cil;
@@ -8,7 +7,6 @@ using System;
 using System.Reflection.Emit;
 using Mono.Cecil;
 using Mono.Cecil.Cil;
-using Landfall.AI;
 using Unity.Netcode;
 using Unity.Jobs;
 using Unity.Collections;

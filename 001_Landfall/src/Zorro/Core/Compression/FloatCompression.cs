@@ -1,0 +1,7 @@
+// Declaration only: named by the hook library; the first commit holds none of its code.
+namespace Zorro.Core.Compression
+{
+	public class FloatCompression
+	{
+	}
+}
