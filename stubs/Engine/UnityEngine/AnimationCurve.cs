@@ -64,8 +64,18 @@ namespace UnityEngine
 		public override bool Equals(object o) => o is AnimationCurve c && Equals(c);
 		public override int GetHashCode() => m_Keys.Count;
 
+		// Named by the hook library only (nameof): declarations.
+		public void AddKey() { }
+		public void ClearKeys() { }
+		public void CopyFrom() { }
+		public void MoveKey() { }
+		public void RemoveKey() { }
+		public void SmoothTangents() { }
+
 		public static class BindingsMarshaller
 		{
+			public static void ConvertToManaged() { }
+			public static void ConvertToNative() { }
 		}
 	}
 }

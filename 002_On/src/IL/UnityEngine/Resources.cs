@@ -5,7 +5,7 @@ using System.Collections.Generic;
 using System.Reflection;
 using MonoMod.Cil;
 using MonoMod.RuntimeDetour.HookGen;
-using Unity.Collections;
+using global::Unity.Collections;
 
 /// <summary>
 /// Exposes IL manipulation hooks on UnityEngine.Resources, with one event per method overload plus

@@ -10,7 +10,6 @@ namespace On.UnityEngine {
     using System.ComponentModel;
     using System.Reflection;
     using AssemblyName = System.Reflection.AssemblyName;
-    using AnimationClip = global::UnityEngine.AnimationClip;
     using AnimationPlayMode = global::UnityEngine.AnimationPlayMode;
     using PlayMode = global::UnityEngine.PlayMode;
     using QueueMode = global::UnityEngine.QueueMode;
@@ -568,29 +567,29 @@ namespace On.UnityEngine {
         public static event hook_AddClip_AnimationClip_string AddClip_AnimationClip_string {
             add {
                 HookEndpointManager.Add<hook_AddClip_AnimationClip_string>(typeof(global::UnityEngine.Animation).GetMethod("AddClip", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
-                    typeof(AnimationClip),
+                    typeof(global::UnityEngine.AnimationClip),
                     typeof(string)
                 }, null), value);
             }
             remove {
                 HookEndpointManager.Remove<hook_AddClip_AnimationClip_string>(typeof(global::UnityEngine.Animation).GetMethod("AddClip", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
-                    typeof(AnimationClip),
+                    typeof(global::UnityEngine.AnimationClip),
                     typeof(string)
                 }, null), value);
             }
         }
         
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_AddClip_AnimationClip_string(global::UnityEngine.Animation self, AnimationClip clip, string newName);
+        public delegate void orig_AddClip_AnimationClip_string(global::UnityEngine.Animation self, global::UnityEngine.AnimationClip clip, string newName);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_AddClip_AnimationClip_string(orig_AddClip_AnimationClip_string orig, global::UnityEngine.Animation self, AnimationClip clip, string newName);
+        public delegate void hook_AddClip_AnimationClip_string(orig_AddClip_AnimationClip_string orig, global::UnityEngine.Animation self, global::UnityEngine.AnimationClip clip, string newName);
         
         public static event hook_AddClip_AnimationClip_string_int_int AddClip_AnimationClip_string_int_int {
             add {
                 // firstFrame and lastFrame are both int. The type list accepts them in either
                 // order, so only the delegate's parameter order keeps their meaning.
                 HookEndpointManager.Add<hook_AddClip_AnimationClip_string_int_int>(typeof(global::UnityEngine.Animation).GetMethod("AddClip", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
-                    typeof(AnimationClip),
+                    typeof(global::UnityEngine.AnimationClip),
                     typeof(string),
                     typeof(int),
                     typeof(int)
@@ -598,7 +597,7 @@ namespace On.UnityEngine {
             }
             remove {
                 HookEndpointManager.Remove<hook_AddClip_AnimationClip_string_int_int>(typeof(global::UnityEngine.Animation).GetMethod("AddClip", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
-                    typeof(AnimationClip),
+                    typeof(global::UnityEngine.AnimationClip),
                     typeof(string),
                     typeof(int),
                     typeof(int)
@@ -607,9 +606,9 @@ namespace On.UnityEngine {
         }
         
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_AddClip_AnimationClip_string_int_int(global::UnityEngine.Animation self, AnimationClip clip, string newName, int firstFrame, int lastFrame);
+        public delegate void orig_AddClip_AnimationClip_string_int_int(global::UnityEngine.Animation self, global::UnityEngine.AnimationClip clip, string newName, int firstFrame, int lastFrame);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_AddClip_AnimationClip_string_int_int(orig_AddClip_AnimationClip_string_int_int orig, global::UnityEngine.Animation self, AnimationClip clip, string newName, int firstFrame, int lastFrame);
+        public delegate void hook_AddClip_AnimationClip_string_int_int(orig_AddClip_AnimationClip_string_int_int orig, global::UnityEngine.Animation self, global::UnityEngine.AnimationClip clip, string newName, int firstFrame, int lastFrame);
         
         /// <summary>
         /// The trailing bool, addLoopFrame, is the only entry separating this overload from the
@@ -618,7 +617,7 @@ namespace On.UnityEngine {
         public static event hook_AddClip_AnimationClip_string_int_int_bool AddClip_AnimationClip_string_int_int_bool {
             add {
                 HookEndpointManager.Add<hook_AddClip_AnimationClip_string_int_int_bool>(typeof(global::UnityEngine.Animation).GetMethod("AddClip", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
-                    typeof(AnimationClip),
+                    typeof(global::UnityEngine.AnimationClip),
                     typeof(string),
                     typeof(int),
                     typeof(int),
@@ -627,7 +626,7 @@ namespace On.UnityEngine {
             }
             remove {
                 HookEndpointManager.Remove<hook_AddClip_AnimationClip_string_int_int_bool>(typeof(global::UnityEngine.Animation).GetMethod("AddClip", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
-                    typeof(AnimationClip),
+                    typeof(global::UnityEngine.AnimationClip),
                     typeof(string),
                     typeof(int),
                     typeof(int),
@@ -637,9 +636,9 @@ namespace On.UnityEngine {
         }
         
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_AddClip_AnimationClip_string_int_int_bool(global::UnityEngine.Animation self, AnimationClip clip, string newName, int firstFrame, int lastFrame, bool addLoopFrame);
+        public delegate void orig_AddClip_AnimationClip_string_int_int_bool(global::UnityEngine.Animation self, global::UnityEngine.AnimationClip clip, string newName, int firstFrame, int lastFrame, bool addLoopFrame);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_AddClip_AnimationClip_string_int_int_bool(orig_AddClip_AnimationClip_string_int_int_bool orig, global::UnityEngine.Animation self, AnimationClip clip, string newName, int firstFrame, int lastFrame, bool addLoopFrame);
+        public delegate void hook_AddClip_AnimationClip_string_int_int_bool(orig_AddClip_AnimationClip_string_int_int_bool orig, global::UnityEngine.Animation self, global::UnityEngine.AnimationClip clip, string newName, int firstFrame, int lastFrame, bool addLoopFrame);
         
         /// <summary>
         /// RemoveClip has two one-parameter overloads. AnimationClip and string in the respective
@@ -648,20 +647,20 @@ namespace On.UnityEngine {
         public static event hook_RemoveClip_AnimationClip RemoveClip_AnimationClip {
             add {
                 HookEndpointManager.Add<hook_RemoveClip_AnimationClip>(typeof(global::UnityEngine.Animation).GetMethod("RemoveClip", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
-                    typeof(AnimationClip)
+                    typeof(global::UnityEngine.AnimationClip)
                 }, null), value);
             }
             remove {
                 HookEndpointManager.Remove<hook_RemoveClip_AnimationClip>(typeof(global::UnityEngine.Animation).GetMethod("RemoveClip", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
-                    typeof(AnimationClip)
+                    typeof(global::UnityEngine.AnimationClip)
                 }, null), value);
             }
         }
         
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_RemoveClip_AnimationClip(global::UnityEngine.Animation self, AnimationClip clip);
+        public delegate void orig_RemoveClip_AnimationClip(global::UnityEngine.Animation self, global::UnityEngine.AnimationClip clip);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_RemoveClip_AnimationClip(orig_RemoveClip_AnimationClip orig, global::UnityEngine.Animation self, AnimationClip clip);
+        public delegate void hook_RemoveClip_AnimationClip(orig_RemoveClip_AnimationClip orig, global::UnityEngine.Animation self, global::UnityEngine.AnimationClip clip);
         
         /// <summary>
         /// Selects RemoveClip by clip name rather than by clip object.
@@ -866,9 +865,9 @@ namespace On.UnityEngine {
         }
         
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate AnimationClip orig_GetClip(global::UnityEngine.Animation self, string name);
+        public delegate global::UnityEngine.AnimationClip orig_GetClip(global::UnityEngine.Animation self, string name);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate AnimationClip hook_GetClip(orig_GetClip orig, global::UnityEngine.Animation self, string name);
+        public delegate global::UnityEngine.AnimationClip hook_GetClip(orig_GetClip orig, global::UnityEngine.Animation self, string name);
         
         /// <summary>
         /// GetConstructor with an empty list selects the parameterless instance constructor.

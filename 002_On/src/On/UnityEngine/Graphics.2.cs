@@ -5,6 +5,7 @@ using UE = UnityEngine;
 
 namespace On.UnityEngine {
     public static partial class Graphics {
+        public delegate void hook_DrawMeshInstancedIndirect_Mesh_int_Material_Bounds_GraphicsBuffer_int_MaterialPropertyBlock_ShadowCastingMode_bool_int_Camera_LightProbeUsage_LightProbeProxyVolume(orig_DrawMeshInstancedIndirect_Mesh_int_Material_Bounds_GraphicsBuffer_int_MaterialPropertyBlock_ShadowCastingMode_bool_int_Camera_LightProbeUsage_LightProbeProxyVolume orig, global::UnityEngine.Mesh mesh, int submeshIndex, global::UnityEngine.Material material, global::UnityEngine.Bounds bounds, global::UnityEngine.GraphicsBuffer bufferWithArgs, int argsOffset, global::UnityEngine.MaterialPropertyBlock properties, global::UnityEngine.Rendering.ShadowCastingMode castShadows, bool receiveShadows, int layer, global::UnityEngine.Camera camera, global::UnityEngine.Rendering.LightProbeUsage lightProbeUsage, global::UnityEngine.LightProbeProxyVolume lightProbeProxyVolume);
         /// <summary>
         /// The UE alias is needed because, inside namespace On.UnityEngine, a bare
         /// UnityEngine.Graphics would resolve to this hook class rather than the engine type. Each
@@ -38,6 +39,8 @@ namespace On.UnityEngine {
                     value);
             }
         }
+        public delegate void orig_DrawProceduralNow_MeshTopology_int_int(UE.MeshTopology meshTopology, int value1, int value2);
+        public delegate void hook_DrawProceduralNow_MeshTopology_int_int(orig_DrawProceduralNow_MeshTopology_int_int orig, UE.MeshTopology meshTopology, int value1, int value2);
         /// <summary>
         /// DrawProceduralNow has at least two overloads, and they differ by the presence of a
         /// GraphicsBuffer after the topology. This entry matches the form without one. It takes the
@@ -57,6 +60,8 @@ namespace On.UnityEngine {
                     value);
             }
         }
+        public delegate void orig_DrawProceduralNow_MeshTopology_GraphicsBuffer_int_int(UE.MeshTopology meshTopology, UE.GraphicsBuffer graphicsBuffer, int value1, int value2);
+        public delegate void hook_DrawProceduralNow_MeshTopology_GraphicsBuffer_int_int(orig_DrawProceduralNow_MeshTopology_GraphicsBuffer_int_int orig, UE.MeshTopology meshTopology, UE.GraphicsBuffer graphicsBuffer, int value1, int value2);
         /// <summary>
         /// This matches the DrawProceduralNow form with a GraphicsBuffer inserted directly after
         /// the topology. Moving it to any other position would fail to match this overload.
@@ -75,6 +80,8 @@ namespace On.UnityEngine {
                     value);
             }
         }
+        public delegate void orig_DrawProceduralIndirectNow_MeshTopology_ComputeBuffer_int(UE.MeshTopology meshTopology, UE.ComputeBuffer computeBuffer, int value);
+        public delegate void hook_DrawProceduralIndirectNow_MeshTopology_ComputeBuffer_int(orig_DrawProceduralIndirectNow_MeshTopology_ComputeBuffer_int orig, UE.MeshTopology meshTopology, UE.ComputeBuffer computeBuffer, int value);
         /// <summary>
         /// Among the three-argument DrawProceduralIndirectNow overloads, only the buffer type tells
         /// this one apart from the one at 82. That type is ComputeBuffer here and GraphicsBuffer
@@ -94,6 +101,8 @@ namespace On.UnityEngine {
                     value);
             }
         }
+        public delegate void orig_DrawProceduralIndirectNow_MeshTopology_GraphicsBuffer_ComputeBuffer_int(UE.MeshTopology meshTopology, UE.GraphicsBuffer graphicsBuffer, UE.ComputeBuffer computeBuffer, int value);
+        public delegate void hook_DrawProceduralIndirectNow_MeshTopology_GraphicsBuffer_ComputeBuffer_int(orig_DrawProceduralIndirectNow_MeshTopology_GraphicsBuffer_ComputeBuffer_int orig, UE.MeshTopology meshTopology, UE.GraphicsBuffer graphicsBuffer, UE.ComputeBuffer computeBuffer, int value);
         /// <summary>
         /// The index buffer comes first and the argument buffer second. The two overloads at 68 and
         /// 96 differ only in whether the second buffer is a ComputeBuffer or a GraphicsBuffer.
@@ -112,6 +121,8 @@ namespace On.UnityEngine {
                     value);
             }
         }
+        public delegate void orig_DrawProceduralIndirectNow_MeshTopology_GraphicsBuffer_int(UE.MeshTopology meshTopology, UE.GraphicsBuffer graphicsBuffer, int value);
+        public delegate void hook_DrawProceduralIndirectNow_MeshTopology_GraphicsBuffer_int(orig_DrawProceduralIndirectNow_MeshTopology_GraphicsBuffer_int orig, UE.MeshTopology meshTopology, UE.GraphicsBuffer graphicsBuffer, int value);
         /// <summary>
         /// This is the GraphicsBuffer twin of the overload at 54. It is separate from the
         /// four-argument overloads at 68 and 96, which take two buffers.
@@ -130,6 +141,8 @@ namespace On.UnityEngine {
                     value);
             }
         }
+        public delegate void orig_DrawProceduralIndirectNow_MeshTopology_GraphicsBuffer_GraphicsBuffer_int(UE.MeshTopology meshTopology, UE.GraphicsBuffer graphicsBuffer1, UE.GraphicsBuffer graphicsBuffer2, int value);
+        public delegate void hook_DrawProceduralIndirectNow_MeshTopology_GraphicsBuffer_GraphicsBuffer_int(orig_DrawProceduralIndirectNow_MeshTopology_GraphicsBuffer_GraphicsBuffer_int orig, UE.MeshTopology meshTopology, UE.GraphicsBuffer graphicsBuffer1, UE.GraphicsBuffer graphicsBuffer2, int value);
         /// <summary>
         /// Both buffer slots are GraphicsBuffer. The order in the array still matters, since lookup
         /// is positional.
@@ -148,6 +161,8 @@ namespace On.UnityEngine {
                     value);
             }
         }
+        public delegate void orig_DrawProcedural_Material_Bounds_MeshTopology_int_int_Camera_MaterialPropertyBlock_ShadowCastingMode_bool_int(UE.Material material, UE.Bounds bounds, UE.MeshTopology meshTopology, int value1, int value2, UE.Camera camera, UE.MaterialPropertyBlock materialPropertyBlock, UE.Rendering.ShadowCastingMode shadowCastingMode, bool flag, int value3);
+        public delegate void hook_DrawProcedural_Material_Bounds_MeshTopology_int_int_Camera_MaterialPropertyBlock_ShadowCastingMode_bool_int(orig_DrawProcedural_Material_Bounds_MeshTopology_int_int_Camera_MaterialPropertyBlock_ShadowCastingMode_bool_int orig, UE.Material material, UE.Bounds bounds, UE.MeshTopology meshTopology, int value1, int value2, UE.Camera camera, UE.MaterialPropertyBlock materialPropertyBlock, UE.Rendering.ShadowCastingMode shadowCastingMode, bool flag, int value3);
         /// <summary>
         /// This is the DrawProcedural overload without a buffer, with ten parameters in total. The
         /// two ints sit between the topology and the Camera.
@@ -166,6 +181,8 @@ namespace On.UnityEngine {
                     value);
             }
         }
+        public delegate void orig_DrawProcedural_Material_Bounds_MeshTopology_GraphicsBuffer_int_int_Camera_MaterialPropertyBlock_ShadowCastingMode_bool_int(UE.Material material, UE.Bounds bounds, UE.MeshTopology meshTopology, UE.GraphicsBuffer graphicsBuffer, int value1, int value2, UE.Camera camera, UE.MaterialPropertyBlock materialPropertyBlock, UE.Rendering.ShadowCastingMode shadowCastingMode, bool flag, int value3);
+        public delegate void hook_DrawProcedural_Material_Bounds_MeshTopology_GraphicsBuffer_int_int_Camera_MaterialPropertyBlock_ShadowCastingMode_bool_int(orig_DrawProcedural_Material_Bounds_MeshTopology_GraphicsBuffer_int_int_Camera_MaterialPropertyBlock_ShadowCastingMode_bool_int orig, UE.Material material, UE.Bounds bounds, UE.MeshTopology meshTopology, UE.GraphicsBuffer graphicsBuffer, int value1, int value2, UE.Camera camera, UE.MaterialPropertyBlock materialPropertyBlock, UE.Rendering.ShadowCastingMode shadowCastingMode, bool flag, int value3);
         /// <summary>
         /// This is the same list as at 110, with a GraphicsBuffer inserted right after the
         /// topology, giving eleven parameters. Those two extra positions are the only difference
@@ -185,6 +202,8 @@ namespace On.UnityEngine {
                     value);
             }
         }
+        public delegate void orig_DrawProceduralIndirect_Material_Bounds_MeshTopology_ComputeBuffer_int_Camera_MaterialPropertyBlock_ShadowCastingMode_bool_int(UE.Material material, UE.Bounds bounds, UE.MeshTopology meshTopology, UE.ComputeBuffer computeBuffer, int value1, UE.Camera camera, UE.MaterialPropertyBlock materialPropertyBlock, UE.Rendering.ShadowCastingMode shadowCastingMode, bool flag, int value2);
+        public delegate void hook_DrawProceduralIndirect_Material_Bounds_MeshTopology_ComputeBuffer_int_Camera_MaterialPropertyBlock_ShadowCastingMode_bool_int(orig_DrawProceduralIndirect_Material_Bounds_MeshTopology_ComputeBuffer_int_Camera_MaterialPropertyBlock_ShadowCastingMode_bool_int orig, UE.Material material, UE.Bounds bounds, UE.MeshTopology meshTopology, UE.ComputeBuffer computeBuffer, int value1, UE.Camera camera, UE.MaterialPropertyBlock materialPropertyBlock, UE.Rendering.ShadowCastingMode shadowCastingMode, bool flag, int value2);
         /// <summary>
         /// This DrawProceduralIndirect form takes one argument buffer, a ComputeBuffer, followed by
         /// a single int. It sits in the same slot that takes a GraphicsBuffer at 152.
@@ -203,6 +222,8 @@ namespace On.UnityEngine {
                     value);
             }
         }
+        public delegate void orig_DrawProceduralIndirect_Material_Bounds_MeshTopology_GraphicsBuffer_int_Camera_MaterialPropertyBlock_ShadowCastingMode_bool_int(UE.Material material, UE.Bounds bounds, UE.MeshTopology meshTopology, UE.GraphicsBuffer graphicsBuffer, int value1, UE.Camera camera, UE.MaterialPropertyBlock materialPropertyBlock, UE.Rendering.ShadowCastingMode shadowCastingMode, bool flag, int value2);
+        public delegate void hook_DrawProceduralIndirect_Material_Bounds_MeshTopology_GraphicsBuffer_int_Camera_MaterialPropertyBlock_ShadowCastingMode_bool_int(orig_DrawProceduralIndirect_Material_Bounds_MeshTopology_GraphicsBuffer_int_Camera_MaterialPropertyBlock_ShadowCastingMode_bool_int orig, UE.Material material, UE.Bounds bounds, UE.MeshTopology meshTopology, UE.GraphicsBuffer graphicsBuffer, int value1, UE.Camera camera, UE.MaterialPropertyBlock materialPropertyBlock, UE.Rendering.ShadowCastingMode shadowCastingMode, bool flag, int value2);
         /// <summary>
         /// This matches the single-buffer DrawProceduralIndirect form in which the argument buffer
         /// is a GraphicsBuffer instead of a ComputeBuffer.
@@ -221,6 +242,8 @@ namespace On.UnityEngine {
                     value);
             }
         }
+        public delegate void orig_DrawProceduralIndirect_Material_Bounds_MeshTopology_GraphicsBuffer_ComputeBuffer_int_Camera_MaterialPropertyBlock_ShadowCastingMode_bool_int(UE.Material material, UE.Bounds bounds, UE.MeshTopology meshTopology, UE.GraphicsBuffer graphicsBuffer, UE.ComputeBuffer computeBuffer, int value1, UE.Camera camera, UE.MaterialPropertyBlock materialPropertyBlock, UE.Rendering.ShadowCastingMode shadowCastingMode, bool flag, int value2);
+        public delegate void hook_DrawProceduralIndirect_Material_Bounds_MeshTopology_GraphicsBuffer_ComputeBuffer_int_Camera_MaterialPropertyBlock_ShadowCastingMode_bool_int(orig_DrawProceduralIndirect_Material_Bounds_MeshTopology_GraphicsBuffer_ComputeBuffer_int_Camera_MaterialPropertyBlock_ShadowCastingMode_bool_int orig, UE.Material material, UE.Bounds bounds, UE.MeshTopology meshTopology, UE.GraphicsBuffer graphicsBuffer, UE.ComputeBuffer computeBuffer, int value1, UE.Camera camera, UE.MaterialPropertyBlock materialPropertyBlock, UE.Rendering.ShadowCastingMode shadowCastingMode, bool flag, int value2);
         /// <summary>
         /// This is the two-buffer DrawProceduralIndirect form with a GraphicsBuffer followed by a
         /// ComputeBuffer. It has eleven parameters, one more than at 138 and 152.
@@ -239,6 +262,8 @@ namespace On.UnityEngine {
                     value);
             }
         }
+        public delegate void orig_DrawProceduralIndirect_Material_Bounds_MeshTopology_GraphicsBuffer_GraphicsBuffer_int_Camera_MaterialPropertyBlock_ShadowCastingMode_bool_int(UE.Material material, UE.Bounds bounds, UE.MeshTopology meshTopology, UE.GraphicsBuffer graphicsBuffer1, UE.GraphicsBuffer graphicsBuffer2, int value1, UE.Camera camera, UE.MaterialPropertyBlock materialPropertyBlock, UE.Rendering.ShadowCastingMode shadowCastingMode, bool flag, int value2);
+        public delegate void hook_DrawProceduralIndirect_Material_Bounds_MeshTopology_GraphicsBuffer_GraphicsBuffer_int_Camera_MaterialPropertyBlock_ShadowCastingMode_bool_int(orig_DrawProceduralIndirect_Material_Bounds_MeshTopology_GraphicsBuffer_GraphicsBuffer_int_Camera_MaterialPropertyBlock_ShadowCastingMode_bool_int orig, UE.Material material, UE.Bounds bounds, UE.MeshTopology meshTopology, UE.GraphicsBuffer graphicsBuffer1, UE.GraphicsBuffer graphicsBuffer2, int value1, UE.Camera camera, UE.MaterialPropertyBlock materialPropertyBlock, UE.Rendering.ShadowCastingMode shadowCastingMode, bool flag, int value2);
         /// <summary>
         /// This matches the two-buffer form in which both buffers are GraphicsBuffer. It is told
         /// apart from 166 only by the type of the fifth parameter.
@@ -275,6 +300,7 @@ namespace On.UnityEngine {
                     value);
             }
         }
+        public delegate void hook_Blit_Texture_RenderTexture_int_int(orig_Blit_Texture_RenderTexture_int_int orig, global::UnityEngine.Texture source, global::UnityEngine.RenderTexture dest, int sourceDepthSlice, int destDepthSlice);
         /// <summary>
         /// Two ints follow the texture pair here. Those two ints separate this overload from the
         /// one at 222, which takes two Vector2 values in the same positions.
@@ -293,6 +319,7 @@ namespace On.UnityEngine {
                     value);
             }
         }
+        public delegate void hook_Blit_Texture_RenderTexture_Vector2_Vector2(orig_Blit_Texture_RenderTexture_Vector2_Vector2 orig, global::UnityEngine.Texture source, global::UnityEngine.RenderTexture dest, global::UnityEngine.Vector2 scale, global::UnityEngine.Vector2 offset);
         /// <summary>
         /// Two Vector2 values follow the texture pair. Using int instead would select the overload
         /// at 208.
@@ -311,6 +338,7 @@ namespace On.UnityEngine {
                     value);
             }
         }
+        public delegate void hook_Blit_Texture_RenderTexture_Vector2_Vector2_int_int(orig_Blit_Texture_RenderTexture_Vector2_Vector2_int_int orig, global::UnityEngine.Texture source, global::UnityEngine.RenderTexture dest, global::UnityEngine.Vector2 scale, global::UnityEngine.Vector2 offset, int sourceDepthSlice, int destDepthSlice);
         /// <summary>
         /// This overload has two Vector2 values and then two ints, six parameters in all. It is the
         /// longest Blit form hooked here.

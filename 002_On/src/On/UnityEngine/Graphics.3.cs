@@ -6,6 +6,7 @@ namespace On.UnityEngine
 {
 	public static partial class Graphics
 	{
+		public delegate void hook_Blit_Texture_RenderTexture_Material_int(orig_Blit_Texture_RenderTexture_Material_int orig, global::UnityEngine.Texture source, global::UnityEngine.RenderTexture dest, global::UnityEngine.Material mat, int pass);
 		/// <summary>
 		/// Subscribing with += attaches a hook to the Graphics.Blit overload taking (Texture,
 		/// RenderTexture, Material, int), and -= detaches it. The event has no backing delegate
@@ -46,6 +47,7 @@ namespace On.UnityEngine
 			}
 		}
 
+		public delegate void hook_Blit_Texture_RenderTexture_Material_int_int(orig_Blit_Texture_RenderTexture_Material_int_int orig, global::UnityEngine.Texture source, global::UnityEngine.RenderTexture dest, global::UnityEngine.Material mat, int pass, int destDepthSlice);
 		/// <summary>
 		/// The suffix spells out the parameter list: Blit_Texture_RenderTexture_Material_int_int
 		/// targets Blit(Texture, RenderTexture, Material, int, int). Each event hooks exactly one
@@ -487,6 +489,8 @@ namespace On.UnityEngine
 			}
 		}
 
+		public delegate void orig_DrawMesh_Mesh_Vector3_Quaternion_Material_int(global::UnityEngine.Mesh mesh, global::UnityEngine.Vector3 vector3, global::UnityEngine.Quaternion quaternion, global::UnityEngine.Material material, int value);
+		public delegate void hook_DrawMesh_Mesh_Vector3_Quaternion_Material_int(orig_DrawMesh_Mesh_Vector3_Quaternion_Material_int orig, global::UnityEngine.Mesh mesh, global::UnityEngine.Vector3 vector3, global::UnityEngine.Quaternion quaternion, global::UnityEngine.Material material, int value);
 		/// <summary>
 		/// The DrawMesh events below form a chain in which each one appends a single trailing
 		/// parameter to the previous list. Every entry is a separate method, so hooking one does
@@ -518,6 +522,8 @@ namespace On.UnityEngine
 			}
 		}
 
+		public delegate void orig_DrawMesh_Mesh_Vector3_Quaternion_Material_int_Camera(global::UnityEngine.Mesh mesh, global::UnityEngine.Vector3 vector3, global::UnityEngine.Quaternion quaternion, global::UnityEngine.Material material, int value, global::UnityEngine.Camera camera);
+		public delegate void hook_DrawMesh_Mesh_Vector3_Quaternion_Material_int_Camera(orig_DrawMesh_Mesh_Vector3_Quaternion_Material_int_Camera orig, global::UnityEngine.Mesh mesh, global::UnityEngine.Vector3 vector3, global::UnityEngine.Quaternion quaternion, global::UnityEngine.Material material, int value, global::UnityEngine.Camera camera);
 		/// <summary>
 		/// Adds a Camera after the int. The Type[] now has six entries and must stay identical in
 		/// add and remove.
@@ -550,6 +556,8 @@ namespace On.UnityEngine
 			}
 		}
 
+		public delegate void orig_DrawMesh_Mesh_Vector3_Quaternion_Material_int_Camera_int(global::UnityEngine.Mesh mesh, global::UnityEngine.Vector3 vector3, global::UnityEngine.Quaternion quaternion, global::UnityEngine.Material material, int value1, global::UnityEngine.Camera camera, int value2);
+		public delegate void hook_DrawMesh_Mesh_Vector3_Quaternion_Material_int_Camera_int(orig_DrawMesh_Mesh_Vector3_Quaternion_Material_int_Camera_int orig, global::UnityEngine.Mesh mesh, global::UnityEngine.Vector3 vector3, global::UnityEngine.Quaternion quaternion, global::UnityEngine.Material material, int value1, global::UnityEngine.Camera camera, int value2);
 		/// <summary>
 		/// Adds a second int after the Camera. There are two int entries at different positions,
 		/// and their places in the list decide which overload is matched.
@@ -584,6 +592,8 @@ namespace On.UnityEngine
 			}
 		}
 
+		public delegate void orig_DrawMesh_Mesh_Vector3_Quaternion_Material_int_Camera_int_MaterialPropertyBlock(global::UnityEngine.Mesh mesh, global::UnityEngine.Vector3 vector3, global::UnityEngine.Quaternion quaternion, global::UnityEngine.Material material, int value1, global::UnityEngine.Camera camera, int value2, global::UnityEngine.MaterialPropertyBlock materialPropertyBlock);
+		public delegate void hook_DrawMesh_Mesh_Vector3_Quaternion_Material_int_Camera_int_MaterialPropertyBlock(orig_DrawMesh_Mesh_Vector3_Quaternion_Material_int_Camera_int_MaterialPropertyBlock orig, global::UnityEngine.Mesh mesh, global::UnityEngine.Vector3 vector3, global::UnityEngine.Quaternion quaternion, global::UnityEngine.Material material, int value1, global::UnityEngine.Camera camera, int value2, global::UnityEngine.MaterialPropertyBlock materialPropertyBlock);
 		/// <summary>
 		/// Adds a MaterialPropertyBlock after the second int. typeof matches the class exactly, so
 		/// an overload declared with a derived or interface type would not be found.
@@ -620,6 +630,8 @@ namespace On.UnityEngine
 			}
 		}
 
+		public delegate void orig_DrawMesh_Mesh_Vector3_Quaternion_Material_int_Camera_int_MaterialPropertyBlock_bool(global::UnityEngine.Mesh mesh, global::UnityEngine.Vector3 vector3, global::UnityEngine.Quaternion quaternion, global::UnityEngine.Material material, int value1, global::UnityEngine.Camera camera, int value2, global::UnityEngine.MaterialPropertyBlock materialPropertyBlock, bool flag);
+		public delegate void hook_DrawMesh_Mesh_Vector3_Quaternion_Material_int_Camera_int_MaterialPropertyBlock_bool(orig_DrawMesh_Mesh_Vector3_Quaternion_Material_int_Camera_int_MaterialPropertyBlock_bool orig, global::UnityEngine.Mesh mesh, global::UnityEngine.Vector3 vector3, global::UnityEngine.Quaternion quaternion, global::UnityEngine.Material material, int value1, global::UnityEngine.Camera camera, int value2, global::UnityEngine.MaterialPropertyBlock materialPropertyBlock, bool flag);
 		/// <summary>
 		/// This is the longest DrawMesh list here, ending in a bool. All nine entries must line up
 		/// with the nine parameters of the target overload, in both accessors.

@@ -4,6 +4,8 @@ using MonoMod.RuntimeDetour.HookGen;
 
 namespace On.UnityEngine {
 	public static partial class Graphics {
+		public delegate void orig_RenderMeshPrimitives(ref global::UnityEngine.RenderParams renderParams, global::UnityEngine.Mesh mesh, int value1, int value2);
+		public delegate void hook_RenderMeshPrimitives(orig_RenderMeshPrimitives orig, ref global::UnityEngine.RenderParams renderParams, global::UnityEngine.Mesh mesh, int value1, int value2);
 		/// <summary>
 		/// This event has no backing field. += hands the handler to HookEndpointManager for the
 		/// method resolved below, and -= hands it back. The manager, not this class, holds every
@@ -41,6 +43,8 @@ namespace On.UnityEngine {
 			}
 		}
 
+		public delegate void orig_RenderPrimitives(ref global::UnityEngine.RenderParams renderParams, global::UnityEngine.MeshTopology meshTopology, int value1, int value2);
+		public delegate void hook_RenderPrimitives(orig_RenderPrimitives orig, ref global::UnityEngine.RenderParams renderParams, global::UnityEngine.MeshTopology meshTopology, int value1, int value2);
 		/// <summary>
 		/// This shares the RenderParams-by-reference first parameter with RenderMeshPrimitives, but
 		/// takes a MeshTopology where that one takes a Mesh. The lookups resolve different methods
@@ -67,6 +71,8 @@ namespace On.UnityEngine {
 			}
 		}
 
+		public delegate void orig_RenderPrimitivesIndexed(ref global::UnityEngine.RenderParams renderParams, global::UnityEngine.MeshTopology meshTopology, global::UnityEngine.GraphicsBuffer graphicsBuffer, int value1, int value2, int value3);
+		public delegate void hook_RenderPrimitivesIndexed(orig_RenderPrimitivesIndexed orig, ref global::UnityEngine.RenderParams renderParams, global::UnityEngine.MeshTopology meshTopology, global::UnityEngine.GraphicsBuffer graphicsBuffer, int value1, int value2, int value3);
 		/// <summary>
 		/// The indexed variant adds a GraphicsBuffer and has three trailing ints, where the
 		/// indirect variant below has two. That count alone keeps their otherwise alike lists from
@@ -97,6 +103,8 @@ namespace On.UnityEngine {
 			}
 		}
 
+		public delegate void orig_RenderPrimitivesIndirect(ref global::UnityEngine.RenderParams renderParams, global::UnityEngine.MeshTopology meshTopology, global::UnityEngine.GraphicsBuffer graphicsBuffer, int value1, int value2);
+		public delegate void hook_RenderPrimitivesIndirect(orig_RenderPrimitivesIndirect orig, ref global::UnityEngine.RenderParams renderParams, global::UnityEngine.MeshTopology meshTopology, global::UnityEngine.GraphicsBuffer graphicsBuffer, int value1, int value2);
 		public static event Graphics.hook_RenderPrimitivesIndirect RenderPrimitivesIndirect {
 			add {
 				HookEndpointManager.Add<Graphics.hook_RenderPrimitivesIndirect>(typeof(global::UnityEngine.Graphics).GetMethod("RenderPrimitivesIndirect", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
@@ -120,6 +128,8 @@ namespace On.UnityEngine {
 			}
 		}
 
+		public delegate void orig_RenderPrimitivesIndexedIndirect(ref global::UnityEngine.RenderParams renderParams, global::UnityEngine.MeshTopology meshTopology, global::UnityEngine.GraphicsBuffer graphicsBuffer1, global::UnityEngine.GraphicsBuffer graphicsBuffer2, int value1, int value2);
+		public delegate void hook_RenderPrimitivesIndexedIndirect(orig_RenderPrimitivesIndexedIndirect orig, ref global::UnityEngine.RenderParams renderParams, global::UnityEngine.MeshTopology meshTopology, global::UnityEngine.GraphicsBuffer graphicsBuffer1, global::UnityEngine.GraphicsBuffer graphicsBuffer2, int value1, int value2);
 		/// <summary>
 		/// The two GraphicsBuffer entries have the same type, so the lookup cannot tell them apart
 		/// by position. Only their count and their place among the other types matter for which
@@ -150,6 +160,8 @@ namespace On.UnityEngine {
 			}
 		}
 
+		public delegate void orig_DrawMeshNow_Mesh_Vector3_Quaternion_int(global::UnityEngine.Mesh mesh, global::UnityEngine.Vector3 vector3, global::UnityEngine.Quaternion quaternion, int value);
+		public delegate void hook_DrawMeshNow_Mesh_Vector3_Quaternion_int(orig_DrawMeshNow_Mesh_Vector3_Quaternion_int orig, global::UnityEngine.Mesh mesh, global::UnityEngine.Vector3 vector3, global::UnityEngine.Quaternion quaternion, int value);
 		/// <summary>
 		/// DrawMeshNow is resolved four times below with different lists. The event name carries
 		/// each list's types so every overload gets its own event. Two events must never share a
@@ -176,6 +188,8 @@ namespace On.UnityEngine {
 			}
 		}
 
+		public delegate void orig_DrawMeshNow_Mesh_Matrix4x4_int(global::UnityEngine.Mesh mesh, global::UnityEngine.Matrix4x4 matrix4x4, int value);
+		public delegate void hook_DrawMeshNow_Mesh_Matrix4x4_int(orig_DrawMeshNow_Mesh_Matrix4x4_int orig, global::UnityEngine.Mesh mesh, global::UnityEngine.Matrix4x4 matrix4x4, int value);
 		/// <summary>
 		/// This differs from the Vector3/Quaternion overload above by one Matrix4x4 in place of two
 		/// entries. The trailing int separates it from the two-argument Matrix4x4 form further
@@ -200,6 +214,8 @@ namespace On.UnityEngine {
 			}
 		}
 
+		public delegate void orig_DrawMeshNow_Mesh_Vector3_Quaternion(global::UnityEngine.Mesh mesh, global::UnityEngine.Vector3 vector3, global::UnityEngine.Quaternion quaternion);
+		public delegate void hook_DrawMeshNow_Mesh_Vector3_Quaternion(orig_DrawMeshNow_Mesh_Vector3_Quaternion orig, global::UnityEngine.Mesh mesh, global::UnityEngine.Vector3 vector3, global::UnityEngine.Quaternion quaternion);
 		/// <summary>
 		/// The list has no trailing int, so this resolves a different DrawMeshNow than the
 		/// four-entry Vector3/Quaternion list above.
@@ -223,6 +239,8 @@ namespace On.UnityEngine {
 			}
 		}
 
+		public delegate void orig_DrawMeshNow_Mesh_Matrix4x4(global::UnityEngine.Mesh mesh, global::UnityEngine.Matrix4x4 matrix4x4);
+		public delegate void hook_DrawMeshNow_Mesh_Matrix4x4(orig_DrawMeshNow_Mesh_Matrix4x4 orig, global::UnityEngine.Mesh mesh, global::UnityEngine.Matrix4x4 matrix4x4);
 		/// <summary>
 		/// This is the shortest DrawMeshNow list here. Adding or removing a single entry turns it
 		/// into one of the other three.
@@ -244,6 +262,8 @@ namespace On.UnityEngine {
 			}
 		}
 
+		public delegate void orig_DrawMesh_Mesh_Vector3_Quaternion_Material_int_Camera_int_MaterialPropertyBlock_bool_bool_bool(global::UnityEngine.Mesh mesh, global::UnityEngine.Vector3 vector3, global::UnityEngine.Quaternion quaternion, global::UnityEngine.Material material, int value1, global::UnityEngine.Camera camera, int value2, global::UnityEngine.MaterialPropertyBlock materialPropertyBlock, bool flag1, bool flag2, bool flag3);
+		public delegate void hook_DrawMesh_Mesh_Vector3_Quaternion_Material_int_Camera_int_MaterialPropertyBlock_bool_bool_bool(orig_DrawMesh_Mesh_Vector3_Quaternion_Material_int_Camera_int_MaterialPropertyBlock_bool_bool_bool orig, global::UnityEngine.Mesh mesh, global::UnityEngine.Vector3 vector3, global::UnityEngine.Quaternion quaternion, global::UnityEngine.Material material, int value1, global::UnityEngine.Camera camera, int value2, global::UnityEngine.MaterialPropertyBlock materialPropertyBlock, bool flag1, bool flag2, bool flag3);
 		/// <summary>
 		/// The two Vector3/Quaternion DrawMesh overloads agree for eight entries. They first part
 		/// at the ninth, bool here against ShadowCastingMode in the next event, and the ends of the
@@ -284,6 +304,8 @@ namespace On.UnityEngine {
 			}
 		}
 
+		public delegate void orig_DrawMesh_Mesh_Vector3_Quaternion_Material_int_Camera_int_MaterialPropertyBlock_ShadowCastingMode_bool_Transform_bool(global::UnityEngine.Mesh mesh, global::UnityEngine.Vector3 vector3, global::UnityEngine.Quaternion quaternion, global::UnityEngine.Material material, int value1, global::UnityEngine.Camera camera, int value2, global::UnityEngine.MaterialPropertyBlock materialPropertyBlock, global::UnityEngine.Rendering.ShadowCastingMode shadowCastingMode, bool flag1, global::UnityEngine.Transform transform, bool flag2);
+		public delegate void hook_DrawMesh_Mesh_Vector3_Quaternion_Material_int_Camera_int_MaterialPropertyBlock_ShadowCastingMode_bool_Transform_bool(orig_DrawMesh_Mesh_Vector3_Quaternion_Material_int_Camera_int_MaterialPropertyBlock_ShadowCastingMode_bool_Transform_bool orig, global::UnityEngine.Mesh mesh, global::UnityEngine.Vector3 vector3, global::UnityEngine.Quaternion quaternion, global::UnityEngine.Material material, int value1, global::UnityEngine.Camera camera, int value2, global::UnityEngine.MaterialPropertyBlock materialPropertyBlock, global::UnityEngine.Rendering.ShadowCastingMode shadowCastingMode, bool flag1, global::UnityEngine.Transform transform, bool flag2);
 		/// <summary>
 		/// The ninth entry is ShadowCastingMode, not bool. This list is also one longer than the
 		/// one above, ending in Transform and bool.
@@ -325,6 +347,8 @@ namespace On.UnityEngine {
 			}
 		}
 
+		public delegate void orig_DrawMesh_Mesh_Matrix4x4_Material_int_Camera_int_MaterialPropertyBlock_bool_bool_bool(global::UnityEngine.Mesh mesh, global::UnityEngine.Matrix4x4 matrix4x4, global::UnityEngine.Material material, int value1, global::UnityEngine.Camera camera, int value2, global::UnityEngine.MaterialPropertyBlock materialPropertyBlock, bool flag1, bool flag2, bool flag3);
+		public delegate void hook_DrawMesh_Mesh_Matrix4x4_Material_int_Camera_int_MaterialPropertyBlock_bool_bool_bool(orig_DrawMesh_Mesh_Matrix4x4_Material_int_Camera_int_MaterialPropertyBlock_bool_bool_bool orig, global::UnityEngine.Mesh mesh, global::UnityEngine.Matrix4x4 matrix4x4, global::UnityEngine.Material material, int value1, global::UnityEngine.Camera camera, int value2, global::UnityEngine.MaterialPropertyBlock materialPropertyBlock, bool flag1, bool flag2, bool flag3);
 		/// <summary>
 		/// This has the same tail as the first Vector3/Quaternion DrawMesh, but takes a Matrix4x4
 		/// in place of Vector3 and Quaternion, so the list is one shorter.
@@ -362,6 +386,8 @@ namespace On.UnityEngine {
 			}
 		}
 
+		public delegate void orig_DrawMesh_Mesh_Matrix4x4_Material_int_Camera_int_MaterialPropertyBlock_ShadowCastingMode_bool_Transform_LightProbeUsage_LightProbeProxyVolume(global::UnityEngine.Mesh mesh, global::UnityEngine.Matrix4x4 matrix4x4, global::UnityEngine.Material material, int value1, global::UnityEngine.Camera camera, int value2, global::UnityEngine.MaterialPropertyBlock materialPropertyBlock, global::UnityEngine.Rendering.ShadowCastingMode shadowCastingMode, bool flag, global::UnityEngine.Transform transform, global::UnityEngine.Rendering.LightProbeUsage lightProbeUsage, global::UnityEngine.LightProbeProxyVolume lightProbeProxyVolume);
+		public delegate void hook_DrawMesh_Mesh_Matrix4x4_Material_int_Camera_int_MaterialPropertyBlock_ShadowCastingMode_bool_Transform_LightProbeUsage_LightProbeProxyVolume(orig_DrawMesh_Mesh_Matrix4x4_Material_int_Camera_int_MaterialPropertyBlock_ShadowCastingMode_bool_Transform_LightProbeUsage_LightProbeProxyVolume orig, global::UnityEngine.Mesh mesh, global::UnityEngine.Matrix4x4 matrix4x4, global::UnityEngine.Material material, int value1, global::UnityEngine.Camera camera, int value2, global::UnityEngine.MaterialPropertyBlock materialPropertyBlock, global::UnityEngine.Rendering.ShadowCastingMode shadowCastingMode, bool flag, global::UnityEngine.Transform transform, global::UnityEngine.Rendering.LightProbeUsage lightProbeUsage, global::UnityEngine.LightProbeProxyVolume lightProbeProxyVolume);
 		/// <summary>
 		/// This is the longest DrawMesh list here. It ends in LightProbeUsage and
 		/// LightProbeProxyVolume, not a trailing bool, which keeps it apart from the
@@ -404,6 +430,8 @@ namespace On.UnityEngine {
 			}
 		}
 
+		public delegate void orig_DrawMeshInstanced_Mesh_int_Material_Matrix4x4Array_int_MaterialPropertyBlock_ShadowCastingMode_bool_int_Camera_LightProbeUsage_LightProbeProxyVolume(global::UnityEngine.Mesh mesh, int submeshIndex, global::UnityEngine.Material material, global::UnityEngine.Matrix4x4[] matrices, int count, global::UnityEngine.MaterialPropertyBlock properties, global::UnityEngine.Rendering.ShadowCastingMode castShadows, bool receiveShadows, int layer, global::UnityEngine.Camera camera, global::UnityEngine.Rendering.LightProbeUsage lightProbeUsage, global::UnityEngine.LightProbeProxyVolume lightProbeProxyVolume);
+		public delegate void hook_DrawMeshInstanced_Mesh_int_Material_Matrix4x4Array_int_MaterialPropertyBlock_ShadowCastingMode_bool_int_Camera_LightProbeUsage_LightProbeProxyVolume(orig_DrawMeshInstanced_Mesh_int_Material_Matrix4x4Array_int_MaterialPropertyBlock_ShadowCastingMode_bool_int_Camera_LightProbeUsage_LightProbeProxyVolume orig, global::UnityEngine.Mesh mesh, int submeshIndex, global::UnityEngine.Material material, global::UnityEngine.Matrix4x4[] matrices, int count, global::UnityEngine.MaterialPropertyBlock properties, global::UnityEngine.Rendering.ShadowCastingMode castShadows, bool receiveShadows, int layer, global::UnityEngine.Camera camera, global::UnityEngine.Rendering.LightProbeUsage lightProbeUsage, global::UnityEngine.LightProbeProxyVolume lightProbeProxyVolume);
 		/// <summary>
 		/// The matrices are given as typeof(Matrix4x4[]), an array type. An int follows them here,
 		/// while the List form below has no such int, so the two lists differ in length as well as
@@ -446,6 +474,7 @@ namespace On.UnityEngine {
 			}
 		}
 
+		public delegate void hook_DrawMeshInstanced_Mesh_int_Material_List1_MaterialPropertyBlock_ShadowCastingMode_bool_int_Camera_LightProbeUsage_LightProbeProxyVolume(orig_DrawMeshInstanced_Mesh_int_Material_List1_MaterialPropertyBlock_ShadowCastingMode_bool_int_Camera_LightProbeUsage_LightProbeProxyVolume orig, global::UnityEngine.Mesh mesh, int submeshIndex, global::UnityEngine.Material material, global::System.Collections.Generic.List<global::UnityEngine.Matrix4x4> matrices, global::UnityEngine.MaterialPropertyBlock properties, global::UnityEngine.Rendering.ShadowCastingMode castShadows, bool receiveShadows, int layer, global::UnityEngine.Camera camera, global::UnityEngine.Rendering.LightProbeUsage lightProbeUsage, global::UnityEngine.LightProbeProxyVolume lightProbeProxyVolume);
 		/// <summary>
 		/// The lookup gives the closed List&lt;Matrix4x4&gt;. An open generic List&lt;&gt; would
 		/// not equal the parameter type and would match nothing.
@@ -485,6 +514,7 @@ namespace On.UnityEngine {
 			}
 		}
 
+		public delegate void hook_DrawMeshInstancedProcedural(orig_DrawMeshInstancedProcedural orig, global::UnityEngine.Mesh mesh, int submeshIndex, global::UnityEngine.Material material, global::UnityEngine.Bounds bounds, int count, global::UnityEngine.MaterialPropertyBlock properties, global::UnityEngine.Rendering.ShadowCastingMode castShadows, bool receiveShadows, int layer, global::UnityEngine.Camera camera, global::UnityEngine.Rendering.LightProbeUsage lightProbeUsage, global::UnityEngine.LightProbeProxyVolume lightProbeProxyVolume);
 		/// <summary>
 		/// This event name has no type suffix, and the list below alone fixes which overload binds.
 		/// Bounds in the fourth place is what separates it from the DrawMeshInstanced lists.
@@ -526,6 +556,7 @@ namespace On.UnityEngine {
 			}
 		}
 
+		public delegate void hook_DrawMeshInstancedIndirect_Mesh_int_Material_Bounds_ComputeBuffer_int_MaterialPropertyBlock_ShadowCastingMode_bool_int_Camera_LightProbeUsage_LightProbeProxyVolume(orig_DrawMeshInstancedIndirect_Mesh_int_Material_Bounds_ComputeBuffer_int_MaterialPropertyBlock_ShadowCastingMode_bool_int_Camera_LightProbeUsage_LightProbeProxyVolume orig, global::UnityEngine.Mesh mesh, int submeshIndex, global::UnityEngine.Material material, global::UnityEngine.Bounds bounds, global::UnityEngine.ComputeBuffer bufferWithArgs, int argsOffset, global::UnityEngine.MaterialPropertyBlock properties, global::UnityEngine.Rendering.ShadowCastingMode castShadows, bool receiveShadows, int layer, global::UnityEngine.Camera camera, global::UnityEngine.Rendering.LightProbeUsage lightProbeUsage, global::UnityEngine.LightProbeProxyVolume lightProbeProxyVolume);
 		/// <summary>
 		/// This binds only the overload with a ComputeBuffer after Bounds. A handler on this event
 		/// sees calls to that overload alone, not calls to overloads with other types at that

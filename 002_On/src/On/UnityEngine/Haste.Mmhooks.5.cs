@@ -10,6 +10,8 @@ namespace On.UnityEngine
 {
     public static partial class Graphics
     {
+        public delegate void orig_DrawMesh_Mesh_Vector3_Quaternion_Material_int_Camera_int_MaterialPropertyBlock_bool_bool(global::UnityEngine.Mesh mesh, global::UnityEngine.Vector3 vector3, global::UnityEngine.Quaternion quaternion, global::UnityEngine.Material material, int value1, global::UnityEngine.Camera camera, int value2, global::UnityEngine.MaterialPropertyBlock materialPropertyBlock, bool flag1, bool flag2);
+        public delegate void hook_DrawMesh_Mesh_Vector3_Quaternion_Material_int_Camera_int_MaterialPropertyBlock_bool_bool(orig_DrawMesh_Mesh_Vector3_Quaternion_Material_int_Camera_int_MaterialPropertyBlock_bool_bool orig, global::UnityEngine.Mesh mesh, global::UnityEngine.Vector3 vector3, global::UnityEngine.Quaternion quaternion, global::UnityEngine.Material material, int value1, global::UnityEngine.Camera camera, int value2, global::UnityEngine.MaterialPropertyBlock materialPropertyBlock, bool flag1, bool flag2);
         /// <summary>
         /// The enclosing class is On.UnityEngine.Graphics, so inside this namespace a bare Graphics
         /// or UnityEngine.Graphics names this class, not the engine's. Every engine type below is
@@ -64,6 +66,8 @@ namespace On.UnityEngine
                 }, null), value);
             }
         }
+        public delegate void orig_DrawMesh_Mesh_Vector3_Quaternion_Material_int_Camera_int_MaterialPropertyBlock_ShadowCastingMode(global::UnityEngine.Mesh mesh, global::UnityEngine.Vector3 vector3, global::UnityEngine.Quaternion quaternion, global::UnityEngine.Material material, int value1, global::UnityEngine.Camera camera, int value2, global::UnityEngine.MaterialPropertyBlock materialPropertyBlock, global::UnityEngine.Rendering.ShadowCastingMode shadowCastingMode);
+        public delegate void hook_DrawMesh_Mesh_Vector3_Quaternion_Material_int_Camera_int_MaterialPropertyBlock_ShadowCastingMode(orig_DrawMesh_Mesh_Vector3_Quaternion_Material_int_Camera_int_MaterialPropertyBlock_ShadowCastingMode orig, global::UnityEngine.Mesh mesh, global::UnityEngine.Vector3 vector3, global::UnityEngine.Quaternion quaternion, global::UnityEngine.Material material, int value1, global::UnityEngine.Camera camera, int value2, global::UnityEngine.MaterialPropertyBlock materialPropertyBlock, global::UnityEngine.Rendering.ShadowCastingMode shadowCastingMode);
         /// <summary>
         /// The first eight entries are the same as in the event above. The ninth entry is
         /// ShadowCastingMode here, where the event above has two bools, and that entry alone
@@ -106,6 +110,8 @@ namespace On.UnityEngine
                 }, null), value);
             }
         }
+        public delegate void orig_DrawMesh_Mesh_Vector3_Quaternion_Material_int_Camera_int_MaterialPropertyBlock_ShadowCastingMode_bool(global::UnityEngine.Mesh mesh, global::UnityEngine.Vector3 vector3, global::UnityEngine.Quaternion quaternion, global::UnityEngine.Material material, int value1, global::UnityEngine.Camera camera, int value2, global::UnityEngine.MaterialPropertyBlock materialPropertyBlock, global::UnityEngine.Rendering.ShadowCastingMode shadowCastingMode, bool flag);
+        public delegate void hook_DrawMesh_Mesh_Vector3_Quaternion_Material_int_Camera_int_MaterialPropertyBlock_ShadowCastingMode_bool(orig_DrawMesh_Mesh_Vector3_Quaternion_Material_int_Camera_int_MaterialPropertyBlock_ShadowCastingMode_bool orig, global::UnityEngine.Mesh mesh, global::UnityEngine.Vector3 vector3, global::UnityEngine.Quaternion quaternion, global::UnityEngine.Material material, int value1, global::UnityEngine.Camera camera, int value2, global::UnityEngine.MaterialPropertyBlock materialPropertyBlock, global::UnityEngine.Rendering.ShadowCastingMode shadowCastingMode, bool flag);
         /// <summary>
         /// Adds a trailing bool after ShadowCastingMode. This is the event above with one more
         /// entry.
@@ -147,6 +153,8 @@ namespace On.UnityEngine
                 }, null), value);
             }
         }
+        public delegate void orig_DrawMesh_Mesh_Vector3_Quaternion_Material_int_Camera_int_MaterialPropertyBlock_ShadowCastingMode_bool_Transform(global::UnityEngine.Mesh mesh, global::UnityEngine.Vector3 vector3, global::UnityEngine.Quaternion quaternion, global::UnityEngine.Material material, int value1, global::UnityEngine.Camera camera, int value2, global::UnityEngine.MaterialPropertyBlock materialPropertyBlock, global::UnityEngine.Rendering.ShadowCastingMode shadowCastingMode, bool flag, global::UnityEngine.Transform transform);
+        public delegate void hook_DrawMesh_Mesh_Vector3_Quaternion_Material_int_Camera_int_MaterialPropertyBlock_ShadowCastingMode_bool_Transform(orig_DrawMesh_Mesh_Vector3_Quaternion_Material_int_Camera_int_MaterialPropertyBlock_ShadowCastingMode_bool_Transform orig, global::UnityEngine.Mesh mesh, global::UnityEngine.Vector3 vector3, global::UnityEngine.Quaternion quaternion, global::UnityEngine.Material material, int value1, global::UnityEngine.Camera camera, int value2, global::UnityEngine.MaterialPropertyBlock materialPropertyBlock, global::UnityEngine.Rendering.ShadowCastingMode shadowCastingMode, bool flag, global::UnityEngine.Transform transform);
         /// <summary>
         /// Ends with Transform after the bool, making the longest list of the Vector3 and
         /// Quaternion events at eleven entries.
@@ -189,6 +197,8 @@ namespace On.UnityEngine
                 }, null), value);
             }
         }
+        public delegate void orig_DrawMesh_Mesh_Matrix4x4_Material_int(global::UnityEngine.Mesh mesh, global::UnityEngine.Matrix4x4 matrix4x4, global::UnityEngine.Material material, int value);
+        public delegate void hook_DrawMesh_Mesh_Matrix4x4_Material_int(orig_DrawMesh_Mesh_Matrix4x4_Material_int orig, global::UnityEngine.Mesh mesh, global::UnityEngine.Matrix4x4 matrix4x4, global::UnityEngine.Material material, int value);
         /// <summary>
         /// This is the start of the Matrix4x4 family. One Matrix4x4 stands where the earlier events
         /// take a Vector3 followed by a Quaternion, so these lists have one entry fewer before
@@ -218,6 +228,8 @@ namespace On.UnityEngine
                 }, null), value);
             }
         }
+        public delegate void orig_DrawMesh_Mesh_Matrix4x4_Material_int_Camera(global::UnityEngine.Mesh mesh, global::UnityEngine.Matrix4x4 matrix4x4, global::UnityEngine.Material material, int value, global::UnityEngine.Camera camera);
+        public delegate void hook_DrawMesh_Mesh_Matrix4x4_Material_int_Camera(orig_DrawMesh_Mesh_Matrix4x4_Material_int_Camera orig, global::UnityEngine.Mesh mesh, global::UnityEngine.Matrix4x4 matrix4x4, global::UnityEngine.Material material, int value, global::UnityEngine.Camera camera);
         /// <summary>
         /// The four-entry list from the event above, plus a trailing Camera. Each event in this
         /// family extends the previous list by one final entry. An edit that shortens a list
@@ -249,6 +261,8 @@ namespace On.UnityEngine
                 }, null), value);
             }
         }
+        public delegate void orig_DrawMesh_Mesh_Matrix4x4_Material_int_Camera_int(global::UnityEngine.Mesh mesh, global::UnityEngine.Matrix4x4 matrix4x4, global::UnityEngine.Material material, int value1, global::UnityEngine.Camera camera, int value2);
+        public delegate void hook_DrawMesh_Mesh_Matrix4x4_Material_int_Camera_int(orig_DrawMesh_Mesh_Matrix4x4_Material_int_Camera_int orig, global::UnityEngine.Mesh mesh, global::UnityEngine.Matrix4x4 matrix4x4, global::UnityEngine.Material material, int value1, global::UnityEngine.Camera camera, int value2);
         /// <summary>
         /// Camera is now followed by an int, in the same position the Vector3 and Quaternion events
         /// use.
@@ -282,6 +296,8 @@ namespace On.UnityEngine
                 }, null), value);
             }
         }
+        public delegate void orig_DrawMesh_Mesh_Matrix4x4_Material_int_Camera_int_MaterialPropertyBlock(global::UnityEngine.Mesh mesh, global::UnityEngine.Matrix4x4 matrix4x4, global::UnityEngine.Material material, int value1, global::UnityEngine.Camera camera, int value2, global::UnityEngine.MaterialPropertyBlock materialPropertyBlock);
+        public delegate void hook_DrawMesh_Mesh_Matrix4x4_Material_int_Camera_int_MaterialPropertyBlock(orig_DrawMesh_Mesh_Matrix4x4_Material_int_Camera_int_MaterialPropertyBlock orig, global::UnityEngine.Mesh mesh, global::UnityEngine.Matrix4x4 matrix4x4, global::UnityEngine.Material material, int value1, global::UnityEngine.Camera camera, int value2, global::UnityEngine.MaterialPropertyBlock materialPropertyBlock);
         /// <summary>
         /// Adds MaterialPropertyBlock after the second int. Seven entries.
         /// </summary>
@@ -315,6 +331,8 @@ namespace On.UnityEngine
                 }, null), value);
             }
         }
+        public delegate void orig_DrawMesh_Mesh_Matrix4x4_Material_int_Camera_int_MaterialPropertyBlock_bool(global::UnityEngine.Mesh mesh, global::UnityEngine.Matrix4x4 matrix4x4, global::UnityEngine.Material material, int value1, global::UnityEngine.Camera camera, int value2, global::UnityEngine.MaterialPropertyBlock materialPropertyBlock, bool flag);
+        public delegate void hook_DrawMesh_Mesh_Matrix4x4_Material_int_Camera_int_MaterialPropertyBlock_bool(orig_DrawMesh_Mesh_Matrix4x4_Material_int_Camera_int_MaterialPropertyBlock_bool orig, global::UnityEngine.Mesh mesh, global::UnityEngine.Matrix4x4 matrix4x4, global::UnityEngine.Material material, int value1, global::UnityEngine.Camera camera, int value2, global::UnityEngine.MaterialPropertyBlock materialPropertyBlock, bool flag);
         /// <summary>
         /// Ends in a single bool after MaterialPropertyBlock. This differs from the next event only
         /// by the count of trailing bools.
@@ -351,6 +369,8 @@ namespace On.UnityEngine
                 }, null), value);
             }
         }
+        public delegate void orig_DrawMesh_Mesh_Matrix4x4_Material_int_Camera_int_MaterialPropertyBlock_bool_bool(global::UnityEngine.Mesh mesh, global::UnityEngine.Matrix4x4 matrix4x4, global::UnityEngine.Material material, int value1, global::UnityEngine.Camera camera, int value2, global::UnityEngine.MaterialPropertyBlock materialPropertyBlock, bool flag1, bool flag2);
+        public delegate void hook_DrawMesh_Mesh_Matrix4x4_Material_int_Camera_int_MaterialPropertyBlock_bool_bool(orig_DrawMesh_Mesh_Matrix4x4_Material_int_Camera_int_MaterialPropertyBlock_bool_bool orig, global::UnityEngine.Mesh mesh, global::UnityEngine.Matrix4x4 matrix4x4, global::UnityEngine.Material material, int value1, global::UnityEngine.Camera camera, int value2, global::UnityEngine.MaterialPropertyBlock materialPropertyBlock, bool flag1, bool flag2);
         /// <summary>
         /// Two trailing bools, matching the layout of the first Vector3 and Quaternion event but
         /// with the matrix in their place.
@@ -389,6 +409,8 @@ namespace On.UnityEngine
                 }, null), value);
             }
         }
+        public delegate void orig_DrawMesh_Mesh_Matrix4x4_Material_int_Camera_int_MaterialPropertyBlock_ShadowCastingMode(global::UnityEngine.Mesh mesh, global::UnityEngine.Matrix4x4 matrix4x4, global::UnityEngine.Material material, int value1, global::UnityEngine.Camera camera, int value2, global::UnityEngine.MaterialPropertyBlock materialPropertyBlock, global::UnityEngine.Rendering.ShadowCastingMode shadowCastingMode);
+        public delegate void hook_DrawMesh_Mesh_Matrix4x4_Material_int_Camera_int_MaterialPropertyBlock_ShadowCastingMode(orig_DrawMesh_Mesh_Matrix4x4_Material_int_Camera_int_MaterialPropertyBlock_ShadowCastingMode orig, global::UnityEngine.Mesh mesh, global::UnityEngine.Matrix4x4 matrix4x4, global::UnityEngine.Material material, int value1, global::UnityEngine.Camera camera, int value2, global::UnityEngine.MaterialPropertyBlock materialPropertyBlock, global::UnityEngine.Rendering.ShadowCastingMode shadowCastingMode);
         /// <summary>
         /// ShadowCastingMode takes the place of the bools at the eighth entry. As with the Vector3
         /// and Quaternion events, only that type separates it from the bool forms above.
@@ -425,6 +447,8 @@ namespace On.UnityEngine
                 }, null), value);
             }
         }
+        public delegate void orig_DrawMesh_Mesh_Matrix4x4_Material_int_Camera_int_MaterialPropertyBlock_ShadowCastingMode_bool(global::UnityEngine.Mesh mesh, global::UnityEngine.Matrix4x4 matrix4x4, global::UnityEngine.Material material, int value1, global::UnityEngine.Camera camera, int value2, global::UnityEngine.MaterialPropertyBlock materialPropertyBlock, global::UnityEngine.Rendering.ShadowCastingMode shadowCastingMode, bool flag);
+        public delegate void hook_DrawMesh_Mesh_Matrix4x4_Material_int_Camera_int_MaterialPropertyBlock_ShadowCastingMode_bool(orig_DrawMesh_Mesh_Matrix4x4_Material_int_Camera_int_MaterialPropertyBlock_ShadowCastingMode_bool orig, global::UnityEngine.Mesh mesh, global::UnityEngine.Matrix4x4 matrix4x4, global::UnityEngine.Material material, int value1, global::UnityEngine.Camera camera, int value2, global::UnityEngine.MaterialPropertyBlock materialPropertyBlock, global::UnityEngine.Rendering.ShadowCastingMode shadowCastingMode, bool flag);
         /// <summary>
         /// ShadowCastingMode followed by one bool. Nine entries.
         /// </summary>
@@ -462,6 +486,8 @@ namespace On.UnityEngine
                 }, null), value);
             }
         }
+        public delegate void orig_DrawMesh_Mesh_Matrix4x4_Material_int_Camera_int_MaterialPropertyBlock_ShadowCastingMode_bool_Transform(global::UnityEngine.Mesh mesh, global::UnityEngine.Matrix4x4 matrix4x4, global::UnityEngine.Material material, int value1, global::UnityEngine.Camera camera, int value2, global::UnityEngine.MaterialPropertyBlock materialPropertyBlock, global::UnityEngine.Rendering.ShadowCastingMode shadowCastingMode, bool flag, global::UnityEngine.Transform transform);
+        public delegate void hook_DrawMesh_Mesh_Matrix4x4_Material_int_Camera_int_MaterialPropertyBlock_ShadowCastingMode_bool_Transform(orig_DrawMesh_Mesh_Matrix4x4_Material_int_Camera_int_MaterialPropertyBlock_ShadowCastingMode_bool_Transform orig, global::UnityEngine.Mesh mesh, global::UnityEngine.Matrix4x4 matrix4x4, global::UnityEngine.Material material, int value1, global::UnityEngine.Camera camera, int value2, global::UnityEngine.MaterialPropertyBlock materialPropertyBlock, global::UnityEngine.Rendering.ShadowCastingMode shadowCastingMode, bool flag, global::UnityEngine.Transform transform);
         /// <summary>
         /// Ends with Transform. Ten entries, which the two events after it extend by one more entry
         /// each.
@@ -502,6 +528,8 @@ namespace On.UnityEngine
                 }, null), value);
             }
         }
+        public delegate void orig_DrawMesh_Mesh_Matrix4x4_Material_int_Camera_int_MaterialPropertyBlock_ShadowCastingMode_bool_Transform_bool(global::UnityEngine.Mesh mesh, global::UnityEngine.Matrix4x4 matrix4x4, global::UnityEngine.Material material, int value1, global::UnityEngine.Camera camera, int value2, global::UnityEngine.MaterialPropertyBlock materialPropertyBlock, global::UnityEngine.Rendering.ShadowCastingMode shadowCastingMode, bool flag1, global::UnityEngine.Transform transform, bool flag2);
+        public delegate void hook_DrawMesh_Mesh_Matrix4x4_Material_int_Camera_int_MaterialPropertyBlock_ShadowCastingMode_bool_Transform_bool(orig_DrawMesh_Mesh_Matrix4x4_Material_int_Camera_int_MaterialPropertyBlock_ShadowCastingMode_bool_Transform_bool orig, global::UnityEngine.Mesh mesh, global::UnityEngine.Matrix4x4 matrix4x4, global::UnityEngine.Material material, int value1, global::UnityEngine.Camera camera, int value2, global::UnityEngine.MaterialPropertyBlock materialPropertyBlock, global::UnityEngine.Rendering.ShadowCastingMode shadowCastingMode, bool flag1, global::UnityEngine.Transform transform, bool flag2);
         /// <summary>
         /// This list shares its first ten entries with the event below. The only difference is the
         /// final bool here versus LightProbeUsage there, so that last entry alone decides which of
@@ -546,6 +574,8 @@ namespace On.UnityEngine
                 }, null), value);
             }
         }
+        public delegate void orig_DrawMesh_Mesh_Matrix4x4_Material_int_Camera_int_MaterialPropertyBlock_ShadowCastingMode_bool_Transform_LightProbeUsage(global::UnityEngine.Mesh mesh, global::UnityEngine.Matrix4x4 matrix4x4, global::UnityEngine.Material material, int value1, global::UnityEngine.Camera camera, int value2, global::UnityEngine.MaterialPropertyBlock materialPropertyBlock, global::UnityEngine.Rendering.ShadowCastingMode shadowCastingMode, bool flag, global::UnityEngine.Transform transform, global::UnityEngine.Rendering.LightProbeUsage lightProbeUsage);
+        public delegate void hook_DrawMesh_Mesh_Matrix4x4_Material_int_Camera_int_MaterialPropertyBlock_ShadowCastingMode_bool_Transform_LightProbeUsage(orig_DrawMesh_Mesh_Matrix4x4_Material_int_Camera_int_MaterialPropertyBlock_ShadowCastingMode_bool_Transform_LightProbeUsage orig, global::UnityEngine.Mesh mesh, global::UnityEngine.Matrix4x4 matrix4x4, global::UnityEngine.Material material, int value1, global::UnityEngine.Camera camera, int value2, global::UnityEngine.MaterialPropertyBlock materialPropertyBlock, global::UnityEngine.Rendering.ShadowCastingMode shadowCastingMode, bool flag, global::UnityEngine.Transform transform, global::UnityEngine.Rendering.LightProbeUsage lightProbeUsage);
         /// <summary>
         /// Same ten leading entries as the event above, ending in LightProbeUsage instead of bool.
         /// Editing the last entry of either list silently moves the hook to the other overload.
@@ -589,6 +619,7 @@ namespace On.UnityEngine
                 }, null), value);
             }
         }
+        public delegate void hook_DrawMeshInstanced_Mesh_int_Material_Matrix4x4Array(orig_DrawMeshInstanced_Mesh_int_Material_Matrix4x4Array orig, global::UnityEngine.Mesh mesh, int submeshIndex, global::UnityEngine.Material material, global::UnityEngine.Matrix4x4[] matrices);
         /// <summary>
         /// A different method name from the events above. The int comes second here, directly after
         /// Mesh, while the DrawMesh lists have it after Material. The matrices are matched as the

@@ -10,9 +10,6 @@ namespace On.UnityEngine
     using global::MonoMod.RuntimeDetour.HookGen;
 
     using BindingFlags = global::System.Reflection.BindingFlags;
-    using Color = global::UnityEngine.Color;
-    using Matrix4x4 = global::UnityEngine.Matrix4x4;
-    using Texture = global::UnityEngine.Texture;
     using SphericalHarmonicsL2 = global::UnityEngine.Rendering.SphericalHarmonicsL2;
     // UnityEngine.MaterialPropertyBlock
     public static partial class MaterialPropertyBlock
@@ -141,7 +138,7 @@ namespace On.UnityEngine
                 HookEndpointManager.Add<hook_AddColor_string_Color>(new Func<global::System.Reflection.MethodBase>(() => typeof(global::UnityEngine.MaterialPropertyBlock).GetMethod(@"AddColor", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, 
                 new Type[] {
                     typeof(string),
-                    typeof(Color)
+                    typeof(global::UnityEngine.Color)
                 }
                 , null)).Invoke(), value);
             }
@@ -150,7 +147,7 @@ namespace On.UnityEngine
                 HookEndpointManager.Remove<hook_AddColor_string_Color>(new Func<global::System.Reflection.MethodBase>(() => typeof(global::UnityEngine.MaterialPropertyBlock).GetMethod(@"AddColor", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, 
                 new Type[] {
                     typeof(string),
-                    typeof(Color)
+                    typeof(global::UnityEngine.Color)
                 }
                 , null)).Invoke(), value);
             }
@@ -166,7 +163,7 @@ namespace On.UnityEngine
                 HookEndpointManager.Add<hook_AddColor_int_Color>(new Func<global::System.Reflection.MethodBase>(() => typeof(global::UnityEngine.MaterialPropertyBlock).GetMethod(@"AddColor", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, 
                 new Type[] {
                     typeof(int),
-                    typeof(Color)
+                    typeof(global::UnityEngine.Color)
                 }
                 , null)).Invoke(), value);
             }
@@ -175,7 +172,7 @@ namespace On.UnityEngine
                 HookEndpointManager.Remove<hook_AddColor_int_Color>(new Func<global::System.Reflection.MethodBase>(() => typeof(global::UnityEngine.MaterialPropertyBlock).GetMethod(@"AddColor", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, 
                 new Type[] {
                     typeof(int),
-                    typeof(Color)
+                    typeof(global::UnityEngine.Color)
                 }
                 , null)).Invoke(), value);
             }
@@ -191,7 +188,7 @@ namespace On.UnityEngine
                 HookEndpointManager.Add<hook_AddMatrix_string_Matrix4x4>(new Func<global::System.Reflection.MethodBase>(() => typeof(global::UnityEngine.MaterialPropertyBlock).GetMethod(@"AddMatrix", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, 
                 new Type[] {
                     typeof(string),
-                    typeof(Matrix4x4)
+                    typeof(global::UnityEngine.Matrix4x4)
                 }
                 , null)).Invoke(), value);
             }
@@ -200,7 +197,7 @@ namespace On.UnityEngine
                 HookEndpointManager.Remove<hook_AddMatrix_string_Matrix4x4>(new Func<global::System.Reflection.MethodBase>(() => typeof(global::UnityEngine.MaterialPropertyBlock).GetMethod(@"AddMatrix", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, 
                 new Type[] {
                     typeof(string),
-                    typeof(Matrix4x4)
+                    typeof(global::UnityEngine.Matrix4x4)
                 }
                 , null)).Invoke(), value);
             }
@@ -216,7 +213,7 @@ namespace On.UnityEngine
                 HookEndpointManager.Add<hook_AddMatrix_int_Matrix4x4>(new Func<global::System.Reflection.MethodBase>(() => typeof(global::UnityEngine.MaterialPropertyBlock).GetMethod(@"AddMatrix", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, 
                 new Type[] {
                     typeof(int),
-                    typeof(Matrix4x4)
+                    typeof(global::UnityEngine.Matrix4x4)
                 }
                 , null)).Invoke(), value);
             }
@@ -225,7 +222,7 @@ namespace On.UnityEngine
                 HookEndpointManager.Remove<hook_AddMatrix_int_Matrix4x4>(new Func<global::System.Reflection.MethodBase>(() => typeof(global::UnityEngine.MaterialPropertyBlock).GetMethod(@"AddMatrix", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, 
                 new Type[] {
                     typeof(int),
-                    typeof(Matrix4x4)
+                    typeof(global::UnityEngine.Matrix4x4)
                 }
                 , null)).Invoke(), value);
             }
@@ -242,7 +239,7 @@ namespace On.UnityEngine
                 HookEndpointManager.Add<hook_AddTexture_string_Texture>(new Func<global::System.Reflection.MethodBase>(() => typeof(global::UnityEngine.MaterialPropertyBlock).GetMethod(@"AddTexture", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, 
                 new Type[] {
                     typeof(string),
-                    typeof(Texture)
+                    typeof(global::UnityEngine.Texture)
                 }
                 , null)).Invoke(), value);
             }
@@ -251,7 +248,7 @@ namespace On.UnityEngine
                 HookEndpointManager.Remove<hook_AddTexture_string_Texture>(new Func<global::System.Reflection.MethodBase>(() => typeof(global::UnityEngine.MaterialPropertyBlock).GetMethod(@"AddTexture", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, 
                 new Type[] {
                     typeof(string),
-                    typeof(Texture)
+                    typeof(global::UnityEngine.Texture)
                 }
                 , null)).Invoke(), value);
             }
@@ -268,7 +265,7 @@ namespace On.UnityEngine
                 HookEndpointManager.Add<hook_AddTexture_int_Texture>(new Func<global::System.Reflection.MethodBase>(() => typeof(global::UnityEngine.MaterialPropertyBlock).GetMethod(@"AddTexture", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, 
                 new Type[] {
                     typeof(int),
-                    typeof(Texture)
+                    typeof(global::UnityEngine.Texture)
                 }
                 , null)).Invoke(), value);
             }
@@ -277,7 +274,7 @@ namespace On.UnityEngine
                 HookEndpointManager.Remove<hook_AddTexture_int_Texture>(new Func<global::System.Reflection.MethodBase>(() => typeof(global::UnityEngine.MaterialPropertyBlock).GetMethod(@"AddTexture", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, 
                 new Type[] {
                     typeof(int),
-                    typeof(Texture)
+                    typeof(global::UnityEngine.Texture)
                 }
                 , null)).Invoke(), value);
             }
@@ -632,7 +629,7 @@ namespace On.UnityEngine
                 HookEndpointManager.Add<hook_SetColor_string_Color>(new Func<global::System.Reflection.MethodBase>(() => typeof(global::UnityEngine.MaterialPropertyBlock).GetMethod(@"SetColor", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, 
                 new Type[] {
                     typeof(string),
-                    typeof(Color)
+                    typeof(global::UnityEngine.Color)
                 }
                 , null)).Invoke(), value);
             }
@@ -641,7 +638,7 @@ namespace On.UnityEngine
                 HookEndpointManager.Remove<hook_SetColor_string_Color>(new Func<global::System.Reflection.MethodBase>(() => typeof(global::UnityEngine.MaterialPropertyBlock).GetMethod(@"SetColor", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, 
                 new Type[] {
                     typeof(string),
-                    typeof(Color)
+                    typeof(global::UnityEngine.Color)
                 }
                 , null)).Invoke(), value);
             }
@@ -657,7 +654,7 @@ namespace On.UnityEngine
                 HookEndpointManager.Add<hook_SetColor_int_Color>(new Func<global::System.Reflection.MethodBase>(() => typeof(global::UnityEngine.MaterialPropertyBlock).GetMethod(@"SetColor", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, 
                 new Type[] {
                     typeof(int),
-                    typeof(Color)
+                    typeof(global::UnityEngine.Color)
                 }
                 , null)).Invoke(), value);
             }
@@ -666,7 +663,7 @@ namespace On.UnityEngine
                 HookEndpointManager.Remove<hook_SetColor_int_Color>(new Func<global::System.Reflection.MethodBase>(() => typeof(global::UnityEngine.MaterialPropertyBlock).GetMethod(@"SetColor", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, 
                 new Type[] {
                     typeof(int),
-                    typeof(Color)
+                    typeof(global::UnityEngine.Color)
                 }
                 , null)).Invoke(), value);
             }
@@ -683,7 +680,7 @@ namespace On.UnityEngine
                 HookEndpointManager.Add<hook_SetMatrix_string_Matrix4x4>(new Func<global::System.Reflection.MethodBase>(() => typeof(global::UnityEngine.MaterialPropertyBlock).GetMethod(@"SetMatrix", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, 
                 new Type[] {
                     typeof(string),
-                    typeof(Matrix4x4)
+                    typeof(global::UnityEngine.Matrix4x4)
                 }
                 , null)).Invoke(), value);
             }
@@ -692,7 +689,7 @@ namespace On.UnityEngine
                 HookEndpointManager.Remove<hook_SetMatrix_string_Matrix4x4>(new Func<global::System.Reflection.MethodBase>(() => typeof(global::UnityEngine.MaterialPropertyBlock).GetMethod(@"SetMatrix", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, 
                 new Type[] {
                     typeof(string),
-                    typeof(Matrix4x4)
+                    typeof(global::UnityEngine.Matrix4x4)
                 }
                 , null)).Invoke(), value);
             }
@@ -709,7 +706,7 @@ namespace On.UnityEngine
                 HookEndpointManager.Add<hook_SetMatrix_int_Matrix4x4>(new Func<global::System.Reflection.MethodBase>(() => typeof(global::UnityEngine.MaterialPropertyBlock).GetMethod(@"SetMatrix", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, 
                 new Type[] {
                     typeof(int),
-                    typeof(Matrix4x4)
+                    typeof(global::UnityEngine.Matrix4x4)
                 }
                 , null)).Invoke(), value);
             }
@@ -718,7 +715,7 @@ namespace On.UnityEngine
                 HookEndpointManager.Remove<hook_SetMatrix_int_Matrix4x4>(new Func<global::System.Reflection.MethodBase>(() => typeof(global::UnityEngine.MaterialPropertyBlock).GetMethod(@"SetMatrix", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, 
                 new Type[] {
                     typeof(int),
-                    typeof(Matrix4x4)
+                    typeof(global::UnityEngine.Matrix4x4)
                 }
                 , null)).Invoke(), value);
             }

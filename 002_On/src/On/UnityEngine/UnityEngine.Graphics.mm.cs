@@ -5,6 +5,8 @@ using MonoMod.RuntimeDetour.HookGen;
 
 namespace On.UnityEngine {
     public static partial class Graphics {
+        public delegate bool orig_GetPreserveFramebufferAlpha();
+        public delegate bool hook_GetPreserveFramebufferAlpha(orig_GetPreserveFramebufferAlpha orig);
         /// <summary>
         /// Engine types are named from the global namespace because, inside On.UnityEngine, a bare
         /// UnityEngine.Graphics would bind to this hook class instead of the engine type.
@@ -27,6 +29,8 @@ namespace On.UnityEngine {
             }
         }
 
+        public delegate void orig_GetMinOpenGLESVersion();
+        public delegate void hook_GetMinOpenGLESVersion(orig_GetMinOpenGLESVersion orig);
         /// <summary>
         /// This uses the same parameterless lookup as above. Reflection returns null when the
         /// running engine has no static method with this name and an empty parameter list.
@@ -40,6 +44,7 @@ namespace On.UnityEngine {
             }
         }
 
+        public delegate void hook_ClearRandomWriteTargets(orig_ClearRandomWriteTargets orig);
         /// <summary>
         /// Only the parameterless form is matched.
         /// </summary>
@@ -52,6 +57,8 @@ namespace On.UnityEngine {
             }
         }
 
+        public delegate void orig_Internal_DrawTexture(ref global::UnityEngine.Internal_DrawTextureArguments internal_DrawTextureArguments);
+        public delegate void hook_Internal_DrawTexture(orig_Internal_DrawTexture orig, ref global::UnityEngine.Internal_DrawTextureArguments internal_DrawTextureArguments);
         /// <summary>
         /// The single argument is passed by reference, so the lookup needs MakeByRefType. With the
         /// plain struct type, GetMethod finds no match.
@@ -65,6 +72,8 @@ namespace On.UnityEngine {
             }
         }
 
+        public delegate void orig_ExecuteCommandBuffer(global::UnityEngine.Rendering.CommandBuffer commandBuffer);
+        public delegate void hook_ExecuteCommandBuffer(orig_ExecuteCommandBuffer orig, global::UnityEngine.Rendering.CommandBuffer commandBuffer);
         /// <summary>
         /// This matches only the overload taking one CommandBuffer. The async variant is a separate
         /// method with its own event below, so hooking this one does not cover it.
@@ -78,6 +87,8 @@ namespace On.UnityEngine {
             }
         }
 
+        public delegate void orig_ExecuteCommandBufferAsync(global::UnityEngine.Rendering.CommandBuffer commandBuffer, global::UnityEngine.Rendering.ComputeQueueType computeQueueType);
+        public delegate void hook_ExecuteCommandBufferAsync(orig_ExecuteCommandBufferAsync orig, global::UnityEngine.Rendering.CommandBuffer commandBuffer, global::UnityEngine.Rendering.ComputeQueueType computeQueueType);
         /// <summary>
         /// This matches only the overload taking both the buffer and a ComputeQueueType.
         /// </summary>
@@ -90,6 +101,7 @@ namespace On.UnityEngine {
             }
         }
 
+        public delegate void hook_CheckLoadActionValid(orig_CheckLoadActionValid orig, global::UnityEngine.Rendering.RenderBufferLoadAction load, string bufferType);
         /// <summary>
         /// The string parameter is part of the signature and must stay in the type list, or the
         /// lookup matches nothing.
@@ -103,6 +115,7 @@ namespace On.UnityEngine {
             }
         }
 
+        public delegate void hook_CheckStoreActionValid(orig_CheckStoreActionValid orig, global::UnityEngine.Rendering.RenderBufferStoreAction store, string bufferType);
         /// <summary>
         /// This mirrors CheckLoadActionValid with the store-action enum. They are separate methods,
         /// so each is hooked through its own event.
@@ -248,6 +261,7 @@ namespace On.UnityEngine {
             }
         }
 
+        public delegate void hook_SetRandomWriteTarget_int_RenderTexture(orig_SetRandomWriteTarget_int_RenderTexture orig, global::System.Int32 index, global::UnityEngine.RenderTexture uav);
         /// <summary>
         /// The three SetRandomWriteTarget overloads share the leading int and differ in the
         /// resource type. The ComputeBuffer and GraphicsBuffer forms also take a bool, and this
@@ -262,6 +276,8 @@ namespace On.UnityEngine {
             }
         }
 
+        public delegate void orig_SetRandomWriteTarget_int_ComputeBuffer_bool(int index, global::UnityEngine.ComputeBuffer computeBuffer, bool preserveCounterValue);
+        public delegate void hook_SetRandomWriteTarget_int_ComputeBuffer_bool(orig_SetRandomWriteTarget_int_ComputeBuffer_bool orig, int index, global::UnityEngine.ComputeBuffer computeBuffer, bool preserveCounterValue);
         /// <summary>
         /// The bool is part of the signature. Omitting it from the type list finds nothing.
         /// </summary>
@@ -274,6 +290,7 @@ namespace On.UnityEngine {
             }
         }
 
+        public delegate void hook_SetRandomWriteTarget_int_GraphicsBuffer_bool(orig_SetRandomWriteTarget_int_GraphicsBuffer_bool orig, global::System.Int32 index, global::UnityEngine.GraphicsBuffer uav, global::System.Boolean preserveCounterValue);
         /// <summary>
         /// This has the same shape as the ComputeBuffer overload with GraphicsBuffer in its place.
         /// They are separate methods and are hooked independently.
@@ -287,6 +304,7 @@ namespace On.UnityEngine {
             }
         }
 
+        public delegate void hook_CopyTexture_Texture_Texture(orig_CopyTexture_Texture_Texture orig, global::UnityEngine.Texture src, global::UnityEngine.Texture dst);
         /// <summary>
         /// The CopyTexture overloads are told apart only by how many ints follow each texture:
         /// none, one, or two. This is the form with none.
@@ -300,6 +318,7 @@ namespace On.UnityEngine {
             }
         }
 
+        public delegate void hook_CopyTexture_Texture_int_Texture_int(orig_CopyTexture_Texture_int_Texture_int orig, global::UnityEngine.Texture src, int srcElement, global::UnityEngine.Texture dst, int dstElement);
         /// <summary>
         /// This matches the overload with one int after each texture.
         /// </summary>
@@ -312,6 +331,7 @@ namespace On.UnityEngine {
             }
         }
 
+        public delegate void hook_CopyTexture_Texture_int_int_Texture_int_int(orig_CopyTexture_Texture_int_int_Texture_int_int orig, global::UnityEngine.Texture src, int srcElement, int srcMip, global::UnityEngine.Texture dst, int dstElement, int dstMip);
         /// <summary>
         /// This matches the overload with two ints after each texture, six parameters in all.
         /// </summary>

@@ -1,6 +1,6 @@
-// Stand-in for the engine's UnityEngine.LowLevelPhysics.ImmediateTransform: declaration only, named by the hook library.
+// Stand-in for the engine's UnityEngine.LowLevelPhysics.ImmediateTransform: declaration only, named by the hook library (a struct: the hooks take NativeArray<ImmediateTransform>).
 
 namespace UnityEngine.LowLevelPhysics
 {
-	public class ImmediateTransform { }
+	public struct ImmediateTransform { }
 }

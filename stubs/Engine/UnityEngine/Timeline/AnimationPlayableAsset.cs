@@ -5,7 +5,13 @@ namespace UnityEngine.Timeline
 	public class AnimationPlayableAsset
 	{
 		public void CreatePlayable() { }
-		public class AnimationPlayableAssetUpgrade { }
+		public void GatherProperties() { }
+		public void HasRootTransforms() { }
+		public void ResetOffsets() { }
+		public class AnimationPlayableAssetUpgrade
+		{
+			public static void ConvertRotationToEuler() { }
+		}
 		public class LoopMode { }
 	}
 }

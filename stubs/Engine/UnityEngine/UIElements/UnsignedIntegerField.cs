@@ -5,9 +5,21 @@ namespace UnityEngine.UIElements
 	public class UnsignedIntegerField
 	{
 		public void ValueToString() { }
-		public class UnsignedIntegerInput { }
+		public void ApplyInputDeviceDelta() { }
+		public void CanTryParse() { }
+		public void StringToValue() { }
+		public class UnsignedIntegerInput
+		{
+			public void ApplyInputDeviceDelta() { }
+			public void StringToValue() { }
+			public void ValueToString() { }
+		}
 		public class UxmlFactory { }
-		public class UxmlSerializedData { }
+		public class UxmlSerializedData
+		{
+			public void CreateInstance() { }
+			public static void Register() { }
+		}
 		public class UxmlTraits { }
 	}
 }

@@ -20,8 +20,8 @@ namespace IL.UnityEngine.Timeline
         public static event Cil.ILContext.Manipulator ctor
         {
             // Uses the same single-parameter constructor lookup as the On accessor.
-            add => HookEndpointManager.Modify<On_self.hook_ctor>(typeof(self).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(TimelineAsset.MediaType) }, null), value);
-            remove => HookEndpointManager.Unmodify<On_self.hook_ctor>(typeof(self).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(TimelineAsset.MediaType) }, null), value);
+            add => HookEndpointManager.Modify<On_self.hook_ctor>(typeof(self).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityEngine.Timeline.TimelineAsset.MediaType) }, null), value);
+            remove => HookEndpointManager.Unmodify<On_self.hook_ctor>(typeof(self).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityEngine.Timeline.TimelineAsset.MediaType) }, null), value);
         }
     }
 }

@@ -352,14 +352,14 @@ namespace On.UnityEngine.EventSystems
 				{
 					HookEndpointManager.Add<PointerInputModule.MouseState.hook_GetButtonState>(typeof(global::UnityEngine.EventSystems.PointerInputModule.MouseState).GetMethod("GetButtonState", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 					{
-						typeof(PointerEventData.InputButton)
+						typeof(global::UnityEngine.EventSystems.PointerEventData.InputButton)
 					}, null), value);
 				}
 				remove
 				{
 					HookEndpointManager.Remove<PointerInputModule.MouseState.hook_GetButtonState>(typeof(global::UnityEngine.EventSystems.PointerInputModule.MouseState).GetMethod("GetButtonState", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 					{
-						typeof(PointerEventData.InputButton)
+						typeof(global::UnityEngine.EventSystems.PointerEventData.InputButton)
 					}, null), value);
 				}
 			}
@@ -370,8 +370,8 @@ namespace On.UnityEngine.EventSystems
 				{
 					HookEndpointManager.Add<PointerInputModule.MouseState.hook_SetButtonState>(typeof(global::UnityEngine.EventSystems.PointerInputModule.MouseState).GetMethod("SetButtonState", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 					{
-						typeof(PointerEventData.InputButton),
-						typeof(PointerEventData.FramePressState),
+						typeof(global::UnityEngine.EventSystems.PointerEventData.InputButton),
+						typeof(global::UnityEngine.EventSystems.PointerEventData.FramePressState),
 						typeof(global::UnityEngine.EventSystems.PointerEventData)
 					}, null), value);
 				}
@@ -379,8 +379,8 @@ namespace On.UnityEngine.EventSystems
 				{
 					HookEndpointManager.Remove<PointerInputModule.MouseState.hook_SetButtonState>(typeof(global::UnityEngine.EventSystems.PointerInputModule.MouseState).GetMethod("SetButtonState", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 					{
-						typeof(PointerEventData.InputButton),
-						typeof(PointerEventData.FramePressState),
+						typeof(global::UnityEngine.EventSystems.PointerEventData.InputButton),
+						typeof(global::UnityEngine.EventSystems.PointerEventData.FramePressState),
 						typeof(global::UnityEngine.EventSystems.PointerEventData)
 					}, null), value);
 				}

@@ -17,14 +17,14 @@ namespace On.UnityEngine.Timeline
     public static class TrackMediaType
     {
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, self self, TimelineAsset.MediaType mt);
+        public delegate void hook_ctor(orig_ctor orig, self self, global::UnityEngine.Timeline.TimelineAsset.MediaType mt);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(self self, TimelineAsset.MediaType mt);
+        public delegate void orig_ctor(self self, global::UnityEngine.Timeline.TimelineAsset.MediaType mt);
         public static event hook_ctor ctor
         {
-            // The lookup requires exactly one TimelineAsset.MediaType parameter.
-            add => HookEndpointManager.Add<hook_ctor>(typeof(self).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(TimelineAsset.MediaType) }, null), value);
-            remove => HookEndpointManager.Remove<hook_ctor>(typeof(self).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(TimelineAsset.MediaType) }, null), value);
+            // The lookup requires exactly one global::UnityEngine.Timeline.TimelineAsset.MediaType parameter.
+            add => HookEndpointManager.Add<hook_ctor>(typeof(self).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityEngine.Timeline.TimelineAsset.MediaType) }, null), value);
+            remove => HookEndpointManager.Remove<hook_ctor>(typeof(self).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityEngine.Timeline.TimelineAsset.MediaType) }, null), value);
         }
     }
 
