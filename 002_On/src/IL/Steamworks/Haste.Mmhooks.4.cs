@@ -6,7 +6,7 @@ using MonoMod.Cil;
 using MonoMod.RuntimeDetour;
 using MonoMod.RuntimeDetour.HookGen;
 using Steamworks;
-using Steamworks.InteropHelp;
+using static Steamworks.InteropHelp;
 using System.Runtime.CompilerServices;
 
 namespace IL.Steamworks {

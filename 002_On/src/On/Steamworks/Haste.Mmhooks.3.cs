@@ -153,6 +153,8 @@ namespace On.Steamworks
                 HookEndpointManager.Remove<hook_ISteamUserStats_GetAchievementProgressLimitsFloat>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamUserStats_GetAchievementProgressLimitsFloat", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.IntPtr), typeof(global::Steamworks.InteropHelp.UTF8StringHandle), typeof(float).MakeByRefType(), typeof(float).MakeByRefType() }, null), (Delegate)value);
             }
         }
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate uint hook_ISteamUtils_GetSecondsSinceAppActive(orig_ISteamUtils_GetSecondsSinceAppActive orig, nint instancePtr);
         public static event hook_ISteamUtils_GetSecondsSinceAppActive ISteamUtils_GetSecondsSinceAppActive
         {
             add
@@ -167,6 +169,8 @@ namespace On.Steamworks
                 HookEndpointManager.Remove<hook_ISteamUtils_GetSecondsSinceAppActive>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamUtils_GetSecondsSinceAppActive", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.IntPtr) }, null), (Delegate)value);
             }
         }
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate uint hook_ISteamUtils_GetSecondsSinceComputerActive(orig_ISteamUtils_GetSecondsSinceComputerActive orig, nint instancePtr);
         public static event hook_ISteamUtils_GetSecondsSinceComputerActive ISteamUtils_GetSecondsSinceComputerActive
         {
             add
@@ -178,6 +182,8 @@ namespace On.Steamworks
                 HookEndpointManager.Remove<hook_ISteamUtils_GetSecondsSinceComputerActive>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamUtils_GetSecondsSinceComputerActive", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.IntPtr) }, null), (Delegate)value);
             }
         }
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate global::Steamworks.EUniverse hook_ISteamUtils_GetConnectedUniverse(orig_ISteamUtils_GetConnectedUniverse orig, nint instancePtr);
         public static event hook_ISteamUtils_GetConnectedUniverse ISteamUtils_GetConnectedUniverse
         {
             add
@@ -191,6 +197,8 @@ namespace On.Steamworks
                 HookEndpointManager.Remove<hook_ISteamUtils_GetConnectedUniverse>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamUtils_GetConnectedUniverse", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.IntPtr) }, null), (Delegate)value);
             }
         }
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate uint hook_ISteamUtils_GetServerRealTime(orig_ISteamUtils_GetServerRealTime orig, nint instancePtr);
         public static event hook_ISteamUtils_GetServerRealTime ISteamUtils_GetServerRealTime
         {
             add
@@ -203,6 +211,8 @@ namespace On.Steamworks
                 HookEndpointManager.Remove<hook_ISteamUtils_GetServerRealTime>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamUtils_GetServerRealTime", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.IntPtr) }, null), (Delegate)value);
             }
         }
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate nint hook_ISteamUtils_GetIPCountry(orig_ISteamUtils_GetIPCountry orig, nint instancePtr);
         public static event hook_ISteamUtils_GetIPCountry ISteamUtils_GetIPCountry
         {
             add
@@ -216,6 +226,8 @@ namespace On.Steamworks
                 HookEndpointManager.Remove<hook_ISteamUtils_GetIPCountry>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamUtils_GetIPCountry", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.IntPtr) }, null), (Delegate)value);
             }
         }
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate bool hook_ISteamUtils_GetImageSize(orig_ISteamUtils_GetImageSize orig, nint instancePtr, int iImage, out uint pnWidth, out uint pnHeight);
         public static event hook_ISteamUtils_GetImageSize ISteamUtils_GetImageSize
         {
             add
@@ -229,6 +241,8 @@ namespace On.Steamworks
                 HookEndpointManager.Remove<hook_ISteamUtils_GetImageSize>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamUtils_GetImageSize", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.IntPtr), typeof(int), typeof(uint).MakeByRefType(), typeof(uint).MakeByRefType() }, null), (Delegate)value);
             }
         }
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate bool hook_ISteamUtils_GetImageRGBA(orig_ISteamUtils_GetImageRGBA orig, nint instancePtr, int iImage, byte[] pubDest, int nDestBufferSize);
         public static event hook_ISteamUtils_GetImageRGBA ISteamUtils_GetImageRGBA
         {
             add
@@ -242,6 +256,8 @@ namespace On.Steamworks
                 HookEndpointManager.Remove<hook_ISteamUtils_GetImageRGBA>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamUtils_GetImageRGBA", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.IntPtr), typeof(int), typeof(byte[]), typeof(int) }, null), (Delegate)value);
             }
         }
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate byte hook_ISteamUtils_GetCurrentBatteryPower(orig_ISteamUtils_GetCurrentBatteryPower orig, nint instancePtr);
         public static event hook_ISteamUtils_GetCurrentBatteryPower ISteamUtils_GetCurrentBatteryPower
         {
             add
@@ -254,6 +270,8 @@ namespace On.Steamworks
                 HookEndpointManager.Remove<hook_ISteamUtils_GetCurrentBatteryPower>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamUtils_GetCurrentBatteryPower", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.IntPtr) }, null), (Delegate)value);
             }
         }
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate uint hook_ISteamUtils_GetAppID(orig_ISteamUtils_GetAppID orig, nint instancePtr);
         public static event hook_ISteamUtils_GetAppID ISteamUtils_GetAppID
         {
             add
@@ -266,6 +284,8 @@ namespace On.Steamworks
                 HookEndpointManager.Remove<hook_ISteamUtils_GetAppID>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamUtils_GetAppID", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.IntPtr) }, null), (Delegate)value);
             }
         }
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ISteamUtils_SetOverlayNotificationPosition(orig_ISteamUtils_SetOverlayNotificationPosition orig, nint instancePtr, global::Steamworks.ENotificationPosition eNotificationPosition);
         public static event hook_ISteamUtils_SetOverlayNotificationPosition ISteamUtils_SetOverlayNotificationPosition
         {
             add
@@ -279,6 +299,8 @@ namespace On.Steamworks
                 HookEndpointManager.Remove<hook_ISteamUtils_SetOverlayNotificationPosition>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamUtils_SetOverlayNotificationPosition", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.IntPtr), typeof(global::Steamworks.ENotificationPosition) }, null), (Delegate)value);
             }
         }
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate bool hook_ISteamUtils_IsAPICallCompleted(orig_ISteamUtils_IsAPICallCompleted orig, nint instancePtr, global::Steamworks.SteamAPICall_t hSteamAPICall, out bool pbFailed);
         public static event hook_ISteamUtils_IsAPICallCompleted ISteamUtils_IsAPICallCompleted
         {
             add
@@ -292,6 +314,8 @@ namespace On.Steamworks
                 HookEndpointManager.Remove<hook_ISteamUtils_IsAPICallCompleted>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamUtils_IsAPICallCompleted", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.IntPtr), typeof(global::Steamworks.SteamAPICall_t), typeof(bool).MakeByRefType() }, null), (Delegate)value);
             }
         }
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate global::Steamworks.ESteamAPICallFailure hook_ISteamUtils_GetAPICallFailureReason(orig_ISteamUtils_GetAPICallFailureReason orig, nint instancePtr, global::Steamworks.SteamAPICall_t hSteamAPICall);
         public static event hook_ISteamUtils_GetAPICallFailureReason ISteamUtils_GetAPICallFailureReason
         {
             add
@@ -305,6 +329,8 @@ namespace On.Steamworks
                 HookEndpointManager.Remove<hook_ISteamUtils_GetAPICallFailureReason>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamUtils_GetAPICallFailureReason", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.IntPtr), typeof(global::Steamworks.SteamAPICall_t) }, null), (Delegate)value);
             }
         }
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate bool hook_ISteamUtils_GetAPICallResult(orig_ISteamUtils_GetAPICallResult orig, nint instancePtr, global::Steamworks.SteamAPICall_t hSteamAPICall, nint pCallback, int cubCallback, int iCallbackExpected, out bool pbFailed);
         public static event hook_ISteamUtils_GetAPICallResult ISteamUtils_GetAPICallResult
         {
             add
@@ -318,6 +344,8 @@ namespace On.Steamworks
                 HookEndpointManager.Remove<hook_ISteamUtils_GetAPICallResult>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamUtils_GetAPICallResult", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.IntPtr), typeof(global::Steamworks.SteamAPICall_t), typeof(global::System.IntPtr), typeof(int), typeof(int), typeof(bool).MakeByRefType() }, null), (Delegate)value);
             }
         }
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate uint hook_ISteamUtils_GetIPCCallCount(orig_ISteamUtils_GetIPCCallCount orig, nint instancePtr);
         public static event hook_ISteamUtils_GetIPCCallCount ISteamUtils_GetIPCCallCount
         {
             add
@@ -330,6 +358,8 @@ namespace On.Steamworks
                 HookEndpointManager.Remove<hook_ISteamUtils_GetIPCCallCount>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamUtils_GetIPCCallCount", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.IntPtr) }, null), (Delegate)value);
             }
         }
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ISteamUtils_SetWarningMessageHook(orig_ISteamUtils_SetWarningMessageHook orig, nint instancePtr, global::Steamworks.SteamAPIWarningMessageHook_t pFunction);
         public static event hook_ISteamUtils_SetWarningMessageHook ISteamUtils_SetWarningMessageHook
         {
             add

@@ -201,6 +201,11 @@ namespace On.Steamworks
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::Steamworks.ESteamIPType hook_GetIPType(orig_GetIPType orig, ref global::Steamworks.SteamIPAddress_t self);
 
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate global::System.Net.IPAddress orig_ToIPAddress(ref global::Steamworks.SteamIPAddress_t self);
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate global::System.Net.IPAddress hook_ToIPAddress(orig_ToIPAddress orig, ref global::Steamworks.SteamIPAddress_t self);
+
         /// <summary>
         /// ToIPAddress is looked up as a parameterless instance method of SteamIPAddress_t.
         /// </summary>

@@ -13,7 +13,6 @@ using UnityEngine;
 using UnityEngine.SceneManagement;
 using Object = UnityEngine.Object;
 using Steamworks;
-using Landfall.Network;
 using Unity.Netcode;
 
 namespace On.Steamworks

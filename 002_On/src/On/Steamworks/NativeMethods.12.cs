@@ -1,5 +1,5 @@
 using Steamworks;
-using Steamworks.InteropHelp;
+using static Steamworks.InteropHelp;
 using MonoMod.RuntimeDetour.HookGen;
 using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;

@@ -4,6 +4,8 @@ using MonoMod.RuntimeDetour.HookGen;
 
 namespace On.Steamworks {
     public static partial class NativeMethods {
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate bool hook_SteamAPI_ManualDispatch_GetAPICallResult(orig_SteamAPI_ManualDispatch_GetAPICallResult orig, global::Steamworks.HSteamPipe hSteamPipe, global::Steamworks.SteamAPICall_t hSteamAPICall, nint pCallback, int cubCallback, int iCallbackExpected, out bool pbFailed);
         /// <summary>
         /// Every event here follows one pattern. Add finds a static method of the Steamworks
         /// NativeMethods class by its name and exact parameter types, then passes the handler to
@@ -120,6 +122,8 @@ namespace On.Steamworks {
                 HookEndpointManager.Remove<hook_SteamGameServerClient>(typeof(global::Steamworks.NativeMethods).GetMethod("SteamGameServerClient", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { }, null), value);
             }
         }
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_SteamAPI_SteamNetworkingIPAddr_Clear(orig_SteamAPI_SteamNetworkingIPAddr_Clear orig, ref global::Steamworks.SteamNetworkingIPAddr self);
         public static event hook_SteamAPI_SteamNetworkingIPAddr_Clear SteamAPI_SteamNetworkingIPAddr_Clear {
             add {
                 // SteamNetworkingIPAddr is a struct passed by reference, here and in every address
@@ -131,6 +135,8 @@ namespace On.Steamworks {
                 HookEndpointManager.Remove<hook_SteamAPI_SteamNetworkingIPAddr_Clear>(typeof(global::Steamworks.NativeMethods).GetMethod("SteamAPI_SteamNetworkingIPAddr_Clear", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Steamworks.SteamNetworkingIPAddr).MakeByRefType() }, null), value);
             }
         }
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate bool hook_SteamAPI_SteamNetworkingIPAddr_IsIPv6AllZeros(orig_SteamAPI_SteamNetworkingIPAddr_IsIPv6AllZeros orig, ref global::Steamworks.SteamNetworkingIPAddr self);
         public static event hook_SteamAPI_SteamNetworkingIPAddr_IsIPv6AllZeros SteamAPI_SteamNetworkingIPAddr_IsIPv6AllZeros {
             add {
                 HookEndpointManager.Add<hook_SteamAPI_SteamNetworkingIPAddr_IsIPv6AllZeros>(typeof(global::Steamworks.NativeMethods).GetMethod("SteamAPI_SteamNetworkingIPAddr_IsIPv6AllZeros", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Steamworks.SteamNetworkingIPAddr).MakeByRefType() }, null), value);
@@ -139,6 +145,8 @@ namespace On.Steamworks {
                 HookEndpointManager.Remove<hook_SteamAPI_SteamNetworkingIPAddr_IsIPv6AllZeros>(typeof(global::Steamworks.NativeMethods).GetMethod("SteamAPI_SteamNetworkingIPAddr_IsIPv6AllZeros", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Steamworks.SteamNetworkingIPAddr).MakeByRefType() }, null), value);
             }
         }
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_SteamAPI_SteamNetworkingIPAddr_SetIPv6(orig_SteamAPI_SteamNetworkingIPAddr_SetIPv6 orig, ref global::Steamworks.SteamNetworkingIPAddr self, [global::System.Runtime.InteropServices.In, global::System.Runtime.InteropServices.Out] byte[] ipv6, ushort nPort);
         public static event hook_SteamAPI_SteamNetworkingIPAddr_SetIPv6 SteamAPI_SteamNetworkingIPAddr_SetIPv6 {
             add {
                 // The address bytes arrive as a managed byte[] next to a ushort. Only the array
@@ -150,6 +158,8 @@ namespace On.Steamworks {
                 HookEndpointManager.Remove<hook_SteamAPI_SteamNetworkingIPAddr_SetIPv6>(typeof(global::Steamworks.NativeMethods).GetMethod("SteamAPI_SteamNetworkingIPAddr_SetIPv6", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Steamworks.SteamNetworkingIPAddr).MakeByRefType(), typeof(byte[]), typeof(ushort) }, null), value);
             }
         }
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_SteamAPI_SteamNetworkingIPAddr_SetIPv4(orig_SteamAPI_SteamNetworkingIPAddr_SetIPv4 orig, ref global::Steamworks.SteamNetworkingIPAddr self, uint nIP, ushort nPort);
         public static event hook_SteamAPI_SteamNetworkingIPAddr_SetIPv4 SteamAPI_SteamNetworkingIPAddr_SetIPv4 {
             add {
                 // The address is given as a uint and the port as a ushort, both by value. Only the
@@ -160,6 +170,8 @@ namespace On.Steamworks {
                 HookEndpointManager.Remove<hook_SteamAPI_SteamNetworkingIPAddr_SetIPv4>(typeof(global::Steamworks.NativeMethods).GetMethod("SteamAPI_SteamNetworkingIPAddr_SetIPv4", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Steamworks.SteamNetworkingIPAddr).MakeByRefType(), typeof(uint), typeof(ushort) }, null), value);
             }
         }
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate bool hook_SteamAPI_SteamNetworkingIPAddr_IsIPv4(orig_SteamAPI_SteamNetworkingIPAddr_IsIPv4 orig, ref global::Steamworks.SteamNetworkingIPAddr self);
         public static event hook_SteamAPI_SteamNetworkingIPAddr_IsIPv4 SteamAPI_SteamNetworkingIPAddr_IsIPv4 {
             add {
                 HookEndpointManager.Add<hook_SteamAPI_SteamNetworkingIPAddr_IsIPv4>(typeof(global::Steamworks.NativeMethods).GetMethod("SteamAPI_SteamNetworkingIPAddr_IsIPv4", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Steamworks.SteamNetworkingIPAddr).MakeByRefType() }, null), value);
@@ -168,6 +180,8 @@ namespace On.Steamworks {
                 HookEndpointManager.Remove<hook_SteamAPI_SteamNetworkingIPAddr_IsIPv4>(typeof(global::Steamworks.NativeMethods).GetMethod("SteamAPI_SteamNetworkingIPAddr_IsIPv4", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Steamworks.SteamNetworkingIPAddr).MakeByRefType() }, null), value);
             }
         }
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate uint hook_SteamAPI_SteamNetworkingIPAddr_GetIPv4(orig_SteamAPI_SteamNetworkingIPAddr_GetIPv4 orig, ref global::Steamworks.SteamNetworkingIPAddr self);
         public static event hook_SteamAPI_SteamNetworkingIPAddr_GetIPv4 SteamAPI_SteamNetworkingIPAddr_GetIPv4 {
             add {
                 HookEndpointManager.Add<hook_SteamAPI_SteamNetworkingIPAddr_GetIPv4>(typeof(global::Steamworks.NativeMethods).GetMethod("SteamAPI_SteamNetworkingIPAddr_GetIPv4", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Steamworks.SteamNetworkingIPAddr).MakeByRefType() }, null), value);
@@ -176,6 +190,8 @@ namespace On.Steamworks {
                 HookEndpointManager.Remove<hook_SteamAPI_SteamNetworkingIPAddr_GetIPv4>(typeof(global::Steamworks.NativeMethods).GetMethod("SteamAPI_SteamNetworkingIPAddr_GetIPv4", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Steamworks.SteamNetworkingIPAddr).MakeByRefType() }, null), value);
             }
         }
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_SteamAPI_SteamNetworkingIPAddr_SetIPv6LocalHost(orig_SteamAPI_SteamNetworkingIPAddr_SetIPv6LocalHost orig, ref global::Steamworks.SteamNetworkingIPAddr self, ushort nPort);
         public static event hook_SteamAPI_SteamNetworkingIPAddr_SetIPv6LocalHost SteamAPI_SteamNetworkingIPAddr_SetIPv6LocalHost {
             add {
                 HookEndpointManager.Add<hook_SteamAPI_SteamNetworkingIPAddr_SetIPv6LocalHost>(typeof(global::Steamworks.NativeMethods).GetMethod("SteamAPI_SteamNetworkingIPAddr_SetIPv6LocalHost", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Steamworks.SteamNetworkingIPAddr).MakeByRefType(), typeof(ushort) }, null), value);
@@ -184,6 +200,8 @@ namespace On.Steamworks {
                 HookEndpointManager.Remove<hook_SteamAPI_SteamNetworkingIPAddr_SetIPv6LocalHost>(typeof(global::Steamworks.NativeMethods).GetMethod("SteamAPI_SteamNetworkingIPAddr_SetIPv6LocalHost", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Steamworks.SteamNetworkingIPAddr).MakeByRefType(), typeof(ushort) }, null), value);
             }
         }
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate bool hook_SteamAPI_SteamNetworkingIPAddr_IsLocalHost(orig_SteamAPI_SteamNetworkingIPAddr_IsLocalHost orig, ref global::Steamworks.SteamNetworkingIPAddr self);
         public static event hook_SteamAPI_SteamNetworkingIPAddr_IsLocalHost SteamAPI_SteamNetworkingIPAddr_IsLocalHost {
             add {
                 HookEndpointManager.Add<hook_SteamAPI_SteamNetworkingIPAddr_IsLocalHost>(typeof(global::Steamworks.NativeMethods).GetMethod("SteamAPI_SteamNetworkingIPAddr_IsLocalHost", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Steamworks.SteamNetworkingIPAddr).MakeByRefType() }, null), value);
@@ -192,6 +210,8 @@ namespace On.Steamworks {
                 HookEndpointManager.Remove<hook_SteamAPI_SteamNetworkingIPAddr_IsLocalHost>(typeof(global::Steamworks.NativeMethods).GetMethod("SteamAPI_SteamNetworkingIPAddr_IsLocalHost", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Steamworks.SteamNetworkingIPAddr).MakeByRefType() }, null), value);
             }
         }
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_SteamAPI_SteamNetworkingIPAddr_ToString(orig_SteamAPI_SteamNetworkingIPAddr_ToString orig, ref global::Steamworks.SteamNetworkingIPAddr self, nint buf, uint cbBuf, bool bWithPort);
         public static event hook_SteamAPI_SteamNetworkingIPAddr_ToString SteamAPI_SteamNetworkingIPAddr_ToString {
             add {
                 // After the by-reference struct come an IntPtr, a uint and a bool, all passed by
@@ -203,6 +223,8 @@ namespace On.Steamworks {
                 HookEndpointManager.Remove<hook_SteamAPI_SteamNetworkingIPAddr_ToString>(typeof(global::Steamworks.NativeMethods).GetMethod("SteamAPI_SteamNetworkingIPAddr_ToString", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Steamworks.SteamNetworkingIPAddr).MakeByRefType(), typeof(IntPtr), typeof(uint), typeof(bool) }, null), value);
             }
         }
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate bool hook_SteamAPI_SteamNetworkingIPAddr_ParseString(orig_SteamAPI_SteamNetworkingIPAddr_ParseString orig, ref global::Steamworks.SteamNetworkingIPAddr self, global::Steamworks.InteropHelp.UTF8StringHandle pszStr);
         public static event hook_SteamAPI_SteamNetworkingIPAddr_ParseString SteamAPI_SteamNetworkingIPAddr_ParseString {
             add {
                 // The text to parse uses the same UTF8StringHandle wrapper as the server init
@@ -213,6 +235,8 @@ namespace On.Steamworks {
                 HookEndpointManager.Remove<hook_SteamAPI_SteamNetworkingIPAddr_ParseString>(typeof(global::Steamworks.NativeMethods).GetMethod("SteamAPI_SteamNetworkingIPAddr_ParseString", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Steamworks.SteamNetworkingIPAddr).MakeByRefType(), typeof(global::Steamworks.InteropHelp.UTF8StringHandle) }, null), value);
             }
         }
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate bool hook_SteamAPI_SteamNetworkingIPAddr_IsEqualTo(orig_SteamAPI_SteamNetworkingIPAddr_IsEqualTo orig, ref global::Steamworks.SteamNetworkingIPAddr self, ref global::Steamworks.SteamNetworkingIPAddr x);
         public static event hook_SteamAPI_SteamNetworkingIPAddr_IsEqualTo SteamAPI_SteamNetworkingIPAddr_IsEqualTo {
             add {
                 // Both addresses are passed by reference, so both entries need MakeByRefType.
@@ -223,6 +247,8 @@ namespace On.Steamworks {
                 HookEndpointManager.Remove<hook_SteamAPI_SteamNetworkingIPAddr_IsEqualTo>(typeof(global::Steamworks.NativeMethods).GetMethod("SteamAPI_SteamNetworkingIPAddr_IsEqualTo", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Steamworks.SteamNetworkingIPAddr).MakeByRefType(), typeof(global::Steamworks.SteamNetworkingIPAddr).MakeByRefType() }, null), value);
             }
         }
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate global::Steamworks.ESteamNetworkingFakeIPType hook_SteamAPI_SteamNetworkingIPAddr_GetFakeIPType(orig_SteamAPI_SteamNetworkingIPAddr_GetFakeIPType orig, ref global::Steamworks.SteamNetworkingIPAddr self);
         public static event hook_SteamAPI_SteamNetworkingIPAddr_GetFakeIPType SteamAPI_SteamNetworkingIPAddr_GetFakeIPType {
             add {
                 HookEndpointManager.Add<hook_SteamAPI_SteamNetworkingIPAddr_GetFakeIPType>(typeof(global::Steamworks.NativeMethods).GetMethod("SteamAPI_SteamNetworkingIPAddr_GetFakeIPType", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Steamworks.SteamNetworkingIPAddr).MakeByRefType() }, null), value);
@@ -231,6 +257,8 @@ namespace On.Steamworks {
                 HookEndpointManager.Remove<hook_SteamAPI_SteamNetworkingIPAddr_GetFakeIPType>(typeof(global::Steamworks.NativeMethods).GetMethod("SteamAPI_SteamNetworkingIPAddr_GetFakeIPType", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Steamworks.SteamNetworkingIPAddr).MakeByRefType() }, null), value);
             }
         }
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate bool hook_SteamAPI_SteamNetworkingIPAddr_IsFakeIP(orig_SteamAPI_SteamNetworkingIPAddr_IsFakeIP orig, ref global::Steamworks.SteamNetworkingIPAddr self);
         public static event hook_SteamAPI_SteamNetworkingIPAddr_IsFakeIP SteamAPI_SteamNetworkingIPAddr_IsFakeIP {
             add {
                 HookEndpointManager.Add<hook_SteamAPI_SteamNetworkingIPAddr_IsFakeIP>(typeof(global::Steamworks.NativeMethods).GetMethod("SteamAPI_SteamNetworkingIPAddr_IsFakeIP", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Steamworks.SteamNetworkingIPAddr).MakeByRefType() }, null), value);

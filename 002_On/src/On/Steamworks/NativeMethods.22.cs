@@ -206,6 +206,8 @@ namespace On.Steamworks {
 				}, null), value);
             }
         }
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ISteamUser_TrackAppUsageEvent(orig_ISteamUser_TrackAppUsageEvent orig, nint instancePtr, global::Steamworks.CGameID gameID, int eAppUsageEvent, global::Steamworks.InteropHelp.UTF8StringHandle pchExtraInfo);
         public static event hook_ISteamUser_TrackAppUsageEvent ISteamUser_TrackAppUsageEvent {
             add {
                 // The string parameter is matched as InteropHelp.UTF8StringHandle, the type the
@@ -486,6 +488,8 @@ namespace On.Steamworks {
 				}, null), value);
             }
         }
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate global::Steamworks.EUserHasLicenseForAppResult hook_ISteamUser_UserHasLicenseForApp(orig_ISteamUser_UserHasLicenseForApp orig, nint instancePtr, global::Steamworks.CSteamID steamID, global::Steamworks.AppId_t appID);
         public static event hook_ISteamUser_UserHasLicenseForApp ISteamUser_UserHasLicenseForApp {
             add {
                 // CSteamID and AppId_t are matched as declared, in this order. Swapping them fails

@@ -9,6 +9,8 @@ namespace On.Steamworks
 {
     public static partial class NativeMethods
     {
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate bool hook_ISteamVideo_GetOPFStringForApp(orig_ISteamVideo_GetOPFStringForApp orig, nint instancePtr, global::Steamworks.AppId_t unVideoAppID, nint pchBuffer, ref int pnBufferSize);
         /// <summary>
         /// This event exposes the ISteamVideo_GetOPFStringForApp entry point as a hook. Unlike the
         /// delegates below, the hook delegate and its orig counterpart are declared elsewhere in

@@ -3,7 +3,7 @@ using System.ComponentModel;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using Steamworks;
-using Steamworks.InteropHelp;
+using static Steamworks.InteropHelp;
 
 namespace On.Steamworks {
 	public static partial class NativeMethods {

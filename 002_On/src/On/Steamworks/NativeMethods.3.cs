@@ -10,6 +10,8 @@ namespace On.Steamworks
 {
     public static partial class NativeMethods
     {
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_SteamAPI_SteamNetworkingIdentity_Clear(orig_SteamAPI_SteamNetworkingIdentity_Clear orig, ref global::Steamworks.SteamNetworkingIdentity self);
         /// <summary>
         /// The add and remove accessors run on += and -=. The event has no backing delegate field,
         /// so every subscription lives only in HookEndpointManager, keyed by the resolved method.
@@ -50,6 +52,8 @@ namespace On.Steamworks
             }
         }
 
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate bool hook_SteamAPI_SteamNetworkingIdentity_IsInvalid(orig_SteamAPI_SteamNetworkingIdentity_IsInvalid orig, ref global::Steamworks.SteamNetworkingIdentity self);
         /// <summary>
         /// The lookup has the same shape as Clear: one by-reference identity parameter. Only the
         /// method name tells the two apart.
@@ -116,6 +120,8 @@ namespace On.Steamworks
             }
         }
 
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate ulong hook_SteamAPI_SteamNetworkingIdentity_GetSteamID(orig_SteamAPI_SteamNetworkingIdentity_GetSteamID orig, ref global::Steamworks.SteamNetworkingIdentity self);
         /// <summary>
         /// GetSteamID and GetSteamID64 both take only the by-reference identity, so here too the
         /// name alone selects the target.
@@ -176,6 +182,8 @@ namespace On.Steamworks
             }
         }
 
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate ulong hook_SteamAPI_SteamNetworkingIdentity_GetSteamID64(orig_SteamAPI_SteamNetworkingIdentity_GetSteamID64 orig, ref global::Steamworks.SteamNetworkingIdentity self);
         public static event hook_SteamAPI_SteamNetworkingIdentity_GetSteamID64 SteamAPI_SteamNetworkingIdentity_GetSteamID64
         {
             add
@@ -234,6 +242,8 @@ namespace On.Steamworks
             }
         }
 
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate nint hook_SteamAPI_SteamNetworkingIdentity_GetXboxPairwiseID(orig_SteamAPI_SteamNetworkingIdentity_GetXboxPairwiseID orig, ref global::Steamworks.SteamNetworkingIdentity self);
         /// <summary>
         /// The getter takes only the by-reference identity; the parameter list is independent of
         /// the setter's handle type.
@@ -294,6 +304,8 @@ namespace On.Steamworks
             }
         }
 
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate ulong hook_SteamAPI_SteamNetworkingIdentity_GetPSNID(orig_SteamAPI_SteamNetworkingIdentity_GetPSNID orig, ref global::Steamworks.SteamNetworkingIdentity self);
         /// <summary>
         /// The lookup has the same identity-only shape as the other getters in this class.
         /// </summary>
@@ -355,6 +367,8 @@ namespace On.Steamworks
             }
         }
 
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate nint hook_SteamAPI_SteamNetworkingIdentity_GetIPAddr(orig_SteamAPI_SteamNetworkingIdentity_GetIPAddr orig, ref global::Steamworks.SteamNetworkingIdentity self);
         /// <summary>
         /// Only the identity is passed. The IP address is not a parameter of this getter.
         /// </summary>
@@ -417,6 +431,8 @@ namespace On.Steamworks
             }
         }
 
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate uint hook_SteamAPI_SteamNetworkingIdentity_GetIPv4(orig_SteamAPI_SteamNetworkingIdentity_GetIPv4 orig, ref global::Steamworks.SteamNetworkingIdentity self);
         /// <summary>
         /// The IPv4 getter has no address parameters. It is looked up by the by-reference identity
         /// alone.
@@ -447,6 +463,8 @@ namespace On.Steamworks
             }
         }
 
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate ESteamNetworkingFakeIPType hook_SteamAPI_SteamNetworkingIdentity_GetFakeIPType(orig_SteamAPI_SteamNetworkingIdentity_GetFakeIPType orig, ref global::Steamworks.SteamNetworkingIdentity self);
         /// <summary>
         /// GetFakeIPType and IsFakeIP share the identity-only parameter list, so a wrong name
         /// string would silently hook the other method.
@@ -477,6 +495,8 @@ namespace On.Steamworks
             }
         }
 
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate bool hook_SteamAPI_SteamNetworkingIdentity_IsFakeIP(orig_SteamAPI_SteamNetworkingIdentity_IsFakeIP orig, ref global::Steamworks.SteamNetworkingIdentity self);
         /// <summary>
         /// The lookup takes one by-reference identity, the same as GetFakeIPType.
         /// </summary>
@@ -535,6 +555,8 @@ namespace On.Steamworks
             }
         }
 
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate bool hook_SteamAPI_SteamNetworkingIdentity_IsLocalHost(orig_SteamAPI_SteamNetworkingIdentity_IsLocalHost orig, ref global::Steamworks.SteamNetworkingIdentity self);
         /// <summary>
         /// IsLocalHost and SetLocalHost have identical parameter lists, so only the name string
         /// separates them.
@@ -595,6 +617,8 @@ namespace On.Steamworks
             }
         }
 
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate nint hook_SteamAPI_SteamNetworkingIdentity_GetGenericString(orig_SteamAPI_SteamNetworkingIdentity_GetGenericString orig, ref global::Steamworks.SteamNetworkingIdentity self);
         /// <summary>
         /// The getter takes only the by-reference identity.
         /// </summary>
@@ -657,6 +681,8 @@ namespace On.Steamworks
             }
         }
 
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate nint hook_SteamAPI_SteamNetworkingIdentity_GetGenericBytes(orig_SteamAPI_SteamNetworkingIdentity_GetGenericBytes orig, ref global::Steamworks.SteamNetworkingIdentity self, out int cbLen);
         /// <summary>
         /// The second parameter is a by-reference int, so it needs typeof(int).MakeByRefType(). A
         /// plain int here would not match the native declaration.

@@ -1,5 +1,5 @@
 using Steamworks;
-using Steamworks.InteropHelp;
+using static Steamworks.InteropHelp;
 using System;
 using System.ComponentModel;
 using System.Runtime.InteropServices;

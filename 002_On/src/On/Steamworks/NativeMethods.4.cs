@@ -6,6 +6,8 @@ namespace On.Steamworks;
 
 public static partial class NativeMethods
 {
+	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+	public delegate bool hook_SteamAPI_SteamNetworkingIdentity_IsEqualTo(orig_SteamAPI_SteamNetworkingIdentity_IsEqualTo orig, ref global::Steamworks.SteamNetworkingIdentity self, ref global::Steamworks.SteamNetworkingIdentity x);
 	/// <summary>
 	/// Each event here forwards += and -= to HookEndpointManager against one method of
 	/// global::Steamworks.NativeMethods. The global:: prefix is required: inside namespace
@@ -67,6 +69,8 @@ public static partial class NativeMethods
 		}
 	}
 
+	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+	public delegate bool hook_SteamAPI_SteamNetworkingIdentity_ParseString(orig_SteamAPI_SteamNetworkingIdentity_ParseString orig, ref global::Steamworks.SteamNetworkingIdentity self, global::Steamworks.InteropHelp.UTF8StringHandle pszStr);
 	public static event hook_SteamAPI_SteamNetworkingIdentity_ParseString SteamAPI_SteamNetworkingIdentity_ParseString
 	{
 		add
@@ -104,6 +108,8 @@ public static partial class NativeMethods
 		}
 	}
 
+	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+	public delegate bool hook_SteamAPI_ISteamNetworkingConnectionSignaling_SendSignal(orig_SteamAPI_ISteamNetworkingConnectionSignaling_SendSignal orig, ref global::Steamworks.ISteamNetworkingConnectionSignaling self, global::Steamworks.HSteamNetConnection hConn, ref global::Steamworks.SteamNetConnectionInfo_t info, nint pMsg, int cbMsg);
 	public static event hook_SteamAPI_ISteamNetworkingConnectionSignaling_SendSignal SteamAPI_ISteamNetworkingConnectionSignaling_SendSignal
 	{
 		add
@@ -133,6 +139,8 @@ public static partial class NativeMethods
 		}
 	}
 
+	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+	public delegate void hook_SteamAPI_ISteamNetworkingConnectionSignaling_Release(orig_SteamAPI_ISteamNetworkingConnectionSignaling_Release orig, ref global::Steamworks.ISteamNetworkingConnectionSignaling self);
 	public static event hook_SteamAPI_ISteamNetworkingConnectionSignaling_Release SteamAPI_ISteamNetworkingConnectionSignaling_Release
 	{
 		add
@@ -147,6 +155,8 @@ public static partial class NativeMethods
 		}
 	}
 
+	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+	public delegate nint hook_SteamAPI_ISteamNetworkingSignalingRecvContext_OnConnectRequest(orig_SteamAPI_ISteamNetworkingSignalingRecvContext_OnConnectRequest orig, ref global::Steamworks.ISteamNetworkingSignalingRecvContext self, global::Steamworks.HSteamNetConnection hConn, ref global::Steamworks.SteamNetworkingIdentity identityPeer, int nLocalVirtualPort);
 	public static event hook_SteamAPI_ISteamNetworkingSignalingRecvContext_OnConnectRequest SteamAPI_ISteamNetworkingSignalingRecvContext_OnConnectRequest
 	{
 		add
@@ -173,6 +183,8 @@ public static partial class NativeMethods
 		}
 	}
 
+	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+	public delegate void hook_SteamAPI_ISteamNetworkingSignalingRecvContext_SendRejectionSignal(orig_SteamAPI_ISteamNetworkingSignalingRecvContext_SendRejectionSignal orig, ref global::Steamworks.ISteamNetworkingSignalingRecvContext self, ref global::Steamworks.SteamNetworkingIdentity identityPeer, nint pMsg, int cbMsg);
 	public static event hook_SteamAPI_ISteamNetworkingSignalingRecvContext_SendRejectionSignal SteamAPI_ISteamNetworkingSignalingRecvContext_SendRejectionSignal
 	{
 		add

@@ -1,6 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
-using global::Steamworks.InteropHelp;
+using static global::Steamworks.InteropHelp;
 using global::Steamworks;
 using System.ComponentModel;
 

@@ -6,6 +6,7 @@ using System.Collections.Generic;
 using CE = On.Steamworks.SteamGameServerInventory;
 using global::MonoMod.RuntimeDetour;
 using global::MonoMod.Utils;
+using MonoMod.RuntimeDetour.HookGen;
 namespace On.Steamworks
 {
     /// <summary>
