@@ -2,8 +2,5 @@
 
 namespace UnityWebSocketSharp.Net
 {
-	public class WebHeaderCollection
-	{
-		public class hook_ctor { }
-	}
+	public class WebHeaderCollection { }
 }
