@@ -9,6 +9,8 @@ namespace On
         {
             public static partial class math
             {
+                public delegate global::Unity.Mathematics.bool4 orig_shuffle_bool2_bool2_ShuffleComponent_ShuffleComponent_ShuffleComponent_ShuffleComponent(global::Unity.Mathematics.bool2 left, global::Unity.Mathematics.bool2 right, global::Unity.Mathematics.math.ShuffleComponent x, global::Unity.Mathematics.math.ShuffleComponent y, global::Unity.Mathematics.math.ShuffleComponent z, global::Unity.Mathematics.math.ShuffleComponent w);
+                public delegate global::Unity.Mathematics.bool4 hook_shuffle_bool2_bool2_ShuffleComponent_ShuffleComponent_ShuffleComponent_ShuffleComponent(orig_shuffle_bool2_bool2_ShuffleComponent_ShuffleComponent_ShuffleComponent_ShuffleComponent orig, global::Unity.Mathematics.bool2 left, global::Unity.Mathematics.bool2 right, global::Unity.Mathematics.math.ShuffleComponent x, global::Unity.Mathematics.math.ShuffleComponent y, global::Unity.Mathematics.math.ShuffleComponent z, global::Unity.Mathematics.math.ShuffleComponent w);
                 /// <summary>
                 /// These custom accessors have no backing delegate field, so the event cannot be
                 /// raised or read from this class. Subscribing attaches a hook to the engine method
@@ -484,6 +486,8 @@ namespace On
                     }
                 }
 
+                public delegate bool orig_shuffle_bool3_bool3_ShuffleComponent(global::Unity.Mathematics.bool3 left, global::Unity.Mathematics.bool3 right, global::Unity.Mathematics.math.ShuffleComponent x);
+                public delegate bool hook_shuffle_bool3_bool3_ShuffleComponent(orig_shuffle_bool3_bool3_ShuffleComponent orig, global::Unity.Mathematics.bool3 left, global::Unity.Mathematics.bool3 right, global::Unity.Mathematics.math.ShuffleComponent x);
                 /// <summary>
                 /// The bool3 shuffle takes one component. The bool2 shuffle takes four and shares
                 /// the same method name, so only this three-entry type list selects the bool3 form.

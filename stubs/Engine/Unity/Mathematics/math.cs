@@ -154,8 +154,31 @@ namespace Unity.Mathematics
 		}
 		public static quaternion slerp(quaternion q1, quaternion q2, float t) => UnityEngine.Quaternion.SlerpUnclamped(q1, q2, t);
 
+		public static float4x4 transpose(float4x4 v) => new float4x4(
+			new float4(v.c0.x, v.c1.x, v.c2.x, v.c3.x), new float4(v.c0.y, v.c1.y, v.c2.y, v.c3.y),
+			new float4(v.c0.z, v.c1.z, v.c2.z, v.c3.z), new float4(v.c0.w, v.c1.w, v.c2.w, v.c3.w));
+		public static uint3x2 uint3x2(uint3 c0, uint3 c1) => new uint3x2(c0, c1);
+		public static uint3x3 uint3x3(uint3 c0, uint3 c1, uint3 c2) => new uint3x3(c0, c1, c2);
+		public static uint3x4 uint3x4(uint3 c0, uint3 c1, uint3 c2, uint3 c3) => new uint3x4(c0, c1, c2, c3);
+		// FNV-1a over the components: a plain deterministic hash.
+		public static uint hash(uint3 v)
+		{
+			uint h = 2166136261u;
+			h = (h ^ v.x) * 16777619u;
+			h = (h ^ v.y) * 16777619u;
+			return (h ^ v.z) * 16777619u;
+		}
+		public static uint3 hashwide(uint3x3 v) => new uint3(hash(v.c0), hash(v.c1), hash(v.c2));
+
 		public enum RotationOrder : byte
 		{
+			XYZ,
+			XZY,
+			YXZ,
+			YZX,
+			ZXY,
+			ZYX,
+			Default = ZXY
 		}
 
 		public enum ShuffleComponent : byte

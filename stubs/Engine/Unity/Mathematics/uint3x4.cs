@@ -1,7 +1,10 @@
-// Stand-in for Unity.Mathematics.uint3x4: declaration only (named by the hook library; the game does not use it).
+// Stand-in for Unity.Mathematics.uint3x4: 3x4 uint matrix stored as columns (named by the hook library; the game does not use it).
 namespace Unity.Mathematics
 {
 	public struct uint3x4
 	{
+		public uint3 c0, c1, c2, c3;
+
+		public uint3x4(uint3 c0, uint3 c1, uint3 c2, uint3 c3) { this.c0 = c0; this.c1 = c1; this.c2 = c2; this.c3 = c3; }
 	}
 }

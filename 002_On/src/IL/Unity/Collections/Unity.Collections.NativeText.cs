@@ -1,6 +1,6 @@
 using System;
 using Unity.Collections;
-using Unity.Collections.Unicode;
+using static Unity.Collections.Unicode;
 using MonoMod.Cil;
 using MonoMod.RuntimeDetour;
 using MonoMod.RuntimeDetour.HookGen;

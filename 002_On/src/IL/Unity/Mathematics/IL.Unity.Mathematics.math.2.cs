@@ -11,14 +11,7 @@ using UnityEngine;
 namespace IL.Unity.Mathematics {
     using float3x4 = global::Unity.Mathematics.float3x4;
     using bool3x4 = global::Unity.Mathematics.bool3x4;
-    using int3x4 = global::Unity.Mathematics.int3x4;
-    using uint3x4 = global::Unity.Mathematics.uint3x4;
-    using float4 = global::Unity.Mathematics.float4;
-    using float2 = global::Unity.Mathematics.float2;
 
-    using double3x4 = global::Unity.Mathematics.double3x4;
-    using bool4 = global::Unity.Mathematics.bool4;
-    using int4 = global::Unity.Mathematics.int4;
 
     public static partial class math {
         /// <summary>
@@ -77,8 +70,8 @@ namespace IL.Unity.Mathematics {
         }
         
         public static event ILContext.Manipulator float3x4_int3x4 {
-            add => HookEndpointManager.Modify<global::On.Unity.Mathematics.math.hook_float3x4_int3x4>(typeof(global::Unity.Mathematics.math).GetMethod("float3x4", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] {typeof(int3x4)}, null), value);
-            remove => HookEndpointManager.Unmodify<global::On.Unity.Mathematics.math.hook_float3x4_int3x4>(typeof(global::Unity.Mathematics.math).GetMethod("float3x4", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] {typeof(int3x4)}, null), value);
+            add => HookEndpointManager.Modify<global::On.Unity.Mathematics.math.hook_float3x4_int3x4>(typeof(global::Unity.Mathematics.math).GetMethod("float3x4", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] {typeof(global::Unity.Mathematics.int3x4)}, null), value);
+            remove => HookEndpointManager.Unmodify<global::On.Unity.Mathematics.math.hook_float3x4_int3x4>(typeof(global::Unity.Mathematics.math).GetMethod("float3x4", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] {typeof(global::Unity.Mathematics.int3x4)}, null), value);
         }
         
         public static event ILContext.Manipulator float3x4_uint {
@@ -87,8 +80,8 @@ namespace IL.Unity.Mathematics {
         }
         
         public static event ILContext.Manipulator float3x4_uint3x4 {
-            add => HookEndpointManager.Modify<global::On.Unity.Mathematics.math.hook_float3x4_uint3x4>(typeof(global::Unity.Mathematics.math).GetMethod("float3x4", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] {typeof(uint3x4)}, null), value);
-            remove => HookEndpointManager.Unmodify<global::On.Unity.Mathematics.math.hook_float3x4_uint3x4>(typeof(global::Unity.Mathematics.math).GetMethod("float3x4", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] {typeof(uint3x4)}, null), value);
+            add => HookEndpointManager.Modify<global::On.Unity.Mathematics.math.hook_float3x4_uint3x4>(typeof(global::Unity.Mathematics.math).GetMethod("float3x4", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] {typeof(global::Unity.Mathematics.uint3x4)}, null), value);
+            remove => HookEndpointManager.Unmodify<global::On.Unity.Mathematics.math.hook_float3x4_uint3x4>(typeof(global::Unity.Mathematics.math).GetMethod("float3x4", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] {typeof(global::Unity.Mathematics.uint3x4)}, null), value);
         }
         
         public static event ILContext.Manipulator float3x4_double {
@@ -97,8 +90,8 @@ namespace IL.Unity.Mathematics {
         }
         
         public static event ILContext.Manipulator float3x4_double3x4 {
-            add => HookEndpointManager.Modify<global::On.Unity.Mathematics.math.hook_float3x4_double3x4>(typeof(global::Unity.Mathematics.math).GetMethod("float3x4", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] {typeof(double3x4)}, null), value);
-            remove => HookEndpointManager.Unmodify<global::On.Unity.Mathematics.math.hook_float3x4_double3x4>(typeof(global::Unity.Mathematics.math).GetMethod("float3x4", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] {typeof(double3x4)}, null), value);
+            add => HookEndpointManager.Modify<global::On.Unity.Mathematics.math.hook_float3x4_double3x4>(typeof(global::Unity.Mathematics.math).GetMethod("float3x4", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] {typeof(global::Unity.Mathematics.double3x4)}, null), value);
+            remove => HookEndpointManager.Unmodify<global::On.Unity.Mathematics.math.hook_float3x4_double3x4>(typeof(global::Unity.Mathematics.math).GetMethod("float3x4", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] {typeof(global::Unity.Mathematics.double3x4)}, null), value);
         }
         
         /// <summary>
@@ -150,16 +143,16 @@ namespace IL.Unity.Mathematics {
             // Parameter order is part of the signature. This Type array (float, float, float2)
             // must stay distinct from the one in float4_float_float2_float, or the two events
             // would patch the same overload.
-            add => HookEndpointManager.Modify<global::On.Unity.Mathematics.math.hook_float4_float_float_float2>(typeof(global::Unity.Mathematics.math).GetMethod("float4", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] {typeof(float), typeof(float), typeof(float2)}, null), value);
-            remove => HookEndpointManager.Unmodify<global::On.Unity.Mathematics.math.hook_float4_float_float_float2>(typeof(global::Unity.Mathematics.math).GetMethod("float4", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] {typeof(float), typeof(float), typeof(float2)}, null), value);
+            add => HookEndpointManager.Modify<global::On.Unity.Mathematics.math.hook_float4_float_float_float2>(typeof(global::Unity.Mathematics.math).GetMethod("float4", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] {typeof(float), typeof(float), typeof(global::Unity.Mathematics.float2)}, null), value);
+            remove => HookEndpointManager.Unmodify<global::On.Unity.Mathematics.math.hook_float4_float_float_float2>(typeof(global::Unity.Mathematics.math).GetMethod("float4", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] {typeof(float), typeof(float), typeof(global::Unity.Mathematics.float2)}, null), value);
         }
         
         public static event ILContext.Manipulator float4_float_float2_float {
             // This is the float, float2, float overload. Swapping the order of the array would
             // quietly retarget this event to the float, float, float2 overload's neighbour or to
             // nothing.
-            add => HookEndpointManager.Modify<global::On.Unity.Mathematics.math.hook_float4_float_float2_float>(typeof(global::Unity.Mathematics.math).GetMethod("float4", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] {typeof(float), typeof(float2), typeof(float)}, null), value);
-            remove => HookEndpointManager.Unmodify<global::On.Unity.Mathematics.math.hook_float4_float_float2_float>(typeof(global::Unity.Mathematics.math).GetMethod("float4", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] {typeof(float), typeof(float2), typeof(float)}, null), value);
+            add => HookEndpointManager.Modify<global::On.Unity.Mathematics.math.hook_float4_float_float2_float>(typeof(global::Unity.Mathematics.math).GetMethod("float4", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] {typeof(float), typeof(global::Unity.Mathematics.float2), typeof(float)}, null), value);
+            remove => HookEndpointManager.Unmodify<global::On.Unity.Mathematics.math.hook_float4_float_float2_float>(typeof(global::Unity.Mathematics.math).GetMethod("float4", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] {typeof(float), typeof(global::Unity.Mathematics.float2), typeof(float)}, null), value);
         }
         
         public static event ILContext.Manipulator float4_float_float3 {
@@ -172,13 +165,13 @@ namespace IL.Unity.Mathematics {
         public static event ILContext.Manipulator float4_float2_float_float {
             // The float2 comes first here. This is what separates it from the two overloads above,
             // which take the same kinds of argument in a different order.
-            add => HookEndpointManager.Modify<global::On.Unity.Mathematics.math.hook_float4_float2_float_float>(typeof(global::Unity.Mathematics.math).GetMethod("float4", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] {typeof(float2), typeof(float), typeof(float)}, null), value);
-            remove => HookEndpointManager.Unmodify<global::On.Unity.Mathematics.math.hook_float4_float2_float_float>(typeof(global::Unity.Mathematics.math).GetMethod("float4", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] {typeof(float2), typeof(float), typeof(float)}, null), value);
+            add => HookEndpointManager.Modify<global::On.Unity.Mathematics.math.hook_float4_float2_float_float>(typeof(global::Unity.Mathematics.math).GetMethod("float4", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] {typeof(global::Unity.Mathematics.float2), typeof(float), typeof(float)}, null), value);
+            remove => HookEndpointManager.Unmodify<global::On.Unity.Mathematics.math.hook_float4_float2_float_float>(typeof(global::Unity.Mathematics.math).GetMethod("float4", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] {typeof(global::Unity.Mathematics.float2), typeof(float), typeof(float)}, null), value);
         }
         
         public static event ILContext.Manipulator float4_float2_float2 {
-            add => HookEndpointManager.Modify<global::On.Unity.Mathematics.math.hook_float4_float2_float2>(typeof(global::Unity.Mathematics.math).GetMethod("float4", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] {typeof(float2), typeof(float2)}, null), value);
-            remove => HookEndpointManager.Unmodify<global::On.Unity.Mathematics.math.hook_float4_float2_float2>(typeof(global::Unity.Mathematics.math).GetMethod("float4", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] {typeof(float2), typeof(float2)}, null), value);
+            add => HookEndpointManager.Modify<global::On.Unity.Mathematics.math.hook_float4_float2_float2>(typeof(global::Unity.Mathematics.math).GetMethod("float4", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] {typeof(global::Unity.Mathematics.float2), typeof(global::Unity.Mathematics.float2)}, null), value);
+            remove => HookEndpointManager.Unmodify<global::On.Unity.Mathematics.math.hook_float4_float2_float2>(typeof(global::Unity.Mathematics.math).GetMethod("float4", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] {typeof(global::Unity.Mathematics.float2), typeof(global::Unity.Mathematics.float2)}, null), value);
         }
         
         public static event ILContext.Manipulator float4_float3_float {
@@ -193,8 +186,8 @@ namespace IL.Unity.Mathematics {
         /// scalar or mixed-size constructors.
         /// </summary>
         public static event ILContext.Manipulator float4_float4 {
-            add => HookEndpointManager.Modify<global::On.Unity.Mathematics.math.hook_float4_float4>(typeof(global::Unity.Mathematics.math).GetMethod("float4", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] {typeof(float4)}, null), value);
-            remove => HookEndpointManager.Unmodify<global::On.Unity.Mathematics.math.hook_float4_float4>(typeof(global::Unity.Mathematics.math).GetMethod("float4", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] {typeof(float4)}, null), value);
+            add => HookEndpointManager.Modify<global::On.Unity.Mathematics.math.hook_float4_float4>(typeof(global::Unity.Mathematics.math).GetMethod("float4", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] {typeof(global::Unity.Mathematics.float4)}, null), value);
+            remove => HookEndpointManager.Unmodify<global::On.Unity.Mathematics.math.hook_float4_float4>(typeof(global::Unity.Mathematics.math).GetMethod("float4", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] {typeof(global::Unity.Mathematics.float4)}, null), value);
         }
         
         public static event ILContext.Manipulator float4_float {
@@ -210,8 +203,8 @@ namespace IL.Unity.Mathematics {
         }
         
         public static event ILContext.Manipulator float4_bool4 {
-            add => HookEndpointManager.Modify<global::On.Unity.Mathematics.math.hook_float4_bool4>(typeof(global::Unity.Mathematics.math).GetMethod("float4", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] {typeof(bool4)}, null), value);
-            remove => HookEndpointManager.Unmodify<global::On.Unity.Mathematics.math.hook_float4_bool4>(typeof(global::Unity.Mathematics.math).GetMethod("float4", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] {typeof(bool4)}, null), value);
+            add => HookEndpointManager.Modify<global::On.Unity.Mathematics.math.hook_float4_bool4>(typeof(global::Unity.Mathematics.math).GetMethod("float4", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] {typeof(global::Unity.Mathematics.bool4)}, null), value);
+            remove => HookEndpointManager.Unmodify<global::On.Unity.Mathematics.math.hook_float4_bool4>(typeof(global::Unity.Mathematics.math).GetMethod("float4", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] {typeof(global::Unity.Mathematics.bool4)}, null), value);
         }
         
         public static event ILContext.Manipulator float4_int {
@@ -222,8 +215,8 @@ namespace IL.Unity.Mathematics {
         }
         
         public static event ILContext.Manipulator float4_int4 {
-            add => HookEndpointManager.Modify<global::On.Unity.Mathematics.math.hook_float4_int4>(typeof(global::Unity.Mathematics.math).GetMethod("float4", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] {typeof(int4)}, null), value);
-            remove => HookEndpointManager.Unmodify<global::On.Unity.Mathematics.math.hook_float4_int4>(typeof(global::Unity.Mathematics.math).GetMethod("float4", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] {typeof(int4)}, null), value);
+            add => HookEndpointManager.Modify<global::On.Unity.Mathematics.math.hook_float4_int4>(typeof(global::Unity.Mathematics.math).GetMethod("float4", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] {typeof(global::Unity.Mathematics.int4)}, null), value);
+            remove => HookEndpointManager.Unmodify<global::On.Unity.Mathematics.math.hook_float4_int4>(typeof(global::Unity.Mathematics.math).GetMethod("float4", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] {typeof(global::Unity.Mathematics.int4)}, null), value);
         }
     }
 }

@@ -2,7 +2,7 @@ using Unity.Collections.LowLevel.Unsafe;
 using System;
 using System.ComponentModel;
 using Unity.Collections;
-using Unity.Collections.Unicode;
+using static Unity.Collections.Unicode;
 namespace On.Unity.Collections
 {
     /// <summary>

@@ -13,98 +13,129 @@ namespace On.Unity.Mathematics
 		/// </summary>
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate global::Unity.Mathematics.uint2 hook_shuffle_uint2_uint2_ShuffleComponent_ShuffleComponent(math.orig_shuffle_uint2_uint2_ShuffleComponent_ShuffleComponent orig, global::Unity.Mathematics.uint2 left, global::Unity.Mathematics.uint2 right, global::Unity.Mathematics.math.ShuffleComponent x, global::Unity.Mathematics.math.ShuffleComponent y);
+		public delegate global::Unity.Mathematics.uint2 orig_shuffle_uint2_uint2_ShuffleComponent_ShuffleComponent(global::Unity.Mathematics.uint2 left, global::Unity.Mathematics.uint2 right, global::Unity.Mathematics.math.ShuffleComponent x, global::Unity.Mathematics.math.ShuffleComponent y);
 		/// <summary>
 		/// Three components select three lanes, so the result widens to uint3 even though each
 		/// source is only a uint2.
 		/// </summary>
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate global::Unity.Mathematics.uint3 hook_shuffle_uint2_uint2_ShuffleComponent_ShuffleComponent_ShuffleComponent(math.orig_shuffle_uint2_uint2_ShuffleComponent_ShuffleComponent_ShuffleComponent orig, global::Unity.Mathematics.uint2 left, global::Unity.Mathematics.uint2 right, global::Unity.Mathematics.math.ShuffleComponent x, global::Unity.Mathematics.math.ShuffleComponent y, global::Unity.Mathematics.math.ShuffleComponent z);
+		public delegate global::Unity.Mathematics.uint3 orig_shuffle_uint2_uint2_ShuffleComponent_ShuffleComponent_ShuffleComponent(global::Unity.Mathematics.uint2 left, global::Unity.Mathematics.uint2 right, global::Unity.Mathematics.math.ShuffleComponent x, global::Unity.Mathematics.math.ShuffleComponent y, global::Unity.Mathematics.math.ShuffleComponent z);
 		/// <summary>
 		/// Four components produce a uint4 from two uint2 sources, so some lanes must repeat or mix
 		/// sources.
 		/// </summary>
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate global::Unity.Mathematics.uint4 hook_shuffle_uint2_uint2_ShuffleComponent_ShuffleComponent_ShuffleComponent_ShuffleComponent(math.orig_shuffle_uint2_uint2_ShuffleComponent_ShuffleComponent_ShuffleComponent_ShuffleComponent orig, global::Unity.Mathematics.uint2 left, global::Unity.Mathematics.uint2 right, global::Unity.Mathematics.math.ShuffleComponent x, global::Unity.Mathematics.math.ShuffleComponent y, global::Unity.Mathematics.math.ShuffleComponent z, global::Unity.Mathematics.math.ShuffleComponent w);
+		public delegate global::Unity.Mathematics.uint4 orig_shuffle_uint2_uint2_ShuffleComponent_ShuffleComponent_ShuffleComponent_ShuffleComponent(global::Unity.Mathematics.uint2 left, global::Unity.Mathematics.uint2 right, global::Unity.Mathematics.math.ShuffleComponent x, global::Unity.Mathematics.math.ShuffleComponent y, global::Unity.Mathematics.math.ShuffleComponent z, global::Unity.Mathematics.math.ShuffleComponent w);
 		/// <summary>
 		/// With a single component the result is a plain uint, not a one-lane vector. A replacement
 		/// must return a scalar.
 		/// </summary>
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate uint hook_shuffle_uint3_uint3_ShuffleComponent(math.orig_shuffle_uint3_uint3_ShuffleComponent orig, global::Unity.Mathematics.uint3 left, global::Unity.Mathematics.uint3 right, global::Unity.Mathematics.math.ShuffleComponent x);
+		public delegate uint orig_shuffle_uint3_uint3_ShuffleComponent(global::Unity.Mathematics.uint3 left, global::Unity.Mathematics.uint3 right, global::Unity.Mathematics.math.ShuffleComponent x);
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate global::Unity.Mathematics.uint2 hook_shuffle_uint3_uint3_ShuffleComponent_ShuffleComponent(math.orig_shuffle_uint3_uint3_ShuffleComponent_ShuffleComponent orig, global::Unity.Mathematics.uint3 left, global::Unity.Mathematics.uint3 right, global::Unity.Mathematics.math.ShuffleComponent x, global::Unity.Mathematics.math.ShuffleComponent y);
+		public delegate global::Unity.Mathematics.uint2 orig_shuffle_uint3_uint3_ShuffleComponent_ShuffleComponent(global::Unity.Mathematics.uint3 left, global::Unity.Mathematics.uint3 right, global::Unity.Mathematics.math.ShuffleComponent x, global::Unity.Mathematics.math.ShuffleComponent y);
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate global::Unity.Mathematics.uint3 hook_shuffle_uint3_uint3_ShuffleComponent_ShuffleComponent_ShuffleComponent(math.orig_shuffle_uint3_uint3_ShuffleComponent_ShuffleComponent_ShuffleComponent orig, global::Unity.Mathematics.uint3 left, global::Unity.Mathematics.uint3 right, global::Unity.Mathematics.math.ShuffleComponent x, global::Unity.Mathematics.math.ShuffleComponent y, global::Unity.Mathematics.math.ShuffleComponent z);
+		public delegate global::Unity.Mathematics.uint3 orig_shuffle_uint3_uint3_ShuffleComponent_ShuffleComponent_ShuffleComponent(global::Unity.Mathematics.uint3 left, global::Unity.Mathematics.uint3 right, global::Unity.Mathematics.math.ShuffleComponent x, global::Unity.Mathematics.math.ShuffleComponent y, global::Unity.Mathematics.math.ShuffleComponent z);
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate global::Unity.Mathematics.uint4 hook_shuffle_uint3_uint3_ShuffleComponent_ShuffleComponent_ShuffleComponent_ShuffleComponent(math.orig_shuffle_uint3_uint3_ShuffleComponent_ShuffleComponent_ShuffleComponent_ShuffleComponent orig, global::Unity.Mathematics.uint3 left, global::Unity.Mathematics.uint3 right, global::Unity.Mathematics.math.ShuffleComponent x, global::Unity.Mathematics.math.ShuffleComponent y, global::Unity.Mathematics.math.ShuffleComponent z, global::Unity.Mathematics.math.ShuffleComponent w);
+		public delegate global::Unity.Mathematics.uint4 orig_shuffle_uint3_uint3_ShuffleComponent_ShuffleComponent_ShuffleComponent_ShuffleComponent(global::Unity.Mathematics.uint3 left, global::Unity.Mathematics.uint3 right, global::Unity.Mathematics.math.ShuffleComponent x, global::Unity.Mathematics.math.ShuffleComponent y, global::Unity.Mathematics.math.ShuffleComponent z, global::Unity.Mathematics.math.ShuffleComponent w);
 		/// <summary>
 		/// The uint4 overloads follow the same rule: one component returns uint, and each extra
 		/// component adds one lane to the result.
 		/// </summary>
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate uint hook_shuffle_uint4_uint4_ShuffleComponent(math.orig_shuffle_uint4_uint4_ShuffleComponent orig, global::Unity.Mathematics.uint4 left, global::Unity.Mathematics.uint4 right, global::Unity.Mathematics.math.ShuffleComponent x);
+		public delegate uint orig_shuffle_uint4_uint4_ShuffleComponent(global::Unity.Mathematics.uint4 left, global::Unity.Mathematics.uint4 right, global::Unity.Mathematics.math.ShuffleComponent x);
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate global::Unity.Mathematics.uint2 hook_shuffle_uint4_uint4_ShuffleComponent_ShuffleComponent(math.orig_shuffle_uint4_uint4_ShuffleComponent_ShuffleComponent orig, global::Unity.Mathematics.uint4 left, global::Unity.Mathematics.uint4 right, global::Unity.Mathematics.math.ShuffleComponent x, global::Unity.Mathematics.math.ShuffleComponent y);
+		public delegate global::Unity.Mathematics.uint2 orig_shuffle_uint4_uint4_ShuffleComponent_ShuffleComponent(global::Unity.Mathematics.uint4 left, global::Unity.Mathematics.uint4 right, global::Unity.Mathematics.math.ShuffleComponent x, global::Unity.Mathematics.math.ShuffleComponent y);
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate global::Unity.Mathematics.uint3 hook_shuffle_uint4_uint4_ShuffleComponent_ShuffleComponent_ShuffleComponent(math.orig_shuffle_uint4_uint4_ShuffleComponent_ShuffleComponent_ShuffleComponent orig, global::Unity.Mathematics.uint4 left, global::Unity.Mathematics.uint4 right, global::Unity.Mathematics.math.ShuffleComponent x, global::Unity.Mathematics.math.ShuffleComponent y, global::Unity.Mathematics.math.ShuffleComponent z);
+		public delegate global::Unity.Mathematics.uint3 orig_shuffle_uint4_uint4_ShuffleComponent_ShuffleComponent_ShuffleComponent(global::Unity.Mathematics.uint4 left, global::Unity.Mathematics.uint4 right, global::Unity.Mathematics.math.ShuffleComponent x, global::Unity.Mathematics.math.ShuffleComponent y, global::Unity.Mathematics.math.ShuffleComponent z);
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate global::Unity.Mathematics.uint4 hook_shuffle_uint4_uint4_ShuffleComponent_ShuffleComponent_ShuffleComponent_ShuffleComponent(math.orig_shuffle_uint4_uint4_ShuffleComponent_ShuffleComponent_ShuffleComponent_ShuffleComponent orig, global::Unity.Mathematics.uint4 left, global::Unity.Mathematics.uint4 right, global::Unity.Mathematics.math.ShuffleComponent x, global::Unity.Mathematics.math.ShuffleComponent y, global::Unity.Mathematics.math.ShuffleComponent z, global::Unity.Mathematics.math.ShuffleComponent w);
+		public delegate global::Unity.Mathematics.uint4 orig_shuffle_uint4_uint4_ShuffleComponent_ShuffleComponent_ShuffleComponent_ShuffleComponent(global::Unity.Mathematics.uint4 left, global::Unity.Mathematics.uint4 right, global::Unity.Mathematics.math.ShuffleComponent x, global::Unity.Mathematics.math.ShuffleComponent y, global::Unity.Mathematics.math.ShuffleComponent z, global::Unity.Mathematics.math.ShuffleComponent w);
 		/// <summary>
 		/// sign yields -1, 0 or 1 in the input's own type. Zero maps to 0, so a hook replacing it
 		/// should keep that three-value range for callers that multiply by the result.
 		/// </summary>
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate double hook_sign_double(math.orig_sign_double orig, double x);
+		public delegate double orig_sign_double(double x);
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate global::Unity.Mathematics.double2 hook_sign_double2(math.orig_sign_double2 orig, global::Unity.Mathematics.double2 x);
+		public delegate global::Unity.Mathematics.double2 orig_sign_double2(global::Unity.Mathematics.double2 x);
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate global::Unity.Mathematics.double3 hook_sign_double3(math.orig_sign_double3 orig, global::Unity.Mathematics.double3 x);
+		public delegate global::Unity.Mathematics.double3 orig_sign_double3(global::Unity.Mathematics.double3 x);
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate global::Unity.Mathematics.double4 hook_sign_double4(math.orig_sign_double4 orig, global::Unity.Mathematics.double4 x);
+		public delegate global::Unity.Mathematics.double4 orig_sign_double4(global::Unity.Mathematics.double4 x);
 		/// <summary>
 		/// The float overloads return float, not int. A replacement returning 0.5f would scale
 		/// values instead of only flipping their sign.
 		/// </summary>
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate float hook_sign_float(math.orig_sign_float orig, float x);
+		public delegate float orig_sign_float(float x);
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate global::Unity.Mathematics.float2 hook_sign_float2(math.orig_sign_float2 orig, global::Unity.Mathematics.float2 x);
+		public delegate global::Unity.Mathematics.float2 orig_sign_float2(global::Unity.Mathematics.float2 x);
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate global::Unity.Mathematics.float3 hook_sign_float3(math.orig_sign_float3 orig, global::Unity.Mathematics.float3 x);
+		public delegate global::Unity.Mathematics.float3 orig_sign_float3(global::Unity.Mathematics.float3 x);
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate global::Unity.Mathematics.float4 hook_sign_float4(math.orig_sign_float4 orig, global::Unity.Mathematics.float4 x);
+		public delegate global::Unity.Mathematics.float4 orig_sign_float4(global::Unity.Mathematics.float4 x);
 		/// <summary>
 		/// Integer sign returns an int of -1, 0 or 1. For int.MinValue it is still -1, since no
 		/// negation is needed.
 		/// </summary>
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate int hook_sign_int(math.orig_sign_int orig, int x);
+		public delegate int orig_sign_int(int x);
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate global::Unity.Mathematics.int2 hook_sign_int2(math.orig_sign_int2 orig, global::Unity.Mathematics.int2 x);
+		public delegate global::Unity.Mathematics.int2 orig_sign_int2(global::Unity.Mathematics.int2 x);
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate global::Unity.Mathematics.int3 hook_sign_int3(math.orig_sign_int3 orig, global::Unity.Mathematics.int3 x);
+		public delegate global::Unity.Mathematics.int3 orig_sign_int3(global::Unity.Mathematics.int3 x);
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate global::Unity.Mathematics.int4 hook_sign_int4(math.orig_sign_int4 orig, global::Unity.Mathematics.int4 x);
+		public delegate global::Unity.Mathematics.int4 orig_sign_int4(global::Unity.Mathematics.int4 x);
 		/// <summary>
 		/// All trig hooks here take radians. x = 3.14159f gives roughly 0, not the sine of 3.14159
 		/// degrees.
 		/// </summary>
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate double hook_sin_double(math.orig_sin_double orig, double x);
+		public delegate double orig_sin_double(double x);
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate global::Unity.Mathematics.double2 hook_sin_double2(math.orig_sin_double2 orig, global::Unity.Mathematics.double2 x);
+		public delegate global::Unity.Mathematics.double2 orig_sin_double2(global::Unity.Mathematics.double2 x);
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate global::Unity.Mathematics.double3 hook_sin_double3(math.orig_sin_double3 orig, global::Unity.Mathematics.double3 x);
+		public delegate global::Unity.Mathematics.double3 orig_sin_double3(global::Unity.Mathematics.double3 x);
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate global::Unity.Mathematics.double4 hook_sin_double4(math.orig_sin_double4 orig, global::Unity.Mathematics.double4 x);
+		public delegate global::Unity.Mathematics.double4 orig_sin_double4(global::Unity.Mathematics.double4 x);
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate float hook_sin_float(math.orig_sin_float orig, float x);
+		public delegate float orig_sin_float(float x);
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate global::Unity.Mathematics.float2 hook_sin_float2(math.orig_sin_float2 orig, global::Unity.Mathematics.float2 x);
+		public delegate global::Unity.Mathematics.float2 orig_sin_float2(global::Unity.Mathematics.float2 x);
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate global::Unity.Mathematics.float3 hook_sin_float3(math.orig_sin_float3 orig, global::Unity.Mathematics.float3 x);
+		public delegate global::Unity.Mathematics.float3 orig_sin_float3(global::Unity.Mathematics.float3 x);
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate global::Unity.Mathematics.float4 hook_sin_float4(math.orig_sin_float4 orig, global::Unity.Mathematics.float4 x);
+		public delegate global::Unity.Mathematics.float4 orig_sin_float4(global::Unity.Mathematics.float4 x);
 		/// <summary>
 		/// s and c are out parameters, so a hook must assign both on every path before returning,
 		/// either by calling orig(x, out s, out c) or by writing them directly. Otherwise the hook
@@ -112,18 +143,23 @@ namespace On.Unity.Mathematics
 		/// </summary>
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void hook_sincos_double2_refdouble2_refdouble2(math.orig_sincos_double2_refdouble2_refdouble2 orig, global::Unity.Mathematics.double2 x, out global::Unity.Mathematics.double2 s, out global::Unity.Mathematics.double2 c);
+		public delegate void orig_sincos_double2_refdouble2_refdouble2(global::Unity.Mathematics.double2 x, out global::Unity.Mathematics.double2 s, out global::Unity.Mathematics.double2 c);
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void hook_sincos_double3_refdouble3_refdouble3(math.orig_sincos_double3_refdouble3_refdouble3 orig, global::Unity.Mathematics.double3 x, out global::Unity.Mathematics.double3 s, out global::Unity.Mathematics.double3 c);
+		public delegate void orig_sincos_double3_refdouble3_refdouble3(global::Unity.Mathematics.double3 x, out global::Unity.Mathematics.double3 s, out global::Unity.Mathematics.double3 c);
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void hook_sincos_double4_refdouble4_refdouble4(math.orig_sincos_double4_refdouble4_refdouble4 orig, global::Unity.Mathematics.double4 x, out global::Unity.Mathematics.double4 s, out global::Unity.Mathematics.double4 c);
+		public delegate void orig_sincos_double4_refdouble4_refdouble4(global::Unity.Mathematics.double4 x, out global::Unity.Mathematics.double4 s, out global::Unity.Mathematics.double4 c);
 		/// <summary>
 		/// For the scalar double overload, sincos(0, out s, out c) gives s = 0 and c = 1. A
 		/// replacement should keep s*s + c*c close to 1.
 		/// </summary>
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void hook_sincos_double_refDouble_refDouble(math.orig_sincos_double_refDouble_refDouble orig, double x, out double s, out double c);
+		public delegate void orig_sincos_double_refDouble_refDouble(double x, out double s, out double c);
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void hook_sincos_float2_reffloat2_reffloat2(math.orig_sincos_float2_reffloat2_reffloat2 orig, global::Unity.Mathematics.float2 x, out global::Unity.Mathematics.float2 s, out global::Unity.Mathematics.float2 c);
+		public delegate void orig_sincos_float2_reffloat2_reffloat2(global::Unity.Mathematics.float2 x, out global::Unity.Mathematics.float2 s, out global::Unity.Mathematics.float2 c);
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void hook_sincos_float3_reffloat3_reffloat3(math.orig_sincos_float3_reffloat3_reffloat3 orig, global::Unity.Mathematics.float3 x, out global::Unity.Mathematics.float3 s, out global::Unity.Mathematics.float3 c);
 		[EditorBrowsable(EditorBrowsableState.Never)]

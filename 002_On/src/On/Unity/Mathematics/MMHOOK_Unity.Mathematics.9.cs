@@ -335,6 +335,7 @@ namespace On.Unity.Mathematics
                 HookEndpointManager.Remove<hook_saturate_double4>(typeof(global::Unity.Mathematics.math).GetMethod("saturate", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.Mathematics.double4) }, null), value);
             }
         }
+        public delegate int hook_abs_int(orig_abs_int orig, int x);
         /// <summary>
         /// abs(-7) is 7. A hook that computes its own result receives the full int range, and the
         /// negation of int.MinValue has no int value, so that input needs its own handling in any
@@ -351,6 +352,7 @@ namespace On.Unity.Mathematics
                 HookEndpointManager.Remove<hook_abs_int>(typeof(global::Unity.Mathematics.math).GetMethod("abs", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(int) }, null), value);
             }
         }
+        public delegate global::Unity.Mathematics.int2 hook_abs_int2(orig_abs_int2 orig, global::Unity.Mathematics.int2 x);
         /// <summary>
         /// Component-wise abs. abs(int2(-3, 4)) gives (3, 4). The int.MinValue case from the scalar
         /// overload applies to each component.
@@ -366,6 +368,7 @@ namespace On.Unity.Mathematics
                 HookEndpointManager.Remove<hook_abs_int2>(typeof(global::Unity.Mathematics.math).GetMethod("abs", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.Mathematics.int2) }, null), value);
             }
         }
+        public delegate global::Unity.Mathematics.int3 hook_abs_int3(orig_abs_int3 orig, global::Unity.Mathematics.int3 x);
         public static event hook_abs_int3 abs_int3
         {
             add
@@ -377,6 +380,7 @@ namespace On.Unity.Mathematics
                 HookEndpointManager.Remove<hook_abs_int3>(typeof(global::Unity.Mathematics.math).GetMethod("abs", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.Mathematics.int3) }, null), value);
             }
         }
+        public delegate global::Unity.Mathematics.int4 hook_abs_int4(orig_abs_int4 orig, global::Unity.Mathematics.int4 x);
         public static event hook_abs_int4 abs_int4
         {
             add
@@ -388,6 +392,7 @@ namespace On.Unity.Mathematics
                 HookEndpointManager.Remove<hook_abs_int4>(typeof(global::Unity.Mathematics.math).GetMethod("abs", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.Mathematics.int4) }, null), value);
             }
         }
+        public delegate long hook_abs_long(orig_abs_long orig, long x);
         /// <summary>
         /// 64-bit abs, kept separate from the int overload by typeof(long). long.MinValue has no
         /// positive long counterpart, just as int.MinValue has none in int.

@@ -8,6 +8,8 @@ namespace On.Unity.Mathematics {
     /// </summary>
     public static partial class math {
 
+        public delegate global::Unity.Mathematics.float4 orig_shuffle_float3_float3_ShuffleComponent_ShuffleComponent_ShuffleComponent_ShuffleComponent(global::Unity.Mathematics.float3 left, global::Unity.Mathematics.float3 right, global::Unity.Mathematics.math.ShuffleComponent x, global::Unity.Mathematics.math.ShuffleComponent y, global::Unity.Mathematics.math.ShuffleComponent z, global::Unity.Mathematics.math.ShuffleComponent w);
+        public delegate global::Unity.Mathematics.float4 hook_shuffle_float3_float3_ShuffleComponent_ShuffleComponent_ShuffleComponent_ShuffleComponent(orig_shuffle_float3_float3_ShuffleComponent_ShuffleComponent_ShuffleComponent_ShuffleComponent orig, global::Unity.Mathematics.float3 left, global::Unity.Mathematics.float3 right, global::Unity.Mathematics.math.ShuffleComponent x, global::Unity.Mathematics.math.ShuffleComponent y, global::Unity.Mathematics.math.ShuffleComponent z, global::Unity.Mathematics.math.ShuffleComponent w);
         /// <summary>
         /// <para>Defines a hook for Unity.Mathematics.math.shuffle.</para>
         /// </summary>

@@ -1,5 +1,5 @@
 namespace On.Unity.Mathematics {
-    using Unity.Mathematics;
+    using global::Unity.Mathematics;
     using System.ComponentModel;
 
     public static partial class math {

@@ -160,6 +160,8 @@ public static partial class math
 		}
 	}
 
+	public delegate double orig_shuffle_double4_double4_ShuffleComponent(global::Unity.Mathematics.double4 left, global::Unity.Mathematics.double4 right, global::Unity.Mathematics.math.ShuffleComponent x);
+	public delegate double hook_shuffle_double4_double4_ShuffleComponent(orig_shuffle_double4_double4_ShuffleComponent orig, global::Unity.Mathematics.double4 left, global::Unity.Mathematics.double4 right, global::Unity.Mathematics.math.ShuffleComponent x);
 	/// <summary>
 	/// The four shuffle events differ only in how many ShuffleComponent entries follow the two
 	/// double4 arguments: one, two, three or four. The array lengths of 3, 4, 5 and 6 are what pick
@@ -188,6 +190,8 @@ public static partial class math
 		}
 	}
 
+	public delegate global::Unity.Mathematics.double2 orig_shuffle_double4_double4_ShuffleComponent_ShuffleComponent(global::Unity.Mathematics.double4 left, global::Unity.Mathematics.double4 right, global::Unity.Mathematics.math.ShuffleComponent x, global::Unity.Mathematics.math.ShuffleComponent y);
+	public delegate global::Unity.Mathematics.double2 hook_shuffle_double4_double4_ShuffleComponent_ShuffleComponent(orig_shuffle_double4_double4_ShuffleComponent_ShuffleComponent orig, global::Unity.Mathematics.double4 left, global::Unity.Mathematics.double4 right, global::Unity.Mathematics.math.ShuffleComponent x, global::Unity.Mathematics.math.ShuffleComponent y);
 	/// <summary>
 	/// Two ShuffleComponent entries give a four-element array. Only that count separates this event
 	/// from its neighbours.
@@ -216,6 +220,8 @@ public static partial class math
 		}
 	}
 
+	public delegate global::Unity.Mathematics.double3 orig_shuffle_double4_double4_ShuffleComponent_ShuffleComponent_ShuffleComponent(global::Unity.Mathematics.double4 left, global::Unity.Mathematics.double4 right, global::Unity.Mathematics.math.ShuffleComponent x, global::Unity.Mathematics.math.ShuffleComponent y, global::Unity.Mathematics.math.ShuffleComponent z);
+	public delegate global::Unity.Mathematics.double3 hook_shuffle_double4_double4_ShuffleComponent_ShuffleComponent_ShuffleComponent(orig_shuffle_double4_double4_ShuffleComponent_ShuffleComponent_ShuffleComponent orig, global::Unity.Mathematics.double4 left, global::Unity.Mathematics.double4 right, global::Unity.Mathematics.math.ShuffleComponent x, global::Unity.Mathematics.math.ShuffleComponent y, global::Unity.Mathematics.math.ShuffleComponent z);
 	/// <summary>
 	/// Three ShuffleComponent entries give a five-element array.
 	/// </summary>
@@ -245,6 +251,8 @@ public static partial class math
 		}
 	}
 
+	public delegate global::Unity.Mathematics.double4 orig_shuffle_double4_double4_ShuffleComponent_ShuffleComponent_ShuffleComponent_ShuffleComponent(global::Unity.Mathematics.double4 left, global::Unity.Mathematics.double4 right, global::Unity.Mathematics.math.ShuffleComponent x, global::Unity.Mathematics.math.ShuffleComponent y, global::Unity.Mathematics.math.ShuffleComponent z, global::Unity.Mathematics.math.ShuffleComponent w);
+	public delegate global::Unity.Mathematics.double4 hook_shuffle_double4_double4_ShuffleComponent_ShuffleComponent_ShuffleComponent_ShuffleComponent(orig_shuffle_double4_double4_ShuffleComponent_ShuffleComponent_ShuffleComponent_ShuffleComponent orig, global::Unity.Mathematics.double4 left, global::Unity.Mathematics.double4 right, global::Unity.Mathematics.math.ShuffleComponent x, global::Unity.Mathematics.math.ShuffleComponent y, global::Unity.Mathematics.math.ShuffleComponent z, global::Unity.Mathematics.math.ShuffleComponent w);
 	/// <summary>
 	/// Four ShuffleComponent entries give a six-element array, the longest shuffle form in this
 	/// file.

@@ -11,6 +11,8 @@ namespace On.Unity.Mathematics {
         /// fetched once.
         /// </summary>
         private static readonly System.Type t_math = typeof(global::Unity.Mathematics.math);
+        public delegate global::Unity.Mathematics.int2 orig_shuffle_int3_int3_ShuffleComponent_ShuffleComponent(global::Unity.Mathematics.int3 left, global::Unity.Mathematics.int3 right, global::Unity.Mathematics.math.ShuffleComponent x, global::Unity.Mathematics.math.ShuffleComponent y);
+        public delegate global::Unity.Mathematics.int2 hook_shuffle_int3_int3_ShuffleComponent_ShuffleComponent(orig_shuffle_int3_int3_ShuffleComponent_ShuffleComponent orig, global::Unity.Mathematics.int3 left, global::Unity.Mathematics.int3 right, global::Unity.Mathematics.math.ShuffleComponent x, global::Unity.Mathematics.math.ShuffleComponent y);
         /// <summary>
         /// C# events cannot be overloaded, so each event name adds its parameter type names to the
         /// routine name. That suffix is the only thing keeping the shuffle, int3x2 and int3x3
@@ -29,6 +31,8 @@ namespace On.Unity.Mathematics {
             // with the same body is a different delegate and detaches nothing.
             remove => HookEndpointManager.Remove<hook_shuffle_int3_int3_ShuffleComponent_ShuffleComponent>(t_math.GetMethod("shuffle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[] { typeof(global::Unity.Mathematics.int3), typeof(global::Unity.Mathematics.int3), typeof(global::Unity.Mathematics.math.ShuffleComponent), typeof(global::Unity.Mathematics.math.ShuffleComponent) }, null), value);
         }
+        public delegate global::Unity.Mathematics.int3 orig_shuffle_int3_int3_ShuffleComponent_ShuffleComponent_ShuffleComponent(global::Unity.Mathematics.int3 left, global::Unity.Mathematics.int3 right, global::Unity.Mathematics.math.ShuffleComponent x, global::Unity.Mathematics.math.ShuffleComponent y, global::Unity.Mathematics.math.ShuffleComponent z);
+        public delegate global::Unity.Mathematics.int3 hook_shuffle_int3_int3_ShuffleComponent_ShuffleComponent_ShuffleComponent(orig_shuffle_int3_int3_ShuffleComponent_ShuffleComponent_ShuffleComponent orig, global::Unity.Mathematics.int3 left, global::Unity.Mathematics.int3 right, global::Unity.Mathematics.math.ShuffleComponent x, global::Unity.Mathematics.math.ShuffleComponent y, global::Unity.Mathematics.math.ShuffleComponent z);
         /// <summary>
         /// This differs from the previous event only by a third ShuffleComponent parameter. The
         /// number of ShuffleComponent parameters is all that separates these shuffle overloads.
@@ -37,6 +41,8 @@ namespace On.Unity.Mathematics {
             add => HookEndpointManager.Add<hook_shuffle_int3_int3_ShuffleComponent_ShuffleComponent_ShuffleComponent>(t_math.GetMethod("shuffle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[] { typeof(global::Unity.Mathematics.int3), typeof(global::Unity.Mathematics.int3), typeof(global::Unity.Mathematics.math.ShuffleComponent), typeof(global::Unity.Mathematics.math.ShuffleComponent), typeof(global::Unity.Mathematics.math.ShuffleComponent) }, null), value);
             remove => HookEndpointManager.Remove<hook_shuffle_int3_int3_ShuffleComponent_ShuffleComponent_ShuffleComponent>(t_math.GetMethod("shuffle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[] { typeof(global::Unity.Mathematics.int3), typeof(global::Unity.Mathematics.int3), typeof(global::Unity.Mathematics.math.ShuffleComponent), typeof(global::Unity.Mathematics.math.ShuffleComponent), typeof(global::Unity.Mathematics.math.ShuffleComponent) }, null), value);
         }
+        public delegate global::Unity.Mathematics.int4 orig_shuffle_int3_int3_ShuffleComponent_ShuffleComponent_ShuffleComponent_ShuffleComponent(global::Unity.Mathematics.int3 left, global::Unity.Mathematics.int3 right, global::Unity.Mathematics.math.ShuffleComponent x, global::Unity.Mathematics.math.ShuffleComponent y, global::Unity.Mathematics.math.ShuffleComponent z, global::Unity.Mathematics.math.ShuffleComponent w);
+        public delegate global::Unity.Mathematics.int4 hook_shuffle_int3_int3_ShuffleComponent_ShuffleComponent_ShuffleComponent_ShuffleComponent(orig_shuffle_int3_int3_ShuffleComponent_ShuffleComponent_ShuffleComponent_ShuffleComponent orig, global::Unity.Mathematics.int3 left, global::Unity.Mathematics.int3 right, global::Unity.Mathematics.math.ShuffleComponent x, global::Unity.Mathematics.math.ShuffleComponent y, global::Unity.Mathematics.math.ShuffleComponent z, global::Unity.Mathematics.math.ShuffleComponent w);
         /// <summary>
         /// This form takes four ShuffleComponent parameters and follows the same lookup rules as
         /// the two- and three-component forms.
@@ -45,6 +51,7 @@ namespace On.Unity.Mathematics {
             add => HookEndpointManager.Add<hook_shuffle_int3_int3_ShuffleComponent_ShuffleComponent_ShuffleComponent_ShuffleComponent>(t_math.GetMethod("shuffle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[] { typeof(global::Unity.Mathematics.int3), typeof(global::Unity.Mathematics.int3), typeof(global::Unity.Mathematics.math.ShuffleComponent), typeof(global::Unity.Mathematics.math.ShuffleComponent), typeof(global::Unity.Mathematics.math.ShuffleComponent), typeof(global::Unity.Mathematics.math.ShuffleComponent) }, null), value);
             remove => HookEndpointManager.Remove<hook_shuffle_int3_int3_ShuffleComponent_ShuffleComponent_ShuffleComponent_ShuffleComponent>(t_math.GetMethod("shuffle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[] { typeof(global::Unity.Mathematics.int3), typeof(global::Unity.Mathematics.int3), typeof(global::Unity.Mathematics.math.ShuffleComponent), typeof(global::Unity.Mathematics.math.ShuffleComponent), typeof(global::Unity.Mathematics.math.ShuffleComponent), typeof(global::Unity.Mathematics.math.ShuffleComponent) }, null), value);
         }
+        public delegate int hook_select_shuffle_component_int3_int3_ShuffleComponent(orig_select_shuffle_component_int3_int3_ShuffleComponent orig, global::Unity.Mathematics.int3 a, global::Unity.Mathematics.int3 b, global::Unity.Mathematics.math.ShuffleComponent component);
         /// <summary>
         /// This attaches to select_shuffle_component, which takes one ShuffleComponent after the
         /// two int3 inputs. NonPublic in the flags lets it resolve whatever the routine's

@@ -148,6 +148,8 @@ namespace On.Unity.Mathematics
             }
         }
 
+        public delegate int orig_shuffle_int4_int4_ShuffleComponent(global::Unity.Mathematics.int4 left, global::Unity.Mathematics.int4 right, global::Unity.Mathematics.math.ShuffleComponent x);
+        public delegate int hook_shuffle_int4_int4_ShuffleComponent(orig_shuffle_int4_int4_ShuffleComponent orig, global::Unity.Mathematics.int4 left, global::Unity.Mathematics.int4 right, global::Unity.Mathematics.math.ShuffleComponent x);
         /// <summary>
         /// The shuffle overloads differ only in how many ShuffleComponent arguments follow the two
         /// int4 inputs. This one takes one component, so its type array has 3 entries.
@@ -166,6 +168,8 @@ namespace On.Unity.Mathematics
             }
         }
 
+        public delegate global::Unity.Mathematics.int2 orig_shuffle_int4_int4_ShuffleComponent_ShuffleComponent(global::Unity.Mathematics.int4 left, global::Unity.Mathematics.int4 right, global::Unity.Mathematics.math.ShuffleComponent x, global::Unity.Mathematics.math.ShuffleComponent y);
+        public delegate global::Unity.Mathematics.int2 hook_shuffle_int4_int4_ShuffleComponent_ShuffleComponent(orig_shuffle_int4_int4_ShuffleComponent_ShuffleComponent orig, global::Unity.Mathematics.int4 left, global::Unity.Mathematics.int4 right, global::Unity.Mathematics.math.ShuffleComponent x, global::Unity.Mathematics.math.ShuffleComponent y);
         /// <summary>
         /// Two components give a 4-entry array: two int4 values followed by two ShuffleComponent
         /// values.
@@ -184,6 +188,8 @@ namespace On.Unity.Mathematics
             }
         }
 
+        public delegate global::Unity.Mathematics.int3 orig_shuffle_int4_int4_ShuffleComponent_ShuffleComponent_ShuffleComponent(global::Unity.Mathematics.int4 left, global::Unity.Mathematics.int4 right, global::Unity.Mathematics.math.ShuffleComponent x, global::Unity.Mathematics.math.ShuffleComponent y, global::Unity.Mathematics.math.ShuffleComponent z);
+        public delegate global::Unity.Mathematics.int3 hook_shuffle_int4_int4_ShuffleComponent_ShuffleComponent_ShuffleComponent(orig_shuffle_int4_int4_ShuffleComponent_ShuffleComponent_ShuffleComponent orig, global::Unity.Mathematics.int4 left, global::Unity.Mathematics.int4 right, global::Unity.Mathematics.math.ShuffleComponent x, global::Unity.Mathematics.math.ShuffleComponent y, global::Unity.Mathematics.math.ShuffleComponent z);
         /// <summary>
         /// Three components give a 5-entry array. The count alone separates this overload from its
         /// neighbours.
@@ -200,6 +206,8 @@ namespace On.Unity.Mathematics
             }
         }
 
+        public delegate global::Unity.Mathematics.int4 orig_shuffle_int4_int4_ShuffleComponent_ShuffleComponent_ShuffleComponent_ShuffleComponent(global::Unity.Mathematics.int4 left, global::Unity.Mathematics.int4 right, global::Unity.Mathematics.math.ShuffleComponent x, global::Unity.Mathematics.math.ShuffleComponent y, global::Unity.Mathematics.math.ShuffleComponent z, global::Unity.Mathematics.math.ShuffleComponent w);
+        public delegate global::Unity.Mathematics.int4 hook_shuffle_int4_int4_ShuffleComponent_ShuffleComponent_ShuffleComponent_ShuffleComponent(orig_shuffle_int4_int4_ShuffleComponent_ShuffleComponent_ShuffleComponent_ShuffleComponent orig, global::Unity.Mathematics.int4 left, global::Unity.Mathematics.int4 right, global::Unity.Mathematics.math.ShuffleComponent x, global::Unity.Mathematics.math.ShuffleComponent y, global::Unity.Mathematics.math.ShuffleComponent z, global::Unity.Mathematics.math.ShuffleComponent w);
         /// <summary>
         /// Four components give a 6-entry array, the widest shuffle overload hooked here.
         /// </summary>
@@ -215,6 +223,7 @@ namespace On.Unity.Mathematics
             }
         }
 
+        public delegate int hook_select_shuffle_component_int4_int4_ShuffleComponent(orig_select_shuffle_component_int4_int4_ShuffleComponent orig, global::Unity.Mathematics.int4 a, global::Unity.Mathematics.int4 b, global::Unity.Mathematics.math.ShuffleComponent component);
         /// <summary>
         /// This has the same parameter list as shuffle_int4_int4_ShuffleComponent, so only the
         /// method name separates the two hooks. NonPublic in the flags lets the lookup reach this

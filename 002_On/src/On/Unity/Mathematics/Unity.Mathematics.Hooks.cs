@@ -12,6 +12,7 @@ using MonoMod.Utils;
 namespace On.Unity.Mathematics {
 	/// <summary>On.Unity.Mathematics.math patches.</summary>
 	public static partial class math {
+		public delegate global::Unity.Mathematics.int3 hook_asint_uint3(orig_asint_uint3 orig, global::Unity.Mathematics.uint3 x);
 		/// <summary>Add your patch here!</summary>
 		public static event hook_asint_uint3 asint_uint3 {
 			// The method is found by name plus an exact parameter list, because math declares
@@ -33,6 +34,7 @@ namespace On.Unity.Mathematics {
 				value
 			);
 		}
+		public delegate global::Unity.Mathematics.int4 hook_asint_uint4(orig_asint_uint4 orig, global::Unity.Mathematics.uint4 x);
 		/// <summary>Add your patch here!</summary>
 		public static event hook_asint_uint4 asint_uint4 {
 			// The lookup is the same as for the uint3 version, with uint4 as the only parameter
@@ -53,6 +55,7 @@ namespace On.Unity.Mathematics {
 				value
 			);
 		}
+		public delegate int hook_asint_float(orig_asint_float orig, float x);
 		/// <summary>Add your patch here!</summary>
 		public static event hook_asint_float asint_float {
 			// C# float is System.Single at runtime, so the float overload is named here by Single.
@@ -71,6 +74,7 @@ namespace On.Unity.Mathematics {
 				value
 			);
 		}
+		public delegate global::Unity.Mathematics.int2 hook_asint_float2(orig_asint_float2 orig, global::Unity.Mathematics.float2 x);
 		/// <summary>Add your patch here!</summary>
 		public static event hook_asint_float2 asint_float2 {
 			// Each add repeats the reflection lookup instead of keeping the MethodInfo, so every
@@ -90,6 +94,7 @@ namespace On.Unity.Mathematics {
 				value
 			);
 		}
+		public delegate global::Unity.Mathematics.int3 hook_asint_float3(orig_asint_float3 orig, global::Unity.Mathematics.float3 x);
 		/// <summary>Add your patch here!</summary>
 		public static event hook_asint_float3 asint_float3 {
 			// The flags include NonPublic as well as Public, so a non-public static overload with
@@ -108,6 +113,7 @@ namespace On.Unity.Mathematics {
 				value
 			);
 		}
+		public delegate global::Unity.Mathematics.int4 hook_asint_float4(orig_asint_float4 orig, global::Unity.Mathematics.float4 x);
 		/// <summary>Add your patch here!</summary>
 		public static event hook_asint_float4 asint_float4 {
 			// The binder argument is null, so GetMethod uses the default binder, and the trailing
@@ -125,6 +131,7 @@ namespace On.Unity.Mathematics {
 				value
 			);
 		}
+		public delegate uint hook_asuint_int(orig_asuint_int orig, int x);
 		/// <summary>Add your patch here!</summary>
 		public static event hook_asuint_int asuint_int {
 			// asuint over Int32 is a separate overload from asuint over Single further down. Only
@@ -142,6 +149,7 @@ namespace On.Unity.Mathematics {
 				value
 			);
 		}
+		public delegate global::Unity.Mathematics.uint2 hook_asuint_int2(orig_asuint_int2 orig, global::Unity.Mathematics.int2 x);
 		/// <summary>Add your patch here!</summary>
 		public static event hook_asuint_int2 asuint_int2 {
 			// Event suffixes follow the parameter type, int2 here. Each overload has its own event
@@ -159,6 +167,7 @@ namespace On.Unity.Mathematics {
 				value
 			);
 		}
+		public delegate global::Unity.Mathematics.uint3 hook_asuint_int3(orig_asuint_int3 orig, global::Unity.Mathematics.int3 x);
 		/// <summary>Add your patch here!</summary>
 		public static event hook_asuint_int3 asuint_int3 {
 			add => HookEndpointManager.Add<hook_asuint_int3>(
@@ -174,6 +183,7 @@ namespace On.Unity.Mathematics {
 				value
 			);
 		}
+		public delegate global::Unity.Mathematics.uint4 hook_asuint_int4(orig_asuint_int4 orig, global::Unity.Mathematics.int4 x);
 		/// <summary>Add your patch here!</summary>
 		public static event hook_asuint_int4 asuint_int4 {
 			add => HookEndpointManager.Add<hook_asuint_int4>(
@@ -189,6 +199,7 @@ namespace On.Unity.Mathematics {
 				value
 			);
 		}
+		public delegate uint hook_asuint_float(orig_asuint_float orig, float x);
 		/// <summary>Add your patch here!</summary>
 		public static event hook_asuint_float asuint_float {
 			// This lookup uses Single again but with the name asuint. The name string and the
@@ -206,6 +217,7 @@ namespace On.Unity.Mathematics {
 				value
 			);
 		}
+		public delegate global::Unity.Mathematics.uint2 hook_asuint_float2(orig_asuint_float2 orig, global::Unity.Mathematics.float2 x);
 		/// <summary>Add your patch here!</summary>
 		public static event hook_asuint_float2 asuint_float2 {
 			add => HookEndpointManager.Add<hook_asuint_float2>(
@@ -221,6 +233,7 @@ namespace On.Unity.Mathematics {
 				value
 			);
 		}
+		public delegate global::Unity.Mathematics.uint3 hook_asuint_float3(orig_asuint_float3 orig, global::Unity.Mathematics.float3 x);
 		/// <summary>Add your patch here!</summary>
 		public static event hook_asuint_float3 asuint_float3 {
 			add => HookEndpointManager.Add<hook_asuint_float3>(
@@ -236,6 +249,7 @@ namespace On.Unity.Mathematics {
 				value
 			);
 		}
+		public delegate global::Unity.Mathematics.uint4 hook_asuint_float4(orig_asuint_float4 orig, global::Unity.Mathematics.float4 x);
 		/// <summary>Add your patch here!</summary>
 		public static event hook_asuint_float4 asuint_float4 {
 			add => HookEndpointManager.Add<hook_asuint_float4>(
@@ -251,6 +265,7 @@ namespace On.Unity.Mathematics {
 				value
 			);
 		}
+		public delegate long hook_aslong_ulong(orig_aslong_ulong orig, ulong x);
 		/// <summary>Add your patch here!</summary>
 		public static event hook_aslong_ulong aslong_ulong {
 			// aslong over UInt64 and aslong over Double share a name. The event's suffix and the
@@ -269,6 +284,7 @@ namespace On.Unity.Mathematics {
 				value
 			);
 		}
+		public delegate long hook_aslong_double(orig_aslong_double orig, double x);
 		/// <summary>Add your patch here!</summary>
 		public static event hook_aslong_double aslong_double {
 			// Double here is System.Double, the runtime type behind C# double.
@@ -285,6 +301,7 @@ namespace On.Unity.Mathematics {
 				value
 			);
 		}
+		public delegate ulong hook_asulong_long(orig_asulong_long orig, long x);
 		/// <summary>Add your patch here!</summary>
 		public static event hook_asulong_long asulong_long {
 			// asulong takes Int64, the runtime type behind C# long, which matches the _long
@@ -302,6 +319,7 @@ namespace On.Unity.Mathematics {
 				value
 			);
 		}
+		public delegate ulong hook_asulong_double(orig_asulong_double orig, double x);
 		/// <summary>Add your patch here!</summary>
 		public static event hook_asulong_double asulong_double {
 			add => HookEndpointManager.Add<hook_asulong_double>(
@@ -317,6 +335,7 @@ namespace On.Unity.Mathematics {
 				value
 			);
 		}
+		public delegate float hook_asfloat_int(orig_asfloat_int orig, int x);
 		/// <summary>Add your patch here!</summary>
 		public static event hook_asfloat_int asfloat_int {
 			// asfloat over Int32 and asfloat over UInt32 differ only in the signedness of the
@@ -335,6 +354,7 @@ namespace On.Unity.Mathematics {
 				value
 			);
 		}
+		public delegate global::Unity.Mathematics.float2 hook_asfloat_int2(orig_asfloat_int2 orig, global::Unity.Mathematics.int2 x);
 		/// <summary>Add your patch here!</summary>
 		public static event hook_asfloat_int2 asfloat_int2 {
 			add => HookEndpointManager.Add<hook_asfloat_int2>(
@@ -350,6 +370,7 @@ namespace On.Unity.Mathematics {
 				value
 			);
 		}
+		public delegate global::Unity.Mathematics.float3 hook_asfloat_int3(orig_asfloat_int3 orig, global::Unity.Mathematics.int3 x);
 		/// <summary>Add your patch here!</summary>
 		public static event hook_asfloat_int3 asfloat_int3 {
 			add => HookEndpointManager.Add<hook_asfloat_int3>(
@@ -365,6 +386,7 @@ namespace On.Unity.Mathematics {
 				value
 			);
 		}
+		public delegate global::Unity.Mathematics.float4 hook_asfloat_int4(orig_asfloat_int4 orig, global::Unity.Mathematics.int4 x);
 		/// <summary>Add your patch here!</summary>
 		public static event hook_asfloat_int4 asfloat_int4 {
 			add => HookEndpointManager.Add<hook_asfloat_int4>(
@@ -380,6 +402,7 @@ namespace On.Unity.Mathematics {
 				value
 			);
 		}
+		public delegate float hook_asfloat_uint(orig_asfloat_uint orig, uint x);
 		/// <summary>Add your patch here!</summary>
 		public static event hook_asfloat_uint asfloat_uint {
 			// This is the unsigned counterpart of the Int32 lookup for asfloat above. It uses the
@@ -397,6 +420,7 @@ namespace On.Unity.Mathematics {
 				value
 			);
 		}
+		public delegate global::Unity.Mathematics.float2 hook_asfloat_uint2(orig_asfloat_uint2 orig, global::Unity.Mathematics.uint2 x);
 		/// <summary>Add your patch here!</summary>
 		public static event hook_asfloat_uint2 asfloat_uint2 {
 			add => HookEndpointManager.Add<hook_asfloat_uint2>(
@@ -412,6 +436,7 @@ namespace On.Unity.Mathematics {
 				value
 			);
 		}
+		public delegate global::Unity.Mathematics.float3 hook_asfloat_uint3(orig_asfloat_uint3 orig, global::Unity.Mathematics.uint3 x);
 		/// <summary>Add your patch here!</summary>
 		public static event hook_asfloat_uint3 asfloat_uint3 {
 			add => HookEndpointManager.Add<hook_asfloat_uint3>(
@@ -427,6 +452,7 @@ namespace On.Unity.Mathematics {
 				value
 			);
 		}
+		public delegate global::Unity.Mathematics.float4 hook_asfloat_uint4(orig_asfloat_uint4 orig, global::Unity.Mathematics.uint4 x);
 		/// <summary>Add your patch here!</summary>
 		public static event hook_asfloat_uint4 asfloat_uint4 {
 			add => HookEndpointManager.Add<hook_asfloat_uint4>(
@@ -459,6 +485,7 @@ namespace On.Unity.Mathematics {
 				value
 			);
 		}
+		public delegate double hook_asdouble_long(orig_asdouble_long orig, long x);
 		/// <summary>Add your patch here!</summary>
 		public static event hook_asdouble_long asdouble_long {
 			// asdouble over Int64 and asdouble over UInt64 share a name, and the Type array
@@ -476,6 +503,7 @@ namespace On.Unity.Mathematics {
 				value
 			);
 		}
+		public delegate double hook_asdouble_ulong(orig_asdouble_ulong orig, ulong x);
 		/// <summary>Add your patch here!</summary>
 		public static event hook_asdouble_ulong asdouble_ulong {
 			add => HookEndpointManager.Add<hook_asdouble_ulong>(

@@ -298,6 +298,8 @@ namespace On.Unity.Mathematics
             }
         }
 
+        public delegate double orig_shuffle_double2_double2_ShuffleComponent(global::Unity.Mathematics.double2 left, global::Unity.Mathematics.double2 right, global::Unity.Mathematics.math.ShuffleComponent x);
+        public delegate double hook_shuffle_double2_double2_ShuffleComponent(orig_shuffle_double2_double2_ShuffleComponent orig, global::Unity.Mathematics.double2 left, global::Unity.Mathematics.double2 right, global::Unity.Mathematics.math.ShuffleComponent x);
         public static event hook_shuffle_double2_double2_ShuffleComponent shuffle_double2_double2_ShuffleComponent
         {
             add
@@ -313,6 +315,8 @@ namespace On.Unity.Mathematics
             }
         }
 
+        public delegate global::Unity.Mathematics.double2 orig_shuffle_double2_double2_ShuffleComponent_ShuffleComponent(global::Unity.Mathematics.double2 left, global::Unity.Mathematics.double2 right, global::Unity.Mathematics.math.ShuffleComponent x, global::Unity.Mathematics.math.ShuffleComponent y);
+        public delegate global::Unity.Mathematics.double2 hook_shuffle_double2_double2_ShuffleComponent_ShuffleComponent(orig_shuffle_double2_double2_ShuffleComponent_ShuffleComponent orig, global::Unity.Mathematics.double2 left, global::Unity.Mathematics.double2 right, global::Unity.Mathematics.math.ShuffleComponent x, global::Unity.Mathematics.math.ShuffleComponent y);
         public static event hook_shuffle_double2_double2_ShuffleComponent_ShuffleComponent shuffle_double2_double2_ShuffleComponent_ShuffleComponent
         {
             add
@@ -326,6 +330,8 @@ namespace On.Unity.Mathematics
             }
         }
 
+        public delegate global::Unity.Mathematics.double3 orig_shuffle_double2_double2_ShuffleComponent_ShuffleComponent_ShuffleComponent(global::Unity.Mathematics.double2 left, global::Unity.Mathematics.double2 right, global::Unity.Mathematics.math.ShuffleComponent x, global::Unity.Mathematics.math.ShuffleComponent y, global::Unity.Mathematics.math.ShuffleComponent z);
+        public delegate global::Unity.Mathematics.double3 hook_shuffle_double2_double2_ShuffleComponent_ShuffleComponent_ShuffleComponent(orig_shuffle_double2_double2_ShuffleComponent_ShuffleComponent_ShuffleComponent orig, global::Unity.Mathematics.double2 left, global::Unity.Mathematics.double2 right, global::Unity.Mathematics.math.ShuffleComponent x, global::Unity.Mathematics.math.ShuffleComponent y, global::Unity.Mathematics.math.ShuffleComponent z);
         public static event hook_shuffle_double2_double2_ShuffleComponent_ShuffleComponent_ShuffleComponent shuffle_double2_double2_ShuffleComponent_ShuffleComponent_ShuffleComponent
         {
             add
@@ -339,6 +345,8 @@ namespace On.Unity.Mathematics
             }
         }
 
+        public delegate global::Unity.Mathematics.double4 orig_shuffle_double2_double2_ShuffleComponent_ShuffleComponent_ShuffleComponent_ShuffleComponent(global::Unity.Mathematics.double2 left, global::Unity.Mathematics.double2 right, global::Unity.Mathematics.math.ShuffleComponent x, global::Unity.Mathematics.math.ShuffleComponent y, global::Unity.Mathematics.math.ShuffleComponent z, global::Unity.Mathematics.math.ShuffleComponent w);
+        public delegate global::Unity.Mathematics.double4 hook_shuffle_double2_double2_ShuffleComponent_ShuffleComponent_ShuffleComponent_ShuffleComponent(orig_shuffle_double2_double2_ShuffleComponent_ShuffleComponent_ShuffleComponent_ShuffleComponent orig, global::Unity.Mathematics.double2 left, global::Unity.Mathematics.double2 right, global::Unity.Mathematics.math.ShuffleComponent x, global::Unity.Mathematics.math.ShuffleComponent y, global::Unity.Mathematics.math.ShuffleComponent z, global::Unity.Mathematics.math.ShuffleComponent w);
         public static event hook_shuffle_double2_double2_ShuffleComponent_ShuffleComponent_ShuffleComponent_ShuffleComponent shuffle_double2_double2_ShuffleComponent_ShuffleComponent_ShuffleComponent_ShuffleComponent
         {
             add

@@ -665,6 +665,8 @@ namespace On.Unity.Mathematics
 				}.ToArray(), (System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
 			}
 		}
+		public delegate int orig_shuffle_int3_int3_ShuffleComponent(global::Unity.Mathematics.int3 left, global::Unity.Mathematics.int3 right, global::Unity.Mathematics.math.ShuffleComponent x);
+		public delegate int hook_shuffle_int3_int3_ShuffleComponent(orig_shuffle_int3_int3_ShuffleComponent orig, global::Unity.Mathematics.int3 left, global::Unity.Mathematics.int3 right, global::Unity.Mathematics.math.ShuffleComponent x);
 		/// <summary>
 		/// This is bound to the shuffle overload taking two int3 values and one ShuffleComponent.
 		/// Other shuffle overloads of math are left alone by this event.

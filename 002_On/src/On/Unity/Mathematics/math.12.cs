@@ -195,6 +195,7 @@ namespace On.Unity.Mathematics
 			add => HookEndpointManager.Add<hook_hashwide_int4x4>(typeof(global::Unity.Mathematics.math).GetMethod("hashwide", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::Unity.Mathematics.int4x4) }, null), value);
 			remove => HookEndpointManager.Remove<hook_hashwide_int4x4>(typeof(global::Unity.Mathematics.math).GetMethod("hashwide", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::Unity.Mathematics.int4x4) }, null), value);
 		}
+		public delegate int hook_asint_uint(orig_asint_uint orig, uint x);
 		/// <summary>
 		/// asint(uint) and asint(uint2) are separate methods, so each has its own event.
 		/// Subscribing to one leaves the other undetoured.
@@ -207,6 +208,7 @@ namespace On.Unity.Mathematics
 			add => HookEndpointManager.Add<hook_asint_uint>(typeof(global::Unity.Mathematics.math).GetMethod("asint", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(uint) }, null), value);
 			remove => HookEndpointManager.Remove<hook_asint_uint>(typeof(global::Unity.Mathematics.math).GetMethod("asint", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(uint) }, null), value);
 		}
+		public delegate global::Unity.Mathematics.int2 hook_asint_uint2(orig_asint_uint2 orig, global::Unity.Mathematics.uint2 x);
 		public static event hook_asint_uint2 asint_uint2
 		{
 			add => HookEndpointManager.Add<hook_asint_uint2>(typeof(global::Unity.Mathematics.math).GetMethod("asint", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::Unity.Mathematics.uint2) }, null), value);

@@ -13,6 +13,7 @@ namespace On.Unity.Mathematics {
         #region Base detour
         
         #region float
+        public delegate float hook_abs_float(orig_abs_float orig, float x);
         /// <summary>
         /// Add a hook for the Unity.Mathematics.math.abs method.
         /// </summary>
@@ -38,6 +39,7 @@ namespace On.Unity.Mathematics {
         #endregion
 
         #region float2
+        public delegate global::Unity.Mathematics.float2 hook_abs_float2(orig_abs_float2 orig, global::Unity.Mathematics.float2 x);
         /// <summary>
         /// Add a hook for the Unity.Mathematics.math.abs method.
         /// </summary>
@@ -56,6 +58,7 @@ namespace On.Unity.Mathematics {
         #endregion
 
         #region float3
+        public delegate global::Unity.Mathematics.float3 hook_abs_float3(orig_abs_float3 orig, global::Unity.Mathematics.float3 x);
         /// <summary>
         /// Add a hook for the Unity.Mathematics.math.abs method.
         /// </summary>
@@ -75,6 +78,7 @@ namespace On.Unity.Mathematics {
         #endregion
 
         #region float4
+        public delegate global::Unity.Mathematics.float4 hook_abs_float4(orig_abs_float4 orig, global::Unity.Mathematics.float4 x);
         /// <summary>
         /// Add a hook for the Unity.Mathematics.math.abs method.
         /// </summary>
@@ -93,6 +97,7 @@ namespace On.Unity.Mathematics {
         #endregion
 
         #region double
+        public delegate double hook_abs_double(orig_abs_double orig, double x);
         /// <summary>
         /// Add a hook for the Unity.Mathematics.math.abs method.
         /// </summary>
@@ -111,6 +116,7 @@ namespace On.Unity.Mathematics {
         #endregion
 
         #region double2
+        public delegate global::Unity.Mathematics.double2 hook_abs_double2(orig_abs_double2 orig, global::Unity.Mathematics.double2 x);
         /// <summary>
         /// Add a hook for the Unity.Mathematics.math.abs method.
         /// </summary>
@@ -127,6 +133,7 @@ namespace On.Unity.Mathematics {
         #endregion
 
         #region double3
+        public delegate global::Unity.Mathematics.double3 hook_abs_double3(orig_abs_double3 orig, global::Unity.Mathematics.double3 x);
         /// <summary>
         /// Add a hook for the Unity.Mathematics.math.abs method.
         /// </summary>
@@ -143,6 +150,7 @@ namespace On.Unity.Mathematics {
         #endregion
 
         #region double4
+        public delegate global::Unity.Mathematics.double4 hook_abs_double4(orig_abs_double4 orig, global::Unity.Mathematics.double4 x);
         /// <summary>
         /// Add a hook for the Unity.Mathematics.math.abs method.
         /// </summary>

@@ -13,6 +13,8 @@ namespace On.Unity.Mathematics {
     
     public static partial class math {
         
+        public delegate global::Unity.Mathematics.bool2 orig_shuffle_bool3_bool3_ShuffleComponent_ShuffleComponent(global::Unity.Mathematics.bool3 left, global::Unity.Mathematics.bool3 right, global::Unity.Mathematics.math.ShuffleComponent x, global::Unity.Mathematics.math.ShuffleComponent y);
+        public delegate global::Unity.Mathematics.bool2 hook_shuffle_bool3_bool3_ShuffleComponent_ShuffleComponent(orig_shuffle_bool3_bool3_ShuffleComponent_ShuffleComponent orig, global::Unity.Mathematics.bool3 left, global::Unity.Mathematics.bool3 right, global::Unity.Mathematics.math.ShuffleComponent x, global::Unity.Mathematics.math.ShuffleComponent y);
         /// <summary>
         /// This event has no backing field. Handlers are passed straight to HookEndpointManager
         /// together with the resolved target method, so the event can only be subscribed and
@@ -44,6 +46,8 @@ namespace On.Unity.Mathematics {
             }
         }
         
+        public delegate global::Unity.Mathematics.bool3 orig_shuffle_bool3_bool3_ShuffleComponent_ShuffleComponent_ShuffleComponent(global::Unity.Mathematics.bool3 left, global::Unity.Mathematics.bool3 right, global::Unity.Mathematics.math.ShuffleComponent x, global::Unity.Mathematics.math.ShuffleComponent y, global::Unity.Mathematics.math.ShuffleComponent z);
+        public delegate global::Unity.Mathematics.bool3 hook_shuffle_bool3_bool3_ShuffleComponent_ShuffleComponent_ShuffleComponent(orig_shuffle_bool3_bool3_ShuffleComponent_ShuffleComponent_ShuffleComponent orig, global::Unity.Mathematics.bool3 left, global::Unity.Mathematics.bool3 right, global::Unity.Mathematics.math.ShuffleComponent x, global::Unity.Mathematics.math.ShuffleComponent y, global::Unity.Mathematics.math.ShuffleComponent z);
         /// <summary>
         /// Same leading pair of bool3 values as the event above, with three ShuffleComponent
         /// entries. The array holds five types in total, 2 + 3.
@@ -69,6 +73,8 @@ namespace On.Unity.Mathematics {
             }
         }
         
+        public delegate global::Unity.Mathematics.bool4 orig_shuffle_bool3_bool3_ShuffleComponent_ShuffleComponent_ShuffleComponent_ShuffleComponent(global::Unity.Mathematics.bool3 left, global::Unity.Mathematics.bool3 right, global::Unity.Mathematics.math.ShuffleComponent x, global::Unity.Mathematics.math.ShuffleComponent y, global::Unity.Mathematics.math.ShuffleComponent z, global::Unity.Mathematics.math.ShuffleComponent w);
+        public delegate global::Unity.Mathematics.bool4 hook_shuffle_bool3_bool3_ShuffleComponent_ShuffleComponent_ShuffleComponent_ShuffleComponent(orig_shuffle_bool3_bool3_ShuffleComponent_ShuffleComponent_ShuffleComponent_ShuffleComponent orig, global::Unity.Mathematics.bool3 left, global::Unity.Mathematics.bool3 right, global::Unity.Mathematics.math.ShuffleComponent x, global::Unity.Mathematics.math.ShuffleComponent y, global::Unity.Mathematics.math.ShuffleComponent z, global::Unity.Mathematics.math.ShuffleComponent w);
         /// <summary>
         /// The array has six types, two bool3 values and four ShuffleComponent entries. Adding or
         /// removing one entry would bind to a different shuffle overload, or find none at all.

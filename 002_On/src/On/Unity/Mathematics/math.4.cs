@@ -1,6 +1,7 @@
 using System;
 using System.Reflection;
 using MonoMod.RuntimeDetour;
+using MonoMod.RuntimeDetour.HookGen;
 using static Unity.Burst.Intrinsics.X86.Avx;
 using static Unity.Burst.Intrinsics.X86.Avx2;
 using static Unity.Burst.Intrinsics.X86.Sse;
@@ -8,11 +9,12 @@ using static Unity.Burst.Intrinsics.X86.Sse2;
 using static Unity.Burst.Intrinsics.X86.Sse4_1;
 using static Unity.Burst.Intrinsics.X86.Sse4_2;
 using static Unity.Burst.Intrinsics.Arm.Neon;
-using static Unity.Burst.Intrinsics.Arm.Crc;
 using Unity.Mathematics;
 
 namespace On.Unity.Mathematics {
 	public static partial class math {
+        public delegate global::Unity.Mathematics.double3 orig_shuffle_double3_double3_ShuffleComponent_ShuffleComponent_ShuffleComponent(global::Unity.Mathematics.double3 left, global::Unity.Mathematics.double3 right, global::Unity.Mathematics.math.ShuffleComponent x, global::Unity.Mathematics.math.ShuffleComponent y, global::Unity.Mathematics.math.ShuffleComponent z);
+        public delegate global::Unity.Mathematics.double3 hook_shuffle_double3_double3_ShuffleComponent_ShuffleComponent_ShuffleComponent(orig_shuffle_double3_double3_ShuffleComponent_ShuffleComponent_ShuffleComponent orig, global::Unity.Mathematics.double3 left, global::Unity.Mathematics.double3 right, global::Unity.Mathematics.math.ShuffleComponent x, global::Unity.Mathematics.math.ShuffleComponent y, global::Unity.Mathematics.math.ShuffleComponent z);
         /// <summary>
         /// The global:: prefix is required in this file. Inside namespace On.Unity.Mathematics, a
         /// bare Unity.Mathematics.math would resolve to this hook class rather than the library
@@ -29,6 +31,8 @@ namespace On.Unity.Mathematics {
             // delegate equality.
             remove => HookEndpointManager.Remove(typeof(global::Unity.Mathematics.math).GetMethod("shuffle", bindingAttr: BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, binder: null, new Type[] {typeof(global::Unity.Mathematics.double3), typeof(global::Unity.Mathematics.double3), typeof(global::Unity.Mathematics.math.ShuffleComponent), typeof(global::Unity.Mathematics.math.ShuffleComponent), typeof(global::Unity.Mathematics.math.ShuffleComponent)}, modifiers: null), value);
         }
+        public delegate global::Unity.Mathematics.double4 orig_shuffle_double3_double3_ShuffleComponent_ShuffleComponent_ShuffleComponent_ShuffleComponent(global::Unity.Mathematics.double3 left, global::Unity.Mathematics.double3 right, global::Unity.Mathematics.math.ShuffleComponent x, global::Unity.Mathematics.math.ShuffleComponent y, global::Unity.Mathematics.math.ShuffleComponent z, global::Unity.Mathematics.math.ShuffleComponent w);
+        public delegate global::Unity.Mathematics.double4 hook_shuffle_double3_double3_ShuffleComponent_ShuffleComponent_ShuffleComponent_ShuffleComponent(orig_shuffle_double3_double3_ShuffleComponent_ShuffleComponent_ShuffleComponent_ShuffleComponent orig, global::Unity.Mathematics.double3 left, global::Unity.Mathematics.double3 right, global::Unity.Mathematics.math.ShuffleComponent x, global::Unity.Mathematics.math.ShuffleComponent y, global::Unity.Mathematics.math.ShuffleComponent z, global::Unity.Mathematics.math.ShuffleComponent w);
         /// <summary>
         /// This differs from the previous hook only by a fourth ShuffleComponent. Dropping one
         /// entry from either array silently moves the hook onto the other overload.

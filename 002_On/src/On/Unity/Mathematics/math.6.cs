@@ -238,6 +238,8 @@ namespace On.Unity.Mathematics {
             }
         }
 
+        public delegate float orig_shuffle_float2_float2_ShuffleComponent(global::Unity.Mathematics.float2 left, global::Unity.Mathematics.float2 right, global::Unity.Mathematics.math.ShuffleComponent x);
+        public delegate float hook_shuffle_float2_float2_ShuffleComponent(orig_shuffle_float2_float2_ShuffleComponent orig, global::Unity.Mathematics.float2 left, global::Unity.Mathematics.float2 right, global::Unity.Mathematics.math.ShuffleComponent x);
         public static event hook_shuffle_float2_float2_ShuffleComponent shuffle_float2_float2_ShuffleComponent {
             add {
                 // The array must follow the declared parameter order: the two float2 sources
@@ -250,6 +252,8 @@ namespace On.Unity.Mathematics {
             }
         }
 
+        public delegate global::Unity.Mathematics.float2 orig_shuffle_float2_float2_ShuffleComponent_ShuffleComponent(global::Unity.Mathematics.float2 left, global::Unity.Mathematics.float2 right, global::Unity.Mathematics.math.ShuffleComponent x, global::Unity.Mathematics.math.ShuffleComponent y);
+        public delegate global::Unity.Mathematics.float2 hook_shuffle_float2_float2_ShuffleComponent_ShuffleComponent(orig_shuffle_float2_float2_ShuffleComponent_ShuffleComponent orig, global::Unity.Mathematics.float2 left, global::Unity.Mathematics.float2 right, global::Unity.Mathematics.math.ShuffleComponent x, global::Unity.Mathematics.math.ShuffleComponent y);
         public static event hook_shuffle_float2_float2_ShuffleComponent_ShuffleComponent shuffle_float2_float2_ShuffleComponent_ShuffleComponent {
             add {
                 // Two ShuffleComponent entries select this overload. One more or one fewer entry
@@ -261,6 +265,8 @@ namespace On.Unity.Mathematics {
             }
         }
 
+        public delegate global::Unity.Mathematics.float3 orig_shuffle_float2_float2_ShuffleComponent_ShuffleComponent_ShuffleComponent(global::Unity.Mathematics.float2 left, global::Unity.Mathematics.float2 right, global::Unity.Mathematics.math.ShuffleComponent x, global::Unity.Mathematics.math.ShuffleComponent y, global::Unity.Mathematics.math.ShuffleComponent z);
+        public delegate global::Unity.Mathematics.float3 hook_shuffle_float2_float2_ShuffleComponent_ShuffleComponent_ShuffleComponent(orig_shuffle_float2_float2_ShuffleComponent_ShuffleComponent_ShuffleComponent orig, global::Unity.Mathematics.float2 left, global::Unity.Mathematics.float2 right, global::Unity.Mathematics.math.ShuffleComponent x, global::Unity.Mathematics.math.ShuffleComponent y, global::Unity.Mathematics.math.ShuffleComponent z);
         public static event hook_shuffle_float2_float2_ShuffleComponent_ShuffleComponent_ShuffleComponent shuffle_float2_float2_ShuffleComponent_ShuffleComponent_ShuffleComponent {
             add {
                 // Three ShuffleComponent entries select this overload. The count must match the
@@ -273,6 +279,8 @@ namespace On.Unity.Mathematics {
             }
         }
 
+        public delegate global::Unity.Mathematics.float4 orig_shuffle_float2_float2_ShuffleComponent_ShuffleComponent_ShuffleComponent_ShuffleComponent(global::Unity.Mathematics.float2 left, global::Unity.Mathematics.float2 right, global::Unity.Mathematics.math.ShuffleComponent x, global::Unity.Mathematics.math.ShuffleComponent y, global::Unity.Mathematics.math.ShuffleComponent z, global::Unity.Mathematics.math.ShuffleComponent w);
+        public delegate global::Unity.Mathematics.float4 hook_shuffle_float2_float2_ShuffleComponent_ShuffleComponent_ShuffleComponent_ShuffleComponent(orig_shuffle_float2_float2_ShuffleComponent_ShuffleComponent_ShuffleComponent_ShuffleComponent orig, global::Unity.Mathematics.float2 left, global::Unity.Mathematics.float2 right, global::Unity.Mathematics.math.ShuffleComponent x, global::Unity.Mathematics.math.ShuffleComponent y, global::Unity.Mathematics.math.ShuffleComponent z, global::Unity.Mathematics.math.ShuffleComponent w);
         public static event hook_shuffle_float2_float2_ShuffleComponent_ShuffleComponent_ShuffleComponent_ShuffleComponent shuffle_float2_float2_ShuffleComponent_ShuffleComponent_ShuffleComponent_ShuffleComponent {
             add {
                 // Four ShuffleComponent entries select the widest shuffle overload among these

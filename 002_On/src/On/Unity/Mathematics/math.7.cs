@@ -394,6 +394,8 @@ public static partial class math
         }
     }
 
+    public delegate float orig_shuffle_float3_float3_ShuffleComponent(global::Unity.Mathematics.float3 left, global::Unity.Mathematics.float3 right, global::Unity.Mathematics.math.ShuffleComponent x);
+    public delegate float hook_shuffle_float3_float3_ShuffleComponent(orig_shuffle_float3_float3_ShuffleComponent orig, global::Unity.Mathematics.float3 left, global::Unity.Mathematics.float3 right, global::Unity.Mathematics.math.ShuffleComponent x);
     public static event hook_shuffle_float3_float3_ShuffleComponent shuffle_float3_float3_ShuffleComponent
     {
         add
@@ -419,6 +421,8 @@ public static partial class math
         }
     }
 
+    public delegate global::Unity.Mathematics.float2 orig_shuffle_float3_float3_ShuffleComponent_ShuffleComponent(global::Unity.Mathematics.float3 left, global::Unity.Mathematics.float3 right, global::Unity.Mathematics.math.ShuffleComponent x, global::Unity.Mathematics.math.ShuffleComponent y);
+    public delegate global::Unity.Mathematics.float2 hook_shuffle_float3_float3_ShuffleComponent_ShuffleComponent(orig_shuffle_float3_float3_ShuffleComponent_ShuffleComponent orig, global::Unity.Mathematics.float3 left, global::Unity.Mathematics.float3 right, global::Unity.Mathematics.math.ShuffleComponent x, global::Unity.Mathematics.math.ShuffleComponent y);
     public static event hook_shuffle_float3_float3_ShuffleComponent_ShuffleComponent shuffle_float3_float3_ShuffleComponent_ShuffleComponent
     {
         add
@@ -446,6 +450,8 @@ public static partial class math
         }
     }
 
+    public delegate global::Unity.Mathematics.float3 orig_shuffle_float3_float3_ShuffleComponent_ShuffleComponent_ShuffleComponent(global::Unity.Mathematics.float3 left, global::Unity.Mathematics.float3 right, global::Unity.Mathematics.math.ShuffleComponent x, global::Unity.Mathematics.math.ShuffleComponent y, global::Unity.Mathematics.math.ShuffleComponent z);
+    public delegate global::Unity.Mathematics.float3 hook_shuffle_float3_float3_ShuffleComponent_ShuffleComponent_ShuffleComponent(orig_shuffle_float3_float3_ShuffleComponent_ShuffleComponent_ShuffleComponent orig, global::Unity.Mathematics.float3 left, global::Unity.Mathematics.float3 right, global::Unity.Mathematics.math.ShuffleComponent x, global::Unity.Mathematics.math.ShuffleComponent y, global::Unity.Mathematics.math.ShuffleComponent z);
     /// <summary>
     /// This is the widest shuffle overload, with three ShuffleComponent entries after the two
     /// float3 sources. Its add and remove arrays must stay identical, entry for entry, for removal

@@ -547,6 +547,8 @@ namespace On.Unity.Mathematics
                 );
             }
         }
+        public delegate int orig_shuffle_int2_int2_ShuffleComponent(global::Unity.Mathematics.int2 left, global::Unity.Mathematics.int2 right, global::Unity.Mathematics.math.ShuffleComponent x);
+        public delegate int hook_shuffle_int2_int2_ShuffleComponent(orig_shuffle_int2_int2_ShuffleComponent orig, global::Unity.Mathematics.int2 left, global::Unity.Mathematics.int2 right, global::Unity.Mathematics.math.ShuffleComponent x);
         /// <summary>
         /// The shuffle overloads on int2 differ only in how many ShuffleComponent arguments follow
         /// the two int2 inputs. This one takes one, and the events below take two, three and four.
@@ -574,6 +576,8 @@ namespace On.Unity.Mathematics
                 );
             }
         }
+        public delegate global::Unity.Mathematics.int2 orig_shuffle_int2_int2_ShuffleComponent_ShuffleComponent(global::Unity.Mathematics.int2 left, global::Unity.Mathematics.int2 right, global::Unity.Mathematics.math.ShuffleComponent x, global::Unity.Mathematics.math.ShuffleComponent y);
+        public delegate global::Unity.Mathematics.int2 hook_shuffle_int2_int2_ShuffleComponent_ShuffleComponent(orig_shuffle_int2_int2_ShuffleComponent_ShuffleComponent orig, global::Unity.Mathematics.int2 left, global::Unity.Mathematics.int2 right, global::Unity.Mathematics.math.ShuffleComponent x, global::Unity.Mathematics.math.ShuffleComponent y);
         /// <summary>
         /// This overload takes two ShuffleComponent arguments after the two int2 inputs.
         /// </summary>
@@ -602,6 +606,8 @@ typeof(global::Unity.Mathematics.math.ShuffleComponent)
                 );
             }
         }
+        public delegate global::Unity.Mathematics.int3 orig_shuffle_int2_int2_ShuffleComponent_ShuffleComponent_ShuffleComponent(global::Unity.Mathematics.int2 left, global::Unity.Mathematics.int2 right, global::Unity.Mathematics.math.ShuffleComponent x, global::Unity.Mathematics.math.ShuffleComponent y, global::Unity.Mathematics.math.ShuffleComponent z);
+        public delegate global::Unity.Mathematics.int3 hook_shuffle_int2_int2_ShuffleComponent_ShuffleComponent_ShuffleComponent(orig_shuffle_int2_int2_ShuffleComponent_ShuffleComponent_ShuffleComponent orig, global::Unity.Mathematics.int2 left, global::Unity.Mathematics.int2 right, global::Unity.Mathematics.math.ShuffleComponent x, global::Unity.Mathematics.math.ShuffleComponent y, global::Unity.Mathematics.math.ShuffleComponent z);
         /// <summary>
         /// This overload takes three ShuffleComponent arguments.
         /// </summary>
@@ -632,6 +638,8 @@ typeof(global::Unity.Mathematics.math.ShuffleComponent)
                 );
             }
         }
+        public delegate global::Unity.Mathematics.int4 orig_shuffle_int2_int2_ShuffleComponent_ShuffleComponent_ShuffleComponent_ShuffleComponent(global::Unity.Mathematics.int2 left, global::Unity.Mathematics.int2 right, global::Unity.Mathematics.math.ShuffleComponent x, global::Unity.Mathematics.math.ShuffleComponent y, global::Unity.Mathematics.math.ShuffleComponent z, global::Unity.Mathematics.math.ShuffleComponent w);
+        public delegate global::Unity.Mathematics.int4 hook_shuffle_int2_int2_ShuffleComponent_ShuffleComponent_ShuffleComponent_ShuffleComponent(orig_shuffle_int2_int2_ShuffleComponent_ShuffleComponent_ShuffleComponent_ShuffleComponent orig, global::Unity.Mathematics.int2 left, global::Unity.Mathematics.int2 right, global::Unity.Mathematics.math.ShuffleComponent x, global::Unity.Mathematics.math.ShuffleComponent y, global::Unity.Mathematics.math.ShuffleComponent z, global::Unity.Mathematics.math.ShuffleComponent w);
         /// <summary>
         /// This overload takes four ShuffleComponent arguments, the largest of the shuffle hooks
         /// here.

@@ -40,6 +40,7 @@ namespace On.Unity.Mathematics {
             return typeof(global::Unity.Mathematics.math).GetMethod(name, AnyStatic, null, parameters, null);
         }
 
+        public delegate global::Unity.Mathematics.AffineTransform hook_AffineTransform_float3_quaternion(orig_AffineTransform_float3_quaternion orig, global::Unity.Mathematics.float3 translation, global::Unity.Mathematics.quaternion rotation);
         /// <summary>
         /// Each accessor looks the target up again on every add and remove, with no cached
         /// MethodBase. Add and remove must therefore list identical parameter types. Unsubscribe
@@ -49,26 +50,32 @@ namespace On.Unity.Mathematics {
             add { HookEndpointManager.Add<hook_AffineTransform_float3_quaternion>(Target("AffineTransform", Float3, Quaternion), value); }
             remove { HookEndpointManager.Remove<hook_AffineTransform_float3_quaternion>(Target("AffineTransform", Float3, Quaternion), value); }
         }
+        public delegate global::Unity.Mathematics.AffineTransform hook_AffineTransform_float3_quaternion_float3(orig_AffineTransform_float3_quaternion_float3 orig, global::Unity.Mathematics.float3 translation, global::Unity.Mathematics.quaternion rotation, global::Unity.Mathematics.float3 scale);
         public static event hook_AffineTransform_float3_quaternion_float3 AffineTransform_float3_quaternion_float3 {
             add { HookEndpointManager.Add<hook_AffineTransform_float3_quaternion_float3>(Target("AffineTransform", Float3, Quaternion, Float3), value); }
             remove { HookEndpointManager.Remove<hook_AffineTransform_float3_quaternion_float3>(Target("AffineTransform", Float3, Quaternion, Float3), value); }
         }
+        public delegate global::Unity.Mathematics.AffineTransform hook_AffineTransform_float3_float3x3(orig_AffineTransform_float3_float3x3 orig, global::Unity.Mathematics.float3 translation, global::Unity.Mathematics.float3x3 rotationScale);
         public static event hook_AffineTransform_float3_float3x3 AffineTransform_float3_float3x3 {
             add { HookEndpointManager.Add<hook_AffineTransform_float3_float3x3>(Target("AffineTransform", Float3, Float3x3), value); }
             remove { HookEndpointManager.Remove<hook_AffineTransform_float3_float3x3>(Target("AffineTransform", Float3, Float3x3), value); }
         }
+        public delegate global::Unity.Mathematics.AffineTransform hook_AffineTransform_float3x3(orig_AffineTransform_float3x3 orig, global::Unity.Mathematics.float3x3 rotationScale);
         public static event hook_AffineTransform_float3x3 AffineTransform_float3x3 {
             add { HookEndpointManager.Add<hook_AffineTransform_float3x3>(Target("AffineTransform", Float3x3), value); }
             remove { HookEndpointManager.Remove<hook_AffineTransform_float3x3>(Target("AffineTransform", Float3x3), value); }
         }
+        public delegate global::Unity.Mathematics.AffineTransform hook_AffineTransform_float4x4(orig_AffineTransform_float4x4 orig, global::Unity.Mathematics.float4x4 m);
         public static event hook_AffineTransform_float4x4 AffineTransform_float4x4 {
             add { HookEndpointManager.Add<hook_AffineTransform_float4x4>(Target("AffineTransform", Float4x4), value); }
             remove { HookEndpointManager.Remove<hook_AffineTransform_float4x4>(Target("AffineTransform", Float4x4), value); }
         }
+        public delegate global::Unity.Mathematics.AffineTransform hook_AffineTransform_float3x4(orig_AffineTransform_float3x4 orig, global::Unity.Mathematics.float3x4 m);
         public static event hook_AffineTransform_float3x4 AffineTransform_float3x4 {
             add { HookEndpointManager.Add<hook_AffineTransform_float3x4>(Target("AffineTransform", Float3x4), value); }
             remove { HookEndpointManager.Remove<hook_AffineTransform_float3x4>(Target("AffineTransform", Float3x4), value); }
         }
+        public delegate global::Unity.Mathematics.AffineTransform hook_AffineTransform_RigidTransform(orig_AffineTransform_RigidTransform orig, global::Unity.Mathematics.RigidTransform rigid);
         public static event hook_AffineTransform_RigidTransform AffineTransform_RigidTransform {
             add { HookEndpointManager.Add<hook_AffineTransform_RigidTransform>(Target("AffineTransform", Rigid), value); }
             remove { HookEndpointManager.Remove<hook_AffineTransform_RigidTransform>(Target("AffineTransform", Rigid), value); }
@@ -175,6 +182,7 @@ namespace On.Unity.Mathematics {
             remove { HookEndpointManager.Remove<hook_hashwide_bool2>(Target("hashwide", Bool2), value); }
         }
 
+        public delegate bool hook_shuffle_bool2_bool2_ShuffleComponent(orig_shuffle_bool2_bool2_ShuffleComponent orig, global::Unity.Mathematics.bool2 left, global::Unity.Mathematics.bool2 right, global::Unity.Mathematics.math.ShuffleComponent x);
         /// <summary>
         /// The shuffle overloads all take two bool2 values. The number of trailing ShuffleComponent
         /// arguments, one, two or three, selects which one is hooked.
@@ -184,11 +192,13 @@ namespace On.Unity.Mathematics {
             remove { HookEndpointManager.Remove<hook_shuffle_bool2_bool2_ShuffleComponent>(Target("shuffle", Bool2, Bool2, Shuffle), value); }
         }
 
+        public delegate global::Unity.Mathematics.bool2 hook_shuffle_bool2_bool2_ShuffleComponent_ShuffleComponent(orig_shuffle_bool2_bool2_ShuffleComponent_ShuffleComponent orig, global::Unity.Mathematics.bool2 left, global::Unity.Mathematics.bool2 right, global::Unity.Mathematics.math.ShuffleComponent x, global::Unity.Mathematics.math.ShuffleComponent y);
         public static event hook_shuffle_bool2_bool2_ShuffleComponent_ShuffleComponent shuffle_bool2_bool2_ShuffleComponent_ShuffleComponent {
             add { HookEndpointManager.Add<hook_shuffle_bool2_bool2_ShuffleComponent_ShuffleComponent>(Target("shuffle", Bool2, Bool2, Shuffle, Shuffle), value); }
             remove { HookEndpointManager.Remove<hook_shuffle_bool2_bool2_ShuffleComponent_ShuffleComponent>(Target("shuffle", Bool2, Bool2, Shuffle, Shuffle), value); }
         }
 
+        public delegate global::Unity.Mathematics.bool3 hook_shuffle_bool2_bool2_ShuffleComponent_ShuffleComponent_ShuffleComponent(orig_shuffle_bool2_bool2_ShuffleComponent_ShuffleComponent_ShuffleComponent orig, global::Unity.Mathematics.bool2 left, global::Unity.Mathematics.bool2 right, global::Unity.Mathematics.math.ShuffleComponent x, global::Unity.Mathematics.math.ShuffleComponent y, global::Unity.Mathematics.math.ShuffleComponent z);
         public static event hook_shuffle_bool2_bool2_ShuffleComponent_ShuffleComponent_ShuffleComponent
             shuffle_bool2_bool2_ShuffleComponent_ShuffleComponent_ShuffleComponent {
             add { HookEndpointManager.Add<hook_shuffle_bool2_bool2_ShuffleComponent_ShuffleComponent_ShuffleComponent>(Target("shuffle", Bool2, Bool2, Shuffle, Shuffle, Shuffle), value); }

@@ -101,6 +101,8 @@ namespace On.Unity.Mathematics {
                 HookEndpointManager.Remove<hook_hashwide_float4>(typeof(global::Unity.Mathematics.math).GetMethod("hashwide", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Unity.Mathematics.float4) }, null), value);
             }
         }
+        public delegate float orig_shuffle_float4_float4_ShuffleComponent(global::Unity.Mathematics.float4 left, global::Unity.Mathematics.float4 right, global::Unity.Mathematics.math.ShuffleComponent x);
+        public delegate float hook_shuffle_float4_float4_ShuffleComponent(orig_shuffle_float4_float4_ShuffleComponent orig, global::Unity.Mathematics.float4 left, global::Unity.Mathematics.float4 right, global::Unity.Mathematics.math.ShuffleComponent x);
         public static event hook_shuffle_float4_float4_ShuffleComponent shuffle_float4_float4_ShuffleComponent {
             add {
                 // The four shuffle hooks share the name and the two leading float4 arguments. Only
@@ -113,6 +115,8 @@ namespace On.Unity.Mathematics {
                 HookEndpointManager.Remove<hook_shuffle_float4_float4_ShuffleComponent>(typeof(global::Unity.Mathematics.math).GetMethod("shuffle", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Unity.Mathematics.float4), typeof(global::Unity.Mathematics.float4), typeof(global::Unity.Mathematics.math.ShuffleComponent) }, null), value);
             }
         }
+        public delegate global::Unity.Mathematics.float2 orig_shuffle_float4_float4_ShuffleComponent_ShuffleComponent(global::Unity.Mathematics.float4 left, global::Unity.Mathematics.float4 right, global::Unity.Mathematics.math.ShuffleComponent x, global::Unity.Mathematics.math.ShuffleComponent y);
+        public delegate global::Unity.Mathematics.float2 hook_shuffle_float4_float4_ShuffleComponent_ShuffleComponent(orig_shuffle_float4_float4_ShuffleComponent_ShuffleComponent orig, global::Unity.Mathematics.float4 left, global::Unity.Mathematics.float4 right, global::Unity.Mathematics.math.ShuffleComponent x, global::Unity.Mathematics.math.ShuffleComponent y);
         public static event hook_shuffle_float4_float4_ShuffleComponent_ShuffleComponent shuffle_float4_float4_ShuffleComponent_ShuffleComponent {
             add {
                 // Two ShuffleComponent entries, one more than the hook above and one fewer than
@@ -123,6 +127,8 @@ namespace On.Unity.Mathematics {
                 HookEndpointManager.Remove<hook_shuffle_float4_float4_ShuffleComponent_ShuffleComponent>(typeof(global::Unity.Mathematics.math).GetMethod("shuffle", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Unity.Mathematics.float4), typeof(global::Unity.Mathematics.float4), typeof(global::Unity.Mathematics.math.ShuffleComponent), typeof(global::Unity.Mathematics.math.ShuffleComponent) }, null), value);
             }
         }
+        public delegate global::Unity.Mathematics.float3 orig_shuffle_float4_float4_ShuffleComponent_ShuffleComponent_ShuffleComponent(global::Unity.Mathematics.float4 left, global::Unity.Mathematics.float4 right, global::Unity.Mathematics.math.ShuffleComponent x, global::Unity.Mathematics.math.ShuffleComponent y, global::Unity.Mathematics.math.ShuffleComponent z);
+        public delegate global::Unity.Mathematics.float3 hook_shuffle_float4_float4_ShuffleComponent_ShuffleComponent_ShuffleComponent(orig_shuffle_float4_float4_ShuffleComponent_ShuffleComponent_ShuffleComponent orig, global::Unity.Mathematics.float4 left, global::Unity.Mathematics.float4 right, global::Unity.Mathematics.math.ShuffleComponent x, global::Unity.Mathematics.math.ShuffleComponent y, global::Unity.Mathematics.math.ShuffleComponent z);
         public static event hook_shuffle_float4_float4_ShuffleComponent_ShuffleComponent_ShuffleComponent shuffle_float4_float4_ShuffleComponent_ShuffleComponent_ShuffleComponent {
             add {
                 // Three ShuffleComponent entries after the two float4 arguments, five types in
@@ -133,6 +139,8 @@ namespace On.Unity.Mathematics {
                 HookEndpointManager.Remove<hook_shuffle_float4_float4_ShuffleComponent_ShuffleComponent_ShuffleComponent>(typeof(global::Unity.Mathematics.math).GetMethod("shuffle", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Unity.Mathematics.float4), typeof(global::Unity.Mathematics.float4), typeof(global::Unity.Mathematics.math.ShuffleComponent), typeof(global::Unity.Mathematics.math.ShuffleComponent), typeof(global::Unity.Mathematics.math.ShuffleComponent) }, null), value);
             }
         }
+        public delegate global::Unity.Mathematics.float4 orig_shuffle_float4_float4_ShuffleComponent_ShuffleComponent_ShuffleComponent_ShuffleComponent(global::Unity.Mathematics.float4 left, global::Unity.Mathematics.float4 right, global::Unity.Mathematics.math.ShuffleComponent x, global::Unity.Mathematics.math.ShuffleComponent y, global::Unity.Mathematics.math.ShuffleComponent z, global::Unity.Mathematics.math.ShuffleComponent w);
+        public delegate global::Unity.Mathematics.float4 hook_shuffle_float4_float4_ShuffleComponent_ShuffleComponent_ShuffleComponent_ShuffleComponent(orig_shuffle_float4_float4_ShuffleComponent_ShuffleComponent_ShuffleComponent_ShuffleComponent orig, global::Unity.Mathematics.float4 left, global::Unity.Mathematics.float4 right, global::Unity.Mathematics.math.ShuffleComponent x, global::Unity.Mathematics.math.ShuffleComponent y, global::Unity.Mathematics.math.ShuffleComponent z, global::Unity.Mathematics.math.ShuffleComponent w);
         public static event hook_shuffle_float4_float4_ShuffleComponent_ShuffleComponent_ShuffleComponent_ShuffleComponent shuffle_float4_float4_ShuffleComponent_ShuffleComponent_ShuffleComponent_ShuffleComponent {
             add {
                 // Four ShuffleComponent entries after the two float4 arguments, six types in all.

@@ -1,6 +1,9 @@
-// Stand-in for the engine's Unity.Burst.Intrinsics.v64: declaration only, named by the hook library.
+// Stand-in for the engine's Unity.Burst.Intrinsics.v64: a 64-bit vector value; the intrinsics stand-ins read and write its lanes.
 
 namespace Unity.Burst.Intrinsics
 {
-	public struct v64 { }
+	public struct v64
+	{
+		internal ulong bits0;
+	}
 }

@@ -60,6 +60,8 @@ namespace On.Unity.Burst.Intrinsics
             }
         }
 
+        public delegate void orig_DoSetCSRTrampoline_BurstManaged(int bits);
+        public delegate void uw(orig_DoSetCSRTrampoline_BurstManaged orig, int bits);
         /// <summary>
         /// The engine method is named "DoSetCSRTrampoline$BurstManaged". Because '$' cannot appear
         /// in a C# identifier, the event uses '_' while the reflection string keeps the real name.
@@ -86,6 +88,8 @@ namespace On.Unity.Burst.Intrinsics
             }
         }
 
+        public delegate int orig_DoGetCSRTrampoline_BurstManaged();
+        public delegate int uy(orig_DoGetCSRTrampoline_BurstManaged orig);
         /// <summary>
         /// The same '$'-to-'_' rule applies as for the set trampoline. This target takes no
         /// parameters, so its types array is empty.
