@@ -13,6 +13,7 @@ namespace On.Unity.Mathematics
 		/// </summary>
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate global::Unity.Mathematics.uint2 hook_shuffle_uint2_uint2_ShuffleComponent_ShuffleComponent(math.orig_shuffle_uint2_uint2_ShuffleComponent_ShuffleComponent orig, global::Unity.Mathematics.uint2 left, global::Unity.Mathematics.uint2 right, global::Unity.Mathematics.math.ShuffleComponent x, global::Unity.Mathematics.math.ShuffleComponent y);
+		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate global::Unity.Mathematics.uint2 orig_shuffle_uint2_uint2_ShuffleComponent_ShuffleComponent(global::Unity.Mathematics.uint2 left, global::Unity.Mathematics.uint2 right, global::Unity.Mathematics.math.ShuffleComponent x, global::Unity.Mathematics.math.ShuffleComponent y);
 		/// <summary>
 		/// Three components select three lanes, so the result widens to uint3 even though each
@@ -20,6 +21,7 @@ namespace On.Unity.Mathematics
 		/// </summary>
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate global::Unity.Mathematics.uint3 hook_shuffle_uint2_uint2_ShuffleComponent_ShuffleComponent_ShuffleComponent(math.orig_shuffle_uint2_uint2_ShuffleComponent_ShuffleComponent_ShuffleComponent orig, global::Unity.Mathematics.uint2 left, global::Unity.Mathematics.uint2 right, global::Unity.Mathematics.math.ShuffleComponent x, global::Unity.Mathematics.math.ShuffleComponent y, global::Unity.Mathematics.math.ShuffleComponent z);
+		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate global::Unity.Mathematics.uint3 orig_shuffle_uint2_uint2_ShuffleComponent_ShuffleComponent_ShuffleComponent(global::Unity.Mathematics.uint2 left, global::Unity.Mathematics.uint2 right, global::Unity.Mathematics.math.ShuffleComponent x, global::Unity.Mathematics.math.ShuffleComponent y, global::Unity.Mathematics.math.ShuffleComponent z);
 		/// <summary>
 		/// Four components produce a uint4 from two uint2 sources, so some lanes must repeat or mix
@@ -27,6 +29,7 @@ namespace On.Unity.Mathematics
 		/// </summary>
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate global::Unity.Mathematics.uint4 hook_shuffle_uint2_uint2_ShuffleComponent_ShuffleComponent_ShuffleComponent_ShuffleComponent(math.orig_shuffle_uint2_uint2_ShuffleComponent_ShuffleComponent_ShuffleComponent_ShuffleComponent orig, global::Unity.Mathematics.uint2 left, global::Unity.Mathematics.uint2 right, global::Unity.Mathematics.math.ShuffleComponent x, global::Unity.Mathematics.math.ShuffleComponent y, global::Unity.Mathematics.math.ShuffleComponent z, global::Unity.Mathematics.math.ShuffleComponent w);
+		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate global::Unity.Mathematics.uint4 orig_shuffle_uint2_uint2_ShuffleComponent_ShuffleComponent_ShuffleComponent_ShuffleComponent(global::Unity.Mathematics.uint2 left, global::Unity.Mathematics.uint2 right, global::Unity.Mathematics.math.ShuffleComponent x, global::Unity.Mathematics.math.ShuffleComponent y, global::Unity.Mathematics.math.ShuffleComponent z, global::Unity.Mathematics.math.ShuffleComponent w);
 		/// <summary>
 		/// With a single component the result is a plain uint, not a one-lane vector. A replacement
@@ -34,15 +37,19 @@ namespace On.Unity.Mathematics
 		/// </summary>
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate uint hook_shuffle_uint3_uint3_ShuffleComponent(math.orig_shuffle_uint3_uint3_ShuffleComponent orig, global::Unity.Mathematics.uint3 left, global::Unity.Mathematics.uint3 right, global::Unity.Mathematics.math.ShuffleComponent x);
+		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate uint orig_shuffle_uint3_uint3_ShuffleComponent(global::Unity.Mathematics.uint3 left, global::Unity.Mathematics.uint3 right, global::Unity.Mathematics.math.ShuffleComponent x);
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate global::Unity.Mathematics.uint2 hook_shuffle_uint3_uint3_ShuffleComponent_ShuffleComponent(math.orig_shuffle_uint3_uint3_ShuffleComponent_ShuffleComponent orig, global::Unity.Mathematics.uint3 left, global::Unity.Mathematics.uint3 right, global::Unity.Mathematics.math.ShuffleComponent x, global::Unity.Mathematics.math.ShuffleComponent y);
+		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate global::Unity.Mathematics.uint2 orig_shuffle_uint3_uint3_ShuffleComponent_ShuffleComponent(global::Unity.Mathematics.uint3 left, global::Unity.Mathematics.uint3 right, global::Unity.Mathematics.math.ShuffleComponent x, global::Unity.Mathematics.math.ShuffleComponent y);
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate global::Unity.Mathematics.uint3 hook_shuffle_uint3_uint3_ShuffleComponent_ShuffleComponent_ShuffleComponent(math.orig_shuffle_uint3_uint3_ShuffleComponent_ShuffleComponent_ShuffleComponent orig, global::Unity.Mathematics.uint3 left, global::Unity.Mathematics.uint3 right, global::Unity.Mathematics.math.ShuffleComponent x, global::Unity.Mathematics.math.ShuffleComponent y, global::Unity.Mathematics.math.ShuffleComponent z);
+		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate global::Unity.Mathematics.uint3 orig_shuffle_uint3_uint3_ShuffleComponent_ShuffleComponent_ShuffleComponent(global::Unity.Mathematics.uint3 left, global::Unity.Mathematics.uint3 right, global::Unity.Mathematics.math.ShuffleComponent x, global::Unity.Mathematics.math.ShuffleComponent y, global::Unity.Mathematics.math.ShuffleComponent z);
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate global::Unity.Mathematics.uint4 hook_shuffle_uint3_uint3_ShuffleComponent_ShuffleComponent_ShuffleComponent_ShuffleComponent(math.orig_shuffle_uint3_uint3_ShuffleComponent_ShuffleComponent_ShuffleComponent_ShuffleComponent orig, global::Unity.Mathematics.uint3 left, global::Unity.Mathematics.uint3 right, global::Unity.Mathematics.math.ShuffleComponent x, global::Unity.Mathematics.math.ShuffleComponent y, global::Unity.Mathematics.math.ShuffleComponent z, global::Unity.Mathematics.math.ShuffleComponent w);
+		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate global::Unity.Mathematics.uint4 orig_shuffle_uint3_uint3_ShuffleComponent_ShuffleComponent_ShuffleComponent_ShuffleComponent(global::Unity.Mathematics.uint3 left, global::Unity.Mathematics.uint3 right, global::Unity.Mathematics.math.ShuffleComponent x, global::Unity.Mathematics.math.ShuffleComponent y, global::Unity.Mathematics.math.ShuffleComponent z, global::Unity.Mathematics.math.ShuffleComponent w);
 		/// <summary>
 		/// The uint4 overloads follow the same rule: one component returns uint, and each extra
@@ -50,15 +57,19 @@ namespace On.Unity.Mathematics
 		/// </summary>
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate uint hook_shuffle_uint4_uint4_ShuffleComponent(math.orig_shuffle_uint4_uint4_ShuffleComponent orig, global::Unity.Mathematics.uint4 left, global::Unity.Mathematics.uint4 right, global::Unity.Mathematics.math.ShuffleComponent x);
+		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate uint orig_shuffle_uint4_uint4_ShuffleComponent(global::Unity.Mathematics.uint4 left, global::Unity.Mathematics.uint4 right, global::Unity.Mathematics.math.ShuffleComponent x);
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate global::Unity.Mathematics.uint2 hook_shuffle_uint4_uint4_ShuffleComponent_ShuffleComponent(math.orig_shuffle_uint4_uint4_ShuffleComponent_ShuffleComponent orig, global::Unity.Mathematics.uint4 left, global::Unity.Mathematics.uint4 right, global::Unity.Mathematics.math.ShuffleComponent x, global::Unity.Mathematics.math.ShuffleComponent y);
+		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate global::Unity.Mathematics.uint2 orig_shuffle_uint4_uint4_ShuffleComponent_ShuffleComponent(global::Unity.Mathematics.uint4 left, global::Unity.Mathematics.uint4 right, global::Unity.Mathematics.math.ShuffleComponent x, global::Unity.Mathematics.math.ShuffleComponent y);
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate global::Unity.Mathematics.uint3 hook_shuffle_uint4_uint4_ShuffleComponent_ShuffleComponent_ShuffleComponent(math.orig_shuffle_uint4_uint4_ShuffleComponent_ShuffleComponent_ShuffleComponent orig, global::Unity.Mathematics.uint4 left, global::Unity.Mathematics.uint4 right, global::Unity.Mathematics.math.ShuffleComponent x, global::Unity.Mathematics.math.ShuffleComponent y, global::Unity.Mathematics.math.ShuffleComponent z);
+		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate global::Unity.Mathematics.uint3 orig_shuffle_uint4_uint4_ShuffleComponent_ShuffleComponent_ShuffleComponent(global::Unity.Mathematics.uint4 left, global::Unity.Mathematics.uint4 right, global::Unity.Mathematics.math.ShuffleComponent x, global::Unity.Mathematics.math.ShuffleComponent y, global::Unity.Mathematics.math.ShuffleComponent z);
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate global::Unity.Mathematics.uint4 hook_shuffle_uint4_uint4_ShuffleComponent_ShuffleComponent_ShuffleComponent_ShuffleComponent(math.orig_shuffle_uint4_uint4_ShuffleComponent_ShuffleComponent_ShuffleComponent_ShuffleComponent orig, global::Unity.Mathematics.uint4 left, global::Unity.Mathematics.uint4 right, global::Unity.Mathematics.math.ShuffleComponent x, global::Unity.Mathematics.math.ShuffleComponent y, global::Unity.Mathematics.math.ShuffleComponent z, global::Unity.Mathematics.math.ShuffleComponent w);
+		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate global::Unity.Mathematics.uint4 orig_shuffle_uint4_uint4_ShuffleComponent_ShuffleComponent_ShuffleComponent_ShuffleComponent(global::Unity.Mathematics.uint4 left, global::Unity.Mathematics.uint4 right, global::Unity.Mathematics.math.ShuffleComponent x, global::Unity.Mathematics.math.ShuffleComponent y, global::Unity.Mathematics.math.ShuffleComponent z, global::Unity.Mathematics.math.ShuffleComponent w);
 		/// <summary>
 		/// sign yields -1, 0 or 1 in the input's own type. Zero maps to 0, so a hook replacing it
@@ -66,15 +77,19 @@ namespace On.Unity.Mathematics
 		/// </summary>
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate double hook_sign_double(math.orig_sign_double orig, double x);
+		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate double orig_sign_double(double x);
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate global::Unity.Mathematics.double2 hook_sign_double2(math.orig_sign_double2 orig, global::Unity.Mathematics.double2 x);
+		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate global::Unity.Mathematics.double2 orig_sign_double2(global::Unity.Mathematics.double2 x);
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate global::Unity.Mathematics.double3 hook_sign_double3(math.orig_sign_double3 orig, global::Unity.Mathematics.double3 x);
+		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate global::Unity.Mathematics.double3 orig_sign_double3(global::Unity.Mathematics.double3 x);
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate global::Unity.Mathematics.double4 hook_sign_double4(math.orig_sign_double4 orig, global::Unity.Mathematics.double4 x);
+		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate global::Unity.Mathematics.double4 orig_sign_double4(global::Unity.Mathematics.double4 x);
 		/// <summary>
 		/// The float overloads return float, not int. A replacement returning 0.5f would scale
@@ -82,15 +97,19 @@ namespace On.Unity.Mathematics
 		/// </summary>
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate float hook_sign_float(math.orig_sign_float orig, float x);
+		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate float orig_sign_float(float x);
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate global::Unity.Mathematics.float2 hook_sign_float2(math.orig_sign_float2 orig, global::Unity.Mathematics.float2 x);
+		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate global::Unity.Mathematics.float2 orig_sign_float2(global::Unity.Mathematics.float2 x);
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate global::Unity.Mathematics.float3 hook_sign_float3(math.orig_sign_float3 orig, global::Unity.Mathematics.float3 x);
+		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate global::Unity.Mathematics.float3 orig_sign_float3(global::Unity.Mathematics.float3 x);
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate global::Unity.Mathematics.float4 hook_sign_float4(math.orig_sign_float4 orig, global::Unity.Mathematics.float4 x);
+		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate global::Unity.Mathematics.float4 orig_sign_float4(global::Unity.Mathematics.float4 x);
 		/// <summary>
 		/// Integer sign returns an int of -1, 0 or 1. For int.MinValue it is still -1, since no
@@ -98,15 +117,19 @@ namespace On.Unity.Mathematics
 		/// </summary>
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate int hook_sign_int(math.orig_sign_int orig, int x);
+		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate int orig_sign_int(int x);
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate global::Unity.Mathematics.int2 hook_sign_int2(math.orig_sign_int2 orig, global::Unity.Mathematics.int2 x);
+		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate global::Unity.Mathematics.int2 orig_sign_int2(global::Unity.Mathematics.int2 x);
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate global::Unity.Mathematics.int3 hook_sign_int3(math.orig_sign_int3 orig, global::Unity.Mathematics.int3 x);
+		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate global::Unity.Mathematics.int3 orig_sign_int3(global::Unity.Mathematics.int3 x);
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate global::Unity.Mathematics.int4 hook_sign_int4(math.orig_sign_int4 orig, global::Unity.Mathematics.int4 x);
+		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate global::Unity.Mathematics.int4 orig_sign_int4(global::Unity.Mathematics.int4 x);
 		/// <summary>
 		/// All trig hooks here take radians. x = 3.14159f gives roughly 0, not the sine of 3.14159
@@ -114,27 +137,35 @@ namespace On.Unity.Mathematics
 		/// </summary>
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate double hook_sin_double(math.orig_sin_double orig, double x);
+		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate double orig_sin_double(double x);
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate global::Unity.Mathematics.double2 hook_sin_double2(math.orig_sin_double2 orig, global::Unity.Mathematics.double2 x);
+		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate global::Unity.Mathematics.double2 orig_sin_double2(global::Unity.Mathematics.double2 x);
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate global::Unity.Mathematics.double3 hook_sin_double3(math.orig_sin_double3 orig, global::Unity.Mathematics.double3 x);
+		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate global::Unity.Mathematics.double3 orig_sin_double3(global::Unity.Mathematics.double3 x);
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate global::Unity.Mathematics.double4 hook_sin_double4(math.orig_sin_double4 orig, global::Unity.Mathematics.double4 x);
+		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate global::Unity.Mathematics.double4 orig_sin_double4(global::Unity.Mathematics.double4 x);
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate float hook_sin_float(math.orig_sin_float orig, float x);
+		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate float orig_sin_float(float x);
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate global::Unity.Mathematics.float2 hook_sin_float2(math.orig_sin_float2 orig, global::Unity.Mathematics.float2 x);
+		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate global::Unity.Mathematics.float2 orig_sin_float2(global::Unity.Mathematics.float2 x);
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate global::Unity.Mathematics.float3 hook_sin_float3(math.orig_sin_float3 orig, global::Unity.Mathematics.float3 x);
+		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate global::Unity.Mathematics.float3 orig_sin_float3(global::Unity.Mathematics.float3 x);
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate global::Unity.Mathematics.float4 hook_sin_float4(math.orig_sin_float4 orig, global::Unity.Mathematics.float4 x);
+		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate global::Unity.Mathematics.float4 orig_sin_float4(global::Unity.Mathematics.float4 x);
 		/// <summary>
 		/// s and c are out parameters, so a hook must assign both on every path before returning,
@@ -143,12 +174,15 @@ namespace On.Unity.Mathematics
 		/// </summary>
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void hook_sincos_double2_refdouble2_refdouble2(math.orig_sincos_double2_refdouble2_refdouble2 orig, global::Unity.Mathematics.double2 x, out global::Unity.Mathematics.double2 s, out global::Unity.Mathematics.double2 c);
+		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void orig_sincos_double2_refdouble2_refdouble2(global::Unity.Mathematics.double2 x, out global::Unity.Mathematics.double2 s, out global::Unity.Mathematics.double2 c);
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void hook_sincos_double3_refdouble3_refdouble3(math.orig_sincos_double3_refdouble3_refdouble3 orig, global::Unity.Mathematics.double3 x, out global::Unity.Mathematics.double3 s, out global::Unity.Mathematics.double3 c);
+		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void orig_sincos_double3_refdouble3_refdouble3(global::Unity.Mathematics.double3 x, out global::Unity.Mathematics.double3 s, out global::Unity.Mathematics.double3 c);
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void hook_sincos_double4_refdouble4_refdouble4(math.orig_sincos_double4_refdouble4_refdouble4 orig, global::Unity.Mathematics.double4 x, out global::Unity.Mathematics.double4 s, out global::Unity.Mathematics.double4 c);
+		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void orig_sincos_double4_refdouble4_refdouble4(global::Unity.Mathematics.double4 x, out global::Unity.Mathematics.double4 s, out global::Unity.Mathematics.double4 c);
 		/// <summary>
 		/// For the scalar double overload, sincos(0, out s, out c) gives s = 0 and c = 1. A
@@ -156,9 +190,11 @@ namespace On.Unity.Mathematics
 		/// </summary>
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void hook_sincos_double_refDouble_refDouble(math.orig_sincos_double_refDouble_refDouble orig, double x, out double s, out double c);
+		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void orig_sincos_double_refDouble_refDouble(double x, out double s, out double c);
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void hook_sincos_float2_reffloat2_reffloat2(math.orig_sincos_float2_reffloat2_reffloat2 orig, global::Unity.Mathematics.float2 x, out global::Unity.Mathematics.float2 s, out global::Unity.Mathematics.float2 c);
+		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void orig_sincos_float2_reffloat2_reffloat2(global::Unity.Mathematics.float2 x, out global::Unity.Mathematics.float2 s, out global::Unity.Mathematics.float2 c);
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void hook_sincos_float3_reffloat3_reffloat3(math.orig_sincos_float3_reffloat3_reffloat3 orig, global::Unity.Mathematics.float3 x, out global::Unity.Mathematics.float3 s, out global::Unity.Mathematics.float3 c);
