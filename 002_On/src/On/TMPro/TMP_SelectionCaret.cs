@@ -3,7 +3,7 @@ namespace On.TMPro
     using System;
     using System.Collections.Generic;
     using System.Reflection;
-    using Microsoft.Win32;
+    using global::Microsoft.Win32;
     using MonoMod;
     using MonoMod.RuntimeDetour;
     using MonoMod.RuntimeDetour.HookGen;
