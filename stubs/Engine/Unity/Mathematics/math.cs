@@ -160,15 +160,8 @@ namespace Unity.Mathematics
 		public static uint3x2 uint3x2(uint3 c0, uint3 c1) => new uint3x2(c0, c1);
 		public static uint3x3 uint3x3(uint3 c0, uint3 c1, uint3 c2) => new uint3x3(c0, c1, c2);
 		public static uint3x4 uint3x4(uint3 c0, uint3 c1, uint3 c2, uint3 c3) => new uint3x4(c0, c1, c2, c3);
-		// FNV-1a over the components: a plain deterministic hash.
-		public static uint hash(uint3 v)
-		{
-			uint h = 2166136261u;
-			h = (h ^ v.x) * 16777619u;
-			h = (h ^ v.y) * 16777619u;
-			return (h ^ v.z) * 16777619u;
-		}
-		public static uint3 hashwide(uint3x3 v) => new uint3(hash(v.c0), hash(v.c1), hash(v.c2));
+		public static uint hash(uint3 v) => throw new System.NotSupportedException();
+		public static uint3 hashwide(uint3x3 v) => throw new System.NotSupportedException();
 
 		public enum RotationOrder : byte
 		{

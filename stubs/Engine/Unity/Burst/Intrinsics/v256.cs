@@ -1,9 +1,6 @@
-// Stand-in for the engine's Unity.Burst.Intrinsics.v256: a 256-bit vector value; the intrinsics stand-ins read and write its lanes.
+// Stand-in for the engine's Unity.Burst.Intrinsics.v256: declaration only, named by the hook library.
 
 namespace Unity.Burst.Intrinsics
 {
-	public struct v256
-	{
-		internal ulong bits0, bits1, bits2, bits3;
-	}
+	public struct v256 { }
 }
