@@ -7,28 +7,20 @@ using Xunit;
 
 namespace Tests.Part001;
 
-public class LevelAssemblerTests : IDisposable
+public class LevelAssemblerTests : DataFolderTest
 {
-	private readonly string folder = Path.Combine(Path.GetTempPath(), "level-assembler-" + Guid.NewGuid().ToString("N"));
-
 	public LevelAssemblerTests()
 	{
-		EngineLoop.Reset();
-		EngineLoop.PersistentDataPath = folder;
 		SaveSystem.SaveSlots.Clear();
 		SaveSystem.CurrentSlot = -1;
 	}
 
-	public void Dispose()
+	public override void Dispose()
 	{
 		RunHandler.WipeStaticState();
 		SaveSystem.SaveSlots.Clear();
 		SaveSystem.CurrentSlot = -1;
-		EngineLoop.Reset();
-		if (Directory.Exists(folder))
-		{
-			Directory.Delete(folder, recursive: true);
-		}
+		base.Dispose();
 	}
 
 	private static GameObject Biome(int difficulty)

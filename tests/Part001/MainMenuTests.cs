@@ -12,14 +12,10 @@ using Zorro.Localization;
 
 namespace Tests.Part001;
 
-public class MainMenuTests : IDisposable
+public class MainMenuTests : DataFolderTest
 {
-	private readonly string folder = Path.Combine(Path.GetTempPath(), "main-menu-" + Guid.NewGuid().ToString("N"));
-
 	public MainMenuTests()
 	{
-		EngineLoop.Reset();
-		EngineLoop.PersistentDataPath = folder;
 		// The engine loads the game's shipped input actions when none are set.
 		InputSystem.actions = null;
 		PlatformSelector.Platform = new DebugPlatform();
@@ -28,17 +24,13 @@ public class MainMenuTests : IDisposable
 		SaveSystem.CurrentSlot = -1;
 	}
 
-	public void Dispose()
+	public override void Dispose()
 	{
 		PlatformSelector.Platform = null;
 		SaveSystem.SaveSlots.Clear();
 		SaveSystem.CurrentSlot = -1;
 		InputSystem.actions = null;
-		EngineLoop.Reset();
-		if (Directory.Exists(folder))
-		{
-			Directory.Delete(folder, recursive: true);
-		}
+		base.Dispose();
 	}
 
 	private static Button AddButton(Transform parent, string name)

@@ -9,34 +9,26 @@ using Zorro.ControllerSupport.Rumble;
 
 namespace Tests.Part001;
 
-public class RumbleHelperTests : IDisposable
+public class RumbleHelperTests : DataFolderTest
 {
-	private readonly string folder = Path.Combine(Path.GetTempPath(), "rumble-test-" + Guid.NewGuid().ToString("N"));
-
 	private readonly Gamepad pad;
 
 	public RumbleHelperTests()
 	{
-		EngineLoop.Reset();
-		EngineLoop.PersistentDataPath = folder;
 		// The game's input actions (HasteInputSystem binds to them by name when the settings load): the project's file, read afresh.
 		InputSystem.actions = null;
 		pad = InputSystem.AddDevice<Gamepad>();
 		InputHandler.Instance.PlayerInput.SwitchCurrentControlScheme("Gamepad", pad);
 	}
 
-	public void Dispose()
+	public override void Dispose()
 	{
 		foreach (InputDevice device in InputSystem.devices)
 		{
 			InputSystem.RemoveDevice(device);
 		}
 		InputSystem.actions = null;
-		EngineLoop.Reset();
-		if (Directory.Exists(folder))
-		{
-			Directory.Delete(folder, recursive: true);
-		}
+		base.Dispose();
 	}
 
 	[Fact]

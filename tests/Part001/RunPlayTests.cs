@@ -13,32 +13,24 @@ using Xunit;
 
 namespace Tests.Part001;
 
-public class RunPlayTests : IDisposable
+public class RunPlayTests : DataFolderTest
 {
-	private readonly string folder = Path.Combine(Path.GetTempPath(), "run-play-" + Guid.NewGuid().ToString("N"));
-
 	public RunPlayTests()
 	{
-		EngineLoop.Reset();
-		EngineLoop.PersistentDataPath = folder;
 		SaveSystem.SaveSlots.Clear();
 		SaveSystem.CurrentSlot = -1;
 		FactSystem.SetSerializedFacts(new List<SerializedFact>());
 		PlatformSelector.Platform = new DebugPlatform();
 	}
 
-	public void Dispose()
+	public override void Dispose()
 	{
 		PlatformSelector.Platform = null;
 		RunHandler.WipeStaticState();
 		FactSystem.SetSerializedFacts(new List<SerializedFact>());
 		SaveSystem.SaveSlots.Clear();
 		SaveSystem.CurrentSlot = -1;
-		EngineLoop.Reset();
-		if (Directory.Exists(folder))
-		{
-			Directory.Delete(folder, recursive: true);
-		}
+		base.Dispose();
 	}
 
 	private static GameObject Kept(string name)

@@ -8,7 +8,7 @@ using Zorro.Settings;
 
 namespace Tests.Part001;
 
-public class SettingsScreenTests : IDisposable
+public class SettingsScreenTests : DataFolderTest
 {
 	/// <summary>
 	/// The settings cells are prefabs of the game's scenes; this one stands for them.
@@ -33,24 +33,16 @@ public class SettingsScreenTests : IDisposable
 		return prefab;
 	}
 
-	private readonly string folder = Path.Combine(Path.GetTempPath(), "settings-screen-" + Guid.NewGuid().ToString("N"));
-
 	public SettingsScreenTests()
 	{
-		EngineLoop.Reset();
-		EngineLoop.PersistentDataPath = folder;
 		// The game's input actions, which the rebinding settings are made from: the project's file, read afresh.
 		InputSystem.actions = null;
 	}
 
-	public void Dispose()
+	public override void Dispose()
 	{
 		InputSystem.actions = null;
-		EngineLoop.Reset();
-		if (Directory.Exists(folder))
-		{
-			Directory.Delete(folder, recursive: true);
-		}
+		base.Dispose();
 	}
 
 	[Fact]

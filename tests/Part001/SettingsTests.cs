@@ -9,7 +9,7 @@ using Zorro.Settings;
 
 namespace Tests.Part001;
 
-public class SettingsTests : IDisposable
+public class SettingsTests : DataFolderTest
 {
 	/// <summary>
 	/// Saves a changed setting the way the game's settings handler does: into the store, then to disk.
@@ -22,22 +22,6 @@ public class SettingsTests : IDisposable
 		{
 			setting.Save(saveLoad);
 			saveLoad.WriteToDisk();
-		}
-	}
-
-	private readonly string folder = Path.Combine(Path.GetTempPath(), "settings-test-" + Guid.NewGuid().ToString("N"));
-
-	public SettingsTests()
-	{
-		EngineLoop.Reset();
-		EngineLoop.PersistentDataPath = folder;
-	}
-
-	public void Dispose()
-	{
-		if (Directory.Exists(folder))
-		{
-			Directory.Delete(folder, recursive: true);
 		}
 	}
 

@@ -9,24 +9,8 @@ using Zorro.Settings;
 
 namespace Tests.Part002
 {
-	public class LibraryHookTests : IDisposable
+	public class LibraryHookTests : DataFolderTest
 	{
-		private readonly string folder = Path.Combine(Path.GetTempPath(), "hook-test-" + Guid.NewGuid().ToString("N"));
-
-		public LibraryHookTests()
-		{
-			EngineLoop.Reset();
-			EngineLoop.PersistentDataPath = folder;
-		}
-
-		public void Dispose()
-		{
-			if (Directory.Exists(folder))
-			{
-				Directory.Delete(folder, recursive: true);
-			}
-		}
-
 		/// <summary>
 		/// An On.UnityEngine hook on the engine's Mathf.CeilToInt changes what the game's PCeilToInt (which calls it)
 		/// returns; after -= the engine method runs alone again.
