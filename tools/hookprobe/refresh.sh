@@ -4,7 +4,7 @@
 # round each file with an error; held-out.tsv gets those files with their first error. Run from the repo root.
 # HOOKTOOL: a writable copy of ../shared/hooklib/tool (dotnet run builds into it). Then rebuild Game.sln.
 set -euo pipefail
-root=$(pwd); src=$root/002_On/src; plan=$root/../shared/hooklib/plan; tool=${HOOKTOOL:-$root/../shared/hooklib/tool}
+root=$(pwd); src=$root/002_On/src; plan=$root/002_On; tool=${HOOKTOOL:-$root/../shared/hooklib/tool}
 work=$(mktemp -d)
 sets=(On/*.cs IL/*.cs Haste Mmhooks On/Newtonsoft IL/Newtonsoft On/Steamworks IL/Steamworks)
 for d in Landfall Zorro renrovia _1 _02Scripts ModelStamp PropTransitionJobs DefaultNamespace \
