@@ -57,7 +57,8 @@ public class ConsoleTests
 		ConsoleHandler.Initialize(new List<ConsoleCommand>
 		{
 			new ConsoleCommand(new Action<int>(ApplicationCLI.SetTargetFramerate).Method),
-			new ConsoleCommand(typeof(PlainCommands).GetMethod("Describe"))
+			new ConsoleCommand(typeof(PlainCommands).GetMethod("Describe")),
+			new ConsoleCommand(new Action(ConsoleSettings.Pause).Method)
 		}, new Dictionary<Type, CLITypeParser>
 		{
 			{ typeof(int), new IntCLIParser() },
@@ -100,6 +101,8 @@ public class ConsoleTests
 		Assert.Contains("Log PlainCommands.Describe returned Grapple:two words!", logs);
 		Assert.True(Run("PlainCommands.Describe Boost x"));
 		Assert.Contains("Log PlainCommands.Describe returned Boost:x", logs);
+		Assert.True(Run("PlainCommands.Describe Boost \"say \\\"hi\\\" twice\""));
+		Assert.Contains("Log PlainCommands.Describe returned Boost:say \"hi\" twice", logs);
 	}
 
 	[Fact]
@@ -111,10 +114,12 @@ public class ConsoleTests
 		Assert.False(Run("ApplicationCLI.SetTargetFramerate fast"));
 		Assert.False(Run("ApplicationCLI.SetTargetFramerate"));
 		Assert.False(Run("PlainCommands.Describe Fly x"));
+		Assert.False(Run("ConsoleSettings.Pause now"));
 		Assert.Equal(-1, Application.targetFrameRate);
-		Assert.Equal(4, logs.Count);
+		Assert.Equal(5, logs.Count);
 		Assert.StartsWith("Error Unknown command: ApplicationCLI.SetFramerate", logs[0]);
 		Assert.StartsWith("Error Bad argument 'fast'", logs[1]);
+		Assert.Equal("Error ConsoleSettings.Pause takes none, got 1 argument(s)", logs[4]);
 		Assert.All(logs, l => Assert.StartsWith("Error", l));
 	}
 }

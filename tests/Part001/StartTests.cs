@@ -1,9 +1,11 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using Landfall.Haste;
 using UnityEngine;
 using UnityEngine.SceneManagement;
+using UnityEngine.UIElements;
 using Xunit;
 
 namespace Tests.Part001;
@@ -125,5 +127,27 @@ public class StartTests : IDisposable
 		Assert.Contains(logs, l => l.StartsWith("Error Unknown command: FactSystem.Nothing"));
 		Assert.True(EngineLoop.RunUntil(() => File.Exists(Path.Combine(folder, "save.haste")), 100));
 		Assert.Contains("\"start_typed\"", File.ReadAllText(Path.Combine(folder, "save.haste")));
+	}
+
+	[Fact]
+	public void FactsPageOfTheConsoleListsTheFactsAndCreatesANewOne()
+	{
+		Start();
+		FactSystem.SetFact(new Fact("page_first"), 1f);
+		FactSystem.SetFact(new Fact("page_second"), 2.5f);
+		ScrollView list = DebugPages.Open("Facts").Q<ScrollView>();
+		string Row(string key) => list.Children().OfType<FactEntry>().Where(e => e.Q<Label>("Key").text == key).Select(e => e.Q<TextField>("Value").value).SingleOrDefault();
+		Assert.Equal(("1.0", "2.5"), (Row("page_first"), Row("page_second")));
+
+		VisualElement create = list.Children().OfType<TemplateContainer>().Single();
+		create.Q<TextField>("Value").value = "page_new";
+		create.Q<Button>("create").SendEvent(new ClickEvent());
+		Assert.Equal("0.0", Row("page_new"));
+		TextField value = list.Children().OfType<FactEntry>().Single(e => e.Q<Label>("Key").text == "page_new").Q<TextField>("Value");
+		value.value = "3";
+		Assert.Equal(3f, Fact("page_new"));
+		// Text that is no number leaves the fact as it was.
+		value.value = "three";
+		Assert.Equal(3f, Fact("page_new"));
 	}
 }

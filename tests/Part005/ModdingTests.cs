@@ -4,10 +4,14 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Reflection.Emit;
+using Landfall.Haste;
 using Landfall.Modding;
 using Steamworks;
 using UnityEngine;
+using UnityEngine.UIElements;
+using Label = UnityEngine.UIElements.Label;
 using Xunit;
+using Zorro.Core.CLI;
 
 namespace Tests.Part005;
 
@@ -30,6 +34,8 @@ public class ModdingTests : IDisposable
 
 	public void Dispose()
 	{
+		EngineLoop.Reset();
+		PlatformSelector.Platform = null;
 		SteamWorkshopFolder.Path = null;
 		Directory.Delete(_root, true);
 		Directory.Delete(_scratch, true);
@@ -48,6 +54,21 @@ public class ModdingTests : IDisposable
 		for (var i = 0; i < 100 && !awaitable.IsCompleted; i++)
 			SteamAPI.RunCallbacks();
 		awaitable.GetAwaiter().GetResult();
+	}
+
+	/// <summary>
+	/// Starts the program (its data in the scratch folder) and opens the debug console's page of that name; the
+	/// Steam callbacks the page waits for are pumped as the platform's event loop pumper does each frame.
+	/// </summary>
+	private static DebugPage StartAndOpen(string scratch, string page)
+	{
+		EngineLoop.Reset();
+		PlatformSelector.Platform = null;
+		GameStart.Run(Path.Combine(scratch, "data"), new StringReader(""));
+		var opened = DebugPages.Open(page);
+		for (var i = 0; i < 20; i++)
+			SteamAPI.RunCallbacks();
+		return opened;
 	}
 
 	private string ItemFolder(ulong id, string marker = null)
@@ -212,5 +233,51 @@ public class ModdingTests : IDisposable
 		Assert.Equal(WorkshopUploadRequest.Status.Failure, request.CheckStatus(out var why, out _));
 		Assert.Equal("Content directory does not exist", why);
 		Assert.Empty(Directory.GetDirectories(_root));
+	}
+
+	[Fact]
+	public void SteamWorkshopPage_ShowsARowPerItem_AndTheInfoPanelOfTheSelectedOne()
+	{
+		new WorkshopItemMetadata { Title = "First page mod" }.Write(ItemFolder(9401));
+		new WorkshopItemMetadata { Title = "Second page mod", Description = "Its description" }.Write(ItemFolder(9402));
+
+		var page = StartAndOpen(_scratch, "Steam Workshop");
+		// The subscribed items come first; items loaded by earlier load passes of this process follow.
+		var rows = page.Q<ScrollView>("modlist").Children().Take(2).ToList();
+		Assert.Equal(new[] { "First page mod", "Second page mod" }, rows.Select(r => r.Q<Label>("title").text));
+		// Subscribed but not loaded: the row's edge is red.
+		Assert.All(rows, r => Assert.Equal(new Color(1, 0.3f, 0.3f, 0.5f), r.Q<VisualElement>("leftColor").style.backgroundColor.value));
+		Assert.Equal(DisplayStyle.None, page.Q<VisualElement>("infoPanel").style.display.value);
+
+		rows[1].SendEvent(new ClickEvent());
+		var info = page.Q<VisualElement>("infoPanel");
+		Assert.Equal(DisplayStyle.Flex, info.style.display.value);
+		Assert.Equal(("Second page mod", "Its description", "Not loaded"), (info.Q<Label>("title").text, info.Q<Label>("description").text, info.Q<Label>("status").text));
+	}
+
+	[Fact]
+	public void WorkshopUploadPage_UploadsANewItemFromItsFields_AndShowsWhyAnEmptyTitleCannot()
+	{
+		var content = Directory.CreateDirectory(Path.Combine(_scratch, "content")).FullName;
+		File.WriteAllText(Path.Combine(content, "mod.dll"), "1234");
+
+		var page = StartAndOpen(_scratch, "Workshop Upload");
+		var reason = page.Q<Label>("reasonWhyNot");
+		Assert.Equal(new[] { "New workshop item" }, page.Q<DropdownField>("modToUpdate").choices);
+		Assert.Equal("Empty title", reason.text);
+		page.Q<TextField>("title").value = "Page upload";
+		page.Q<TextField>("description").value = "Sent from the page";
+		page.Q<TextField>("contentPath").value = content;
+		page.Q<Toggle>("setImage").value = false;
+		Assert.Equal("Ready to upload!", reason.text);
+
+		page.Q<Button>("upload").SendEvent(new ClickEvent());
+		for (var i = 0; i < 100 && reason.text != "Upload finished!"; i++)
+			SteamAPI.RunCallbacks();
+		Assert.Equal("Upload finished!", reason.text);
+		var folder = Assert.Single(Directory.GetDirectories(_root));
+		var metadata = WorkshopItemMetadata.Read(folder);
+		Assert.Equal(("Page upload", "Sent from the page"), (metadata.Title, metadata.Description));
+		Assert.Equal("1234", File.ReadAllText(Path.Combine(folder, "mod.dll")));
 	}
 }

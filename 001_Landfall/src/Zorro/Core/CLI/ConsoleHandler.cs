@@ -12,7 +12,7 @@ namespace Zorro.Core.CLI;
 /// <summary>
 /// The console's engine: matches a typed line against the registered commands, parses its
 /// arguments with the registered parsers, runs the method and logs its result. A line is
-/// "Domain.Method arg1 arg2 ..."; an argument holding spaces is written in double quotes.
+/// "Domain.Method arg1 arg2 ..."; an argument holding spaces is written in double quotes, in which \" is a quote.
 /// </summary>
 public static class ConsoleHandler
 {
@@ -66,7 +66,7 @@ public static class ConsoleHandler
 		int found = matches.FindIndex((ConsoleCommand c) => arguments.Length <= c.parameters.Length && arguments.Length >= c.parameters.Count((ParameterInfo p) => !p.IsOptional));
 		if (found < 0)
 		{
-			Debug.LogError(matches[0].FullName + " takes " + string.Join(" ", matches[0].parameters.Select((ParameterInfo p) => "<" + p.ParameterType.Name + " " + p.Name + ">")) + ", got " + arguments.Length + " argument(s)");
+			Debug.LogError(matches[0].FullName + " takes " + (matches[0].parameters.Length == 0 ? "none" : string.Join(" ", matches[0].parameters.Select((ParameterInfo p) => "<" + p.ParameterType.Name + " " + p.Name + ">"))) + ", got " + arguments.Length + " argument(s)");
 			return false;
 		}
 		ConsoleCommand consoleCommand = matches[found];
@@ -153,9 +153,14 @@ public static class ConsoleHandler
 		StringBuilder current = new StringBuilder();
 		bool quoted = false;
 		bool any = false;
-		foreach (char c in line)
+		for (int i = 0; i < line.Length; i++)
 		{
-			if (c == '"')
+			char c = line[i];
+			if (quoted && c == '\\' && i + 1 < line.Length && line[i + 1] == '"')
+			{
+				current.Append(line[++i]);
+			}
+			else if (c == '"')
 			{
 				quoted = !quoted;
 				any = true;

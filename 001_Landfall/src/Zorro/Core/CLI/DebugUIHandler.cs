@@ -8,7 +8,7 @@ namespace Zorro.Core.CLI;
 /// <summary>
 /// The debug console (F1): it sets up the console's commands from the registry, and holds a set of
 /// named pages that game code registers, one open at a time. It opens only while AllowOpen is set;
-/// IsOpen tells gameplay to ignore input meanwhile.
+/// IsOpen tells gameplay to ignore input meanwhile. It is the console of the whole game, kept across scene loads.
 /// </summary>
 public class DebugUIHandler : Singleton<DebugUIHandler>
 {
@@ -23,6 +23,7 @@ public class DebugUIHandler : Singleton<DebugUIHandler>
 	protected override void Awake()
 	{
 		base.Awake();
+		DontDestroyOnLoad(base.gameObject);
 		ConsoleHandler.Initialize(ConsoleCommands.ConsoleCommandMethods, ConsoleCommands.TypeParsers);
 	}
 
