@@ -35,7 +35,7 @@ namespace Tests.Part006
 		}
 	}
 
-	public class WorldGenerationTests
+	public class WorldGenerationTests : DataFolderTest
 	{
 		// 2 x 2 chunks of 64 m with 32 pixels a side: the world spans -64..64 on x and z.
 		private static WorldGenerator MakeWorld(out HeightProbe probe)
@@ -72,9 +72,14 @@ namespace Tests.Part006
 		private static T AddModifier<T>(WorldGenerator generator, string name, Vector3 position) where T : Component
 		{
 			var go = new GameObject(name);
+			go.SetActive(false);
 			go.transform.SetParent(generator.transform);
 			go.transform.position = position;
-			return go.AddComponent<T>();
+			var component = go.AddComponent<T>();
+			// A modifier has its id before it is enabled, as the game's (saved with them) have.
+			(component as WorldModifier)?.GenerateNewID();
+			go.SetActive(true);
+			return component;
 		}
 
 		// The masks are serialized fields of the modifier; the engine's deserializer fills them.
@@ -253,6 +258,47 @@ namespace Tests.Part006
 				}
 			}
 			Assert.True(grown > 0 && removed > 0 && bare > 0);
+		}
+
+		[Fact]
+		public void GrassSystemRendersTheGrassSettingsRingsThroughItsCameraAfterGeneration()
+		{
+			var generator = MakeWorld(out _);
+			new GameObject("GameHandler").AddComponent<GameHandler>();
+			var setting = GameHandler.Instance.SettingsHandler.GetSetting<GrassSetting>();
+			setting.SetValue(GrassSetting.GrassMode.High, GameHandler.Instance.SettingsHandler, false);
+			AddModifier<WG_Constant>(generator, "Ground", Vector3.zero).str = 5;
+			var add = AddModifier<AddGrass>(generator, "Add Grass", Vector3.zero);
+			add.grassType = ScriptableObject.CreateInstance<GrassType>();
+			add.Masks = new GrassMask[] { new RadiusGrassMask { Radius = 40 } };
+			var camera = new GameObject("Camera").AddComponent<Camera>();
+			// The system sits on the generator, off until the generator's export starts it.
+			generator.gameObject.SetActive(false);
+			var grass = generator.gameObject.AddComponent<GrassSystem>();
+			grass.enabled = false;
+			grass.grassComputeShader = new ComputeShader();
+			grass.grassShader = Shader.Find("Grass");
+			grass.noiseTexture = new Texture2D(4, 4);
+			grass.SwitchRenderCamera(camera);
+			generator.gameObject.SetActive(true);
+
+			generator.FullGenerate();
+			camera.transform.position = new Vector3(10.2f, 5, 20);
+			EngineLoop.RunFrame();
+
+			var renderers = generator.GetComponentsInChildren<GrassRenderer>();
+			Assert.Equal(2, renderers.Length);
+			foreach (var (renderer, config) in new[] { (renderers[0], setting.GetOuterConfig()), (renderers[1], setting.GetCenterConfig()) })
+			{
+				Assert.Equal((config.ChunkSize, config.GrassDensity, config.StartFadeDistance, config.FadeDistance), (renderer.config.ChunkSize, renderer.config.GrassDensity, renderer.config.StartFadeDistance, renderer.config.FadeDistance));
+			}
+			// Each frame the patches follow 3 m ahead of the camera, snapped to their blade spacing (1 m outer, 0.5 m centre).
+			Assert.Equal(new Vector3(10, 0, 23), renderers[0].transform.position);
+			Assert.Equal(new Vector3(10, 0, 23), renderers[1].transform.position);
+			camera.transform.position = new Vector3(-30.3f, 5, 7);
+			EngineLoop.RunFrame();
+			Assert.Equal(new Vector3(-30, 0, 10), renderers[0].transform.position);
+			Assert.Equal(new Vector3(-30.5f, 0, 10), renderers[1].transform.position);
 		}
 
 		[Fact]

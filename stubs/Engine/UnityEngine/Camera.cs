@@ -28,6 +28,8 @@ namespace UnityEngine
 
 		public float nearClipPlane { get; set; } = 0.3f;
 
+		public float farClipPlane { get; set; } = 1000f;
+
 		public int cullingMask { get; set; } = -1;
 
 		public float[] layerCullDistances { get; set; } = new float[32];
