@@ -1,8 +1,13 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using Landfall.Core.Modifiers;
 using Landfall.Haste;
+using Landfall.WorldGen;
+using Unity.Mathematics;
 using UnityEngine;
+using UnityEngine.Events;
+using UnityEngine.Splines;
 using Xunit;
 
 namespace Tests.Part001;
@@ -84,5 +89,102 @@ public class LevelAssemblerTests : DataFolderTest
 		Assert.Equal(5, level.minLength);
 		Assert.Equal(5, level.maxLength);
 		Assert.Equal(3f, level.slopePer10m);
+	}
+
+	private static Transform Child(Transform parent, string name)
+	{
+		Transform child = new GameObject(name).transform;
+		child.SetParent(parent);
+		return child;
+	}
+
+	// A road piece from the origin, 500 m straight along +z or curving off to the side.
+	private static SplineKey RoadPiece(float3 end, float3 endTangent)
+	{
+		GameObject piece = new GameObject("Road Piece");
+		Spline spline = piece.AddComponent<SplineContainer>().Spline;
+		spline.Add(new BezierKnot(float3.zero, float3.zero, new float3(0, 0, 150), quaternion.identity));
+		spline.Add(new BezierKnot(end, -endTangent, float3.zero, quaternion.identity));
+		return piece.AddComponent<SplineKey>();
+	}
+
+	/// <summary>
+	/// A seeded level in the level scene's layout: the road is built from its pieces, the world generator makes the
+	/// terrain chunks (on the terrain layer) around it, and the preset's props, cast down onto the ground, land on them.
+	/// </summary>
+	[Fact]
+	public void ASeededLevelPlacesItsPropsOnItsOwnTerrain()
+	{
+		EngineLoop.RegisterResource("StartSplineKey", RoadPiece(new float3(0, 0, 500), new float3(0, 0, 150)).gameObject);
+		GameObject biome = Biome(1);
+		GameObject setBiome = new GameObject("Set Biome");
+		setBiome.SetActive(false);
+		setBiome.transform.SetParent(biome.transform);
+		SetBiome biomeModifier = setBiome.AddComponent<SetBiome>();
+		biomeModifier.GenerateNewID();
+		biomeModifier.Biome = ScriptableObject.CreateInstance<Biome>();
+		biomeModifier.Biome.GroundTexture = new Texture2D(4, 4);
+		biomeModifier.Biome.SlopeColorSettings = new SlopeColorSettings();
+		biomeModifier.Biome.FlatColorSettings = new SlopeColorSettings();
+		setBiome.SetActive(true);
+		GameObject hills = new GameObject("Hills");
+		WG_Perlin noise = hills.AddComponent<WG_Perlin>();
+		noise.str = 30;
+		noise.scale = 200;
+		SplineKeyPreset roads = ScriptableObject.CreateInstance<SplineKeyPreset>();
+		roads.splineKeys = new[] { RoadPiece(new float3(0, 0, 500), new float3(0, 0, 150)), RoadPiece(new float3(250, 0, 400), new float3(150, 0, 0)) };
+		PropGroup rocks = ScriptableObject.CreateInstance<PropGroup>();
+		rocks.spawnsConfigs = new List<PropSpawnConfig> { new PropSpawnConfig { props = new[] { new GameObject("Rock") }, nrOfSpawns = 20, radius = 100 } };
+		PropSpawnPreset props = ScriptableObject.CreateInstance<PropSpawnPreset>();
+		props.props = new List<PropGroupEntry> { new PropGroupEntry { propGroup = rocks } };
+		LevelGenConfig config = ScriptableObject.CreateInstance<LevelGenConfig>();
+		config.seed = 12;
+		config.minLength = 2;
+		config.maxLength = 3;
+		config.biome = biome;
+		config.biomeAdditions = new BiomeAddition[0];
+		config.noisePresets = new[] { hills };
+		config.splineKeyPresets = new[] { roads };
+		config.roadWidthPresets = new[] { ScriptableObject.CreateInstance<RoadWidthPreset>() };
+		config.propPresets = new[] { props };
+		config.keyPropPresets = new KeyPropPreset[0];
+
+		GameObject level = new GameObject("Level");
+		level.SetActive(false);
+		LevelGenerator generator = level.AddComponent<LevelGenerator>();
+		generator.config = config;
+		generator.alwaysKeyProps = new KeyPropInstance[0];
+		generator.onGenerate = new UnityEvent();
+		level.AddComponent<SplineGenerator>();
+		level.AddComponent<ModifierHandler>();
+		WorldGenerator world = level.AddComponent<WorldGenerator>();
+		world.config = new WorldDataConfig { chunkSize = 256, minHeight = -100, maxHeight = 200, Resolution = WorldResolution.x32 };
+		world.material = new Material(Shader.Find("Terrain"));
+		// The terrain layer (10), which the props' ground mask (HelperFunctions.LayerType.Terrain) holds.
+		world.MeshLayer = 10;
+		world.meshParent = Child(level.transform, "Meshes");
+		Child(level.transform, "Props").gameObject.AddComponent<PropSpawner>();
+		Child(level.transform, "Key Props").gameObject.AddComponent<KeyPropHandler>();
+		Child(level.transform, "Biome");
+		Child(level.transform, "Mods_Noise");
+		Transform post = Child(level.transform, "Mods_Post");
+		Child(post, "StartSmooth");
+		Child(post, "EndSmooth");
+		Child(level.transform, "Spawn").gameObject.AddComponent<SpawnPoint>();
+		level.SetActive(true);
+
+		generator.Go();
+
+		Transform spawned = level.transform.Find("Props");
+		// 20 rocks a 200000 m² of the road's area, within 100 m of the level's start.
+		Assert.Equal(Mathf.RoundToInt(20 * level.GetComponent<SplineGenerator>().GetSize() / 200000), spawned.childCount);
+		Assert.True(spawned.childCount > 0);
+		foreach (Transform rock in spawned)
+		{
+			Assert.True(Physics.Raycast(rock.position + Vector3.up * 50, Vector3.down, out RaycastHit ground, 100));
+			Assert.IsType<TerrainCollider>(ground.collider);
+			Assert.Same(world.meshParent, ground.transform.parent);
+			Assert.True(Vector3.Distance(rock.position, ground.point) < 0.01f, $"{rock.position} above {ground.point}");
+		}
 	}
 }

@@ -35,6 +35,12 @@ namespace UnityEngine
 			}
 		}
 
+		/// <summary>The height at sample (x, y) in world units above the terrain's base.</summary>
+		public float GetHeight(int x, int y)
+		{
+			return m_Heights[y, x] * size.y;
+		}
+
 		/// <summary>Detail (grass) layers are not kept.</summary>
 		public void SetDetailResolution(int detailResolution, int resolutionPerPatch)
 		{
