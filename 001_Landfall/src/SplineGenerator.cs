@@ -6,15 +6,13 @@ using UnityEngine;
 using UnityEngine.Splines;
 
 // Builds a level's road: the start segment, then segments of the config's spline key preset (each may be
-// mirrored) joined end to start, searched so that no part of the road comes near another, as long as the level
-// length asks. The road is kept as a SplineKey child (the terrain modifiers follow it); positions along it are
+// mirrored) joined end to start, searched so that no piece's bounds (SplineKey.CollidesWith) meet those of an
+// earlier one but the piece it joins, as long as the level length asks. The road is kept as a SplineKey child (the terrain modifiers follow it); positions along it are
 // read by level progress (0 at the start, 1 at the end), lowered by the level's slope.
 public class SplineGenerator : MonoBehaviour
 {
 	internal class Generator
 	{
-		private const float CollisionDistance = 60f;
-
 		private const int MaxSteps = 2000;
 
 		internal struct MapSegment
@@ -23,10 +21,17 @@ public class SplineGenerator : MonoBehaviour
 
 			public readonly Matrix4x4 tf;
 
+			// The piece as placed, with the bounds SplineKey builds for its collision check.
+			public readonly SplineKey key;
+
 			public MapSegment(Spline spline, Matrix4x4 tf)
 			{
 				this.spline = spline;
 				this.tf = tf;
+				GameObject piece = new GameObject("Road Piece");
+				CombineSplines(piece.AddComponent<SplineContainer>().Spline, this);
+				key = piece.AddComponent<SplineKey>();
+				key.GenerateSplineBounds();
 			}
 
 			public Vector3 Position(float t)
@@ -37,23 +42,6 @@ public class SplineGenerator : MonoBehaviour
 			public Vector3 Tangent(float t)
 			{
 				return tf.MultiplyVector((Vector3)spline.EvaluateTangent(t));
-			}
-
-			// Sampled along both; the end of one and the start of the next meet by design and are not counted.
-			public static bool Collides(MapSegment one, MapSegment two, float distanceThreshold)
-			{
-				for (int i = 0; i < 8; i++)
-				{
-					Vector3 a = one.Position(i / 8f);
-					for (int j = 1; j <= 8; j++)
-					{
-						if (Vector3.Distance(a, two.Position(j / 8f)) < distanceThreshold)
-						{
-							return true;
-						}
-					}
-				}
-				return false;
 			}
 
 			// Appends the placed segment's knots (its first knot is the left's last) in the left's space.
@@ -109,7 +97,7 @@ public class SplineGenerator : MonoBehaviour
 				// The last segment is the one it joins onto.
 				for (int i = 0; i < segments.Count - 1; i++)
 				{
-					if (MapSegment.Collides(segments[i], segment, CollisionDistance))
+					if (segments[i].key.CollidesWith(segment.key))
 					{
 						return true;
 					}
@@ -122,6 +110,7 @@ public class SplineGenerator : MonoBehaviour
 				MapSegment segment = GetPlacement(spline, mirrored);
 				if (Collides(segment))
 				{
+					Object.DestroyImmediate(segment.key.gameObject);
 					return false;
 				}
 				segments.Add(segment);
@@ -130,7 +119,17 @@ public class SplineGenerator : MonoBehaviour
 
 			public void Pop()
 			{
+				Object.DestroyImmediate(segments[segments.Count - 1].key.gameObject);
 				segments.RemoveAt(segments.Count - 1);
+			}
+
+			// The placed pieces are only needed while searching.
+			public void DestroyPieces()
+			{
+				foreach (MapSegment segment in segments)
+				{
+					Object.DestroyImmediate(segment.key.gameObject);
+				}
 			}
 
 			public Spline Join()
@@ -170,6 +169,7 @@ public class SplineGenerator : MonoBehaviour
 		private Spline Generate(int length)
 		{
 			Recurse(length);
+			map.DestroyPieces();
 			return best.Join();
 		}
 
