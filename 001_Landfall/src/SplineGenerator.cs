@@ -44,6 +44,12 @@ public class SplineGenerator : MonoBehaviour
 				return tf.MultiplyVector((Vector3)spline.EvaluateTangent(t));
 			}
 
+			// The pieces' bounds as SplineKey builds them decide (their sphere radius sets the distance, not distanceThreshold).
+			public static bool Collides(MapSegment one, MapSegment two, float distanceThreshold)
+			{
+				return one.key.CollidesWith(two.key);
+			}
+
 			// Appends the placed segment's knots (its first knot is the left's last) in the left's space.
 			public static void CombineSplines(Spline left, MapSegment right)
 			{
@@ -97,7 +103,7 @@ public class SplineGenerator : MonoBehaviour
 				// The last segment is the one it joins onto.
 				for (int i = 0; i < segments.Count - 1; i++)
 				{
-					if (segments[i].key.CollidesWith(segment.key))
+					if (MapSegment.Collides(segments[i], segment, 0f))
 					{
 						return true;
 					}
