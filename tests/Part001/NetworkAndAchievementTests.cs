@@ -1,14 +1,19 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
+using System.Reflection;
 using Landfall.Haste;
 using Landfall.Haste.Steam;
+using TMPro;
 using Unity.Netcode;
 using Unity.Netcode.Transports.UTP;
-using Unity.Services.Core;
 using UnityEngine;
+using UnityEngine.Localization;
 using Xunit;
 using Zorro.Core;
+using Zorro.Localization;
+using Zorro.UI.Modal;
 
 namespace Tests.Part001;
 
@@ -37,14 +42,19 @@ public class NetworkAndAchievementTests : IDisposable
 
 	/// <summary>
 	/// A game manager as the game's prefab has it: the manager, its transport and the player
-	/// prefab (an NGOPlayer).
+	/// prefab (an NGOPlayer with its vote question). Both lie under an inactive object, so, like
+	/// assets, they wake only as copies.
 	/// </summary>
 	private static NetworkManager MakeManagerPrefab()
 	{
+		Transform assets = new GameObject("Prefabs").transform;
+		assets.gameObject.SetActive(false);
 		GameObject player = new GameObject("NGOPlayer");
+		player.transform.SetParent(assets);
 		player.AddComponent<NetworkObject>();
-		player.AddComponent<NGOPlayer>();
+		player.AddComponent<NGOPlayer>().abandonQuestion = new LocalizedString("PostRelease2", "AbandonRunQuestion");
 		GameObject prefab = new GameObject("NetworkManager");
+		prefab.transform.SetParent(assets);
 		NetworkManager manager = prefab.AddComponent<NetworkManager>();
 		manager.NetworkConfig.NetworkTransport = prefab.AddComponent<UnityTransport>();
 		manager.NetworkConfig.PlayerPrefab = player;
@@ -135,61 +145,125 @@ public class NetworkAndAchievementTests : IDisposable
 	}
 
 	/// <summary>
-	/// Relay needs the online services; with no network, hosting fails and the session stays off.
+	/// The multiplayer screen as the scene has it: every object it switches and text it sets (each a UI child with a
+	/// localized text), one option in the who-can-join box, its window animator and join code field; beside it the
+	/// scene's UI manager and cursor handler.
 	/// </summary>
-	[Fact]
-	public void RelayHostWithNoNetworkStaysOff()
+	private static MultiplayerInviteUI MakeInviteScreen()
 	{
 		SingletonAsset<StaticReferences>.Instance.NetworkManagerPrefab = MakeManagerPrefab();
-		int changes = 0;
-		Action changed = () => changes++;
-		HasteNetworking.CurrentConfigChanged += changed;
-		try
+		new GameObject("UIManager").AddComponent<UIManager>();
+		new GameObject("CursorHandler").AddComponent<CursorHandler>();
+		MultiplayerInviteUI screen = new GameObject("MultiplayerInviteUI").AddComponent<MultiplayerInviteUI>();
+		foreach (FieldInfo field in typeof(MultiplayerInviteUI).GetFields())
 		{
-			Exception error = Await(HasteNetworking.SetState(PlatformSelector.Platform, HasteNetworking.Config.RelayHost));
-			Assert.IsType<RequestFailedException>(error);
-			Assert.Equal(HasteNetworking.Config.Off, HasteNetworking.CurrentConfig);
-			Assert.False(HasteNetworking.IsMultiplayer);
-			Assert.Equal(0, changes);
+			if (field.FieldType == typeof(GameObject) || field.FieldType == typeof(LocalizeUIText))
+			{
+				GameObject child = new GameObject(field.Name, typeof(RectTransform), typeof(CanvasGroup), typeof(TextMeshProUGUI));
+				child.transform.SetParent(screen.transform);
+				LocalizeUIText text = child.AddComponent<LocalizeUIText>();
+				text.String = new LocalizedString("PostRelease2", field.Name);
+				field.SetValue(screen, field.FieldType == typeof(GameObject) ? child : text);
+			}
 		}
-		finally
-		{
-			HasteNetworking.CurrentConfigChanged -= changed;
-		}
+		new GameObject("Friends").transform.SetParent(screen.whoCanJoinBox.transform);
+		screen.windowAnimator = screen.gameObject.AddComponent<Animator>();
+		screen.joinCodeInputField = screen.gameObject.AddComponent<TMP_InputField>();
+		screen.slideInCurve = AnimationCurve.Linear(0f, 0f, 0.1f, 1f);
+		screen.disconnectTextWhenHosting = new LocalizedString("PostRelease2", "StopHosting");
+		EngineLoop.RunFrame();
+		screen.OpenUI();
+		return screen;
 	}
 
 	/// <summary>
-	/// A host is its own client: its player object is spawned and owned by it, its variables are
-	/// written, and its remote calls run on it. Shutting down ends the session.
+	/// Hosting from the screen goes through the sign-in and relay: the screen shows the join code the relay issued,
+	/// and the host's player is spawned and listed. Disconnecting ends the session.
 	/// </summary>
 	[Fact]
-	public void HostReachesItsOwnPlayerAndLeaves()
+	public void HostingFromTheMultiplayerScreenShowsTheJoinCodeAndDisconnectEndsIt()
 	{
-		NetworkManager manager = UnityEngine.Object.Instantiate(MakeManagerPrefab());
-		Assert.True(manager.StartHost());
-		Assert.True(HasteNetworking.IsMultiplayer);
-		Assert.True(HasteNetworking.HasAuthority);
+		MultiplayerInviteUI screen = MakeInviteScreen();
+		screen.ClickStartHost();
+		Assert.True(EngineLoop.RunUntil(() => HasteNetworking.CurrentConfig.State == HasteNetworking.State.RelayHost, 100));
+		string joinCode = HasteNetworking.CurrentConfig.RelayJoinCode;
+		Assert.False(string.IsNullOrEmpty(joinCode));
+		Assert.True(screen.copyJoinCodeDisabler.activeSelf);
+		Assert.Equal(joinCode, Assert.Single(screen.copyJoinCodeText.String.Arguments));
+		Assert.True(screen.connectedTabParent.activeSelf);
 		NGOPlayer player = HasteNetworking.Player;
-		Assert.NotNull(player);
-		Assert.Equal(PlatformSelector.Platform.NickName, player.Username);
+		Assert.True(player.IsSpawned);
+		List<NGOPlayer> players = new List<NGOPlayer>();
+		foreach (NGOPlayer listed in HasteNetworking.Players)
+		{
+			players.Add(listed);
+		}
+		Assert.Equal(player, Assert.Single(players));
 
-		List<(NGOPlayer, ulong, ulong, ulong, byte[])> received = new List<(NGOPlayer, ulong, ulong, ulong, byte[])>();
-		NGOPlayer.ModEchoAction handler = (sender, modId, command, version, data) => received.Add((sender, modId, command, version, data));
+		screen.ClickDisconnect();
+		Assert.True(EngineLoop.RunUntil(() => HasteNetworking.CurrentConfig == HasteNetworking.Config.Off, 100));
+		EngineLoop.RunFrame();
+		Assert.False(HasteNetworking.IsMultiplayer);
+		Assert.False(player);
+	}
+
+	/// <summary>
+	/// A code the relay never issued fails the join: the screen says it failed to connect and the session stays off.
+	/// </summary>
+	[Fact]
+	public void JoiningWithACodeTheRelayNeverIssuedFailsToConnect()
+	{
+		MultiplayerInviteUI screen = MakeInviteScreen();
+		screen.joinCodeInputField.text = "NOCODE";
+		screen.ClickJoinAsClient();
+		Assert.True(EngineLoop.RunUntil(() => Modal.IsOpen, 100));
+		Assert.Contains("FailedToConnect", Modal.Instance.headerParent.GetComponentsInChildren<TMP_Text>().Select((TMP_Text t) => t.text));
+		Assert.Contains("RelayServiceException: join code not found", log);
+		Assert.Equal(HasteNetworking.Config.Off, HasteNetworking.CurrentConfig);
+	}
+
+	private static NGOPlayer Host()
+	{
+		SingletonAsset<StaticReferences>.Instance.NetworkManagerPrefab = MakeManagerPrefab();
+		Assert.Null(Await(HasteNetworking.SetState(PlatformSelector.Platform, HasteNetworking.Config.RelayHost)));
+		return HasteNetworking.Player;
+	}
+
+	/// <summary>
+	/// A lone host is not among the targets of a call sent to everyone but itself: its mod messages reach nobody.
+	/// </summary>
+	[Fact]
+	public void ALoneHostsModMessagesReachNobody()
+	{
+		NGOPlayer player = Host();
+		Assert.Equal(PlatformSelector.Platform.NickName, player.Username);
+		int received = 0;
+		NGOPlayer.ModEchoAction handler = (sender, modId, command, version, data) => received++;
 		NGOPlayer.ModEchoReceived += handler;
 		try
 		{
-			byte[] data = { 1, 2, 3 };
-			player.ModEchoRpc(7, 8, 9, data);
-			Assert.Equal((player, 7UL, 8UL, 9UL, data), Assert.Single(received));
+			for (ulong command = 0; command < 3; command++)
+			{
+				player.ModEchoRpc(7, command, 1, new byte[] { 1, 2, 3 });
+			}
+			Assert.Equal(0, received);
 		}
 		finally
 		{
 			NGOPlayer.ModEchoReceived -= handler;
 		}
+	}
 
-		manager.Shutdown();
-		EngineLoop.RunFrame();
-		Assert.False(HasteNetworking.IsMultiplayer);
-		Assert.False(player);
+	/// <summary>
+	/// The abandon vote goes to everyone, the host included: its spawned player (a copy of the prefab) asks the
+	/// prefab's question.
+	/// </summary>
+	[Fact]
+	public void AbandonVoteOnTheSpawnedPlayerAsksItsQuestion()
+	{
+		NGOPlayer player = Host();
+		player.StartAbandonVoteRpc(PlatformSelector.Platform.NickName, EscapeMenuAbandonPage.AbandonVote.Abandon);
+		Assert.True(Modal.IsOpen);
+		Assert.Contains("AbandonRunQuestion", Modal.Instance.headerParent.GetComponentsInChildren<TMP_Text>().Select((TMP_Text t) => t.text));
 	}
 }

@@ -1,19 +1,35 @@
-// Stand-in for the engine's UnityEngine.Localization.LocalizedString: a reference to a table entry; no string tables are loaded, so it reads as its key. StringChanged handlers get the string when added, on RefreshString and when the selected locale changes.
+// Stand-in for the engine's UnityEngine.Localization.LocalizedString: a reference to a table entry, kept in saved fields (Instantiate copies it); no string tables are loaded, so it reads as its key. StringChanged handlers get the string when added, on RefreshString and when the selected locale changes.
+using System;
 using System.Collections.Generic;
 using UnityEngine.Localization.Settings;
 using UnityEngine.Localization.Tables;
 
 namespace UnityEngine.Localization
 {
+	[Serializable]
 	public class LocalizedString
 	{
 		public delegate void ChangeHandler(string value);
 
 		private ChangeHandler m_StringChanged;
 
-		public TableReference TableReference { get; set; }
+		[SerializeField]
+		private TableReference m_TableReference;
 
-		public TableEntryReference TableEntryReference { get; set; }
+		[SerializeField]
+		private TableEntryReference m_TableEntryReference;
+
+		public TableReference TableReference
+		{
+			get => m_TableReference;
+			set => m_TableReference = value;
+		}
+
+		public TableEntryReference TableEntryReference
+		{
+			get => m_TableEntryReference;
+			set => m_TableEntryReference = value;
+		}
 
 		public IList<object> Arguments { get; set; }
 

@@ -1,4 +1,4 @@
-// Stand-in for Netcode's Unity.Netcode.NetworkBehaviour: a component of a networked object; ownership and role read from its NetworkObject and manager.
+// Stand-in for Netcode's Unity.Netcode.NetworkBehaviour: a component of a networked object; ownership and role read from its NetworkObject and manager; its [Rpc] methods run here only when this machine is among their targets.
 using UnityEngine;
 
 namespace Unity.Netcode
@@ -20,6 +20,14 @@ namespace Unity.Netcode
 		public NetworkManager NetworkManager => NetworkObject && NetworkObject.NetworkManager ? NetworkObject.NetworkManager : NetworkManager.Singleton;
 
 		public RpcTarget RpcTarget { get; } = new RpcTarget();
+
+		/// <summary>
+		/// Before any instance can send one, the type's [Rpc] methods get the target check (RpcDispatcher).
+		/// </summary>
+		protected NetworkBehaviour()
+		{
+			RpcDispatcher.Prepare(GetType());
+		}
 
 		public bool IsSpawned => NetworkObject && NetworkObject.IsSpawned;
 

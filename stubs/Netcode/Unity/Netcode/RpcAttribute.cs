@@ -1,4 +1,4 @@
-// Stand-in for Netcode's Unity.Netcode.RpcAttribute: marks a remote call; with no code weaving the method runs where it is called (a host with no peers).
+// Stand-in for Netcode's Unity.Netcode.RpcAttribute: marks a remote call; the method's body runs on this machine only when it is among the targets (RpcDispatcher).
 using System;
 
 namespace Unity.Netcode

@@ -1,20 +1,23 @@
-// Stand-in for Unity Services' Unity.Services.Authentication.AuthenticationService: never signed in; signing in fails (no network).
+// Stand-in for Unity Services' Unity.Services.Authentication.AuthenticationService: anonymous sign-in succeeds on this machine with a new player id of its own.
+using System;
 using System.Threading.Tasks;
-using Unity.Services.Core;
 
 namespace Unity.Services.Authentication
 {
 	public static class AuthenticationService
 	{
-		public static IAuthenticationService Instance { get; } = new OfflineAuthenticationService();
+		public static IAuthenticationService Instance { get; } = new LocalAuthenticationService();
 
-		private sealed class OfflineAuthenticationService : IAuthenticationService
+		private sealed class LocalAuthenticationService : IAuthenticationService
 		{
-			public bool IsSignedIn => false;
+			public bool IsSignedIn => PlayerId != null;
+
+			public string PlayerId { get; private set; }
 
 			public Task SignInAnonymouslyAsync()
 			{
-				return Task.FromException(RequestFailedException.NoNetwork("Authentication"));
+				PlayerId = Guid.NewGuid().ToString("N");
+				return Task.CompletedTask;
 			}
 		}
 	}

@@ -7,6 +7,8 @@ namespace Unity.Services.Authentication
 	{
 		bool IsSignedIn { get; }
 
+		string PlayerId { get; }
+
 		Task SignInAnonymouslyAsync();
 	}
 }

@@ -1,4 +1,4 @@
-// Stand-in for Unity Services' Unity.Services.Core.RequestFailedException: a service request that failed (here: always, no network).
+// Stand-in for Unity Services' Unity.Services.Core.RequestFailedException: a service request that failed, with its error code.
 using System;
 
 namespace Unity.Services.Core
@@ -11,14 +11,6 @@ namespace Unity.Services.Core
 			: base(message)
 		{
 			ErrorCode = errorCode;
-		}
-
-		/// <summary>
-		/// The services' transport error code, thrown by every request of this stand-in.
-		/// </summary>
-		internal static RequestFailedException NoNetwork(string service)
-		{
-			return new RequestFailedException(10001, service + ": the service cannot be reached (no network)");
 		}
 	}
 }

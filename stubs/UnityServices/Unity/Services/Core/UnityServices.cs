@@ -1,4 +1,4 @@
-// Stand-in for Unity Services' Unity.Services.Core.UnityServices: initialization needs the online services, so it fails.
+// Stand-in for Unity Services' Unity.Services.Core.UnityServices: initialization completes at once (the services' stand-ins answer on this machine).
 using System.Threading.Tasks;
 
 namespace Unity.Services.Core
@@ -7,7 +7,7 @@ namespace Unity.Services.Core
 	{
 		public static Task InitializeAsync()
 		{
-			return Task.FromException(RequestFailedException.NoNetwork("Unity Services"));
+			return Task.CompletedTask;
 		}
 	}
 }

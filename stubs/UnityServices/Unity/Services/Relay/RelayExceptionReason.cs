@@ -1,6 +1,11 @@
-// Stand-in for Unity Services's Unity.Services.Relay.RelayExceptionReason: declaration only, named by the hook library.
+// Stand-in for Unity Relay's Unity.Services.Relay.RelayExceptionReason: why a relay request failed.
 
 namespace Unity.Services.Relay
 {
-	public class RelayExceptionReason { }
+	public enum RelayExceptionReason
+	{
+		Unknown,
+		AllocationNotFound,
+		JoinCodeNotFound
+	}
 }
