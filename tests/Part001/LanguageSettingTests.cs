@@ -23,28 +23,24 @@ public class LanguageSettingTests
 	public void ChoosingALanguageSelectsItsLocaleAndCulture()
 	{
 		Locale english = LocalizationSettings.SelectedLocale;
-		Locale french = Locale.CreateLocale("fr");
-		Locale norwegian = Locale.CreateLocale("no");
-		LocalizationSettings.AvailableLocales.Locales.Add(french);
-		LocalizationSettings.AvailableLocales.Locales.Add(norwegian);
 		try
 		{
 			LanguageSetting setting = new LanguageSetting();
 			SavingHandler handler = new SavingHandler();
-			Assert.Equal(new[] { "ENGLISH", "FRANÇAIS" }, setting.GetUnlocalizedChoices());
+			Assert.Equal("ENGLISH", setting.GetUnlocalizedChoices()[0]);
+			Assert.Equal(LocalizationSettings.AvailableLocales.Locales.Count - 1, setting.GetUnlocalizedChoices().Count);
+			int french = setting.GetUnlocalizedChoices().IndexOf("FRANÇAIS");
 
-			setting.SetValue(1, handler, fromUI: true);
+			setting.SetValue(french, handler, fromUI: true);
 
-			Assert.Same(french, LocalizationSettings.SelectedLocale);
-			Assert.Equal(1, setting.GetValue());
+			Assert.Equal("fr", LocalizationSettings.SelectedLocale.Identifier.Code);
+			Assert.Equal(french, setting.GetValue());
 			Assert.Equal(1, handler.saves);
 			Assert.Equal("fr", CultureInfo.CurrentCulture.TwoLetterISOLanguageName);
 		}
 		finally
 		{
 			LocalizationSettings.SelectedLocale = english;
-			LocalizationSettings.AvailableLocales.Locales.Remove(french);
-			LocalizationSettings.AvailableLocales.Locales.Remove(norwegian);
 		}
 	}
 }

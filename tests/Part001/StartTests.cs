@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using Landfall.Haste;
 using UnityEngine;
+using UnityEngine.Localization.Settings;
 using UnityEngine.SceneManagement;
 using Xunit;
 
@@ -115,6 +116,18 @@ public class StartTests : IDisposable
 		setting.SetValue(2.5f, GameHandler.Instance.SettingsHandler, fromUI: true);
 		Assert.True(File.Exists(Path.Combine(folder, "settings.json")));
 		Assert.Equal(2.5f, new HasteSettingsHandler().GetSetting<MouseSensitivitySetting>().Value);
+	}
+
+	[Fact]
+	public void LanguageChosenInOneRunIsSelectedInTheNext()
+	{
+		Start();
+		LanguageSetting language = GameHandler.Instance.SettingsHandler.GetSetting<LanguageSetting>();
+		Assert.Equal("en", LocalizationSettings.SelectedLocale.Identifier.Code);
+		language.SetValue(language.GetUnlocalizedChoices().IndexOf("DEUTSCH"), GameHandler.Instance.SettingsHandler, fromUI: true);
+
+		Start();
+		Assert.Equal("de", LocalizationSettings.SelectedLocale.Identifier.Code);
 	}
 
 	[Fact]

@@ -218,7 +218,7 @@ namespace UnityEngine
 			SceneManager.SetBuildScenes(names);
 		}
 
-		/// <summary>Destroys every object and clears time, scenes, coroutines, resources, quit state and PlayerPrefs in memory.</summary>
+		/// <summary>Destroys every object and clears time, scenes, coroutines, resources, quit state, PlayerPrefs in memory and the language chosen.</summary>
 		public static void Reset()
 		{
 			foreach (GameObject go in s_GameObjects.ToArray())
@@ -252,6 +252,7 @@ namespace UnityEngine
 			Application.ResetEvents();
 			PlayerPrefs.Unload();
 			SceneManager.Reset();
+			Localization.Settings.LocalizationSettings.Reset();
 		}
 
 		internal static void RequestQuit(int exitCode)

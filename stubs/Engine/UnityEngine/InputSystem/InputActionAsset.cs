@@ -63,7 +63,8 @@ namespace UnityEngine.InputSystem
 				}
 				foreach (JToken bindingJson in mapJson["bindings"] ?? new JArray())
 				{
-					map.FindAction((string)bindingJson["action"], throwIfNotFound: true).AddBinding((string)bindingJson["path"], (string)bindingJson["interactions"], (string)bindingJson["processors"], (string)bindingJson["groups"]);
+					// A field the file leaves out reads as an empty string, as the engine's serializer gives it.
+					map.FindAction((string)bindingJson["action"], throwIfNotFound: true).AddBinding((string)bindingJson["path"] ?? "", (string)bindingJson["interactions"] ?? "", (string)bindingJson["processors"] ?? "", (string)bindingJson["groups"] ?? "");
 				}
 			}
 			return asset;

@@ -1,4 +1,4 @@
-// Stand-in for the engine's UnityEngine.Localization.Settings.LocalesProvider: the languages the game offers (here English only, as no locale assets are loaded).
+// Stand-in for the engine's UnityEngine.Localization.Settings.LocalesProvider: the languages the game offers (LocalizationSettings fills it from the project's locale list).
 using System.Collections.Generic;
 
 namespace UnityEngine.Localization.Settings
