@@ -1,7 +1,7 @@
 public enum ChallengeState
 {
-	None,
 	Pregame,
+	None = Pregame,
 	Game,
 	Won,
 	Lost,

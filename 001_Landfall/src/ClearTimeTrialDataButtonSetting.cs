@@ -18,9 +18,9 @@ public class ClearTimeTrialDataButtonSetting : ButtonSetting, IExposedSetting
 			// or above is never cleared.
 			for (int i = 0; i < 15; i++)
 			{
-				LeaderboardData leaderboardData = new LeaderboardData(i, free: true);
+				LeaderboardData leaderboardData = new LeaderboardData(i, metric: true);
 				leaderboardData.ClearLeaderboardFacts();
-				LeaderboardData leaderboardData2 = new LeaderboardData(i, free: false);
+				LeaderboardData leaderboardData2 = new LeaderboardData(i, metric: false);
 				leaderboardData2.ClearLeaderboardFacts();
 				// Open leaderboard views refresh inside the loop, once per index, so they show the
 				// partial wipe as it proceeds.

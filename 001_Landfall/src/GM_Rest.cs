@@ -23,7 +23,7 @@ public class GM_Rest : SerializedMonoBehaviour
 		GM_API.Died += this.Death;
 		Singleton<RunTimeCounter>.Instance.StartFragmentTimer(true);
 		Player localPlayer = Player.localPlayer;
-		localPlayer.character.RestartPlayer_Still(null);
+		localPlayer.character.RestartPlayer_Still();
 		localPlayer.character.data.canEnterSlowMode = true;
 		localPlayer.character.data.canEnterFastMode = true;
 		// Energy gain stays off for the whole stop and is turned back on when the player leaves.

@@ -139,7 +139,7 @@ public class RunConfig : ScriptableObject
 
 	public FragmentModifierSet GetFragmentModifierSet()
 	{
-		return this.fragmentModifierSet;
+		return this.fragmentModifierSet ? this.fragmentModifierSet : FragmentModifierDatabase.Instance.DefaultFragmentModifierSet;
 	}
 
 	public int GetTimeTrialShardID()

@@ -26,6 +26,13 @@ public class RunPlayTests : DataFolderTest
 	public override void Dispose()
 	{
 		PlatformSelector.Platform = null;
+		if (PlayerCharacter.localPlayer)
+		{
+			// Its rumble goes back to the rumble handler while that is still there.
+			UnityEngine.Object.DestroyImmediate(PlayerCharacter.localPlayer.gameObject);
+		}
+		PlayerCharacter.localPlayer = null;
+		PlayerVocalSFX.Instance = null;
 		RunHandler.WipeStaticState();
 		FactSystem.SetSerializedFacts(new List<SerializedFact>());
 		SaveSystem.SaveSlots.Clear();
@@ -273,5 +280,166 @@ public class RunPlayTests : DataFolderTest
 		{
 			GM_API.RunEnd -= onEnd;
 		}
+	}
+
+	// The courier in a level scene: body, collider, look, walking and running modes, its model
+	// (Visual/Courier_Retake); with the scene's post effects, time handler, voice, game feel and
+	// camera that a restart and a switch to running reach.
+	private static PlayerCharacter Courier(Vector3 position)
+	{
+		PostHandler.instance = Inactive("PostHandler").AddComponent<PostHandler>();
+		TimeHandler.instance = Inactive("TimeHandler").AddComponent<TimeHandler>();
+		PlayerVocalSFX.Instance = Inactive("Voice").AddComponent<PlayerVocalSFX>();
+		GamefeelHandler.instance = Inactive("Gamefeel").AddComponent<GamefeelHandler>();
+		MainCamera.instance = Inactive("MainCamera").AddComponent<MainCamera>();
+		MainCamera.instance.gameObject.AddComponent<CameraMovement>();
+		GameObject gameObject = Inactive("Courier");
+		gameObject.transform.position = position;
+		Transform visual = new GameObject("Visual").transform;
+		visual.SetParent(gameObject.transform);
+		new GameObject("Courier_Retake").transform.SetParent(visual);
+		new GameObject("Body").AddComponent<CapsuleCollider>().transform.SetParent(gameObject.transform);
+		gameObject.AddComponent<Rigidbody>();
+		gameObject.AddComponent<PlayerVisualRotation>();
+		gameObject.AddComponent<PlayerMovement>();
+		gameObject.AddComponent<PlayerSlowMovement>();
+		PlayerCharacter character = gameObject.AddComponent<PlayerCharacter>();
+		character.data = new PlayerCharacter.PlayerData();
+		character.refs = new PlayerCharacter.PlayerRefs { abilities = new PlayerCharacter.PlayerRefs.AbilityRef[0] };
+		character.input = new PlayerCharacter.PlayerInput();
+		character.config = new PlayerCharacter.PlayerConfig();
+		gameObject.SetActive(true);
+		return character;
+	}
+
+	private static GameObject Inactive(string name)
+	{
+		GameObject gameObject = new GameObject(name);
+		gameObject.SetActive(false);
+		return gameObject;
+	}
+
+	/// <summary>
+	/// A rest stop played from the level map places the courier at its spawn point, keeps its health
+	/// as it came in and stops energy gain for the stay; leaving tops the health back up to that.
+	/// </summary>
+	[Fact]
+	public void ARestStopKeepsTheStartHealthAndTopsItUpOnLeaving()
+	{
+		Player player = RunEndObjects();
+		Kept("FragmentModifierDatabase").AddComponent<FragmentModifierDatabase>();
+		RunHandler.InRun = true;
+		RunHandler.RunData = new RunData(100, ScriptableObject.CreateInstance<RunConfig>(), 0, new RunConfigRuntimeData(disableFragmentModifiers: true));
+		player.data.currentHealth = 60f;
+		SceneManager.LoadScene("LevelSelection_Art");
+		EngineLoop.RunFrame();
+		LevelSelectionHandler.PlayNode(new LevelSelectionNode.Data(1, LevelSelectionNode.NodeType.RestStop, 1));
+		Assert.Equal("RestScene_Current", SceneAfterTransition());
+
+		PlayerCharacter courier = Courier(new Vector3(0f, 300f, 0f));
+		new GameObject("SpawnPoint").AddComponent<SpawnPoint>().transform.position = new Vector3(0f, 100f, 0f);
+		GameObject rest = Inactive("GM_Rest");
+		rest.transform.position = new Vector3(0f, 100f, 50f);
+		GM_Rest gameMode = rest.AddComponent<GM_Rest>();
+		gameMode.interactionFeeder = rest.AddComponent<SingleCharacterInteractionFeeder>();
+		gameMode.interactionFeeder.interactionPools = new InteractionPoolObject[0];
+		gameMode.healTrigger = rest.AddComponent<DefaultNamespace.RestHealTrigger>();
+		rest.SetActive(true);
+		EngineLoop.RunFrames(3);
+
+		Assert.Equal(new Vector3(0f, 100f, 0f), courier.transform.position);
+		Assert.True(courier.data.stopGainEnergy);
+		courier.AddEnergy(10f, EffectSource.Environment);
+		Assert.Equal(0f, player.data.energy);
+		player.data.currentHealth = 20f;
+		courier.transform.position = new Vector3(0f, 100f, 600f);
+		EngineLoop.RunFrame();
+
+		Assert.Equal(60f, player.data.currentHealth);
+		Assert.False(courier.data.stopGainEnergy);
+		Assert.Equal(NGOPlayer.PlayerNodeStatus.PostLevelScreen, RunHandler.RunData.currentNodeStatus);
+	}
+
+	// A challenge node played from the level map, in its level: the courier, the challenge HUD, the
+	// challenge (pregame on) and the big rings with a star in each.
+	private static Challenge PlayBigRings(int id, int stars)
+	{
+		SceneManager.LoadScene("LevelSelection_Art");
+		EngineLoop.RunFrame();
+		LevelSelectionHandler.PlayNode(new LevelSelectionNode.Data(id, LevelSelectionNode.NodeType.Challenge, id));
+		Assert.Equal("RunScene", SceneAfterTransition());
+		Courier(new Vector3(0f, 100f, 0f));
+		GameObject hud = Inactive("ChallengeUI");
+		hud.AddComponent<Canvas>();
+		ChallengeUI ui = hud.AddComponent<ChallengeUI>();
+		ui.preGroup = new GameObject("Pre").AddComponent<CanvasGroup>();
+		ui.gameGroup = new GameObject("Game").AddComponent<CanvasGroup>();
+		ui.endGroup = new GameObject("End").AddComponent<CanvasGroup>();
+		ui.endScreen = ui.endGroup.gameObject;
+		ui.preTimer = new GameObject("PreTimer").AddComponent<TextMeshProUGUI>();
+		ui.timeText = new GameObject("Time").AddComponent<TextMeshProUGUI>();
+		ui.progressText = new GameObject("Progress").AddComponent<TextMeshProUGUI>();
+		ui.timerBlock = new GameObject("TimerBlock").transform;
+		ui.winBox = new GameObject("WinBox");
+		ui.winObj = new GameObject("Won");
+		ui.loseBox = new GameObject("LoseBox");
+		ui.loseObj = new GameObject("Lost");
+		GameObject level = Inactive("Challenge");
+		level.transform.position = new Vector3(0f, 100f, 0f);
+		Challenge challenge = level.AddComponent<Challenge>();
+		challenge.challengeDuration = 10f;
+		level.AddComponent<GM_Challenge_BigRings>();
+		for (int i = 0; i < stars; i++)
+		{
+			GameObject ring = new GameObject("BigRing");
+			ring.AddComponent<renrovia.Scripts.PPhys.PPhysRotation>();
+			GameObject star = new GameObject("Star");
+			star.transform.SetParent(ring.transform);
+			star.AddComponent<BigRingsStar>().starCollected = ScriptableObject.CreateInstance<SFX_Instance>();
+		}
+		hud.SetActive(true);
+		level.SetActive(true);
+		return challenge;
+	}
+
+	/// <summary>
+	/// A lone player's big-rings challenge with its pregame on counts down the pregame, then runs
+	/// its timer: collecting every star wins it, letting the time run out loses it.
+	/// </summary>
+	[Fact]
+	public void ABigRingsChallengeCountsDownAndIsWonByItsStarsOrLostOnTime()
+	{
+		Player player = RunEndObjects();
+		Kept("FragmentModifierDatabase").AddComponent<FragmentModifierDatabase>();
+		EngineLoop.RegisterResource("Ethereal", ScriptableObject.CreateInstance<LevelGenConfig>());
+		RunHandler.InRun = true;
+		RunHandler.RunData = new RunData(100, ScriptableObject.CreateInstance<RunConfig>(), 0, new RunConfigRuntimeData(disableFragmentModifiers: true));
+		player.data.lives = 3;
+
+		Challenge challenge = PlayBigRings(1, stars: 2);
+		EngineLoop.RunForSeconds(2f);
+		Assert.Equal(ChallengeState.Pregame, challenge.currentState);
+		Assert.Equal(NGOPlayer.PlayerNodeStatus.ChallengePregame, RunHandler.RunData.currentNodeStatus);
+		Assert.Equal(1f, ChallengeUI.instance.preGroup.alpha);
+		Assert.Equal("3<size=12>s</size>", ChallengeUI.instance.preTimer.text);
+		EngineLoop.RunForSeconds(3.5f);
+		Assert.Equal(ChallengeState.Game, challenge.currentState);
+		Assert.Equal(NGOPlayer.PlayerNodeStatus.Running, RunHandler.RunData.currentNodeStatus);
+		Collider body = PlayerCharacter.localPlayer.GetComponentInChildren<Collider>();
+		foreach (BigRingsStar star in UnityEngine.Object.FindObjectsByType<BigRingsStar>(FindObjectsSortMode.None))
+		{
+			star.OnTriggerEnter(body);
+		}
+		Assert.Equal(ChallengeState.Won, challenge.currentState);
+		Assert.Equal("2/2", ChallengeUI.instance.progressText.text);
+		EngineLoop.RunFrame();
+		Assert.Equal(NGOPlayer.PlayerNodeStatus.PostLevelScreen, RunHandler.RunData.currentNodeStatus);
+
+		challenge = PlayBigRings(2, stars: 1);
+		EngineLoop.RunForSeconds(12f);
+		Assert.Equal(ChallengeState.Game, challenge.currentState);
+		EngineLoop.RunForSeconds(4f);
+		Assert.Equal(ChallengeState.Lost, challenge.currentState);
+		Assert.True(ChallengeUI.instance.loseObj.activeSelf);
 	}
 }

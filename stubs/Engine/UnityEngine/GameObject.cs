@@ -245,13 +245,9 @@ namespace UnityEngine
 			results.AddRange(m_Components.Where(type.IsInstanceOfType));
 		}
 
-		/// <summary>Depth-first: this object, then its children; inactive objects only when asked.</summary>
+		/// <summary>Depth-first: this object (whatever its activity), then its children; inactive children only when asked.</summary>
 		internal void CollectInChildren<T>(bool includeInactive, List<T> results, bool firstOnly)
 		{
-			if (!includeInactive && !activeInHierarchy)
-			{
-				return;
-			}
 			foreach (Component component in m_Components)
 			{
 				if (component is T item)
@@ -265,6 +261,10 @@ namespace UnityEngine
 			}
 			foreach (Transform child in m_Transform.m_Children.ToArray())
 			{
+				if (!includeInactive && !child.m_GameObject.activeInHierarchy)
+				{
+					continue;
+				}
 				child.m_GameObject.CollectInChildren(includeInactive, results, firstOnly);
 				if (firstOnly && results.Count > 0)
 				{

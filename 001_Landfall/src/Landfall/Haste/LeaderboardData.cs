@@ -13,10 +13,10 @@ namespace Landfall.Haste
 
 		private readonly bool free;
 
-		public LeaderboardData(int shard, bool free)
+		public LeaderboardData(int shard, bool metric)
 		{
 			this.shard = shard;
-			this.free = free;
+			this.free = metric;
 		}
 
 		private string GetLeaderboardKey(int index)
