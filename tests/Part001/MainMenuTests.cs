@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using Landfall.Haste;
 using TMPro;
@@ -56,6 +57,21 @@ public class MainMenuTests : DataFolderTest
 		return page;
 	}
 
+	// The screen transitions played between scenes (kept across scene loads, as in the game).
+	private static void Transitions()
+	{
+		GameObject handler = new GameObject("UI_TransitionHandler");
+		foreach (string name in new[] { "Dots", "Stripes" })
+		{
+			GameObject transition = new GameObject(name);
+			transition.transform.SetParent(handler.transform);
+			transition.AddComponent<Image>().material = new Material((Shader)null);
+			transition.AddComponent<UI_Transition>();
+		}
+		handler.AddComponent<UI_TransitionHandler>();
+		UnityEngine.Object.DontDestroyOnLoad(handler);
+	}
+
 	[Fact]
 	public void PlayReadsNewGameWithoutASaveAndContinueWithOneAndQuitShowsWhereAllowed()
 	{
@@ -81,13 +97,7 @@ public class MainMenuTests : DataFolderTest
 	{
 		new GameObject("GameHandler").AddComponent<GameHandler>();
 		new GameObject("MonoFunctions").AddComponent<MonoFunctions>();
-		GameObject transitions = new GameObject("UI_TransitionHandler");
-		GameObject stripes = new GameObject("Stripes");
-		stripes.transform.SetParent(transitions.transform);
-		stripes.AddComponent<Image>().material = new Material((Shader)null);
-		stripes.AddComponent<UI_Transition>();
-		transitions.AddComponent<UI_TransitionHandler>();
-		UnityEngine.Object.DontDestroyOnLoad(transitions);
+		Transitions();
 		FactSystem.SetFact(new Fact("tutorial_finished"), 1f);
 		SaveSystem.Save();
 		EngineLoop.RunFrames(5);
@@ -110,5 +120,55 @@ public class MainMenuTests : DataFolderTest
 			GM_Hub.loadingFromMainMenu = false;
 			FactSystem.SetFact(new Fact("tutorial_finished"), 0f);
 		}
+	}
+
+	/// <summary>
+	/// A tutorial pop-up shows once per save. Skipping the second tutorial stage completes it: tutorial_finished
+	/// is set and saved, and the tutorial achievement unlocks.
+	/// </summary>
+	[Fact]
+	public void ATutorialPopUpShowsOnceAndSkippingTheTutorialCompletesIt()
+	{
+		List<string> log = new List<string>();
+		Application.logMessageReceived += (condition, _, _) => log.Add(condition);
+		SaveSystem.CurrentSlot = 0;
+		TutorialPopUpHandler popUps = new GameObject("TutorialPopUpHandler").AddComponent<TutorialPopUpHandler>();
+		popUps.popUpParent = popUps.transform;
+		TutorialPopUp prefab = new GameObject("PopUp_FindShard").AddComponent<TutorialPopUp>();
+		prefab.tutorialType = TutorialType.FindShard;
+		prefab.duration = 1f;
+		prefab.content = new GameObject("Content");
+		prefab.content.transform.SetParent(prefab.transform);
+		prefab.content.SetActive(false);
+		popUps.tutorialPopUps.Add(prefab);
+
+		popUps.TriggerPopUp(TutorialType.FindShard);
+		Assert.NotSame(prefab, popUps.currentTutorialPopUp);
+		Assert.True(popUps.currentTutorialPopUp.content.activeSelf);
+		EngineLoop.RunForSeconds(1.5f);
+		Assert.Null(popUps.currentTutorialPopUp);
+		popUps.TriggerPopUp(TutorialType.FindShard);
+		Assert.Null(popUps.currentTutorialPopUp);
+		Assert.Contains(SaveSystem.SaveSlots[0].Facts, f => f.Key == "TutorialPopUp_Played_FindShard" && f.Value == 1f);
+
+		GameObject scene = new GameObject("GM_Tutorial");
+		scene.SetActive(false);
+		GM_Tutorial tutorial = scene.AddComponent<GM_Tutorial>();
+		tutorial.tutorialStep = 2;
+		tutorial.nextscene = "FullHub";
+		tutorial.restartPoints = new[] { new GameObject("Gate").transform, new GameObject("Run").transform, new GameObject("End").transform };
+		tutorial.goalTitle = new GameObject("Title").AddComponent<TextMeshProUGUI>();
+		tutorial.goalBody = new GameObject("Body").AddComponent<TextMeshProUGUI>();
+		scene.SetActive(true);
+		Transitions();
+		UI_SkipTutorialConfirm skip = new GameObject("SkipTutorial").AddComponent<UI_SkipTutorialConfirm>();
+		skip.PressedConfirm();
+
+		Assert.Equal(1f, FactSystem.GetFact(new Fact("tutorial_finished")));
+		Assert.Contains("\"tutorial_finished\"", File.ReadAllText(Path.Combine(folder, "save.haste")));
+		Assert.Contains("[Platform] Debug platform unlock achievement: ACH_TUTORIAL", log);
+		FactSystem.SetFact(new Fact("tutorial_finished"), 0f);
+		FactSystem.DeleteFact(new Fact("TutorialPopUp_Played_FindShard"));
+		GM_Hub.loadingFromTutorial = false;
 	}
 }

@@ -159,6 +159,24 @@ public class NetworkAndAchievementTests : IDisposable
 	}
 
 	/// <summary>
+	/// The Steam transport (what the Steam platform puts on the manager for a Steam session) needs the Steam client:
+	/// with none, starting as host or as client fails with the client's error and nothing listens.
+	/// </summary>
+	[Fact]
+	public void SteamTransportWithNoSteamClientDoesNotStart()
+	{
+		NetworkManager manager = MakeManagerPrefab();
+		UnityEngine.Object.DestroyImmediate(manager.NetworkConfig.NetworkTransport);
+		manager.NetworkConfig.NetworkTransport = manager.gameObject.AddComponent<SteamTransport>();
+
+		Assert.Contains("no Steam client", Assert.Throws<InvalidOperationException>(() => manager.StartHost()).Message);
+		Assert.False(manager.IsListening);
+		Assert.Contains("no Steam client", Assert.Throws<InvalidOperationException>(() => manager.StartClient()).Message);
+		Assert.False(manager.IsListening);
+		Assert.False(HasteNetworking.IsMultiplayer);
+	}
+
+	/// <summary>
 	/// A host is its own client: its player object is spawned and owned by it, its variables are
 	/// written, and its remote calls run on it. Shutting down ends the session.
 	/// </summary>

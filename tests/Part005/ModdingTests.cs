@@ -6,8 +6,10 @@ using System.Reflection;
 using System.Reflection.Emit;
 using Landfall.Modding;
 using Steamworks;
+using Unity.Mathematics;
 using UnityEngine;
 using Xunit;
+using Zorro.Settings;
 
 namespace Tests.Part005;
 
@@ -77,6 +79,87 @@ public class ModdingTests : IDisposable
 		il.Emit(OpCodes.Ret);
 		type.CreateType();
 		assembly.Save(path);
+	}
+
+	/// <summary>
+	/// Writes a mod assembly with a [HasteSetting] number setting (TestMod.Setting, 0 to 1, default 0.5) whose
+	/// ApplyValue puts the setting itself in the AppDomain datum named by key.
+	/// </summary>
+	private static void WriteSettingModDll(string path, string key)
+	{
+		var name = Path.GetFileNameWithoutExtension(path);
+		var assembly = new PersistedAssemblyBuilder(new AssemblyName(name), typeof(object).Assembly);
+		var type = assembly.DefineDynamicModule(name).DefineType("TestMod.Setting", TypeAttributes.Public | TypeAttributes.Class, typeof(FloatSetting));
+		type.SetCustomAttribute(new CustomAttributeBuilder(typeof(HasteSettingAttribute).GetConstructor(Type.EmptyTypes), Array.Empty<object>()));
+		type.DefineDefaultConstructor(MethodAttributes.Public);
+		var overrides = MethodAttributes.Virtual | MethodAttributes.HideBySig;
+		var il = type.DefineMethod("GetDefaultValue", MethodAttributes.Family | overrides, typeof(float), Type.EmptyTypes).GetILGenerator();
+		il.Emit(OpCodes.Ldc_R4, 0.5f);
+		il.Emit(OpCodes.Ret);
+		il = type.DefineMethod("GetMinMaxValue", MethodAttributes.Family | overrides, typeof(float2), Type.EmptyTypes).GetILGenerator();
+		il.Emit(OpCodes.Ldc_R4, 0f);
+		il.Emit(OpCodes.Ldc_R4, 1f);
+		il.Emit(OpCodes.Newobj, typeof(float2).GetConstructor(new[] { typeof(float), typeof(float) }));
+		il.Emit(OpCodes.Ret);
+		il = type.DefineMethod("ApplyValue", MethodAttributes.Public | overrides, typeof(void), Type.EmptyTypes).GetILGenerator();
+		il.Emit(OpCodes.Call, typeof(AppDomain).GetProperty(nameof(AppDomain.CurrentDomain)).GetMethod);
+		il.Emit(OpCodes.Ldstr, key);
+		il.Emit(OpCodes.Ldarg_0);
+		il.Emit(OpCodes.Callvirt, typeof(AppDomain).GetMethod(nameof(AppDomain.SetData), new[] { typeof(string), typeof(object) }));
+		il.Emit(OpCodes.Ret);
+		type.CreateType();
+		assembly.Save(path);
+	}
+
+	/// <summary>
+	/// A mod's content: its *.hasteitem.json files overwrite the item of that name in the item database and add
+	/// the others (a malformed one is logged and skipped); its [HasteSetting] type is made by the settings
+	/// handler, loaded from settings.json, applied, and saved there when changed.
+	/// </summary>
+	[Fact]
+	public void ModContent_ItemsOverwriteAndAdd_AndAHasteSettingIsMadeLoadedAppliedAndSaved()
+	{
+		var key = "setting-" + Guid.NewGuid().ToString("N");
+		var folder = ItemFolder(9401);
+		WriteSettingModDll(Path.Combine(folder, "SettingMod" + key + ".dll"), key);
+		File.WriteAllText(Path.Combine(folder, "test_boots.hasteitem.json"), "{\"rarity\":3}");
+		File.WriteAllText(Path.Combine(Directory.CreateDirectory(Path.Combine(folder, "items")).FullName, "Test_Wings.hasteitem.json"), "{\"itemName\":\"Test_Wings\",\"rarity\":1}");
+		File.WriteAllText(Path.Combine(folder, "Test_Broken.hasteitem.json"), "{\"rarity\":");
+		File.WriteAllText(Path.Combine(_scratch, "settings.json"), "{\"TestMod.Setting\":\"0.25\"}");
+		EngineLoop.Reset();
+		EngineLoop.PersistentDataPath = _scratch;
+		var log = new List<string>();
+		Application.logMessageReceived += (condition, _, _) => log.Add(condition);
+		try
+		{
+			Modloader.PerformLoadPass(preload: false);
+
+			var database = new GameObject("ItemDatabase");
+			database.SetActive(false);
+			var items = database.AddComponent<ItemDatabase>();
+			var bootsObject = new GameObject("Test_Boots");
+			bootsObject.SetActive(false);
+			var boots = bootsObject.AddComponent<ItemInstance>();
+			boots.itemName = "Test_Boots";
+			items.items = new List<ItemInstance> { boots };
+			items.defaultUnlockedItems = new List<ItemInstance>();
+			database.SetActive(true);
+			Assert.Equal(Rarity.Legendary, boots.rarity);
+			Assert.Equal(2, items.items.Count);
+			Assert.Equal(("Test_Wings", "Test_Wings", Rarity.Rare), (items.items[1].name, items.items[1].itemName, items.items[1].rarity));
+			Assert.Contains(log, l => l.StartsWith("Failed to load ") && l.Contains("Test_Broken.hasteitem.json"));
+
+			new GameObject("GameHandler").AddComponent<GameHandler>();
+			var setting = Assert.IsAssignableFrom<FloatSetting>(AppDomain.CurrentDomain.GetData(key));
+			Assert.Equal("TestMod.Setting", setting.GetType().FullName);
+			Assert.Equal(0.25f, setting.Value);
+			setting.SetValue(0.75f, GameHandler.Instance.SettingsHandler, fromUI: true);
+			Assert.Contains("\"TestMod.Setting\": \"0.75\"", File.ReadAllText(Path.Combine(_scratch, "settings.json")));
+		}
+		finally
+		{
+			EngineLoop.Reset();
+		}
 	}
 
 	[Fact]
