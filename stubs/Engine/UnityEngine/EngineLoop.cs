@@ -221,9 +221,11 @@ namespace UnityEngine
 		/// <summary>Destroys every object and clears time, scenes, coroutines, resources, quit state and PlayerPrefs in memory.</summary>
 		public static void Reset()
 		{
-			foreach (GameObject go in s_GameObjects.ToArray())
+			// Objects made while tearing down (an OnDestroy asking for a singleton) go as well.
+			GameObject[] roots;
+			while ((roots = s_GameObjects.Where((GameObject go) => (object)go.transform.parent == null).ToArray()).Length > 0)
 			{
-				if ((object)go.transform.parent == null)
+				foreach (GameObject go in roots)
 				{
 					DestroyNow(go);
 				}
