@@ -290,8 +290,8 @@ public class Challenge : MonoBehaviour
 
 	public void StartPregame()
 	{
-		// With noPregame the state stays None, so Update still runs the countdown and pauseTimer
-		// is never cleared here.
+		// Pregame is the same state as None, so Update runs the countdown either way; with
+		// noPregame the pregame UI is not shown and pauseTimer is never cleared here.
 		if (!noPregame)
 		{
 			this.currentState = ChallengeState.Pregame;

@@ -1,7 +1,7 @@
 public enum ChallengeState
 {
 	None,
-	Pregame,
+	Pregame = None,
 	Game,
 	Won,
 	Lost,
