@@ -85,7 +85,7 @@ public class GameplayTests : System.IDisposable
 	}
 
 	// The unlock screen the option reports to; with nothing to show it only fades out.
-	private static void UnlockScreenScene()
+	internal static void UnlockScreenScene()
 	{
 		new GameObject("MonoFunctions").AddComponent<MonoFunctions>();
 		GameObject gameObject = new GameObject("UnlockScreen");

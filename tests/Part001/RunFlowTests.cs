@@ -14,7 +14,7 @@ public class RunFlowTests
 	}
 
 	// The map node prefab with the parts a node shows (ring, type icons, modifier effects).
-	private static GameObject NodePrefab()
+	internal static GameObject NodePrefab()
 	{
 		GameObject prefab = new GameObject("LevelSelectionNode");
 		LevelSelectionNode node = prefab.AddComponent<LevelSelectionNode>();
@@ -33,7 +33,7 @@ public class RunFlowTests
 		return prefab;
 	}
 
-	private static LevelSelectionHandler MapScene(GameObject prefab)
+	internal static LevelSelectionHandler MapScene(GameObject prefab)
 	{
 		GameObject map = new GameObject("LevelSelection");
 		LevelSelectionHandler handler = map.AddComponent<LevelSelectionHandler>();

@@ -2,14 +2,22 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Reflection;
+using Landfall.Core.Modifiers;
 using Landfall.Haste;
 using Landfall.Haste.Music;
+using Landfall.WorldGen;
 using TMPro;
+using Unity.Mathematics;
 using UnityEngine;
+using UnityEngine.InputSystem;
 using UnityEngine.Localization;
+using UnityEngine.Rendering.PostProcessing;
 using UnityEngine.SceneManagement;
+using UnityEngine.Splines;
 using UnityEngine.UI;
 using Xunit;
+using Zorro.ControllerSupport;
+using Zorro.ControllerSupport.Rumble;
 
 namespace Tests.Part001;
 
@@ -25,6 +33,10 @@ public class RunPlayTests : DataFolderTest
 
 	public override void Dispose()
 	{
+		foreach (InputDevice device in InputSystem.devices)
+		{
+			InputSystem.RemoveDevice(device);
+		}
 		PlatformSelector.Platform = null;
 		RunHandler.WipeStaticState();
 		FactSystem.SetSerializedFacts(new List<SerializedFact>());
@@ -87,8 +99,17 @@ public class RunPlayTests : DataFolderTest
 		player.stats.maxHealth.baseValue = 100f;
 		player.stats.maxHealthMultiplier.baseValue = 1f;
 		player.stats.lives.baseValue = 3f;
+		player.RumbleDeathClip = Rumble();
 		playerObject.SetActive(true);
 		return player;
+	}
+
+	private static RumbleClip Rumble()
+	{
+		RumbleClip clip = ScriptableObject.CreateInstance<RumbleClip>();
+		clip.LowFrequencyCurve = AnimationCurve.Constant(0f, 0.1f, 0f);
+		clip.HighFrequencyCurve = AnimationCurve.Constant(0f, 0.1f, 0f);
+		return clip;
 	}
 
 	// The screen transitions the run plays between scenes (kept across scene loads, as in the game).
@@ -273,5 +294,414 @@ public class RunPlayTests : DataFolderTest
 		{
 			GM_API.RunEnd -= onEnd;
 		}
+	}
+
+	// The level map of the run, as its scene holds it, generated once the scene has started.
+	private static LevelSelectionHandler MapAfterLoad(GameObject nodePrefab)
+	{
+		Assert.Equal("LevelSelection_Art", SceneManager.GetActiveScene().name);
+		LevelSelectionHandler map = RunFlowTests.MapScene(nodePrefab);
+		EngineLoop.RunFrame();
+		return map;
+	}
+
+	/// <summary>
+	/// After a level, the post-level screen pays the level's sparks (base, collected and the rank's bonus) once
+	/// when skipped, then goes back to the map: the node is saved as completed and the nodes after it open.
+	/// </summary>
+	[Fact]
+	public void ThePostLevelScreenPaysOnceAndTheMapOpensTheNextNodes()
+	{
+		Player player = RunEndObjects();
+		// The game's input actions, which the engine keeps enabled.
+		InputSystem.actions = HasteInputSystem.Interact.Action.actionMap.asset;
+		InputSystem.actions.Enable();
+		Gamepad pad = InputSystem.AddDevice<Gamepad>();
+		Kept("FragmentModifiers").AddComponent<FragmentModifierDatabase>();
+		Kept("TutorialPopUpHandler").AddComponent<TutorialPopUpHandler>();
+		Kept("UIManager").AddComponent<UIManager>();
+		InteractionProgressFallbackTracker fallbacks = ScriptableObject.CreateInstance<InteractionProgressFallbackTracker>();
+		fallbacks.shardFallbacks = new Dictionary<int, ShardInteractionProgressFallback>();
+		EngineLoop.RegisterResource("InteractionProgressFallbackTracker", fallbacks);
+		GameObject nodePrefab = RunFlowTests.NodePrefab();
+		UnityEngine.Object.DontDestroyOnLoad(nodePrefab);
+		RunConfig config = ScriptableObject.CreateInstance<RunConfig>();
+		config.nrOfLevels = 8;
+		RunHandler.InRun = true;
+		RunHandler.RunData = new RunData(1234, config, 0, new RunConfigRuntimeData(disableFragmentModifiers: true));
+		SaveSystem.CurrentSlot = 0;
+		SceneManager.LoadScene("LevelSelection_Art");
+		EngineLoop.RunFrame();
+		LevelSelectionNode played = MapAfterLoad(nodePrefab).Nodes.Find(n => n.Mode == LevelSelectionNode.NodeMode.Unlocked);
+
+		// The level was played and its portal entered with an S rank and 20 sparks collected.
+		RunHandler.RunData.currentNode = played.data;
+		RunHandler.currentTier = 0;
+		player.data.temporaryResource = 20f;
+		RunHandler.TransitionOnLevelCompleted();
+		Assert.Equal("PostLevelScene", SceneAfterTransition());
+		GameplayTests.UnlockScreenScene();
+		PostLevelScreenHandler screen = new GameObject("PostLevelScreen").AddComponent<PostLevelScreenHandler>();
+		new GameObject("Content").transform.SetParent(screen.transform);
+		screen.text = new GameObject("Text").AddComponent<TextMeshProUGUI>();
+		screen.teirText = new GameObject("Tier").AddComponent<TextMeshProUGUI>();
+		screen.levelString = new LocalizedString("UI", "Sparks");
+		screen.mats = new[] { new Material((Shader)null) };
+		screen.mesh = new GameObject("Mesh").AddComponent<Image>();
+		screen.meshBG = new GameObject("MeshBG").AddComponent<Image>();
+		screen.effect = screen.gameObject.AddComponent<MeshRenderer>();
+		screen.animator = screen.gameObject.AddComponent<Animator>();
+		EngineLoop.RunFrame();
+		Assert.Equal("S", screen.teirText.text);
+		float before = player.data.resource;
+
+		pad.buttonWest.Press();
+		EngineLoop.RunFrame();
+		pad.buttonWest.Release();
+		EngineLoop.RunFrame();
+		pad.buttonWest.Press();
+		EngineLoop.RunFrame();
+		// 100 for the level and the 20 collected, and half of that for the S rank.
+		Assert.Equal(before + 180f, player.data.resource);
+
+		Assert.Equal("LevelSelection_Art", SceneAfterTransition(1f));
+		Assert.Equal(before + 180f, player.data.resource);
+		Assert.Contains(played.ID, SaveSystem.SaveSlots[0].RunData.CompletedLevelIDs);
+		List<LevelSelectionNode> nodes = MapAfterLoad(nodePrefab).Nodes;
+		Assert.Equal(LevelSelectionNode.NodeMode.Played, nodes.Find(n => n.ID == played.ID).Mode);
+		List<LevelSelectionNode> open = nodes.FindAll(n => n.Mode == LevelSelectionNode.NodeMode.Unlocked);
+		Assert.NotEmpty(open);
+		Assert.All(open, n => Assert.Equal(played.Depth + 1, n.Depth));
+	}
+
+	// The courier as the game's player prefab holds it (rigidbody, the slow and fast movement, look, animation,
+	// skin, collider, the Slomo ability), standing on the ground in slow movement, and the scene's handlers it
+	// talks to (camera, time, post effects, game feel, sounds).
+	private static PlayerCharacter Courier()
+	{
+		foreach (Type handler in new[] { typeof(TimeHandler), typeof(GamefeelHandler), typeof(SFX_Item), typeof(SFX_Run), typeof(GroundTypeChecker) })
+		{
+			new GameObject(handler.Name).AddComponent(handler);
+		}
+		GameObject voice = new GameObject("Voice");
+		voice.SetActive(false);
+		PlayerVocalSFX.Instance = voice.AddComponent<PlayerVocalSFX>();
+		GameObject post = new GameObject("Post");
+		post.SetActive(false);
+		PostProcessProfile profile = ScriptableObject.CreateInstance<PostProcessProfile>();
+		profile.AddSettings<SpeedPPSSettings>();
+		profile.AddSettings<WDamagePPSSettings>();
+		profile.AddSettings<TerrainHeightFadePPSSettings>();
+		post.AddComponent<PostProcessVolume>().sharedProfile = profile;
+		PostHandler postHandler = post.AddComponent<PostHandler>();
+		postHandler.deathVol = Child(post.transform, "Death").gameObject.AddComponent<PostProcessVolume>();
+		postHandler.leveldeathVol = Child(post.transform, "LevelDeath").gameObject.AddComponent<PostProcessVolume>();
+		post.SetActive(true);
+		GameObject camera = new GameObject("MainCamera");
+		camera.SetActive(false);
+		camera.AddComponent<Camera>();
+		camera.AddComponent<PostProcessLayer>();
+		camera.AddComponent<CameraMovement>();
+		camera.AddComponent<MainCamera>();
+		camera.SetActive(true);
+		GameObject ground = new GameObject("Ground");
+		ground.layer = 10;
+		ground.transform.position = new Vector3(0f, -5f, 0f);
+		ground.AddComponent<BoxCollider>().size = new Vector3(1000f, 10f, 1000f);
+
+		GameObject courier = new GameObject("Courier");
+		courier.SetActive(false);
+		Transform skin = Child(Child(courier.transform, "Visual"), "Courier_Retake");
+		skin.gameObject.AddComponent<Animator>();
+		skin.gameObject.AddComponent<AnimationEdgecaseManager>();
+		Transform bone = skin;
+		foreach (string name in new[] { "Courier", "Armature", "Hip", "Spine_1", "Spine_2", "Spine_3", "Neck" })
+		{
+			bone = Child(bone, name);
+		}
+		skin.gameObject.AddComponent<PlayerSkinSetter>();
+		Child(courier.transform, "Collider").gameObject.AddComponent<CapsuleCollider>();
+		Transform slomo = Child(courier.transform, "Slomo");
+		slomo.gameObject.SetActive(false);
+		Ability_Slomo ability = slomo.gameObject.AddComponent<Ability_Slomo>();
+		ability.mesh = slomo.gameObject.AddComponent<MeshRenderer>();
+		ability.mesh.material = new Material((Shader)null);
+		ability.ArmsVisuals = new SlomoArms { arms = Child(slomo, "Arms").gameObject };
+		ability.post = new SpeedPreset();
+		RumbleClip rumble = Rumble();
+		slomo.gameObject.AddComponent<RumbleClipPlayer>().Clip = rumble;
+		courier.AddComponent<Rigidbody>();
+		courier.AddComponent<PlayerMovement>();
+		courier.AddComponent<PlayerSlowMovement>();
+		courier.AddComponent<PlayerVisualRotation>();
+		courier.AddComponent<PlayerAnimationHandler>();
+		PlayerCharacter character = courier.AddComponent<PlayerCharacter>();
+		character.config = new PlayerCharacter.PlayerConfig();
+		character.data = new PlayerCharacter.PlayerData();
+		character.input = new PlayerCharacter.PlayerInput();
+		character.refs = new PlayerCharacter.PlayerRefs { abilities = new[] { new PlayerCharacter.PlayerRefs.AbilityRef { kind = AbilityKind.Slomo, gameObject = slomo.gameObject } } };
+		character.LandingRumbleClips = new[] { rumble, rumble, rumble, rumble };
+		courier.SetActive(true);
+		character.refs.slowMovement.EnableMode();
+		return character;
+	}
+
+	private static Transform Child(Transform parent, string name)
+	{
+		Transform child = new GameObject(name).transform;
+		child.SetParent(parent);
+		return child;
+	}
+
+	/// <summary>
+	/// The courier is driven by the gamepad: the stick moves it along the stick's direction, holding FastRun
+	/// launches it into fast movement, and the Slomo ability (made active as the console does) slows time while
+	/// its button is held.
+	/// </summary>
+	[Fact]
+	public void TheGamepadMovesTheCourierIntoFastModeAndSlomoSlowsTime()
+	{
+		Player player = RunEndObjects();
+		new GameObject("TutorialPopUpHandler").AddComponent<TutorialPopUpHandler>();
+		SaveSystem.CurrentSlot = 0;
+		InputSystem.actions = HasteInputSystem.Move.Action.actionMap.asset;
+		InputSystem.actions.Enable();
+		Gamepad pad = InputSystem.AddDevice<Gamepad>();
+		InputHandler.Instance.PlayerInput.SwitchCurrentControlScheme("Gamepad", pad);
+		RunHandler.InRun = true;
+		RunHandler.RunData = new RunData(1, ScriptableObject.CreateInstance<RunConfig>(), 0, new RunConfigRuntimeData(disableFragmentModifiers: true));
+		RunHandler.RunData.currentNodeStatus = NGOPlayer.PlayerNodeStatus.Running;
+		PlayerCharacter courier = Courier();
+		EngineLoop.RunFrames(3);
+
+		pad.leftStick.SetValue(new Vector2(1f, 0f));
+		EngineLoop.RunForSeconds(0.5f);
+		Vector3 velocity = courier.refs.rig.linearVelocity;
+		Assert.True(velocity.x > 1f && Mathf.Abs(velocity.z) < 0.1f * velocity.x, "walking velocity " + velocity);
+		Assert.Equal(MovementType.Slow, courier.data.movementType);
+
+		pad.leftTrigger.Press();
+		EngineLoop.RunForSeconds(1.5f);
+		Assert.Equal(MovementType.Fast, courier.data.movementType);
+		Assert.True(courier.refs.rig.linearVelocity.magnitude > 50f);
+
+		MetaProgression.Unlock(AbilityKind.Slomo);
+		MetaProgression.ActivateAbility(AbilityKind.Slomo);
+		player.stats.maxEnergy.baseValue = 1f;
+		player.data.energy = 1f;
+		pad.rightTrigger.Press();
+		EngineLoop.RunForSeconds(0.5f);
+		Assert.True(Time.timeScale < 0.5f, "time scale " + Time.timeScale);
+		pad.rightTrigger.Release();
+		EngineLoop.RunForSeconds(0.5f);
+		Assert.Equal(1f, Time.timeScale, 2);
+	}
+
+	// The boss scene's content: the courier, the fight (a boss challenge with its HUD) and the desert boss.
+	private static Challenge_DesertBoss DesertBossScene()
+	{
+		Courier();
+		new GameObject("FragmentModifiers").AddComponent<FragmentModifierDatabase>();
+		GameObject hud = new GameObject("ChallengeUI");
+		hud.SetActive(false);
+		hud.AddComponent<Canvas>();
+		ChallengeUI ui = hud.AddComponent<ChallengeUI>();
+		ui.preGroup = Child(hud.transform, "Pregame").gameObject.AddComponent<CanvasGroup>();
+		ui.gameGroup = Child(hud.transform, "Game").gameObject.AddComponent<CanvasGroup>();
+		ui.endGroup = Child(hud.transform, "End").gameObject.AddComponent<CanvasGroup>();
+		ui.preTimer = Child(hud.transform, "PreTimer").gameObject.AddComponent<TextMeshProUGUI>();
+		ui.timeText = Child(hud.transform, "Time").gameObject.AddComponent<TextMeshProUGUI>();
+		ui.titleText = Child(hud.transform, "Title").gameObject.AddComponent<TextMeshProUGUI>();
+		ui.timerBlock = Child(hud.transform, "TimerBlock");
+		ui.endScreen = ui.endGroup.gameObject;
+		ui.winBox = Child(hud.transform, "WinBox").gameObject;
+		ui.winObj = Child(hud.transform, "Win").gameObject;
+		ui.loseBox = Child(hud.transform, "LoseBox").gameObject;
+		ui.loseObj = Child(hud.transform, "Lose").gameObject;
+		hud.SetActive(true);
+		GameObject fight = new GameObject("Challenge");
+		fight.SetActive(false);
+		Challenge challenge = fight.AddComponent<Challenge>();
+		challenge.bossFight = true;
+		challenge.pregameTime = 1f;
+		Challenge_DesertBoss boss = fight.AddComponent<Challenge_DesertBoss>();
+		Child(Child(fight.transform, "Mover"), "Model").gameObject.AddComponent<Animator>();
+		boss.positions = Child(fight.transform, "Positions");
+		Child(boss.positions, "Position").position = new Vector3(0f, 0f, 500f);
+		boss.sand = Child(fight.transform, "Sand");
+		boss.lookPos = Child(fight.transform, "LookPos");
+		boss.explosion = Child(fight.transform, "Explosion").gameObject;
+		boss.explosion.SetActive(false);
+		boss.dieSFX = new SFX_Instance[0];
+		fight.SetActive(true);
+		return boss;
+	}
+
+	/// <summary>
+	/// A boss node loads the run's boss scene, where the fight begins after its countdown. Running out of health
+	/// costs a life and plays the node again; three hits on the boss then end the fight as a won run.
+	/// </summary>
+	[Fact]
+	public void ABossFightIsRetriedAfterADeathAndWonWithThreeHits()
+	{
+		Player player = RunEndObjects();
+		Kept("TutorialPopUpHandler").AddComponent<TutorialPopUpHandler>();
+		EngineLoop.SetBuildScenes("Boot", "MainMenu", "LevelSelection_Art", "Boss_Shard1");
+		RunConfig config = ScriptableObject.CreateInstance<RunConfig>();
+		config.bossScene = "Boss_Shard1";
+		RunHandler.InRun = true;
+		RunHandler.RunData = new RunData(100, config, 0, new RunConfigRuntimeData(disableFragmentModifiers: true));
+		player.data.lives = 3;
+		SceneManager.LoadScene("LevelSelection_Art");
+		EngineLoop.RunFrame();
+		LevelSelectionNode.Data node = new LevelSelectionNode.Data(8, LevelSelectionNode.NodeType.Boss, 8);
+		LevelSelectionHandler.PlayNode(node);
+		Assert.Equal("Boss_Shard1", SceneAfterTransition());
+		Challenge_DesertBoss boss = DesertBossScene();
+		EngineLoop.RunForSeconds(1.5f);
+		Assert.Equal(ChallengeState.Game, Challenge.instance.currentState);
+		Assert.Equal(NGOPlayer.PlayerNodeStatus.Running, RunHandler.RunData.currentNodeStatus);
+
+		player.data.currentHealth = 0f;
+		EngineLoop.RunFrame();
+		Assert.Equal(2, player.data.lives);
+		Assert.Equal(NGOPlayer.PlayerNodeStatus.Loading, RunHandler.RunData.currentNodeStatus);
+		Assert.Equal(1, RunHandler.RunData.currentNode.restartCounter);
+		Assert.True(node.EqualsIgnoringRestartCounter(RunHandler.RunData.currentNode));
+		Assert.Equal("Boss_Shard1", SceneAfterTransition());
+		Assert.False(boss);
+
+		boss = DesertBossScene();
+		EngineLoop.RunForSeconds(1.5f);
+		for (int hit = 0; hit < 3; hit++)
+		{
+			Assert.NotEqual(ChallengeState.Won, Challenge.instance.currentState);
+			boss.TakeDamage();
+			EngineLoop.RunForSeconds(5.5f);
+		}
+		Assert.Equal(ChallengeState.Won, Challenge.instance.currentState);
+		Assert.Equal(NGOPlayer.PlayerNodeStatus.PostGameScreenWin, RunHandler.RunData.currentNodeStatus);
+		Assert.Equal(RunHandler.LastRunState.WinUnlock, RunHandler.lastRunState);
+	}
+
+	// A road segment of the level's spline keys: straight ahead for the given length.
+	private static SplineKey SplineKeyPrefab(string name, float length)
+	{
+		GameObject key = new GameObject(name);
+		key.AddComponent<SplineContainer>().Spline.Add(new BezierKnot(new float3(0f, 0f, 0f), new float3(0f, 0f, -length / 3f), new float3(0f, 0f, length / 3f), quaternion.identity));
+		key.GetComponent<SplineContainer>().Spline.Add(new BezierKnot(new float3(0f, 0f, length), new float3(0f, 0f, -length / 3f), new float3(0f, 0f, length / 3f), quaternion.identity));
+		return key.AddComponent<SplineKey>();
+	}
+
+	// The run's level category (biome, road, noise and prop presets) as the run config holds it, and the
+	// start of every road.
+	private static void LevelCategory(RunConfig config)
+	{
+		GameObject biome = new GameObject("Biome_Grass");
+		biome.SetActive(false);
+		biome.AddComponent<BiomeObject>();
+		Biome grass = ScriptableObject.CreateInstance<Biome>();
+		grass.Type = Biome.BiomeType.Grass;
+		grass.GroundTexture = new Texture2D(4, 4);
+		grass.SlopeColorSettings = new SlopeColorSettings();
+		grass.FlatColorSettings = new SlopeColorSettings();
+		SetBiome setBiome = Child(biome.transform, "SetBiome").gameObject.AddComponent<SetBiome>();
+		setBiome.Biome = grass;
+		typeof(WorldModifier).GetField("m_modifierID", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(setBiome, Guid.NewGuid().ToString());
+		biome.SetActive(true);
+		GameObject noise = new GameObject("Noise");
+		LevelGenConfig category = ScriptableObject.CreateInstance<LevelGenConfig>();
+		category.mainConfig = true;
+		category.biome = biome;
+		category.noisePresets = new[] { noise };
+		category.keyPropPresets = new[] { ScriptableObject.CreateInstance<KeyPropPreset>() };
+		category.keyPropPresets[0].propGroups = new KeyPropInstance[0];
+		category.addedProps = new List<PropGroupEntry>();
+		category.noiseAdditions = new GameObject[0];
+		category.genObjects = new GameObject[0];
+		category.propPresets = new[] { ScriptableObject.CreateInstance<PropSpawnPreset>() };
+		category.propPresets[0].props = new List<PropGroupEntry>();
+		category.roadWidthPresets = new[] { ScriptableObject.CreateInstance<RoadWidthPreset>() };
+		category.splineKeyPresets = new[] { ScriptableObject.CreateInstance<SplineKeyPreset>() };
+		category.splineKeyPresets[0].splineKeys = new[] { SplineKeyPrefab("Straight", 100f) };
+		config.categories = new List<LevelGenConfig> { category };
+		EngineLoop.RegisterResource("ProcLevel", ScriptableObject.CreateInstance<LevelGenConfig>());
+		EngineLoop.RegisterResource("StartSplineKey", SplineKeyPrefab("StartSplineKey", 100f).gameObject);
+	}
+
+	// The run scene's content: the courier, the level generator with its parts (road, terrain, noise, biome,
+	// props, spawn point and portal), the level assembler, and the level's game mode.
+	private static Portal RunScene()
+	{
+		Courier();
+		new GameObject("FragmentModifiers").AddComponent<FragmentModifierDatabase>();
+		new GameObject("RenderingHandler").AddComponent<RenderingHandler>();
+		GameObject assembler = new GameObject("LevelAssembler");
+		assembler.SetActive(false);
+		assembler.AddComponent<LevelAssembler>().categories = new List<LevelGenConfig>();
+		assembler.SetActive(true);
+		GameObject level = new GameObject("LevelGenerator");
+		level.SetActive(false);
+		WorldGenerator world = level.AddComponent<WorldGenerator>();
+		world.config = new WorldDataConfig { chunkSize = 512, minHeight = -50, maxHeight = 200 };
+		world.material = new Material(Shader.Find("Terrain"));
+		world.meshParent = Child(level.transform, "Meshes");
+		level.AddComponent<SplineGenerator>();
+		level.AddComponent<ModifierHandler>();
+		LevelGenerator generator = level.AddComponent<LevelGenerator>();
+		generator.alwaysKeyProps = new KeyPropInstance[0];
+		generator.onGenerate = new UnityEngine.Events.UnityEvent();
+		Child(level.transform, "Mods_Noise");
+		Transform post = Child(level.transform, "Mods_Post");
+		Child(post, "StartSmooth");
+		Child(post, "EndSmooth");
+		Child(level.transform, "Biome");
+		Child(level.transform, "Props").gameObject.AddComponent<PropSpawner>();
+		Child(level.transform, "KeyProps").gameObject.AddComponent<KeyPropHandler>();
+		Child(level.transform, "SpawnPoint").gameObject.AddComponent<SpawnPoint>();
+		Transform portal = Child(level.transform, "Portal");
+		Child(portal, "Centre").gameObject.AddComponent<MeshRenderer>();
+		// Away from the courier until the level puts it at the road's end.
+		portal.position = new Vector3(0f, 0f, -1000f);
+		Portal entrance = portal.gameObject.AddComponent<Portal>();
+		entrance.portalEnterSFX = new SFX_Instance[0];
+		level.SetActive(true);
+		GameObject mode = new GameObject("GM_Run");
+		mode.SetActive(false);
+		mode.AddComponent<GM_Run>().txt_Counter = Child(mode.transform, "Counter").gameObject.AddComponent<TextMeshProUGUI>();
+		mode.SetActive(true);
+		return entrance;
+	}
+
+	/// <summary>
+	/// A level node played from the map loads the run scene, where the level is generated and the courier
+	/// launched; entering the portal at the road's end moves the node to the post-level screen and its scene.
+	/// </summary>
+	[Fact]
+	public void ALevelIsPlayedFromTheMapToThePortalAndThePostLevelScreen()
+	{
+		Player player = RunEndObjects();
+		Kept("TutorialPopUpHandler").AddComponent<TutorialPopUpHandler>();
+		RunConfig config = ScriptableObject.CreateInstance<RunConfig>();
+		config.minLength = 2;
+		config.maxLegnth = 2;
+		RunHandler.InRun = true;
+		RunHandler.RunData = new RunData(100, config, 0, new RunConfigRuntimeData(disableFragmentModifiers: true));
+		player.data.lives = 3;
+		SceneManager.LoadScene("LevelSelection_Art");
+		EngineLoop.RunFrame();
+		LevelSelectionHandler.PlayNode(new LevelSelectionNode.Data(1, LevelSelectionNode.NodeType.Default, 1));
+		Assert.Equal("RunScene", SceneAfterTransition());
+		LevelCategory(config);
+		Portal portal = RunScene();
+		EngineLoop.RunFrames(5);
+		Assert.Equal(NGOPlayer.PlayerNodeStatus.Running, RunHandler.RunData.currentNodeStatus);
+		Assert.Equal(MovementType.Fast, PlayerCharacter.localPlayer.data.movementType);
+		Assert.True(portal.transform.position.z > 200f, "portal at " + portal.transform.position);
+
+		PlayerCharacter.localPlayer.transform.position = portal.transform.position;
+		EngineLoop.RunFrame();
+		Assert.Equal(NGOPlayer.PlayerNodeStatus.PostLevelScreen, RunHandler.RunData.currentNodeStatus);
+		Assert.Equal("PostLevelScene", SceneAfterTransition());
 	}
 }
