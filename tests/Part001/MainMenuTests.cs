@@ -1,14 +1,18 @@
 using System;
 using System.IO;
+using System.Linq;
 using Landfall.Haste;
 using TMPro;
 using UnityEngine;
+using UnityEngine.EventSystems;
 using UnityEngine.InputSystem;
 using UnityEngine.Localization;
 using UnityEngine.SceneManagement;
 using UnityEngine.UI;
 using Xunit;
 using Zorro.Localization;
+using Zorro.Settings;
+using Zorro.UI.Modal;
 
 namespace Tests.Part001;
 
@@ -110,5 +114,88 @@ public class MainMenuTests : DataFolderTest
 			GM_Hub.loadingFromMainMenu = false;
 			FactSystem.SetFact(new Fact("tutorial_finished"), 0f);
 		}
+	}
+
+	/// <summary>
+	/// Play with no save opens the difficulty choice; Hard sets the difficulty preset and its
+	/// sliders, which are written to the settings file.
+	/// </summary>
+	[Fact]
+	public void PlayWithoutASaveOpensTheDifficultyChoiceAndHardIsSetAndSaved()
+	{
+		new GameObject("GameHandler").AddComponent<GameHandler>();
+		new GameObject("MonoFunctions").AddComponent<MonoFunctions>();
+		new GameObject("EventSystem").AddComponent<EventSystem>();
+		MainMenuMainPage page = MainPage();
+		GameObject picker = new GameObject("Difficulty");
+		picker.SetActive(false);
+		MainMenuDifficultyUi difficulty = picker.AddComponent<MainMenuDifficultyUi>();
+		difficulty.animator = picker.AddComponent<Animator>();
+		difficulty.descriptionCanvasGroup = picker.AddComponent<CanvasGroup>();
+		difficulty.easy = AddButton(picker.transform, "Easy");
+		difficulty.medium = AddButton(picker.transform, "Medium");
+		difficulty.hard = AddButton(picker.transform, "Hard");
+		page.difficultyUi = difficulty;
+		EngineLoop.RunFrame();
+
+		page.playButton.onClick.Invoke();
+		EngineLoop.RunForSeconds(0.5f);
+		Assert.True(difficulty.isOpen);
+		Assert.True(picker.activeSelf);
+		difficulty.hard.onClick.Invoke();
+
+		HasteSettingsHandler settings = GameHandler.Instance.SettingsHandler;
+		Assert.Equal(DifficultyPresetSetting.Presets.Hard, settings.GetSetting<DifficultyPresetSetting>().GetCurrentValue());
+		Assert.Equal(125f, settings.GetSetting<ObstacleDifficulty>().Value);
+		Assert.Equal(125f, settings.GetSetting<ItemCostDifficulty>().Value);
+		ISettingsSaveLoad stored = new DefaultSettingsSaveLoad();
+		Assert.True(stored.TryLoadFloat(typeof(ObstacleDifficulty), out float obstacles));
+		Assert.Equal(125f, obstacles);
+		Assert.True(stored.TryLoadFloat(typeof(ItemCostDifficulty), out float itemCost));
+		Assert.Equal(125f, itemCost);
+	}
+
+	private static void Answer(string button)
+	{
+		Modal.Instance.bodyParent.GetComponentsInChildren<Button>().Single((Button b) => b.GetComponentInChildren<TMP_Text>().text == button).OnSubmit(null);
+	}
+
+	/// <summary>
+	/// Choosing a save slot asks first: declined, the slot stays; confirmed, the slot is kept in
+	/// the settings, its facts are loaded and the main menu reloads. Clearing the save, confirmed,
+	/// deletes that slot's save.
+	/// </summary>
+	[Fact]
+	public void AChosenSaveSlotLoadsItsFactsAndClearingTheSaveDeletesIt()
+	{
+		new GameObject("GameHandler").AddComponent<GameHandler>();
+		HasteSettingsHandler settings = GameHandler.Instance.SettingsHandler;
+		SaveSystem.CurrentSlot = 1;
+		FactSystem.SetFact(new Fact("slot_test"), 2f);
+		SaveSystem.Save();
+		EngineLoop.RunFrames(5);
+		SaveSystem.CurrentSlot = 0;
+		SaveSystem.Load();
+		Assert.Equal(0f, FactSystem.GetFact(new Fact("slot_test")));
+		SaveSlotSetting second = settings.settings.OfType<SaveSlotSetting>().ElementAt(1);
+
+		second.OnClicked(settings);
+		Answer("button_decline");
+		Assert.Equal(0, SaveSystem.CurrentSlot);
+		second.OnClicked(settings);
+		Answer("button_confirm");
+		EngineLoop.RunFrame();
+		Assert.Equal(1, SaveSystem.CurrentSlot);
+		Assert.Equal(2f, FactSystem.GetFact(new Fact("slot_test")));
+		Assert.Equal("MainMenu", SceneManager.GetActiveScene().name);
+		Assert.True(((ISettingsSaveLoad)new DefaultSettingsSaveLoad()).TryLoadInt(typeof(SaveSlotSetting), out int slot));
+		Assert.Equal(1, slot);
+
+		Assert.True(File.Exists(Path.Combine(folder, "save1.haste")));
+		settings.GetSetting<ClearSaveButtonSetting>().OnClicked(settings);
+		Answer("button_confirm");
+		EngineLoop.RunFrames(5);
+		Assert.False(File.Exists(Path.Combine(folder, "save1.haste")));
+		Assert.Equal(0f, FactSystem.GetFact(new Fact("slot_test")));
 	}
 }

@@ -3,6 +3,8 @@ using System.IO;
 using System.Linq;
 using UnityEngine;
 using UnityEngine.InputSystem;
+using UnityEngine.InputSystem.Controls;
+using UnityEngine.UI;
 using Xunit;
 using Zorro.Settings;
 
@@ -41,6 +43,10 @@ public class SettingsScreenTests : DataFolderTest
 
 	public override void Dispose()
 	{
+		foreach (InputDevice device in InputSystem.devices)
+		{
+			InputSystem.RemoveDevice(device);
+		}
 		InputSystem.actions = null;
 		base.Dispose();
 	}
@@ -78,5 +84,47 @@ public class SettingsScreenTests : DataFolderTest
 		Cell mouse = cells.First((Cell c) => c.setting is MouseSensitivitySetting);
 		((FloatSetting)mouse.setting).SetValue(0.5f, mouse.handler, fromUI: true);
 		Assert.Equal(0.5f, GameHandler.Instance.SettingsHandler.GetSetting<MouseSensitivitySetting>().Value);
+	}
+
+	/// <summary>
+	/// A binding row of the controls page: rebinding takes the next key pressed as the binding,
+	/// shows it and saves it; the console's ClearBindings removes it and saves that.
+	/// </summary>
+	[Fact]
+	public void ARebindTakesTheNextKeyPressedAndIsSavedAndClearingBindingsRemovesIt()
+	{
+		new GameObject("GameHandler").AddComponent<GameHandler>();
+		Keyboard keyboard = InputSystem.AddDevice<Keyboard>();
+		HasteSettingsHandler settings = GameHandler.Instance.SettingsHandler;
+		InputRebindSetting interact = settings.settings.OfType<InputRebindSetting>().Single((InputRebindSetting s) => s.Action == HasteInputSystem.Interact.Action);
+		int index = interact.Action.bindings.ToList().FindIndex((InputBinding b) => b.path == "<Keyboard>/e");
+		GameObject row = new GameObject("Binding");
+		InputRebindSettingBindingUI binding = row.AddComponent<InputRebindSettingBindingUI>();
+		binding.icon = new GameObject("Icon").AddComponent<Image>();
+		binding.icon.transform.SetParent(row.transform);
+		binding.backupText = new GameObject("Text").AddComponent<TMPro.TextMeshProUGUI>();
+		binding.backupText.transform.SetParent(row.transform);
+		binding.rebindButton = row.AddComponent<Button>();
+		binding.buttonAnimator = row.AddComponent<ButtonAnimator>();
+		Fields.Set(binding.buttonAnimator, "m_effect01", row.AddComponent<Zorro.UI.Effects.FadeInEffect>());
+		Fields.Set(binding.buttonAnimator, "m_effect02", row.AddComponent<Zorro.UI.Effects.FadeInEffect>());
+		binding.Setup(interact, settings, new GameObject("Reset"), index);
+		Assert.Equal("[E]", binding.backupText.text);
+
+		binding.rebindButton.onClick.Invoke();
+		((ButtonControl)keyboard["f"]).Press();
+		EngineLoop.RunFrame();
+
+		Assert.Equal("[F]", binding.backupText.text);
+		Assert.True(interact.Action.enabled);
+		ISettingsSaveLoad stored = new DefaultSettingsSaveLoad();
+		Assert.True(stored.TryLoadString(typeof(InputRebindSetting), out string json));
+		Assert.Contains("/f", json);
+
+		InputRebindSetting.ClearBindings();
+		Assert.Null(interact.Action.bindings[index].overridePath);
+		stored = new DefaultSettingsSaveLoad();
+		Assert.True(stored.TryLoadString(typeof(InputRebindSetting), out json));
+		Assert.DoesNotContain("/f", json);
 	}
 }

@@ -148,6 +148,35 @@ public class SettingsTests : DataFolderTest
 		Assert.Equal((int)OffOnMode.OFF, mode);
 	}
 
+	/// <summary>
+	/// A graphics preset level sets the settings it drives and reads back as that level; one of
+	/// them changed by hand makes it read Custom. A difficulty slider moved by hand does the same
+	/// to the difficulty preset.
+	/// </summary>
+	[Fact]
+	public void APresetSetsTheSettingsItDrivesAndReadsCustomOnceOneIsChangedByHand()
+	{
+		// The rebinding settings among the game's settings are made from the project's input actions.
+		UnityEngine.InputSystem.InputSystem.actions = null;
+		HasteSettingsHandler handler = new HasteSettingsHandler();
+		HasteSettingPreset graphics = handler.GetSetting<HasteSettingPreset>();
+		((IEnumSetting)graphics).SetValue((int)HasteSettingPreset.Presets.Low, handler, fromUI: true);
+		Assert.Equal(ShadowSettings.ShadowQuality.Low, handler.GetSetting<ShadowSettings>().Value);
+		Assert.Equal(AntiAliasingSetting.AntiAliasingMode.Off, handler.GetSetting<AntiAliasingSetting>().Value);
+		Assert.Equal(GrassSetting.GrassMode.Low, handler.GetSetting<GrassSetting>().Value);
+		Assert.Equal(HasteSettingPreset.Presets.Low, graphics.GetCurrentValue());
+		Assert.Equal(ShadowSettings.ShadowQuality.Low, new HasteSettingsHandler().GetSetting<ShadowSettings>().Value);
+
+		handler.GetSetting<MotionBlurSetting>().SetValue(MotionBlurSetting.Setting.High, handler, fromUI: true);
+		Assert.Equal(HasteSettingPreset.Presets.Custom, graphics.GetCurrentValue());
+
+		DifficultyPresetSetting difficulty = handler.GetSetting<DifficultyPresetSetting>();
+		Assert.Equal(DifficultyPresetSetting.Presets.Medium, difficulty.GetCurrentValue());
+		handler.GetSetting<ObstacleDifficulty>().SetValue(90f, handler, fromUI: true);
+		Assert.Equal(DifficultyPresetSetting.Presets.Custom, difficulty.GetCurrentValue());
+		UnityEngine.InputSystem.InputSystem.actions = null;
+	}
+
 	private class SaveSlotMarker
 	{
 	}

@@ -71,6 +71,26 @@ public class StartTests : IDisposable
 		Assert.Equal(1, SceneManager.GetActiveScene().buildIndex);
 	}
 
+	/// <summary>
+	/// The platform the boot picked keeps files by name in the data folder: bytes come back as
+	/// saved, a missing file reads as null, and a deleted one is gone.
+	/// </summary>
+	[Fact]
+	public void PlatformFilesAreSavedLoadedAndDeleted()
+	{
+		Start();
+		IPlatform platform = PlatformSelector.Platform;
+		platform.SaveFiles(new[] { "a.bin", "b.bin" }, new[] { new byte[] { 1, 2, 3 }, new byte[] { 4 } }).GetAwaiter().GetResult();
+		byte[][] read = platform.LoadFiles(new[] { "a.bin", "missing.bin", "b.bin" }).GetAwaiter().GetResult();
+		Assert.Equal(new byte[] { 1, 2, 3 }, read[0]);
+		Assert.Null(read[1]);
+		Assert.Equal(new byte[] { 4 }, read[2]);
+
+		platform.DeleteFile("a.bin").GetAwaiter().GetResult();
+		Assert.Null(platform.LoadFiles(new[] { "a.bin" }).GetAwaiter().GetResult()[0]);
+		Assert.False(File.Exists(Path.Combine(folder, "a.bin")));
+	}
+
 	[Fact]
 	public void ProgressSavedInTheChosenSlotIsLoadedAfterARestart()
 	{
