@@ -6,6 +6,7 @@ using Landfall.Haste;
 using Landfall.Haste.Music;
 using TMPro;
 using UnityEngine;
+using UnityEngine.InputSystem;
 using UnityEngine.Localization;
 using UnityEngine.SceneManagement;
 using UnityEngine.UI;
@@ -231,6 +232,68 @@ public class RunPlayTests : DataFolderTest
 		finally
 		{
 			GM_API.RunEnd -= onEnd;
+		}
+	}
+
+	/// <summary>
+	/// The ending goes to the credits once, however often it is won; the credits as opened from
+	/// the menu go back to the main menu by their back button; the opening cutscene, skipped by
+	/// holding Dive, goes to the tutorial.
+	/// </summary>
+	[Fact]
+	public void TheEndingTheCreditsAndTheSkippedOpeningCutsceneLeadOn()
+	{
+		Transitions();
+		int creditsLoads = 0;
+		UnityEngine.Events.UnityAction<Scene, LoadSceneMode> onLoad = (scene, mode) => creditsLoads += (scene.name == "Credits") ? 1 : 0;
+		SceneManager.sceneLoaded += onLoad;
+		EndScene ending = new GameObject("EndScene").AddComponent<EndScene>();
+		ending.sfxmixer = new UnityEngine.Audio.AudioMixerGroup { audioMixer = new UnityEngine.Audio.AudioMixer() };
+		ending.Win();
+		ending.Win();
+		EngineLoop.RunFrames(2);
+		SceneManager.sceneLoaded -= onLoad;
+		Assert.Equal(1, creditsLoads);
+
+		Credits.UserScrolling = true;
+		GameObject creditsObject = new GameObject("Credits");
+		UnityEngine.UIElements.UIDocument document = creditsObject.AddComponent<UnityEngine.UIElements.UIDocument>();
+		document.panelSettings = ScriptableObject.CreateInstance<UnityEngine.UIElements.PanelSettings>();
+		UnityEngine.UIElements.VisualElement page = new UnityEngine.UIElements.VisualElement();
+		page.Add(new UnityEngine.UIElements.VisualElement { name = "CreditsScroller" });
+		UnityEngine.UIElements.Button back = new UnityEngine.UIElements.Button { name = "Back" };
+		page.Add(back);
+		document.rootVisualElement.Add(page);
+		Credits credits = creditsObject.AddComponent<Credits>();
+		credits.goToMainMenuActions = new InputActionReference[0];
+		credits.scrollKeybind = InputActionReference.Create(HasteInputSystem.Look.Action);
+		EngineLoop.RunFrame();
+		back.SendEvent(UnityEngine.UIElements.ClickEvent.GetPooled());
+		EngineLoop.RunFrame();
+		Assert.Equal("MainMenu", SceneManager.GetActiveScene().name);
+
+		// The project-wide actions are the ones the game's input wrappers took when first used.
+		InputSystem.actions = HasteInputSystem.Dive.Action.actionMap.asset;
+		InputSystem.actions.Enable();
+		Gamepad pad = InputSystem.AddDevice<Gamepad>();
+		try
+		{
+			OpeningCutscene cutscene = new GameObject("OpeningCutscene").AddComponent<OpeningCutscene>();
+			cutscene.skipButton = new GameObject("Skip");
+			cutscene.skipAlpha = cutscene.skipButton.AddComponent<CanvasGroup>();
+			cutscene.skipCurve = AnimationCurve.Linear(0f, 0f, 1f, 1f);
+			EngineLoop.RunFrame();
+			pad.buttonEast.Press();
+			EngineLoop.RunForSeconds(1f);
+			Assert.Equal("MainMenu", SceneManager.GetActiveScene().name);
+			EngineLoop.RunForSeconds(1.5f);
+			pad.buttonEast.Release();
+			Assert.Equal("TutorialScene_Demo", SceneAfterTransition());
+		}
+		finally
+		{
+			InputSystem.RemoveDevice(pad);
+			InputSystem.actions = null;
 		}
 	}
 

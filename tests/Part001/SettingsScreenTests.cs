@@ -93,6 +93,9 @@ public class SettingsScreenTests : DataFolderTest
 	[Fact]
 	public void ARebindTakesTheNextKeyPressedAndIsSavedAndClearingBindingsRemovesIt()
 	{
+		// The project-wide actions are the ones the game's input wrappers took when first used.
+		InputSystem.actions = HasteInputSystem.Interact.Action.actionMap.asset;
+		InputSystem.actions.Enable();
 		new GameObject("GameHandler").AddComponent<GameHandler>();
 		Keyboard keyboard = InputSystem.AddDevice<Keyboard>();
 		HasteSettingsHandler settings = GameHandler.Instance.SettingsHandler;
