@@ -298,6 +298,42 @@ public class RunPlayTests : DataFolderTest
 	}
 
 	/// <summary>
+	/// A shard of the hub played by id and seed (as the console does) starts a new run on that shard
+	/// and seed and plays its first node, a level; an id no shard has starts nothing.
+	/// </summary>
+	[Fact]
+	public void AShardOfTheHubStartsARunOnItsSeedAndPlaysItsFirstLevel()
+	{
+		RunEndObjects();
+		GameObject shardObject = new GameObject("WorldShard");
+		foreach (string part in new[] { "Spark", "ShardBeam", "ShardCenters" })
+		{
+			new GameObject(part).transform.SetParent(shardObject.transform);
+		}
+		GameObject mesh = new GameObject("Mesh");
+		mesh.transform.SetParent(shardObject.transform);
+		mesh.AddComponent<MeshRenderer>().material = new Material((Shader)null);
+		WorldShard shard = shardObject.AddComponent<WorldShard>();
+		shard.shardID = 2;
+		shard.runConfig = ScriptableObject.CreateInstance<RunConfig>();
+		shard.runConfigRuntimeData = new RunConfigRuntimeData(disableFragmentModifiers: true);
+		EngineLoop.RunFrame();
+
+		WorldShard.PlayShardSeeded(5, 77);
+		Assert.False(RunHandler.InRun);
+		WorldShard.PlayShardSeeded(2, 4321);
+
+		Assert.True(RunHandler.InRun);
+		Assert.Equal(4321, RunHandler.RunData.currentSeed);
+		Assert.Equal(2, RunHandler.RunData.shardID);
+		Assert.Same(shard.runConfig, RunHandler.RunData.runConfig);
+		Assert.Equal(0, RunHandler.RunData.currentNode.id);
+		Assert.Equal(LevelSelectionNode.NodeType.Default, RunHandler.RunData.currentNode.type);
+		Assert.Equal(1f, FactSystem.GetFact(new Fact("in_run")));
+		Assert.Equal("RunScene", SceneAfterTransition());
+	}
+
+	/// <summary>
 	/// A quick restart from the pause menu loses the run and starts the same shard again with the
 	/// same seed, straight into its first level.
 	/// </summary>
