@@ -3,6 +3,8 @@ using System.Reflection;
 using TMPro;
 using Landfall.Haste;
 using UnityEngine;
+using UnityEngine.InputSystem;
+using UnityEngine.Localization;
 using UnityEngine.UI;
 using Xunit;
 
@@ -327,5 +329,125 @@ public class GameplayTests : System.IDisposable
 		Assert.False(MetaProgression.IsUnlocked(AbilityKind.Grapple));
 		MetaProgression.Unlock(AbilityKind.Grapple);
 		Assert.True(MetaProgression.IsUnlocked(AbilityKind.Grapple));
+	}
+
+	private static InteractionCharacter Speaker(string name)
+	{
+		InteractionCharacter character = ScriptableObject.CreateInstance<InteractionCharacter>();
+		character.name = name;
+		character.DisplayName = new LocalizedString("Characters", name);
+		character.CharacterSprite = Sprite.Create(null, new Rect(0f, 0f, 8f, 8f), Vector2.zero);
+		character.VocalBank = ScriptableObject.CreateInstance<InteractionVocalBank>();
+		character.VocalBank.interact = ScriptableObject.CreateInstance<SFX_Instance>();
+		return character;
+	}
+
+	private static T Part<T>(Transform parent, string name) where T : Component
+	{
+		GameObject gameObject = new GameObject(name, typeof(RectTransform));
+		gameObject.transform.SetParent(parent);
+		return gameObject.AddComponent<T>();
+	}
+
+	// The scene's dialogue screen: a portrait for each character that talks, the
+	// typewriter, the text box, the speaker's name and the continue button; and the tutorial pop-ups
+	// and the cursor it deals with.
+	private static HasteCustomTypewriter DialogueScreen(params InteractionCharacter[] characters)
+	{
+		new GameObject("TutorialPopUpHandler").AddComponent<TutorialPopUpHandler>();
+		new GameObject("CursorHandler").AddComponent<CursorHandler>();
+		GameObject root = new GameObject("InteractionUI");
+		root.SetActive(false);
+		InteractionUI screen = root.AddComponent<InteractionUI>();
+		Transform portraits = new GameObject("Characters").transform;
+		portraits.SetParent(root.transform);
+		screen.Courier = Speaker("Courier");
+		foreach (InteractionCharacter character in characters)
+		{
+			Part<Image>(Part<InteractionCharacterUI>(portraits, character.name).transform, "Image").sprite = character.CharacterSprite;
+		}
+		Fields.Set(screen, "m_characterContainer", portraits);
+		GameObject canvas = new GameObject("Canvas");
+		canvas.transform.SetParent(root.transform);
+		HasteCustomTypewriter typewriter = Part<HasteCustomTypewriter>(canvas.transform, "Text");
+		Fields.Set(screen, "m_canvas", canvas);
+		Fields.Set(screen, "m_textTyper", typewriter);
+		screen.TextBoxAnimator = Part<TextBoxAnimator>(canvas.transform, "TextBox");
+		screen.TextBoxAnimator.objectsToFlip = new Transform[0];
+		screen.TextBoxAnimator.objectToRotate = screen.TextBoxAnimator.transform;
+		SpeakerUI speaker = Part<SpeakerUI>(canvas.transform, "Speaker");
+		Fields.Set(speaker, "m_text", Part<TextMeshProUGUI>(speaker.transform, "Name"));
+		Fields.Set(screen, "m_speakerUI", speaker);
+		Fields.Set(screen, "m_speakerText", Part<TextMeshProUGUI>(canvas.transform, "SpeakerName"));
+		screen.m_continueButton = new GameObject("Continue");
+		screen.m_continueButton.transform.SetParent(canvas.transform);
+		Fields.Set(screen, "buttonAnimator", root.AddComponent<Animator>());
+		Fields.Set(screen, "continueSFX", ScriptableObject.CreateInstance<SFX_Instance>());
+		screen.AbilityUnlockScreen = Part<AbilityUnlockScreen>(canvas.transform, "AbilityUnlock");
+		root.SetActive(true);
+		return typewriter;
+	}
+
+	/// <summary>
+	/// A character's dialogue (here in a run, as a shopkeeper's) with a fact requirement is refused
+	/// while it is unmet; once met, it plays: each line shows until Interact is pressed, and at its
+	/// end its facts are set.
+	/// </summary>
+	[Fact]
+	public void ADialoguePlaysOnceItsRequirementIsMetAndAdvancesOnInteract()
+	{
+		RunPlayer();
+		// The project-wide actions are the ones the game's input wrappers took when first used.
+		InputSystem.actions = HasteInputSystem.Interact.Action.actionMap.asset;
+		InputSystem.actions.Enable();
+		Gamepad pad = InputSystem.AddDevice<Gamepad>();
+		try
+		{
+			InteractionCharacter captain = Speaker("Captain");
+			HasteCustomTypewriter text = DialogueScreen(captain);
+			Interaction interaction = ScriptableObject.CreateInstance<Interaction>();
+			interaction.name = "Captain_Test";
+			interaction.requirements = new[] { new Landfall.Haste.FactRequirement { fact = "dialogue_test_met", condition = Landfall.Haste.FactRequirement.Condition.GreaterThan } };
+			interaction.Lines = new[]
+			{
+				new InteractionLine { character = captain, line = new LocalizedString("Dialogue", "Hello"), requirements = new Landfall.Haste.FactRequirement[0] },
+				new InteractionLine { character = captain, line = new LocalizedString("Dialogue", "Goodbye"), requirements = new Landfall.Haste.FactRequirement[0] }
+			};
+			interaction.factsToSet = new[] { new FactSetter { factKey = "dialogue_test_done", value = 1f } };
+			InteractionStarter starter = new GameObject("Captain").AddComponent<InteractionStarter>();
+			starter.specificInteraction = interaction;
+			FactSystem.SetFact(new Fact("dialogue_test_met"), 0f);
+			FactSystem.SetFact(new Fact("dialogue_test_done"), 0f);
+
+			Assert.False(starter.PlayInteraction());
+			EngineLoop.RunForSeconds(1f);
+			Assert.False(InteractionUI.IsOpen);
+
+			FactSystem.SetFact(new Fact("dialogue_test_met"), 1f);
+			int completed = 0;
+			Assert.True(starter.PlayInteraction(() => completed++));
+			EngineLoop.RunForSeconds(1f);
+			Assert.True(InteractionUI.IsOpen);
+			Assert.Equal("Hello", text.TextAnimator.textVisible);
+			pad.buttonWest.Press();
+			EngineLoop.RunFrame();
+			pad.buttonWest.Release();
+			EngineLoop.RunForSeconds(1f);
+			Assert.Equal("Goodbye", text.TextAnimator.textVisible);
+			Assert.Equal(0f, FactSystem.GetFact(new Fact("dialogue_test_done")));
+			pad.buttonWest.Press();
+			EngineLoop.RunFrame();
+			pad.buttonWest.Release();
+			EngineLoop.RunFrame();
+
+			Assert.False(InteractionUI.IsOpen);
+			Assert.Equal(1, completed);
+			Assert.Equal(1f, FactSystem.GetFact(new Fact("dialogue_test_done")));
+		}
+		finally
+		{
+			InputSystem.RemoveDevice(pad);
+			InputSystem.actions = null;
+		}
 	}
 }
