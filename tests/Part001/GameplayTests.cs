@@ -1,8 +1,10 @@
 using System.Collections.Generic;
+using System.Linq;
 using System.Reflection;
 using TMPro;
 using Landfall.Haste;
 using UnityEngine;
+using UnityEngine.EventSystems;
 using UnityEngine.InputSystem;
 using UnityEngine.Localization;
 using UnityEngine.UI;
@@ -24,6 +26,7 @@ public class GameplayTests : System.IDisposable
 		ItemDatabase.instance = null;
 		PlayerVocalSFX.Instance = null;
 		GM_Shop.instance = null;
+		PlatformSelector.Platform = null;
 		EngineLoop.Reset();
 	}
 
@@ -449,5 +452,163 @@ public class GameplayTests : System.IDisposable
 			InputSystem.RemoveDevice(pad);
 			InputSystem.actions = null;
 		}
+	}
+
+	// A major item of the database with a 2D icon of its own and no stats.
+	private static ItemInstance IconItem(string name, Rarity rarity)
+	{
+		ItemInstance item = DatabaseItem(name, rarity);
+		item.itemIcon2DOverride = new Texture2D(8, 8);
+		item.stats = NeutralStats();
+		return item;
+	}
+
+	private static void ItemDatabaseOf(params ItemInstance[] items)
+	{
+		GameObject database = new GameObject("ItemDatabase");
+		database.SetActive(false);
+		ItemDatabase.instance = database.AddComponent<ItemDatabase>();
+		ItemDatabase.instance.items = new List<ItemInstance>(items);
+		ItemDatabase.instance.equalProbabilityPoint = 1f;
+	}
+
+	// The item icon prefab of the item screens: the icon image (its material marks a locked or
+	// undiscovered item), the bought marker and the hover panel.
+	private static GameObject ItemIconPrefab()
+	{
+		GameObject prefab = new GameObject("ItemIcon", typeof(RectTransform));
+		prefab.AddComponent<Animator>();
+		UI_ItemIcon icon = prefab.AddComponent<UI_ItemIcon>();
+		icon.icon = Part<RawImage>(prefab.transform, "Icon");
+		icon.icon.material = new Material((Shader)null);
+		icon.boughtMarker = Part<Image>(prefab.transform, "Bought").gameObject;
+		icon.hover = (RectTransform)Part<Image>(prefab.transform, "Hover").transform;
+		return prefab;
+	}
+
+	/// <summary>
+	/// The unlocked-items screen shows an icon per major item, the unlocked ones first, and marks
+	/// the locked one.
+	/// </summary>
+	[Fact]
+	public void TheItemsScreenShowsAnIconPerItemAndMarksTheLockedOne()
+	{
+		PlatformSelector.Platform = new DebugPlatform();
+		new GameObject("GameHandler").AddComponent<GameHandler>();
+		new GameObject("EventSystem").AddComponent<EventSystem>();
+		new GameObject("UIManager").AddComponent<UIManager>();
+		new GameObject("CursorHandler").AddComponent<CursorHandler>();
+		ItemInstance cloak = IconItem("Test_LockedCloak", Rarity.Legendary);
+		ItemInstance boots = IconItem("Test_Boots", Rarity.Common);
+		ItemDatabaseOf(cloak, boots);
+		ItemDatabase.instance.defaultUnlockedItemsSet.Add("Test_Boots");
+		GameObject root = new GameObject("UnlockedItemsScreen", typeof(RectTransform));
+		UI_UnlockedItemsScreen screen = root.AddComponent<UI_UnlockedItemsScreen>();
+		screen.itemsScreen = root;
+		screen.animator = root.AddComponent<Animator>();
+		screen.iconParent = Part<Image>(root.transform, "Icons").transform;
+		screen.itemIconPrefab = ItemIconPrefab();
+		screen.CloseButton = Part<Button>(root.transform, "Close");
+		EngineLoop.RunFrame();
+
+		ItemDatabase.OpenItemsUI();
+		EngineLoop.RunFrames(2);
+
+		Assert.True(UI_UnlockedItemsScreen.IsOpen);
+		UI_ItemIcon[] icons = screen.iconParent.GetComponentsInChildren<UI_ItemIcon>();
+		Assert.Equal(new[] { boots, cloak }, icons.Select((UI_ItemIcon icon) => icon.itemRef));
+		Assert.Equal(0f, icons[0].icon.material.GetFloat("_Locked"));
+		Assert.Equal(1f, icons[1].icon.material.GetFloat("_Locked"));
+	}
+
+	// A confirm pop-up of the screens: confirm and decline buttons and the in and out animations.
+	private static UI_ConfirmPopup ConfirmPopup(Transform parent)
+	{
+		GameObject gameObject = new GameObject("ConfirmPopup", typeof(RectTransform));
+		gameObject.SetActive(false);
+		gameObject.transform.SetParent(parent);
+		UI_ConfirmPopup popup = gameObject.AddComponent<UI_ConfirmPopup>();
+		popup.confirmButton = Part<Button>(gameObject.transform, "Confirm");
+		popup.confirmButton.gameObject.AddComponent<ButtonFeedback>();
+		Part<Image>(popup.confirmButton.transform, "Background");
+		popup.declineButton = Part<Button>(gameObject.transform, "Decline");
+		popup.declineButton.gameObject.AddComponent<ButtonFeedback>();
+		popup.headerLabel = Part<TextMeshProUGUI>(gameObject.transform, "Header");
+		gameObject.AddComponent<CurveAnimation>().animations = new List<CurveAnimationInstance>
+		{
+			new CurveAnimationInstance { animationUse = CurveAnimationUse.In },
+			new CurveAnimationInstance { animationUse = CurveAnimationUse.Out }
+		};
+		return popup;
+	}
+
+	/// <summary>
+	/// The item-removal screen lists the player's items; the one chosen and confirmed is removed
+	/// and a replacement is offered.
+	/// </summary>
+	[Fact]
+	public void TheRemovalScreenRemovesTheConfirmedItem()
+	{
+		PlatformSelector.Platform = new DebugPlatform();
+		new GameObject("GameHandler").AddComponent<GameHandler>();
+		new GameObject("EventSystem").AddComponent<EventSystem>();
+		Player player = RunPlayer();
+		EngineLoop.RunFrame();
+		ItemInstance boots = IconItem("Test_Boots", Rarity.Common);
+		ItemInstance cloak = IconItem("Test_Cloak", Rarity.Common);
+		ItemDatabaseOf(boots, cloak);
+		ItemDatabase.instance.defaultUnlockedItemsSet = new HashSet<string> { "Test_Boots", "Test_Cloak" };
+		player.AddItem(boots);
+		player.AddItem(cloak);
+		Zorro.ControllerSupport.Rumble.RumbleClip rumble = ScriptableObject.CreateInstance<Zorro.ControllerSupport.Rumble.RumbleClip>();
+		rumble.LowFrequencyCurve = AnimationCurve.Constant(0f, 0.1f, 0f);
+		rumble.HighFrequencyCurve = AnimationCurve.Constant(0f, 0.1f, 0f);
+		GameObject root = new GameObject("ItemRemoval", typeof(RectTransform));
+		root.SetActive(false);
+		UI_ItemRemoval removal = root.AddComponent<UI_ItemRemoval>();
+		removal.UIHolder = Part<Image>(root.transform, "Holder").gameObject;
+		removal.animator = root.AddComponent<Animator>();
+		removal.CloseButton = Part<Button>(root.transform, "Close");
+		removal.ItemListContent = Part<Image>(removal.UIHolder.transform, "List").gameObject;
+		removal.ItemListContentFrame = Part<Image>(removal.UIHolder.transform, "Frame").gameObject;
+		removal.ListContentHolder = Part<Zorro.ControllerSupport.Rumble.RumbleClipPlayer>(removal.ItemListContent.transform, "Entries").transform;
+		removal.ListContentHolder.GetComponent<Zorro.ControllerSupport.Rumble.RumbleClipPlayer>().Clip = rumble;
+		removal.ListEntryPrefab = ItemIconPrefab();
+		removal.NoItemsMarker = Part<Image>(removal.UIHolder.transform, "NoItems").gameObject;
+		removal.ConfirmPopup = ConfirmPopup(removal.UIHolder.transform);
+		removal.ConfirmPopupMessage = new LocalizedString("UI", "RemoveItem");
+		removal.ItemOfferHeaderText = new LocalizedString("UI", "PickReplacement");
+		GameObject offer = new GameObject("ItemOffer", typeof(RectTransform));
+		offer.SetActive(false);
+		offer.transform.SetParent(removal.UIHolder.transform);
+		removal.ItemOfferPopup = offer.AddComponent<UI_ItemOffer>();
+		removal.ItemOfferPopup.headerLabel = Part<TextMeshProUGUI>(offer.transform, "Header");
+		removal.ItemOfferPopup.InfoLabel = Part<TextMeshProUGUI>(offer.transform, "Info");
+		removal.ItemOfferPopup.ItemIconPrefab = ItemIconPrefab();
+		removal.ItemOfferPopup.IconContainer = Part<Image>(offer.transform, "Icons").gameObject;
+		removal.ItemOfferPopup.DeclineButton = Part<Button>(offer.transform, "Decline");
+		removal.ItemOfferPopup.itemOfferSingleInfo = new LocalizedString("UI", "PickOne");
+		removal.ItemOfferPopup.OnItemSelected = new UnityEngine.Events.UnityEvent<ItemInstance>();
+		removal.ItemOfferPopup.ClosedScreen = new UnityEngine.Events.UnityEvent();
+		offer.AddComponent<CurveAnimation>();
+		offer.AddComponent<Zorro.ControllerSupport.Rumble.RumbleClipPlayer>().Clip = rumble;
+		root.SetActive(true);
+		EngineLoop.RunFrame();
+		Assert.Equal(2, player.items.Count);
+
+		ItemDatabase.OpenUIRemoval();
+		Assert.True(UI_ItemRemoval.IsOpen);
+		UI_ItemIcon[] entries = removal.ListContentHolder.GetComponentsInChildren<UI_ItemIcon>();
+		Assert.Equal(player.items, entries.Select((UI_ItemIcon entry) => entry.itemRef));
+		ItemInstance removed = entries[0].itemRef;
+		entries[0].GetComponent<Button>().onClick.Invoke();
+		Assert.True(removal.ConfirmPopup.IsOpen);
+		removal.ConfirmPopup.confirmButton.onClick.Invoke();
+		EngineLoop.RunFrame();
+
+		Assert.DoesNotContain(removed, player.items);
+		Assert.Single(player.items);
+		Assert.True(removal.ItemOfferPopup.IsOpen);
+		Assert.Single(removal.ItemOfferPopup.IconContainer.GetComponentsInChildren<UI_ItemIcon>());
 	}
 }
