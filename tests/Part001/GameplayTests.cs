@@ -404,6 +404,7 @@ public class GameplayTests : System.IDisposable
 		InputSystem.actions = HasteInputSystem.Interact.Action.actionMap.asset;
 		InputSystem.actions.Enable();
 		Gamepad pad = InputSystem.AddDevice<Gamepad>();
+		Zorro.ControllerSupport.InputHandler.Instance.PlayerInput.SwitchCurrentControlScheme("Gamepad", pad);
 		try
 		{
 			InteractionCharacter captain = Speaker("Captain");

@@ -276,6 +276,7 @@ public class RunPlayTests : DataFolderTest
 		InputSystem.actions = HasteInputSystem.Dive.Action.actionMap.asset;
 		InputSystem.actions.Enable();
 		Gamepad pad = InputSystem.AddDevice<Gamepad>();
+		Zorro.ControllerSupport.InputHandler.Instance.PlayerInput.SwitchCurrentControlScheme("Gamepad", pad);
 		try
 		{
 			OpeningCutscene cutscene = new GameObject("OpeningCutscene").AddComponent<OpeningCutscene>();

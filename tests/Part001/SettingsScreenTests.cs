@@ -98,6 +98,7 @@ public class SettingsScreenTests : DataFolderTest
 		InputSystem.actions.Enable();
 		new GameObject("GameHandler").AddComponent<GameHandler>();
 		Keyboard keyboard = InputSystem.AddDevice<Keyboard>();
+		Zorro.ControllerSupport.InputHandler.Instance.PlayerInput.SwitchCurrentControlScheme("Keyboard&Mouse", keyboard);
 		HasteSettingsHandler settings = GameHandler.Instance.SettingsHandler;
 		InputRebindSetting interact = settings.settings.OfType<InputRebindSetting>().Single((InputRebindSetting s) => s.Action == HasteInputSystem.Interact.Action);
 		int index = interact.Action.bindings.ToList().FindIndex((InputBinding b) => b.path == "<Keyboard>/e");

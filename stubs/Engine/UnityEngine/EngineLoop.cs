@@ -221,11 +221,15 @@ namespace UnityEngine
 		/// <summary>Destroys every object and clears time, scenes, coroutines, resources, quit state and PlayerPrefs in memory.</summary>
 		public static void Reset()
 		{
-			foreach (GameObject go in s_GameObjects.ToArray())
+			// An OnDestroy may make objects anew (a singleton asked for once more); those go too.
+			while (s_GameObjects.Exists((GameObject go) => (object)go.transform.parent == null))
 			{
-				if ((object)go.transform.parent == null)
+				foreach (GameObject go in s_GameObjects.ToArray())
 				{
-					DestroyNow(go);
+					if ((object)go.transform.parent == null)
+					{
+						DestroyNow(go);
+					}
 				}
 			}
 			foreach (ScriptableObject asset in s_Assets.ToArray())
