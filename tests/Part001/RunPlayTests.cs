@@ -298,6 +298,99 @@ public class RunPlayTests : DataFolderTest
 		}
 	}
 
+	// The courier as the player prefab has it (the character with its movement modes, visual
+	// rotation and animation, a rigidbody and a collider, the visual with its camera joint), and the
+	// camera, post-effects, time and UI handlers of the scene it plays in.
+	private static PlayerCharacter Courier()
+	{
+		new GameObject("UIManager").AddComponent<UIManager>();
+		new GameObject("TimeHandler").AddComponent<TimeHandler>();
+		UnityEngine.Rendering.PostProcessing.PostProcessProfile profile = ScriptableObject.CreateInstance<UnityEngine.Rendering.PostProcessing.PostProcessProfile>();
+		profile.AddSettings<SpeedPPSSettings>();
+		profile.AddSettings<WDamagePPSSettings>();
+		GameObject post = new GameObject("Post");
+		post.AddComponent<UnityEngine.Rendering.PostProcessing.PostProcessVolume>().sharedProfile = profile;
+		PostHandler effects = post.AddComponent<PostHandler>();
+		effects.deathVol = new GameObject("Death").AddComponent<UnityEngine.Rendering.PostProcessing.PostProcessVolume>();
+		effects.leveldeathVol = new GameObject("LevelDeath").AddComponent<UnityEngine.Rendering.PostProcessing.PostProcessVolume>();
+		GameObject camera = new GameObject("MainCamera");
+		camera.tag = "MainCamera";
+		camera.AddComponent<Camera>();
+		camera.AddComponent<UnityEngine.Rendering.PostProcessing.PostProcessLayer>();
+		camera.AddComponent<MainCamera>();
+		GameObject courier = new GameObject("Courier");
+		courier.SetActive(false);
+		GameObject visual = new GameObject("Visual");
+		visual.transform.SetParent(courier.transform);
+		visual.AddComponent<Animator>();
+		new GameObject("Courier_Retake").transform.SetParent(visual.transform);
+		new GameObject("CameraJoint").AddComponent<AnimatedCameraJoint>().transform.SetParent(visual.transform);
+		new GameObject("Body").AddComponent<CapsuleCollider>().transform.SetParent(courier.transform);
+		courier.AddComponent<Rigidbody>();
+		foreach (Type part in new[] { typeof(PlayerVisualRotation), typeof(PlayerAnimationHandler), typeof(PlayerSlowMovement), typeof(PlayerMovement) })
+		{
+			courier.AddComponent(part);
+		}
+		PlayerCharacter character = courier.AddComponent<PlayerCharacter>();
+		character.config = new PlayerCharacter.PlayerConfig();
+		character.data = new PlayerCharacter.PlayerData();
+		character.input = new PlayerCharacter.PlayerInput();
+		character.refs = new PlayerCharacter.PlayerRefs { abilities = new PlayerCharacter.PlayerRefs.AbilityRef[0] };
+		courier.SetActive(true);
+		return character;
+	}
+
+	/// <summary>
+	/// Play past the tutorial goes to the hub; there the run is over, the courier comes out of the
+	/// main-menu portal and the hub music plays.
+	/// </summary>
+	[Fact]
+	public void PlayPastTheTutorialEntersTheHubAtTheMainMenuPortalWithItsMusic()
+	{
+		RunEndObjects();
+		FactSystem.SetFact(new Fact("tutorial_finished"), 1f);
+		FactSystem.SetFact(new Fact("in_run"), 1f);
+		GameHandler.PlayFromMenu();
+		Assert.Equal("FullHub", SceneAfterTransition());
+
+		PlayerCharacter courier = Courier();
+		GameObject hubObject = new GameObject("GM_Hub");
+		hubObject.SetActive(false);
+		GM_Hub hub = hubObject.AddComponent<GM_Hub>();
+		hub.playlist = ScriptableObject.CreateInstance<MusicPlaylist>();
+		hub.playlist.tracks = new[] { new MusicPlaylist.MusicPlaylistTrack { clip = new AudioClip { length = 100f } } };
+		hub.spawnPoints = new GameObject[2];
+		for (int i = 0; i < 2; i++)
+		{
+			hub.spawnPoints[i] = new GameObject("Spawn" + i);
+			hub.spawnPoints[i].transform.position = new Vector3(50f * i, 10f, 30f);
+			GameObject portal = new GameObject("Portal");
+			portal.transform.SetParent(hub.spawnPoints[i].transform);
+			portal.AddComponent<MeshRenderer>();
+			portal.AddComponent<Animator>();
+			portal.AddComponent<Portal>().allowedToEnter = false;
+		}
+		foreach (System.Reflection.FieldInfo field in typeof(GM_Hub).GetFields())
+		{
+			if (field.FieldType == typeof(AnimationClip))
+			{
+				field.SetValue(hub, new AnimationClip { length = 1f });
+			}
+		}
+		hub.specificInteraction = hubObject.AddComponent<InteractionStarter>();
+		hub.specificInteraction.interactionPools = new InteractionPoolObject[0];
+		hubObject.SetActive(true);
+		EngineLoop.RunFrame();
+		// The courier's skin setter announces its animator reset once its skin is on.
+		GM_API.OnResetAnimator();
+		EngineLoop.RunForSeconds(3f);
+
+		Assert.Equal(0f, FactSystem.GetFact(new Fact("in_run")));
+		Assert.False(GM_Hub.loadingFromMainMenu);
+		Assert.Equal(hub.spawnPoints[0].transform.position, courier.transform.position);
+		Assert.Same(hub.playlist, MusicPlayer.Instance.currentlyPlaying.playlist);
+	}
+
 	/// <summary>
 	/// A shard of the hub played by id and seed (as the console does) starts a new run on that shard
 	/// and seed and plays its first node, a level; an id no shard has starts nothing.
