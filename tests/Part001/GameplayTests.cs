@@ -399,12 +399,13 @@ public class GameplayTests : System.IDisposable
 	[Fact]
 	public void ADialoguePlaysOnceItsRequirementIsMetAndAdvancesOnInteract()
 	{
-		RunPlayer();
-		// The project-wide actions are the ones the game's input wrappers took when first used.
+		// The project-wide actions are the ones the game's input wrappers took when first used, not
+		// masked to a scheme (an earlier test's player may have left a mask on them).
 		InputSystem.actions = HasteInputSystem.Interact.Action.actionMap.asset;
+		InputSystem.actions.bindingMask = null;
 		InputSystem.actions.Enable();
+		RunPlayer();
 		Gamepad pad = InputSystem.AddDevice<Gamepad>();
-		Zorro.ControllerSupport.InputHandler.Instance.PlayerInput.SwitchCurrentControlScheme("Gamepad", pad);
 		try
 		{
 			InteractionCharacter captain = Speaker("Captain");

@@ -243,6 +243,11 @@ public class RunPlayTests : DataFolderTest
 	[Fact]
 	public void TheEndingTheCreditsAndTheSkippedOpeningCutsceneLeadOn()
 	{
+		// The project-wide actions are the ones the game's input wrappers took when first used, not
+		// masked to a scheme (an earlier test's player may have left a mask on them).
+		InputSystem.actions = HasteInputSystem.Dive.Action.actionMap.asset;
+		InputSystem.actions.bindingMask = null;
+		InputSystem.actions.Enable();
 		Transitions();
 		int creditsLoads = 0;
 		UnityEngine.Events.UnityAction<Scene, LoadSceneMode> onLoad = (scene, mode) => creditsLoads += (scene.name == "Credits") ? 1 : 0;
@@ -272,11 +277,7 @@ public class RunPlayTests : DataFolderTest
 		EngineLoop.RunFrame();
 		Assert.Equal("MainMenu", SceneManager.GetActiveScene().name);
 
-		// The project-wide actions are the ones the game's input wrappers took when first used.
-		InputSystem.actions = HasteInputSystem.Dive.Action.actionMap.asset;
-		InputSystem.actions.Enable();
 		Gamepad pad = InputSystem.AddDevice<Gamepad>();
-		Zorro.ControllerSupport.InputHandler.Instance.PlayerInput.SwitchCurrentControlScheme("Gamepad", pad);
 		try
 		{
 			OpeningCutscene cutscene = new GameObject("OpeningCutscene").AddComponent<OpeningCutscene>();

@@ -93,12 +93,13 @@ public class SettingsScreenTests : DataFolderTest
 	[Fact]
 	public void ARebindTakesTheNextKeyPressedAndIsSavedAndClearingBindingsRemovesIt()
 	{
-		// The project-wide actions are the ones the game's input wrappers took when first used.
+		// The project-wide actions are the ones the game's input wrappers took when first used, not
+		// masked to a scheme (an earlier test's player may have left a mask on them).
 		InputSystem.actions = HasteInputSystem.Interact.Action.actionMap.asset;
+		InputSystem.actions.bindingMask = null;
 		InputSystem.actions.Enable();
 		new GameObject("GameHandler").AddComponent<GameHandler>();
 		Keyboard keyboard = InputSystem.AddDevice<Keyboard>();
-		Zorro.ControllerSupport.InputHandler.Instance.PlayerInput.SwitchCurrentControlScheme("Keyboard&Mouse", keyboard);
 		HasteSettingsHandler settings = GameHandler.Instance.SettingsHandler;
 		InputRebindSetting interact = settings.settings.OfType<InputRebindSetting>().Single((InputRebindSetting s) => s.Action == HasteInputSystem.Interact.Action);
 		int index = interact.Action.bindings.ToList().FindIndex((InputBinding b) => b.path == "<Keyboard>/e");
