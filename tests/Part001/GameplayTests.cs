@@ -1,8 +1,12 @@
 using System.Collections.Generic;
+using System.Linq;
 using System.Reflection;
 using TMPro;
 using Landfall.Haste;
 using UnityEngine;
+using UnityEngine.EventSystems;
+using UnityEngine.InputSystem;
+using UnityEngine.Localization;
 using UnityEngine.UI;
 using Xunit;
 
@@ -22,6 +26,7 @@ public class GameplayTests : System.IDisposable
 		ItemDatabase.instance = null;
 		PlayerVocalSFX.Instance = null;
 		GM_Shop.instance = null;
+		PlatformSelector.Platform = null;
 		EngineLoop.Reset();
 	}
 
@@ -327,5 +332,285 @@ public class GameplayTests : System.IDisposable
 		Assert.False(MetaProgression.IsUnlocked(AbilityKind.Grapple));
 		MetaProgression.Unlock(AbilityKind.Grapple);
 		Assert.True(MetaProgression.IsUnlocked(AbilityKind.Grapple));
+	}
+
+	private static InteractionCharacter Speaker(string name)
+	{
+		InteractionCharacter character = ScriptableObject.CreateInstance<InteractionCharacter>();
+		character.name = name;
+		character.DisplayName = new LocalizedString("Characters", name);
+		character.CharacterSprite = Sprite.Create(null, new Rect(0f, 0f, 8f, 8f), Vector2.zero);
+		character.VocalBank = ScriptableObject.CreateInstance<InteractionVocalBank>();
+		character.VocalBank.interact = ScriptableObject.CreateInstance<SFX_Instance>();
+		return character;
+	}
+
+	private static T Part<T>(Transform parent, string name) where T : Component
+	{
+		GameObject gameObject = new GameObject(name, typeof(RectTransform));
+		gameObject.transform.SetParent(parent);
+		return gameObject.AddComponent<T>();
+	}
+
+	// The scene's dialogue screen: a portrait for each character that talks, the
+	// typewriter, the text box, the speaker's name and the continue button; and the tutorial pop-ups
+	// and the cursor it deals with.
+	private static HasteCustomTypewriter DialogueScreen(params InteractionCharacter[] characters)
+	{
+		new GameObject("TutorialPopUpHandler").AddComponent<TutorialPopUpHandler>();
+		new GameObject("CursorHandler").AddComponent<CursorHandler>();
+		GameObject root = new GameObject("InteractionUI");
+		root.SetActive(false);
+		InteractionUI screen = root.AddComponent<InteractionUI>();
+		Transform portraits = new GameObject("Characters").transform;
+		portraits.SetParent(root.transform);
+		screen.Courier = Speaker("Courier");
+		foreach (InteractionCharacter character in characters)
+		{
+			Part<Image>(Part<InteractionCharacterUI>(portraits, character.name).transform, "Image").sprite = character.CharacterSprite;
+		}
+		Fields.Set(screen, "m_characterContainer", portraits);
+		GameObject canvas = new GameObject("Canvas");
+		canvas.transform.SetParent(root.transform);
+		HasteCustomTypewriter typewriter = Part<HasteCustomTypewriter>(canvas.transform, "Text");
+		Fields.Set(screen, "m_canvas", canvas);
+		Fields.Set(screen, "m_textTyper", typewriter);
+		screen.TextBoxAnimator = Part<TextBoxAnimator>(canvas.transform, "TextBox");
+		screen.TextBoxAnimator.objectsToFlip = new Transform[0];
+		screen.TextBoxAnimator.objectToRotate = screen.TextBoxAnimator.transform;
+		SpeakerUI speaker = Part<SpeakerUI>(canvas.transform, "Speaker");
+		Fields.Set(speaker, "m_text", Part<TextMeshProUGUI>(speaker.transform, "Name"));
+		Fields.Set(screen, "m_speakerUI", speaker);
+		Fields.Set(screen, "m_speakerText", Part<TextMeshProUGUI>(canvas.transform, "SpeakerName"));
+		screen.m_continueButton = new GameObject("Continue");
+		screen.m_continueButton.transform.SetParent(canvas.transform);
+		Fields.Set(screen, "buttonAnimator", root.AddComponent<Animator>());
+		Fields.Set(screen, "continueSFX", ScriptableObject.CreateInstance<SFX_Instance>());
+		screen.AbilityUnlockScreen = Part<AbilityUnlockScreen>(canvas.transform, "AbilityUnlock");
+		root.SetActive(true);
+		return typewriter;
+	}
+
+	/// <summary>
+	/// A character's dialogue (here in a run, as a shopkeeper's) with a fact requirement is refused
+	/// while it is unmet; once met, it plays: each line shows until Interact is pressed, and at its
+	/// end its facts are set.
+	/// </summary>
+	[Fact]
+	public void ADialoguePlaysOnceItsRequirementIsMetAndAdvancesOnInteract()
+	{
+		// The project-wide actions are the ones the game's input wrappers took when first used, not
+		// masked to a scheme (an earlier test's player may have left a mask on them).
+		InputSystem.actions = HasteInputSystem.Interact.Action.actionMap.asset;
+		InputSystem.actions.bindingMask = null;
+		InputSystem.actions.Enable();
+		RunPlayer();
+		Gamepad pad = InputSystem.AddDevice<Gamepad>();
+		try
+		{
+			InteractionCharacter captain = Speaker("Captain");
+			HasteCustomTypewriter text = DialogueScreen(captain);
+			Interaction interaction = ScriptableObject.CreateInstance<Interaction>();
+			interaction.name = "Captain_Test";
+			interaction.requirements = new[] { new Landfall.Haste.FactRequirement { fact = "dialogue_test_met", condition = Landfall.Haste.FactRequirement.Condition.GreaterThan } };
+			interaction.Lines = new[]
+			{
+				new InteractionLine { character = captain, line = new LocalizedString("Dialogue", "Hello"), requirements = new Landfall.Haste.FactRequirement[0] },
+				new InteractionLine { character = captain, line = new LocalizedString("Dialogue", "Goodbye"), requirements = new Landfall.Haste.FactRequirement[0] }
+			};
+			interaction.factsToSet = new[] { new FactSetter { factKey = "dialogue_test_done", value = 1f } };
+			InteractionStarter starter = new GameObject("Captain").AddComponent<InteractionStarter>();
+			starter.specificInteraction = interaction;
+			FactSystem.SetFact(new Fact("dialogue_test_met"), 0f);
+			FactSystem.SetFact(new Fact("dialogue_test_done"), 0f);
+
+			Assert.False(starter.PlayInteraction());
+			EngineLoop.RunForSeconds(1f);
+			Assert.False(InteractionUI.IsOpen);
+
+			FactSystem.SetFact(new Fact("dialogue_test_met"), 1f);
+			int completed = 0;
+			Assert.True(starter.PlayInteraction(() => completed++));
+			EngineLoop.RunForSeconds(1f);
+			Assert.True(InteractionUI.IsOpen);
+			Assert.Equal("Hello", text.TextAnimator.textVisible);
+			pad.buttonWest.Press();
+			EngineLoop.RunFrame();
+			pad.buttonWest.Release();
+			EngineLoop.RunForSeconds(1f);
+			Assert.Equal("Goodbye", text.TextAnimator.textVisible);
+			Assert.Equal(0f, FactSystem.GetFact(new Fact("dialogue_test_done")));
+			pad.buttonWest.Press();
+			EngineLoop.RunFrame();
+			pad.buttonWest.Release();
+			EngineLoop.RunFrame();
+
+			Assert.False(InteractionUI.IsOpen);
+			Assert.Equal(1, completed);
+			Assert.Equal(1f, FactSystem.GetFact(new Fact("dialogue_test_done")));
+		}
+		finally
+		{
+			InputSystem.RemoveDevice(pad);
+			InputSystem.actions = null;
+		}
+	}
+
+	// A major item of the database with a 2D icon of its own and no stats.
+	private static ItemInstance IconItem(string name, Rarity rarity)
+	{
+		ItemInstance item = DatabaseItem(name, rarity);
+		item.itemIcon2DOverride = new Texture2D(8, 8);
+		item.stats = NeutralStats();
+		return item;
+	}
+
+	private static void ItemDatabaseOf(params ItemInstance[] items)
+	{
+		GameObject database = new GameObject("ItemDatabase");
+		database.SetActive(false);
+		ItemDatabase.instance = database.AddComponent<ItemDatabase>();
+		ItemDatabase.instance.items = new List<ItemInstance>(items);
+		ItemDatabase.instance.equalProbabilityPoint = 1f;
+	}
+
+	// The item icon prefab of the item screens: the icon image (its material marks a locked or
+	// undiscovered item), the bought marker and the hover panel.
+	private static GameObject ItemIconPrefab()
+	{
+		GameObject prefab = new GameObject("ItemIcon", typeof(RectTransform));
+		prefab.AddComponent<Animator>();
+		UI_ItemIcon icon = prefab.AddComponent<UI_ItemIcon>();
+		icon.icon = Part<RawImage>(prefab.transform, "Icon");
+		icon.icon.material = new Material((Shader)null);
+		icon.boughtMarker = Part<Image>(prefab.transform, "Bought").gameObject;
+		icon.hover = (RectTransform)Part<Image>(prefab.transform, "Hover").transform;
+		return prefab;
+	}
+
+	/// <summary>
+	/// The unlocked-items screen shows an icon per major item, the unlocked ones first, and marks
+	/// the locked one.
+	/// </summary>
+	[Fact]
+	public void TheItemsScreenShowsAnIconPerItemAndMarksTheLockedOne()
+	{
+		PlatformSelector.Platform = new DebugPlatform();
+		new GameObject("GameHandler").AddComponent<GameHandler>();
+		new GameObject("EventSystem").AddComponent<EventSystem>();
+		new GameObject("UIManager").AddComponent<UIManager>();
+		new GameObject("CursorHandler").AddComponent<CursorHandler>();
+		ItemInstance cloak = IconItem("Test_LockedCloak", Rarity.Legendary);
+		ItemInstance boots = IconItem("Test_Boots", Rarity.Common);
+		ItemDatabaseOf(cloak, boots);
+		ItemDatabase.instance.defaultUnlockedItemsSet.Add("Test_Boots");
+		GameObject root = new GameObject("UnlockedItemsScreen", typeof(RectTransform));
+		UI_UnlockedItemsScreen screen = root.AddComponent<UI_UnlockedItemsScreen>();
+		screen.itemsScreen = root;
+		screen.animator = root.AddComponent<Animator>();
+		screen.iconParent = Part<Image>(root.transform, "Icons").transform;
+		screen.itemIconPrefab = ItemIconPrefab();
+		screen.CloseButton = Part<Button>(root.transform, "Close");
+		EngineLoop.RunFrame();
+
+		ItemDatabase.OpenItemsUI();
+		EngineLoop.RunFrames(2);
+
+		Assert.True(UI_UnlockedItemsScreen.IsOpen);
+		UI_ItemIcon[] icons = screen.iconParent.GetComponentsInChildren<UI_ItemIcon>();
+		Assert.Equal(new[] { boots, cloak }, icons.Select((UI_ItemIcon icon) => icon.itemRef));
+		Assert.Equal(0f, icons[0].icon.material.GetFloat("_Locked"));
+		Assert.Equal(1f, icons[1].icon.material.GetFloat("_Locked"));
+	}
+
+	// A confirm pop-up of the screens: confirm and decline buttons and the in and out animations.
+	private static UI_ConfirmPopup ConfirmPopup(Transform parent)
+	{
+		GameObject gameObject = new GameObject("ConfirmPopup", typeof(RectTransform));
+		gameObject.SetActive(false);
+		gameObject.transform.SetParent(parent);
+		UI_ConfirmPopup popup = gameObject.AddComponent<UI_ConfirmPopup>();
+		popup.confirmButton = Part<Button>(gameObject.transform, "Confirm");
+		popup.confirmButton.gameObject.AddComponent<ButtonFeedback>();
+		Part<Image>(popup.confirmButton.transform, "Background");
+		popup.declineButton = Part<Button>(gameObject.transform, "Decline");
+		popup.declineButton.gameObject.AddComponent<ButtonFeedback>();
+		popup.headerLabel = Part<TextMeshProUGUI>(gameObject.transform, "Header");
+		gameObject.AddComponent<CurveAnimation>().animations = new List<CurveAnimationInstance>
+		{
+			new CurveAnimationInstance { animationUse = CurveAnimationUse.In },
+			new CurveAnimationInstance { animationUse = CurveAnimationUse.Out }
+		};
+		return popup;
+	}
+
+	/// <summary>
+	/// The item-removal screen lists the player's items; the one chosen and confirmed is removed
+	/// and a replacement is offered.
+	/// </summary>
+	[Fact]
+	public void TheRemovalScreenRemovesTheConfirmedItem()
+	{
+		PlatformSelector.Platform = new DebugPlatform();
+		new GameObject("GameHandler").AddComponent<GameHandler>();
+		new GameObject("EventSystem").AddComponent<EventSystem>();
+		Player player = RunPlayer();
+		EngineLoop.RunFrame();
+		ItemInstance boots = IconItem("Test_Boots", Rarity.Common);
+		ItemInstance cloak = IconItem("Test_Cloak", Rarity.Common);
+		ItemDatabaseOf(boots, cloak);
+		ItemDatabase.instance.defaultUnlockedItemsSet = new HashSet<string> { "Test_Boots", "Test_Cloak" };
+		player.AddItem(boots);
+		player.AddItem(cloak);
+		Zorro.ControllerSupport.Rumble.RumbleClip rumble = ScriptableObject.CreateInstance<Zorro.ControllerSupport.Rumble.RumbleClip>();
+		rumble.LowFrequencyCurve = AnimationCurve.Constant(0f, 0.1f, 0f);
+		rumble.HighFrequencyCurve = AnimationCurve.Constant(0f, 0.1f, 0f);
+		GameObject root = new GameObject("ItemRemoval", typeof(RectTransform));
+		root.SetActive(false);
+		UI_ItemRemoval removal = root.AddComponent<UI_ItemRemoval>();
+		removal.UIHolder = Part<Image>(root.transform, "Holder").gameObject;
+		removal.animator = root.AddComponent<Animator>();
+		removal.CloseButton = Part<Button>(root.transform, "Close");
+		removal.ItemListContent = Part<Image>(removal.UIHolder.transform, "List").gameObject;
+		removal.ItemListContentFrame = Part<Image>(removal.UIHolder.transform, "Frame").gameObject;
+		removal.ListContentHolder = Part<Zorro.ControllerSupport.Rumble.RumbleClipPlayer>(removal.ItemListContent.transform, "Entries").transform;
+		removal.ListContentHolder.GetComponent<Zorro.ControllerSupport.Rumble.RumbleClipPlayer>().Clip = rumble;
+		removal.ListEntryPrefab = ItemIconPrefab();
+		removal.NoItemsMarker = Part<Image>(removal.UIHolder.transform, "NoItems").gameObject;
+		removal.ConfirmPopup = ConfirmPopup(removal.UIHolder.transform);
+		removal.ConfirmPopupMessage = new LocalizedString("UI", "RemoveItem");
+		removal.ItemOfferHeaderText = new LocalizedString("UI", "PickReplacement");
+		GameObject offer = new GameObject("ItemOffer", typeof(RectTransform));
+		offer.SetActive(false);
+		offer.transform.SetParent(removal.UIHolder.transform);
+		removal.ItemOfferPopup = offer.AddComponent<UI_ItemOffer>();
+		removal.ItemOfferPopup.headerLabel = Part<TextMeshProUGUI>(offer.transform, "Header");
+		removal.ItemOfferPopup.InfoLabel = Part<TextMeshProUGUI>(offer.transform, "Info");
+		removal.ItemOfferPopup.ItemIconPrefab = ItemIconPrefab();
+		removal.ItemOfferPopup.IconContainer = Part<Image>(offer.transform, "Icons").gameObject;
+		removal.ItemOfferPopup.DeclineButton = Part<Button>(offer.transform, "Decline");
+		removal.ItemOfferPopup.itemOfferSingleInfo = new LocalizedString("UI", "PickOne");
+		removal.ItemOfferPopup.OnItemSelected = new UnityEngine.Events.UnityEvent<ItemInstance>();
+		removal.ItemOfferPopup.ClosedScreen = new UnityEngine.Events.UnityEvent();
+		offer.AddComponent<CurveAnimation>();
+		offer.AddComponent<Zorro.ControllerSupport.Rumble.RumbleClipPlayer>().Clip = rumble;
+		root.SetActive(true);
+		EngineLoop.RunFrame();
+		Assert.Equal(2, player.items.Count);
+
+		ItemDatabase.OpenUIRemoval();
+		Assert.True(UI_ItemRemoval.IsOpen);
+		UI_ItemIcon[] entries = removal.ListContentHolder.GetComponentsInChildren<UI_ItemIcon>();
+		Assert.Equal(player.items, entries.Select((UI_ItemIcon entry) => entry.itemRef));
+		ItemInstance removed = entries[0].itemRef;
+		entries[0].GetComponent<Button>().onClick.Invoke();
+		Assert.True(removal.ConfirmPopup.IsOpen);
+		removal.ConfirmPopup.confirmButton.onClick.Invoke();
+		EngineLoop.RunFrame();
+
+		Assert.DoesNotContain(removed, player.items);
+		Assert.Single(player.items);
+		Assert.True(removal.ItemOfferPopup.IsOpen);
+		Assert.Single(removal.ItemOfferPopup.IconContainer.GetComponentsInChildren<UI_ItemIcon>());
 	}
 }

@@ -263,6 +263,157 @@ public class RunPlayTests : DataFolderTest
 	}
 
 	/// <summary>
+	/// The ending goes to the credits once, however often it is won; the credits as opened from
+	/// the menu go back to the main menu by their back button; the opening cutscene, skipped by
+	/// holding Dive, goes to the tutorial.
+	/// </summary>
+	[Fact]
+	public void TheEndingTheCreditsAndTheSkippedOpeningCutsceneLeadOn()
+	{
+		// The project-wide actions are the ones the game's input wrappers took when first used, not
+		// masked to a scheme (an earlier test's player may have left a mask on them).
+		InputSystem.actions = HasteInputSystem.Dive.Action.actionMap.asset;
+		InputSystem.actions.bindingMask = null;
+		InputSystem.actions.Enable();
+		Transitions();
+		int creditsLoads = 0;
+		UnityEngine.Events.UnityAction<Scene, LoadSceneMode> onLoad = (scene, mode) => creditsLoads += (scene.name == "Credits") ? 1 : 0;
+		SceneManager.sceneLoaded += onLoad;
+		EndScene ending = new GameObject("EndScene").AddComponent<EndScene>();
+		ending.sfxmixer = new UnityEngine.Audio.AudioMixerGroup { audioMixer = new UnityEngine.Audio.AudioMixer() };
+		ending.Win();
+		ending.Win();
+		EngineLoop.RunFrames(2);
+		SceneManager.sceneLoaded -= onLoad;
+		Assert.Equal(1, creditsLoads);
+
+		Credits.UserScrolling = true;
+		GameObject creditsObject = new GameObject("Credits");
+		UnityEngine.UIElements.UIDocument document = creditsObject.AddComponent<UnityEngine.UIElements.UIDocument>();
+		document.panelSettings = ScriptableObject.CreateInstance<UnityEngine.UIElements.PanelSettings>();
+		UnityEngine.UIElements.VisualElement page = new UnityEngine.UIElements.VisualElement();
+		page.Add(new UnityEngine.UIElements.VisualElement { name = "CreditsScroller" });
+		UnityEngine.UIElements.Button back = new UnityEngine.UIElements.Button { name = "Back" };
+		page.Add(back);
+		document.rootVisualElement.Add(page);
+		Credits credits = creditsObject.AddComponent<Credits>();
+		credits.goToMainMenuActions = new InputActionReference[0];
+		credits.scrollKeybind = InputActionReference.Create(HasteInputSystem.Look.Action);
+		EngineLoop.RunFrame();
+		back.SendEvent(UnityEngine.UIElements.ClickEvent.GetPooled());
+		EngineLoop.RunFrame();
+		Assert.Equal("MainMenu", SceneManager.GetActiveScene().name);
+
+		Gamepad pad = InputSystem.AddDevice<Gamepad>();
+		try
+		{
+			OpeningCutscene cutscene = new GameObject("OpeningCutscene").AddComponent<OpeningCutscene>();
+			cutscene.skipButton = new GameObject("Skip");
+			cutscene.skipAlpha = cutscene.skipButton.AddComponent<CanvasGroup>();
+			cutscene.skipCurve = AnimationCurve.Linear(0f, 0f, 1f, 1f);
+			EngineLoop.RunFrame();
+			pad.buttonEast.Press();
+			EngineLoop.RunForSeconds(1f);
+			Assert.Equal("MainMenu", SceneManager.GetActiveScene().name);
+			EngineLoop.RunForSeconds(1.5f);
+			pad.buttonEast.Release();
+			Assert.Equal("TutorialScene_Demo", SceneAfterTransition());
+		}
+		finally
+		{
+			InputSystem.RemoveDevice(pad);
+			InputSystem.actions = null;
+		}
+	}
+
+	/// <summary>
+	/// Play past the tutorial goes to the hub; there the run is over, the courier comes out of the
+	/// main-menu portal and the hub music plays.
+	/// </summary>
+	[Fact]
+	public void PlayPastTheTutorialEntersTheHubAtTheMainMenuPortalWithItsMusic()
+	{
+		RunEndObjects();
+		FactSystem.SetFact(new Fact("tutorial_finished"), 1f);
+		FactSystem.SetFact(new Fact("in_run"), 1f);
+		GameHandler.PlayFromMenu();
+		Assert.Equal("FullHub", SceneAfterTransition());
+
+		PlayerCharacter courier = Courier();
+		GameObject hubObject = new GameObject("GM_Hub");
+		hubObject.SetActive(false);
+		GM_Hub hub = hubObject.AddComponent<GM_Hub>();
+		hub.playlist = ScriptableObject.CreateInstance<MusicPlaylist>();
+		hub.playlist.tracks = new[] { new MusicPlaylist.MusicPlaylistTrack { clip = new AudioClip { length = 100f } } };
+		hub.spawnPoints = new GameObject[2];
+		for (int i = 0; i < 2; i++)
+		{
+			hub.spawnPoints[i] = new GameObject("Spawn" + i);
+			hub.spawnPoints[i].transform.position = new Vector3(50f * i, 0f, 30f);
+			GameObject portal = new GameObject("Portal");
+			portal.transform.SetParent(hub.spawnPoints[i].transform);
+			portal.AddComponent<MeshRenderer>();
+			portal.AddComponent<Animator>();
+			portal.AddComponent<Portal>().allowedToEnter = false;
+		}
+		foreach (System.Reflection.FieldInfo field in typeof(GM_Hub).GetFields())
+		{
+			if (field.FieldType == typeof(AnimationClip))
+			{
+				field.SetValue(hub, new AnimationClip { length = 1f });
+			}
+		}
+		hub.specificInteraction = hubObject.AddComponent<InteractionStarter>();
+		hub.specificInteraction.interactionPools = new InteractionPoolObject[0];
+		hubObject.SetActive(true);
+		EngineLoop.RunFrame();
+		// The courier's skin setter announces its animator reset once its skin is on.
+		GM_API.OnResetAnimator();
+		EngineLoop.RunForSeconds(3f);
+
+		Assert.Equal(0f, FactSystem.GetFact(new Fact("in_run")));
+		Assert.False(GM_Hub.loadingFromMainMenu);
+		Assert.Equal(hub.spawnPoints[0].transform.position, courier.transform.position);
+		Assert.Same(hub.playlist, MusicPlayer.Instance.currentlyPlaying.playlist);
+	}
+
+	/// <summary>
+	/// A shard of the hub played by id and seed (as the console does) starts a new run on that shard
+	/// and seed and plays its first node, a level; an id no shard has starts nothing.
+	/// </summary>
+	[Fact]
+	public void AShardOfTheHubStartsARunOnItsSeedAndPlaysItsFirstLevel()
+	{
+		RunEndObjects();
+		GameObject shardObject = new GameObject("WorldShard");
+		foreach (string part in new[] { "Spark", "ShardBeam", "ShardCenters" })
+		{
+			new GameObject(part).transform.SetParent(shardObject.transform);
+		}
+		GameObject mesh = new GameObject("Mesh");
+		mesh.transform.SetParent(shardObject.transform);
+		mesh.AddComponent<MeshRenderer>().material = new Material((Shader)null);
+		WorldShard shard = shardObject.AddComponent<WorldShard>();
+		shard.shardID = 2;
+		shard.runConfig = ScriptableObject.CreateInstance<RunConfig>();
+		shard.runConfigRuntimeData = new RunConfigRuntimeData(disableFragmentModifiers: true);
+		EngineLoop.RunFrame();
+
+		WorldShard.PlayShardSeeded(5, 77);
+		Assert.False(RunHandler.InRun);
+		WorldShard.PlayShardSeeded(2, 4321);
+
+		Assert.True(RunHandler.InRun);
+		Assert.Equal(4321, RunHandler.RunData.currentSeed);
+		Assert.Equal(2, RunHandler.RunData.shardID);
+		Assert.Same(shard.runConfig, RunHandler.RunData.runConfig);
+		Assert.Equal(0, RunHandler.RunData.currentNode.id);
+		Assert.Equal(LevelSelectionNode.NodeType.Default, RunHandler.RunData.currentNode.type);
+		Assert.Equal(1f, FactSystem.GetFact(new Fact("in_run")));
+		Assert.Equal("RunScene", SceneAfterTransition());
+	}
+
+	/// <summary>
 	/// A quick restart from the pause menu loses the run and starts the same shard again with the
 	/// same seed, straight into its first level.
 	/// </summary>

@@ -5,6 +5,7 @@ using TMPro;
 using UnityEngine;
 using UnityEngine.Audio;
 using UnityEngine.InputSystem;
+using UnityEngine.InputSystem.Controls;
 using UnityEngine.UI;
 using Xunit;
 using Zorro.Localization;
@@ -82,6 +83,10 @@ public class SettingsScreenTests : DataFolderTest
 	{
 		// The rebinding cells leave the input handler's event when destroyed: they go while the handler is there.
 		UnityEngine.Object.DestroyImmediate(page.cellParent.gameObject);
+		foreach (InputDevice device in InputSystem.devices)
+		{
+			InputSystem.RemoveDevice(device);
+		}
 		base.Dispose();
 	}
 
@@ -135,5 +140,50 @@ public class SettingsScreenTests : DataFolderTest
 		Assert.Equal("DisabledGraphicOption", invertY.choiceText.text);
 		Assert.DoesNotContain(HasteInputSystem.Look.Action.bindings, b => b.effectiveProcessors.Contains("ScaleVector2"));
 		Assert.DoesNotContain("ScaleVector2", SettingsFile);
+	}
+
+	/// <summary>
+	/// A binding row of the controls page: rebinding takes the next key pressed as the binding,
+	/// shows it and saves it; the console's ClearBindings removes it and saves that.
+	/// </summary>
+	[Fact]
+	public void ARebindTakesTheNextKeyPressedAndIsSavedAndClearingBindingsRemovesIt()
+	{
+		// The project-wide actions (set up above) not masked to a scheme: an earlier test's player may have left a
+		// mask on them.
+		InputSystem.actions.bindingMask = null;
+		InputSystem.actions.Enable();
+		Keyboard keyboard = InputSystem.AddDevice<Keyboard>();
+		HasteSettingsHandler settings = GameHandler.Instance.SettingsHandler;
+		InputRebindSetting interact = settings.settings.OfType<InputRebindSetting>().Single((InputRebindSetting s) => s.Action == HasteInputSystem.Interact.Action);
+		int index = interact.Action.bindings.ToList().FindIndex((InputBinding b) => b.path == "<Keyboard>/e");
+		GameObject row = new GameObject("Binding");
+		InputRebindSettingBindingUI binding = row.AddComponent<InputRebindSettingBindingUI>();
+		binding.icon = new GameObject("Icon").AddComponent<Image>();
+		binding.icon.transform.SetParent(row.transform);
+		binding.backupText = new GameObject("Text").AddComponent<TMPro.TextMeshProUGUI>();
+		binding.backupText.transform.SetParent(row.transform);
+		binding.rebindButton = row.AddComponent<Button>();
+		binding.buttonAnimator = row.AddComponent<ButtonAnimator>();
+		Fields.Set(binding.buttonAnimator, "m_effect01", row.AddComponent<Zorro.UI.Effects.FadeInEffect>());
+		Fields.Set(binding.buttonAnimator, "m_effect02", row.AddComponent<Zorro.UI.Effects.FadeInEffect>());
+		binding.Setup(interact, settings, new GameObject("Reset"), index);
+		Assert.Equal("[E]", binding.backupText.text);
+
+		binding.rebindButton.onClick.Invoke();
+		((ButtonControl)keyboard["f"]).Press();
+		EngineLoop.RunFrame();
+
+		Assert.Equal("[F]", binding.backupText.text);
+		Assert.True(interact.Action.enabled);
+		ISettingsSaveLoad stored = new DefaultSettingsSaveLoad();
+		Assert.True(stored.TryLoadString(typeof(InputRebindSetting), out string json));
+		Assert.Contains("/f", json);
+
+		InputRebindSetting.ClearBindings();
+		Assert.Null(interact.Action.bindings[index].overridePath);
+		stored = new DefaultSettingsSaveLoad();
+		Assert.True(stored.TryLoadString(typeof(InputRebindSetting), out json));
+		Assert.DoesNotContain("/f", json);
 	}
 }

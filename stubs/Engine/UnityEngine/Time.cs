@@ -83,7 +83,8 @@ namespace UnityEngine
 			fixedTime = 0f;
 			fixedUnscaledTime = 0f;
 			LevelLoadTime = 0f;
-			frameCount = 0;
+			// frameCount goes on rising, as the engine's does: a frame number kept from before (an input action's
+			// press) never matches a later frame.
 			realtimeSinceStartupAsDouble = 0.0;
 		}
 	}
