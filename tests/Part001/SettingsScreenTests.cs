@@ -144,7 +144,7 @@ public class SettingsScreenTests : DataFolderTest
 
 	/// <summary>
 	/// A binding row of the controls page: rebinding takes the next key pressed as the binding,
-	/// shows it and saves it; the console's ClearBindings removes it and saves that.
+	/// shows it and saves it (read again at the next start); the console's ClearBindings removes it and saves that.
 	/// </summary>
 	[Fact]
 	public void ARebindTakesTheNextKeyPressedAndIsSavedAndClearingBindingsRemovesIt()
@@ -179,6 +179,13 @@ public class SettingsScreenTests : DataFolderTest
 		ISettingsSaveLoad stored = new DefaultSettingsSaveLoad();
 		Assert.True(stored.TryLoadString(typeof(InputRebindSetting), out string json));
 		Assert.Contains("/f", json);
+		// At the next start the project's actions are read afresh and the saved rebind applies to the same binding.
+		InputActionAsset running = InputSystem.actions;
+		InputSystem.actions = null;
+		InputRebindSetting.DoLoad(stored);
+		Assert.EndsWith("Keyboard/f", InputSystem.actions.FindAction("Interact").bindings[index].overridePath);
+		InputSystem.actions.Disable();
+		InputSystem.actions = running;
 
 		InputRebindSetting.ClearBindings();
 		Assert.Null(interact.Action.bindings[index].overridePath);

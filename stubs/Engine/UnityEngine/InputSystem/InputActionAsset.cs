@@ -63,8 +63,11 @@ namespace UnityEngine.InputSystem
 				}
 				foreach (JToken bindingJson in mapJson["bindings"] ?? new JArray())
 				{
-					// A field the file leaves out reads as an empty string, as the engine's serializer gives it.
-					map.FindAction((string)bindingJson["action"], throwIfNotFound: true).AddBinding((string)bindingJson["path"] ?? "", (string)bindingJson["interactions"] ?? "", (string)bindingJson["processors"] ?? "", (string)bindingJson["groups"] ?? "");
+					// A field the file leaves out reads as an empty string, as the engine's serializer gives it; the
+					// binding keeps the file's id, which saved overrides name.
+					InputAction action = map.FindAction((string)bindingJson["action"], throwIfNotFound: true);
+					Guid.TryParse((string)bindingJson["id"], out Guid id);
+					action.AddBinding(new InputBinding((string)bindingJson["path"] ?? "", action.name, (string)bindingJson["groups"] ?? "", (string)bindingJson["processors"] ?? "", (string)bindingJson["interactions"] ?? "") { id = id });
 				}
 			}
 			return asset;
