@@ -43,7 +43,7 @@ namespace UnityEngine
 				// A sphere cast tests the ray against the collider's bounds grown by the radius.
 				Bounds grown = collider.bounds;
 				grown.Expand(radius * 2f);
-				if (RaycastBounds(ray, grown, maxDistance, out float distance, out Vector3 normal))
+				if (RaycastBounds(ray, grown, maxDistance, out float distance, out _, out Vector3 normal))
 				{
 					hits.Add(new RaycastHit
 					{
@@ -58,11 +58,12 @@ namespace UnityEngine
 			return hits;
 		}
 
-		private static bool RaycastBounds(Ray ray, Bounds bounds, float maxDistance, out float distance, out Vector3 normal)
+		/// <summary>Where the ray enters the box (distance, with the face's normal) and leaves it (exit), within maxDistance.</summary>
+		internal static bool RaycastBounds(Ray ray, Bounds bounds, float maxDistance, out float distance, out float exit, out Vector3 normal)
 		{
 			distance = 0f;
 			normal = -ray.direction;
-			float tMax = maxDistance;
+			exit = maxDistance;
 			for (int axis = 0; axis < 3; axis++)
 			{
 				float o = ray.origin[axis];
@@ -89,8 +90,8 @@ namespace UnityEngine
 					normal = Vector3.zero;
 					normal[axis] = sign;
 				}
-				tMax = Mathf.Min(tMax, t2);
-				if (distance > tMax)
+				exit = Mathf.Min(exit, t2);
+				if (distance > exit)
 				{
 					return false;
 				}

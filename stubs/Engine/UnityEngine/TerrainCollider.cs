@@ -14,18 +14,7 @@ namespace UnityEngine
 				{
 					return default;
 				}
-				int resolution = terrainData.heightmapResolution;
-				float low = float.MaxValue;
-				float high = float.MinValue;
-				for (int z = 0; z < resolution; z++)
-				{
-					for (int x = 0; x < resolution; x++)
-					{
-						float height = terrainData.GetHeight(x, z);
-						low = Mathf.Min(low, height);
-						high = Mathf.Max(high, height);
-					}
-				}
+				terrainData.GetHeightRange(out float low, out float high);
 				Vector3 size = terrainData.size;
 				Bounds b = default;
 				b.SetMinMax(transform.position + new Vector3(0f, low, 0f), transform.position + new Vector3(size.x, high, size.z));
@@ -37,7 +26,7 @@ namespace UnityEngine
 		{
 			hitInfo = default;
 			Bounds b = bounds;
-			if (terrainData == null || !Clip(ray, b, maxDistance, out float enter, out float exit))
+			if (terrainData == null || !Physics.RaycastBounds(ray, b, maxDistance, out float enter, out float exit, out _))
 			{
 				return false;
 			}
@@ -81,31 +70,6 @@ namespace UnityEngine
 		private Vector3 Vertex(int x, int z, float cellX, float cellZ)
 		{
 			return new Vector3(x * cellX, terrainData.GetHeight(x, z), z * cellZ);
-		}
-
-		// Where the ray enters and leaves the box, within maxDistance.
-		private static bool Clip(Ray ray, Bounds box, float maxDistance, out float enter, out float exit)
-		{
-			enter = 0f;
-			exit = maxDistance;
-			for (int axis = 0; axis < 3; axis++)
-			{
-				float o = ray.origin[axis];
-				float d = ray.direction[axis];
-				if (Mathf.Abs(d) < 1e-8f)
-				{
-					if (o < box.min[axis] || o > box.max[axis])
-					{
-						return false;
-					}
-					continue;
-				}
-				float t1 = (box.min[axis] - o) / d;
-				float t2 = (box.max[axis] - o) / d;
-				enter = Mathf.Max(enter, Mathf.Min(t1, t2));
-				exit = Mathf.Min(exit, Mathf.Max(t1, t2));
-			}
-			return enter <= exit;
 		}
 
 		// The nearest crossing of the ray with triangle abc so far, with the triangle's upward normal.

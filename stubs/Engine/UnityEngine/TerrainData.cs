@@ -7,6 +7,9 @@ namespace UnityEngine
 	{
 		private int m_HeightmapResolution = 33;
 		private float[,] m_Heights = new float[33, 33];
+		// The lowest and highest normalised heights, kept as the heights are written (colliders' bounds ask often).
+		private float m_Low;
+		private float m_High;
 
 		/// <summary>Samples per side; setting it clears the heights.</summary>
 		public int heightmapResolution
@@ -16,6 +19,7 @@ namespace UnityEngine
 			{
 				m_HeightmapResolution = value;
 				m_Heights = new float[value, value];
+				m_Low = m_High = 0f;
 			}
 		}
 
@@ -33,6 +37,20 @@ namespace UnityEngine
 					m_Heights[yBase + y, xBase + x] = heights[y, x];
 				}
 			}
+			m_Low = float.MaxValue;
+			m_High = float.MinValue;
+			foreach (float height in m_Heights)
+			{
+				m_Low = Mathf.Min(m_Low, height);
+				m_High = Mathf.Max(m_High, height);
+			}
+		}
+
+		/// <summary>The lowest and highest heights in world units above the terrain's base (no engine counterpart).</summary>
+		internal void GetHeightRange(out float low, out float high)
+		{
+			low = m_Low * size.y;
+			high = m_High * size.y;
 		}
 
 		/// <summary>The height at sample (x, y) in world units above the terrain's base.</summary>
