@@ -38,11 +38,6 @@ public class RunPlayTests : DataFolderTest
 			InputSystem.RemoveDevice(device);
 		}
 		PlatformSelector.Platform = null;
-		if (PlayerCharacter.localPlayer)
-		{
-			// Its rumble goes back to the rumble handler while that is still there.
-			UnityEngine.Object.DestroyImmediate(PlayerCharacter.localPlayer.gameObject);
-		}
 		PlayerCharacter.localPlayer = null;
 		PlayerVocalSFX.Instance = null;
 		RunHandler.WipeStaticState();
