@@ -187,6 +187,21 @@ namespace UnityEngine.InputSystem
 			return m_Enabled && m_CompletedFrame == Time.frameCount;
 		}
 
+		/// <summary>
+		/// The device driving the action went away: the action is canceled and waits again, as the engine does.
+		/// </summary>
+		internal void DeviceRemoved(InputDevice device)
+		{
+			if (m_ActiveControl == null || m_ActiveControl.device != device)
+				return;
+			if (inProgress)
+				ChangePhase(InputActionPhase.Canceled);
+			m_Phase = InputActionPhase.Waiting;
+			m_Pressed = false;
+			m_Value = null;
+			m_ActiveControl = null;
+		}
+
 		internal bool IsBoundTo(InputControl control)
 		{
 			foreach (InputControl bound in controls)

@@ -113,6 +113,8 @@ namespace UnityEngine.InputSystem
 			if (!s_Devices.Remove(device))
 				return;
 			device.m_DeviceId = 0;
+			foreach (InputAction action in s_EnabledActions.ToArray())
+				action.DeviceRemoved(device);
 			if (device is Gamepad gamepad)
 				Gamepad.Register(gamepad, false);
 			if (device is Mouse mouse)

@@ -43,9 +43,16 @@ namespace UnityEngine.InputSystem
 				s_AllActivePlayers.Add(this);
 		}
 
+		/// <summary>
+		/// The player leaves: its devices are unpaired and its scheme no longer masks its actions.
+		/// </summary>
 		private void OnDisable()
 		{
 			s_AllActivePlayers.Remove(this);
+			m_Devices.Clear();
+			currentControlScheme = null;
+			if ((object)m_Actions != null)
+				m_Actions.bindingMask = null;
 		}
 
 		/// <summary>
