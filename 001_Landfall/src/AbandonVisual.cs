@@ -20,6 +20,7 @@ public class AbandonVisual : MonoBehaviour
 
     public void SetYes()
     {
+        StopAllCoroutines();
         animator.Play("In");
         SetInactive();
         yes.SetActive(true);
@@ -27,6 +28,7 @@ public class AbandonVisual : MonoBehaviour
 
     public void SetNo()
     {
+        StopAllCoroutines();
         animator.Play("In");
         SetInactive();
         no.SetActive(true);
@@ -34,6 +36,7 @@ public class AbandonVisual : MonoBehaviour
 
     public void SetQuestion()
     {
+        StopAllCoroutines();
         animator.Play("In");
         SetInactive();
         question.SetActive(true);
