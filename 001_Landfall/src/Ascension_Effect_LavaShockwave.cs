@@ -97,12 +97,12 @@ public class Ascension_Effect_LavaShockwave : MonoBehaviour
             StopCoroutine(item);
         }
         waveroutines.Clear();
-        waveMesh.gameObject.SetActive(false);
+        if (waveMesh != null) waveMesh.gameObject.SetActive(false);
     }
 
     private void Update()
     {
-        if (!Player.localPlayer)
+        if (!Player.localPlayer || waveMesh == null)
         {
             return;
         }
