@@ -80,7 +80,7 @@ public class Ascension_Effect_LessCoinValueOnBadLandings : MonoBehaviour
             PlayerCharacter.localPlayer.refs.movement.landAction -= (OnLandingEffect);
         }
 
-        // Clearing this sets the spark multiplier to 0, not back to 1.
-        Player.localPlayer.stats.sparkMultiplier.multiplier = 0;
+        // Resetting this sets the spark multiplier back to the neutral value of 1.
+        Player.localPlayer.stats.sparkMultiplier.multiplier = 1f;
     }
 }
