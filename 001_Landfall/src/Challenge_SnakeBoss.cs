@@ -161,7 +161,7 @@ public class Challenge_SnakeBoss : MonoBehaviour
         }
         var bossDieLookDir = hasCharacter ? PlayerCharacter.localPlayer.refs.rig.linearVelocity : Vector3.zero;
         // Exit direction is the look target's forward with a small random sideways offset.
-        var playerDieDir = lookPos.transform.forward + (lookPos.transform.right * 0.2f * Random.Range(-1f, 1f)).normalized;
+        var playerDieDir = (lookPos.transform.forward + lookPos.transform.right * 0.2f * Random.Range(-1f, 1f)).normalized;
         float counter = 0;
         while (counter < performForSeconds)
         {
