@@ -83,7 +83,7 @@ public struct CoinTrailJob : IJob
 				}
 				// On the ground, vertical speed follows the ground's slope direction, so leaving a
 				// rise launches the rider.
-				verticalVelocity = math.normalize(point - positions[i - 1]).y * jumpMultiplier;
+				verticalVelocity = math.normalizesafe(point - positions[i - 1]).y * jumpMultiplier;
 				height = point.y;
 				airTime = 0f;
 				jumpStartIndex = i;
