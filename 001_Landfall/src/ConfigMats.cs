@@ -85,13 +85,14 @@ public class ConfigMats : MonoBehaviour
             _mpb = new MaterialPropertyBlock();
         }
         var mats = rend.sharedMaterials;
-        bool changed = false;
-        // Reads the renderer's existing block first so properties set by others are kept. Only the
-        // edited keys are overwritten.
-        rend.GetPropertyBlock(_mpb);
-        foreach (var mat in mats)
+        for (int i = 0; i < mats.Length; i++)
         {
+            var mat = mats[i];
             if (mat == null) continue;
+            bool changed = false;
+            // Reads the material slot's existing block first so properties set by others are kept. Only the
+            // edited keys are overwritten.
+            rend.GetPropertyBlock(_mpb, i);
             string shaderName = mat.shader.ToString();
             // Only shaders whose name contains the tag are touched. The match ignores case.
             if (shaderName.ToUpper().Contains(shaderNameTag.ToUpper()))
@@ -106,11 +107,11 @@ public class ConfigMats : MonoBehaviour
                     }
                 }
             }
-        }
 
-        if (changed)
-        {
-            rend.SetPropertyBlock(_mpb);
+            if (changed)
+            {
+                rend.SetPropertyBlock(_mpb, i);
+            }
         }
     }
 

@@ -9,6 +9,7 @@ namespace UnityEngine
 		private Material[] m_Materials = new Material[0];
 
 		private readonly MaterialPropertyBlock m_PropertyBlock = new MaterialPropertyBlock();
+		private readonly Dictionary<int, MaterialPropertyBlock> m_MaterialPropertyBlocks = new Dictionary<int, MaterialPropertyBlock>();
 
 		public bool enabled { get; set; } = true;
 
@@ -52,6 +53,24 @@ namespace UnityEngine
 		public void GetPropertyBlock(MaterialPropertyBlock properties) => properties.CopyFrom(m_PropertyBlock);
 
 		public void SetPropertyBlock(MaterialPropertyBlock properties) => m_PropertyBlock.CopyFrom(properties);
+
+		/// <summary>
+		/// Copies the values kept for one material slot into properties (none kept: cleared).
+		/// </summary>
+		public void GetPropertyBlock(MaterialPropertyBlock properties, int materialIndex)
+		{
+			if (m_MaterialPropertyBlocks.TryGetValue(materialIndex, out MaterialPropertyBlock block))
+				properties.CopyFrom(block);
+			else
+				properties.Clear();
+		}
+
+		public void SetPropertyBlock(MaterialPropertyBlock properties, int materialIndex)
+		{
+			if (!m_MaterialPropertyBlocks.TryGetValue(materialIndex, out MaterialPropertyBlock block))
+				m_MaterialPropertyBlocks[materialIndex] = block = new MaterialPropertyBlock();
+			block.CopyFrom(properties);
+		}
 
 		public ShadowCastingMode shadowCastingMode { get; set; } = ShadowCastingMode.On;
 
