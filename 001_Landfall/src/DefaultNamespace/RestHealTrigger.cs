@@ -50,6 +50,11 @@ public class RestHealTrigger : MonoBehaviour
         }
 
         PlayerCharacter componentInParent = other.GetComponentInParent<PlayerCharacter>();
+        if (componentInParent == null)
+        {
+            return;
+        }
+
         if (!singleUse || !used)
         {
             // With cooldown 5 and lastTrigger 10, the next attempt can pass from time 15 on.
