@@ -11,7 +11,7 @@ public class DisableWhenEscapeMenu : MonoBehaviour
 
     private void Start()
     {
-        m_active = target.activeSelf;
+        m_active = false;
     }
 
     private void LateUpdate()
