@@ -47,6 +47,7 @@ public class DropPod : MonoBehaviour
         {
             return;
         }
+        triggered = true;
         this.triggerEvent.Invoke();
         
         if(animationStartDelay > 0)
