@@ -70,7 +70,8 @@ public class EProceduralFollowthrough : MonoBehaviour
 			List<Transform> list = new List<Transform>();
 			for (int i = 0; i < hairLength; i++)
 			{
-				list.Add(child.GetChild(0));
+				child = child.GetChild(0);
+				list.Add(child);
 			}
 			springBones = list.ToArray();
 		}
