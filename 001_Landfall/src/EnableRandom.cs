@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using UnityEngine;
 
 /// <summary>
@@ -29,11 +30,12 @@ public class EnableRandom : MonoBehaviour
 
     void Enable(System.Random random)
     {
-        if (objects.Length == 0) return;
+        if (objects.Length == 0 || chanceToEnable <= 0f) return;
         int enabled = 0;
+        float target = Mathf.Min(numberOfObjectsToEnable, objects.Distinct().Count(o => !o.activeSelf));
         // Only picks of inactive objects count, so the loop keeps drawing until enough distinct
         // objects are on; a failed roll or a repeat pick just draws again.
-        while(enabled < numberOfObjectsToEnable)
+        while(enabled < target)
         {
             
             if (ExtSpline.NextFloat(random) <= chanceToEnable)
