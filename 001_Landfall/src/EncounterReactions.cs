@@ -55,8 +55,8 @@ public class ReactionLine {
 
     public LocalizedString localizedLine;
     internal string GetText() {
-        // Returns empty when the string has no arguments, even if the entry itself has text.
-        if (localizedLine.Arguments == null || localizedLine.Arguments.Count == 0) {
+        // Returns empty when no localized entry is set.
+        if (localizedLine.IsEmpty) {
             Debug.LogWarning("No localized text found");
             return "";
         }
