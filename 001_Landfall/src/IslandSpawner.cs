@@ -36,15 +36,16 @@ public class IslandSpawner : MonoBehaviour
 				break;
 			}
 			Vector3 vector = ExtMath.RandInsideUnitSphere() * radius;
+			Vector3 position = new Vector3(vector.x, 0f, vector.y);
 			// Syncs transforms so overlap tests see colliders that were just moved or spawned.
 			Physics.SyncTransforms();
-			bool num2 = Physics.OverlapSphere(vector, radiusCheck).Length == 0;
+			bool num2 = Physics.OverlapSphere(position, radiusCheck).Length == 0;
 			if (num2)
 			{
 				GameObject gameObject = Object.Instantiate(islandPref, base.transform, true);
-				// The sample's y becomes the world z and height is flattened to 0, while the
-				// overlap test used the raw 3D point.
-				gameObject.transform.position = new Vector3(vector.x, 0f, vector.y);
+				// The sample's y becomes the world z and height is flattened to 0, the same
+				// point the overlap test used.
+				gameObject.transform.position = position;
 			}
 		}
 	}
