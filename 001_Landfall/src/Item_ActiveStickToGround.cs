@@ -93,6 +93,8 @@ public class Item_ActiveStickToGround : SpecialItemEffect
         if (player == this.item.player)
         {
             go = false;
+            counter = 0;
+            startedInAir = false;
         }
     }
 
