@@ -67,9 +67,10 @@ public class Item_KillObstacles_Pulse : SpecialItemEffect
             SFX_Player.instance.PlaySFX(laserSound, this.item.player.character.Center());
         }
 
-        // Yielding inside the loop lets triggers add or remove props during the iteration, which
-        // would break the enumeration.
-        foreach (Prop prop in props)
+        // Yielding inside the loop lets triggers add or remove props during the iteration, so a
+        // copy of the list is iterated instead.
+        List<Prop> propsToBreak = new List<Prop>(props);
+        foreach (Prop prop in propsToBreak)
         {
             Collider collider = prop.GetComponentInChildren<Collider>();
             if (collider)
@@ -85,7 +86,7 @@ public class Item_KillObstacles_Pulse : SpecialItemEffect
             yield return null;
         }
         // The shake grows with the number of props hit, for example 0.35 × 10 = 3.5 for ten props.
-        GamefeelHandler.instance.AddPerlinShake(0.35f * props.Count, 1, 5);
+        GamefeelHandler.instance.AddPerlinShake(0.35f * propsToBreak.Count, 1, 5);
         props.Clear();
         yield return null;
     }
