@@ -30,11 +30,11 @@ public class Item_PerfectLandingChargesBlock : SpecialItemEffect
     {
         foreach (ItemTrigger trigger in item.triggerConditions)
         {
-            // Adds one to the times-used entry for each Uses_IT trigger condition, so an item with
+            // Takes one from the times-used entry for each Uses_IT trigger condition, so an item with
             // several such conditions gets more than one charge back.
             if (trigger is Uses_IT && this.item.instanceData.TryGetEntry<Uses_IT.TimesUsedEntry>(out var entry))
             {
-                entry.Value += 1;
+                entry.Value -= 1;
             }
         }
     }
