@@ -108,8 +108,8 @@ public class Item_Teleport : SpecialItemEffect
 
     public void Trigger()
     {
-        // Blocked while a teleport is moving the player, but not during aiming.
-        if (teleporting)
+        // Blocked while aiming or while a teleport is moving the player.
+        if (teleporting || going)
         {
             return;
         }
