@@ -30,7 +30,7 @@ public class BounceTextTag : InteractionTag
 		float num = Amount * 0.7f;
 		float num2 = Amount * 1f;
 		float num3 = Amount * 1.2f;
-		line.Add($"<bounce w={num:F} f={num2:F} a={num3:F}>");
+		line.Add(string.Format(CultureInfo.InvariantCulture, "<bounce w={0:F} f={1:F} a={2:F}>", num, num2, num3));
 	}
 
 	public override void EndModifyText(PrintableLine line)
