@@ -368,7 +368,15 @@ namespace Landfall.Haste
                 // The flag is set before awaiting, so a second call made during initialization
                 // does not start it again.
                 _unityServicesInitialized = true;
-                await UnityServices.InitializeAsync();
+                try
+                {
+                    await UnityServices.InitializeAsync();
+                }
+                catch
+                {
+                    _unityServicesInitialized = false;
+                    throw;
+                }
             }
 
             if (!AuthenticationService.Instance.IsSignedIn)
