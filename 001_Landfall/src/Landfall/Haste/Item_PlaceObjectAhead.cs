@@ -68,7 +68,7 @@ public class Item_PlaceObjectAhead : SpecialItemEffect
 					float num2 = ((num + HeightMatchRange.x > point.y) ? (num + HeightMatchRange.x) : point.y);
 					if (num2 < num + HeightMatchRange.y)
 					{
-						num = ExtSpline.Range(currentRandom, num2, point.y + HeightMatchRange.y);
+						num = ExtSpline.Range(currentRandom, num2, num + HeightMatchRange.y);
 					}
 				}
 				if (num > point.y)
