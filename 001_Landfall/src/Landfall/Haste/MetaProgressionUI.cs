@@ -37,6 +37,7 @@ internal class MetaProgressionUI : MonoBehaviour
 	public void Awake()
 	{
 		Instance = this;
+		backButton.onClick.AddListener(BackClicked);
 	}
 
 	public void OpenUI()
