@@ -54,7 +54,7 @@ public class SauronBase : MonoBehaviour
 	public void OnTriggerStay(Collider other)
 	{
 		// Filters out trigger colliders before reporting the player in the base.
-		if (!other.isTrigger && ((Component)other).GetComponentsInParent<PlayerCharacter>() != null)
+		if (!other.isTrigger && ((Component)other).GetComponentsInParent<PlayerCharacter>().Length > 0)
 		{
 			EyeOfSauron.me.PlayerInBase();
 		}
