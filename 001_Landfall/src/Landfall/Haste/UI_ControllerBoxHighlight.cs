@@ -23,7 +23,7 @@ namespace Landfall.Haste
 				return;
 			}
 			// Show may run before Start has fetched the image, so it checks for null; Hide does
-			// not.
+			// too.
 			if (this.highlightImage != null)
 			{
 				this.highlightImage.enabled = true;
@@ -32,7 +32,10 @@ namespace Landfall.Haste
 
 		public void Hide()
 		{
-			this.highlightImage.enabled = false;
+			if (this.highlightImage != null)
+			{
+				this.highlightImage.enabled = false;
+			}
 		}
 
 		public bool HighlightOnMouseAndKeyboard = false;
