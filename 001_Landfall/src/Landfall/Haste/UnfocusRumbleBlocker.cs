@@ -18,8 +18,8 @@ public class UnfocusRumbleBlocker : RumbleInstance
 
 	public override (float, float) Rumble(float lowFreq, float highFreq)
 	{
-		// Silences rumble only when the setting is present and on, and the window is unfocused.
-		if (Active != null && Active.Value && !Application.isFocused)
+		// Silences rumble only when the setting is present and off, and the window is unfocused.
+		if (Active != null && !Active.Value && !Application.isFocused)
 		{
 			return (0f, 0f);
 		}
