@@ -30,7 +30,7 @@ public class WaveTextTag : InteractionTag
 		float num = Amount * 1.5f;
 		float num2 = Amount * 1.5f;
 		float num3 = Amount * 1.2f;
-		line.Add($"<wave w={num:F} f={num2:F} a={num3:F}>");
+		line.Add("<wave w=" + num.ToString("F", CultureInfo.InvariantCulture) + " f=" + num2.ToString("F", CultureInfo.InvariantCulture) + " a=" + num3.ToString("F", CultureInfo.InvariantCulture) + ">");
 	}
 
 	public override void EndModifyText(PrintableLine line)
