@@ -83,10 +83,10 @@ public class LevelSelectCameraGamepad : MonoBehaviour
 			velocity = FRILerp.PLerp(velocity, (target - Current) * snapSpring, snapDamp, num2);
 			Current += velocity * num2;
 		}
-		// Without snapping, only X is sprung back to 0 while Y coasts on its remaining velocity.
+		// Without snapping, X is sprung back to 0 while Y is driven by the look stick.
 		if (!isSnapping)
 		{
-			velocity = FRILerp.PLerp(velocity, new Vector2(0f - Current.x, 0f) * spring, damp, num2);
+			velocity = FRILerp.PLerp(velocity, new Vector2(0f - Current.x, 0f) * spring + new Vector2(0f, num * speed), damp, num2);
 			Current += velocity * num2;
 		}
 	}
