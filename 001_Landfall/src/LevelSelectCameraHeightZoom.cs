@@ -76,8 +76,8 @@ public class LevelSelectCameraHeightZoom : MonoBehaviour
 			}
 			else
 			{
-				// The last partial step uses the whole deltaTime, not the leftover fraction.
-				Step(deltaTime);
+				// The last partial step uses only the leftover fraction of a step.
+				Step(num * Mathf.Max(maxStepSize, 0.005f));
 			}
 		}
 		// Hard clamp at 75% and 125% of the range; the soft pull below brings the target back
