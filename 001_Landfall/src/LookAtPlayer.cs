@@ -10,6 +10,10 @@ public class LookAtPlayer : MonoBehaviour
 	{
 		if (this.target == LookAtPlayer.Target.Player)
 		{
+			if (PlayerCharacter.localPlayer == null)
+			{
+				return;
+			}
 			this.followtarget = this.GetPrediction(PlayerCharacter.localPlayer.transform.position);
 			if (this.offset != Vector3.zero)
 			{
