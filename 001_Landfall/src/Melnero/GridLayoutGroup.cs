@@ -160,7 +160,8 @@ namespace Melnero
 				
 					// The last remainderCellCount children in order form the partial line and use
 					// its separate offset.
-					Vector2 poserwer = (i + 1) > (cellCount - remainderCellCount) ? subAxisStartOffset : startOffset;
+					bool inRemainder = (i + 1) > (cellCount - remainderCellCount);
+					Vector2 poserwer = inRemainder ? subAxisStartOffset : startOffset;
 				
 				
 					if (startAxis == Axis.Horizontal)
@@ -175,9 +176,9 @@ namespace Melnero
 					}
 
 					if (cornerX == 1)
-						positionX = actualColumnCount - 1 - positionX;
+						positionX = (inRemainder ? remainderColumnCount : actualColumnCount) - 1 - positionX;
 					if (cornerY == 1)
-						positionY = actualRowCount - 1 - positionY;
+						positionY = (inRemainder ? remainderRowCount : actualRowCount) - 1 - positionY;
 
 					SetChildAlongAxis(rectChildren[i], 0, poserwer.x + (cellSize[0] + spacing[0]) * positionX, cellSize[0]);
 					SetChildAlongAxis(rectChildren[i], 1, poserwer.y + (cellSize[1] + spacing[1]) * positionY, cellSize[1]);
