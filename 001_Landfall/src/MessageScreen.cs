@@ -18,10 +18,6 @@ public class MessageScreen : MonoBehaviour
 	{
 		// Set in Awake so other scripts can reach it from their Start.
 		instance = this;
-	}
-
-	private void Start()
-	{
 		text = GetComponentInChildren<TextMeshProUGUI>();
 		group = GetComponentInChildren<CanvasGroup>();
 	}
@@ -45,7 +41,7 @@ public class MessageScreen : MonoBehaviour
 			yield return null;
 		}
 		group.alpha = 1f;
-		yield return new WaitForSeconds(duration);
+		yield return new WaitForSecondsRealtime(duration);
 		while (group.alpha > 0.001f)
 		{
 			group.alpha = Mathf.MoveTowards(group.alpha, 0f, Time.unscaledDeltaTime * 5f);
