@@ -20,11 +20,11 @@ public class MotionBlurSetting : EnumSetting<MotionBlurSetting.Setting>, IExpose
     protected override Setting GetDefaultValue() => HasteSettingPreset.Default.MotionBlur;
 
     /// <summary>
-    /// High enables blur with 10 samples. Any other value disables it with 5 samples.
+    /// High enables blur with 10 samples. Medium enables it with 5 samples. None disables it.
     /// </summary>
     public void ApplyTo(MotionBlur motionBlur, SpeedPPSSettings speed) 
     {
-        motionBlur.enabled.value = Value == Setting.High;
+        motionBlur.enabled.value = Value != Setting.None;
         motionBlur.sampleCount.value = Value == Setting.High ? 10 : 5;
     }
 
