@@ -51,8 +51,8 @@ public class PlayerModel : MonoBehaviour
     }
 
     /// <summary>
-    /// The model is turned off for one frame and back on, which makes Unity re-initialise its
-    /// components.
+    /// The model is turned off for one frame and back on (unless hidden for first person), which
+    /// makes Unity re-initialise its components.
     /// </summary>
     public void ReFreshModel()
     {
@@ -63,7 +63,7 @@ public class PlayerModel : MonoBehaviour
     {
         this.playerModel.gameObject.SetActive(false);
         yield return new WaitForEndOfFrame();
-        this.playerModel.gameObject.SetActive(true);
+        this.playerModel.gameObject.SetActive(!this.isFP);
         yield break;
     }
 
