@@ -22,9 +22,14 @@ public static class PlayerProgress
         get
         {
             // The fact is stored as a float, so values above about 2^24 lose precision.
-            // UnlockAll's int.MaxValue will not come back exactly, but it still compares above
-            // every stage.
-            return (int)FactSystem.GetFact(PlayerProgress.CurrentUnlockedShardFact);
+            // UnlockAll's int.MaxValue will not come back exactly, so values at or above it are
+            // read back as int.MaxValue, which still compares above every stage.
+            float storedShard = FactSystem.GetFact(PlayerProgress.CurrentUnlockedShardFact);
+            if (storedShard >= int.MaxValue)
+            {
+                return int.MaxValue;
+            }
+            return (int)storedShard;
         }
         set
         {
