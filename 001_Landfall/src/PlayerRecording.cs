@@ -28,6 +28,10 @@ public class PlayerRecording : MonoBehaviour
     public void LoadFromPrefs()
     {
         PlayerRecording.SavePackage savePackage = JsonUtility.FromJson<PlayerRecording.SavePackage>(PlayerPrefs.GetString("savePackage"));
+        if (savePackage == null)
+        {
+            return;
+        }
         this.pointRate = savePackage.pointRate;
         this.points = savePackage.points;
         this.directions = savePackage.directions;
