@@ -384,7 +384,7 @@ public class PlayerVocalSFX : MonoBehaviour, IPreloadAudio
         {
             if (fadeCoroutine != null)
                 StopCoroutine(fadeCoroutine);
-            StartCoroutine(FadeVocal(null, fadeTime, 0f));
+            fadeCoroutine = StartCoroutine(FadeVocal(null, fadeTime, 0f));
         }
         lastpriority = Priority.Low;
     }
