@@ -30,6 +30,7 @@ public class PoleLinker : LevelGenInit
 	public void GO(System.Random random)
 	{
 		poles.Clear();
+		ClearLinks();
 		poles.AddRange(base.transform.parent.GetComponentsInChildren<PoleHeight>());
 		LinkPoles(random);
 	}
