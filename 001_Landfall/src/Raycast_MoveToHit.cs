@@ -20,9 +20,9 @@ public class Raycast_MoveToHit : MonoBehaviour
 		// The cast starts 2 units ahead of this transform, so surfaces closer than that are never
 		// reported.
 		RaycastHit[] array = HelperFunctions.LineCheckAll(base.transform.position + base.transform.forward * 2f, base.transform.position + base.transform.forward * raycastLength, HelperFunctions.LayerType.Runnable, 0f);
-		// Hit i drives transformsToMove[i], so the hit array is expected to hold at least as many
-		// entries as there are transforms.
-		for (int i = 0; i < transformsToMove.Length; i++)
+		// Hit i drives transformsToMove[i]; transforms without a matching hit this frame are left
+		// where they are.
+		for (int i = 0; i < transformsToMove.Length && i < array.Length; i++)
 		{
 			// A hit on a sibling under the same parent is hidden instead of being used as a
 			// placement point.
