@@ -133,10 +133,14 @@ public class Item_RewindOnDamage : SpecialItemEffect
 	/// </summary>
 	private IEnumerator IRewind()
 	{
+		if (savedPositions.Count == 0)
+		{
+			rewinding = false;
+			yield break;
+		}
 		if (levelDeathReset)
 		{
-			// Reads savedPositions[0] with no count check; an empty list throws here and leaves
-			// rewinding stuck true.
+			// Reads savedPositions[0]; the list is known to be non-empty here.
 			GM_Run.instance.SetCounter(savedPositions[0].levelDeathPos);
 		}
 		item.player.character.data.forceFalling = true;
