@@ -8,6 +8,7 @@ public class RunningTotaldistance_IT : ItemTrigger
 
     private Vector3 lastPos;
     private float counter;
+    private float partialDistance;
 
     /// <summary>
     /// Adds whole meters run while mostly grounded and fires every distanceToActivate meters.
@@ -24,7 +25,10 @@ public class RunningTotaldistance_IT : ItemTrigger
             if (lastPos != Vector3.zero)
             {
 
-                entry.Value += Mathf.FloorToInt(Vector3.Distance(p.character.Center(), lastPos));
+                partialDistance += Vector3.Distance(p.character.Center(), lastPos);
+                int wholeMeters = Mathf.FloorToInt(partialDistance);
+                entry.Value += wholeMeters;
+                partialDistance -= wholeMeters;
                 // The display refreshes only every 25 ms, while the distance builds up every
                 // frame.
                 if (counter > updateTime)
