@@ -22,6 +22,11 @@ public class SetLocalizedStringButtonArgument : MonoBehaviour
 		InputSchemeChanged(InputHandler.GetCurrentUsedInputScheme());
 	}
 
+	private void OnDestroy()
+	{
+		InputHandler.Instance.InputSchemeChanged -= InputSchemeChanged;
+	}
+
 	private void InputSchemeChanged(InputScheme obj)
 	{
 		if (text.String.Arguments == null)
