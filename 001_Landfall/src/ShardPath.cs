@@ -74,7 +74,7 @@ public class ShardPath : MonoBehaviour
         }
 
         // Applies the data once so pieces start in their random or restored pose.
-        Draw(Vector3.zero, Time.deltaTime);
+        Draw(Vector3.positiveInfinity, Time.deltaTime);
     }
 
     // Update is called once per frame
