@@ -43,6 +43,7 @@ public class StartRun_UI : Singleton<StartRun_UI>
 			text += " \nTime Trial";
 		}
 		((TMP_Text)mainText).text = text;
+		((Behaviour)animator).enabled = true;
 		animator.Play("PlayIn");
 		isShowing = true;
 		((Graphic)image).material.SetColor("_Color0", runConfig.StartUIColorOverride);
