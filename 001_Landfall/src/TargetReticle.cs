@@ -41,6 +41,7 @@ public class TargetReticle : MonoBehaviour
 			FadeIn();
 		}
 		sinceTarget++;
+		sinceActivate += Time.deltaTime;
 		if ((bool)MainCamera.instance)
 		{
 			base.transform.rotation = Quaternion.LookRotation(base.transform.position - MainCamera.instance.transform.position);
