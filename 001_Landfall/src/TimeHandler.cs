@@ -153,6 +153,7 @@ public class TimeHandler : MonoBehaviour
 			{
 				collisionTime = Mathf.MoveTowards(collisionTime, 1f, Time.unscaledDeltaTime * 5f);
 			}
+			yield return null;
 		}
 		collisionTime = 1f;
 	}
