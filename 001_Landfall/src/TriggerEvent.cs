@@ -42,6 +42,7 @@ public class TriggerEvent : MonoBehaviour
 		}
 		if (delay > 0f)
 		{
+			done = true;
 			((MonoBehaviour)this).StartCoroutine(Delay(componentInParent));
 			return;
 		}
