@@ -114,6 +114,7 @@ public class TutorialPopUpHandler : Singleton<TutorialPopUpHandler>
             UnityEngine.Object.Destroy(this.currentTutorialPopUp.transform.gameObject);
         }
         this.currentTutorialPopUp = null;
+        this.counter = 0f;
     }
 
     private void TimeSlowStart()
@@ -166,7 +167,8 @@ public class TutorialPopUpHandler : Singleton<TutorialPopUpHandler>
             counter += Time.unscaledDeltaTime;
             yield return null;
         }
-        // The loop's last lerp value is just below 1, and endsceneTime is left there.
+        // The loop's last lerp value is just below 1, so endsceneTime is snapped to 1.
+        TimeHandler.instance.endsceneTime = 1f;
         yield return null;
     }
 
