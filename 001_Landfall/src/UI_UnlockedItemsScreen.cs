@@ -92,9 +92,8 @@ public class UI_UnlockedItemsScreen : Singleton<UI_UnlockedItemsScreen>
 
 	public void SpawnIcons()
 	{
-		// Icons are built only once per component, so items unlocked after the first opening do
-		// not appear in later openings.
-		if (!hasSpawnedIcons && allItems.Count > 0)
+		// Icons are rebuilt on every opening, so items unlocked since the last opening appear.
+		if (allItems.Count > 0)
 		{
 			foreach (GameObject icon in icons)
 			{
