@@ -439,8 +439,8 @@ public class UnlockScreen : MonoBehaviour
 			}
 
 			// Before any reroll, every button is disabled until RerollItems enables them again.
-			// This is the shown behaviour, and it holds for non-endless runs too.
-			if (rerollCount < 1)
+			// This applies only to endless runs, where rerolling is available.
+			if (rerollCount < 1 && RunHandler.config.isEndless)
 			{
 					DeActivateItemButtons();
 			}
