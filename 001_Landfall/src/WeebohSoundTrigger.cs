@@ -33,6 +33,7 @@ public class WeebohSoundTrigger : MonoBehaviour
 		{
 			random = RunHandler.GetCurrentLevelRandomInstance();
 		}
+		cd = cooldown;
 		if ((bool)scaleReference)
 		{
 			weebohScale = scaleReference.transform.localScale.x;
