@@ -13,7 +13,7 @@ namespace On.Febucci.UI.Actions;
 /// DoAction returns an IEnumerator, so calling orig only creates the enumerator. Its steps run
 /// later, when the caller iterates it.
 /// </summary>
-public static class SpeedAction
+public static partial class SpeedAction
 {
 	/// <summary>
 	/// A hook can wrap the IEnumerator from orig to add steps before or after it, or return its
