@@ -11,7 +11,7 @@ namespace On.Landfall.WorldGen
 	/// Wraps the instance constructor that takes a Biome. The Instance flag is what makes
 	/// GetConstructor find it.
 	/// </summary>
-	public static class BiomeColorSettings
+	public static partial class BiomeColorSettings
 	{
 		public static event BiomeColorSettings.hook_ctor ctor
 		{
