@@ -11,7 +11,7 @@ namespace On.Landfall.WorldGen
 	/// Two constructor overloads share the name ctor, so each event carries its parameter types in
 	/// its name.
 	/// </summary>
-	public static class CachedPixel
+	public static partial class CachedPixel
 	{
 		public static event CachedPixel.hook_ctor_float_byte ctor_float_byte
 		{
