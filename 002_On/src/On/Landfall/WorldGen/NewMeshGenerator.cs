@@ -12,7 +12,7 @@ namespace On.Landfall.WorldGen
 	/// argument. If it never calls it, the original body is skipped, and the handler's return value
 	/// is what the caller receives.
 	/// </summary>
-	public static class NewMeshGenerator
+	public static partial class NewMeshGenerator
 	{
 		public static event NewMeshGenerator.hook_GenerateMesh GenerateMesh
 		{
