@@ -8,7 +8,7 @@ using System.Reflection;
 /// Hook events for Landfall.WorldGen.Task. Subscribing to an event installs a detour on the member
 /// found by reflection, and unsubscribing removes it.
 /// </summary>
-public static class Task
+public static partial class Task
 {
     /// <summary>
     /// A hook gets the next implementation as orig, then self and the original arguments. If it
