@@ -8,7 +8,7 @@ using System.Reflection;
 /// TaskID is a value type, so every hook receives self by ref. Writes to self inside a hook change
 /// the caller's value, not a copy.
 /// </summary>
-public static class TaskID
+public static partial class TaskID
 {
     /// <summary>
     /// Assignments a hook makes to self after orig returns override whatever the original
