@@ -187,7 +187,7 @@ public static partial class Draw
     /// IntelliSense hides this delegate just like the ones marked with the named constant below.
     /// </summary>
     [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-    public delegate void sx(object mpb, System.ValueType p1);
+    public delegate void orig_PropertyBlock(object mpb, System.ValueType p1);
 
     /// <summary>
     /// This orig delegate takes the matrix by value, because Matrix4x4 is a struct. Changing the

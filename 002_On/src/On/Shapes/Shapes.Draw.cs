@@ -471,7 +471,7 @@ namespace On.Shapes {
 		/// arrives boxed. A hook must unbox it to the exact runtime type before reading it.
 		/// </summary>
 		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_PropertyBlock(sx orig, global::System.Object mpb, global::System.ValueType p2);
+		public delegate void hook_PropertyBlock(orig_PropertyBlock orig, global::System.Object mpb, global::System.ValueType p2);
 		#pragma warning restore CS0692
 	}
 }
