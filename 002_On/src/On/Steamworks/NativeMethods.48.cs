@@ -134,11 +134,11 @@ namespace On.Steamworks
 		public delegate bool orig_SteamAPI_SteamNetworkingIdentity_SetGenericString(ref global::Steamworks.SteamNetworkingIdentity self, global::Steamworks.InteropHelp.UTF8StringHandle pszString);
 
 		/// <summary>
-		/// This returns a pointer rather than a bool, so a hook must return a pointer value of the
-		/// same width to keep the signature.
+		/// This returns nothing, like the other address setters, so a hook must not return a value
+		/// to keep the signature.
 		/// </summary>
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate IntPtr orig_SteamAPI_SteamNetworkingIdentity_SetIPAddr(ref global::Steamworks.SteamNetworkingIdentity self, ref global::Steamworks.SteamNetworkingIPAddr addr);
+		public delegate void orig_SteamAPI_SteamNetworkingIdentity_SetIPAddr(ref global::Steamworks.SteamNetworkingIdentity self, ref global::Steamworks.SteamNetworkingIPAddr addr);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void orig_SteamAPI_SteamNetworkingIdentity_SetIPv4Addr(ref global::Steamworks.SteamNetworkingIdentity self, uint nIPv4, ushort nPort);
