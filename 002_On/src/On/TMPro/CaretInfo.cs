@@ -10,8 +10,8 @@ namespace On.TMPro {
         /// must call orig, or assign the fields itself, for the new instance to be initialized.
         /// </summary>
         public static event hook_ctor ctor {
-            add => HookEndpointManager.Add(typeof(global::TMPro.CaretInfo).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(int), typeof(global::TMPro.CaretPosition) }, null), (Delegate)value);
-            remove => HookEndpointManager.Remove(typeof(global::TMPro.CaretInfo).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(int), typeof(global::TMPro.CaretPosition) }, null), (Delegate)value);
+            add => HookEndpointManager.Add(typeof(global::TMPro.CaretInfo).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(global::TMPro.CaretPosition) }, null), (Delegate)value);
+            remove => HookEndpointManager.Remove(typeof(global::TMPro.CaretInfo).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(global::TMPro.CaretPosition) }, null), (Delegate)value);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
