@@ -160,9 +160,9 @@ namespace On {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool hook_ShouldAddIconFor(orig_ShouldAddIconFor orig, global::UI_ItemIcons self, global::ItemInstance item);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Spawn(global::UI_ItemIcons self, global::System.ValueType icon);
+        public delegate void orig_Spawn(global::UI_ItemIcons self, ref global::System.ValueType icon);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Spawn(orig_Spawn orig, global::UI_ItemIcons self, global::System.ValueType icon);
+        public delegate void hook_Spawn(orig_Spawn orig, global::UI_ItemIcons self, ref global::System.ValueType icon);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_Start(global::UI_ItemIcons self);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
