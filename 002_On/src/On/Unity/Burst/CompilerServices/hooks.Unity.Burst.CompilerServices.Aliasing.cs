@@ -15,7 +15,7 @@ namespace On.Unity.Burst.CompilerServices
     /// Hook signatures for the Aliasing checks, which take raw pointers and so need unsafe
     /// delegates.
     /// </summary>
-    public static class Aliasing
+    public static partial class Aliasing
     {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public unsafe delegate void orig_ExpectAliased(void* a, void* b);
