@@ -89,17 +89,17 @@ namespace On.Unity.Netcode
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_Unlock(BaseRpcTarget.orig_Unlock orig, global::Unity.Netcode.BaseRpcTarget self);
         /// <summary>
-        /// The message is typed as ValueType rather than ref RpcMessage, so a hook must cast it to
-        /// RpcMessage to reach its fields.
+        /// The message is passed as ref RpcMessage, matching the target, so a hook reaches its
+        /// fields directly.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_SendMessageToClient(global::Unity.Netcode.BaseRpcTarget self, global::Unity.Netcode.NetworkBehaviour behaviour, ulong clientId, ValueType message, global::Unity.Netcode.NetworkDelivery delivery);
+        public delegate void orig_SendMessageToClient(global::Unity.Netcode.BaseRpcTarget self, global::Unity.Netcode.NetworkBehaviour behaviour, ulong clientId, ref global::Unity.Netcode.RpcMessage message, global::Unity.Netcode.NetworkDelivery delivery);
         /// <summary>
         /// The hook sees the same arguments as orig, including the ulong client id, and decides
         /// whether the original send runs.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_SendMessageToClient(BaseRpcTarget.orig_SendMessageToClient orig, global::Unity.Netcode.BaseRpcTarget self, global::Unity.Netcode.NetworkBehaviour behaviour, ulong clientId, ValueType message, global::Unity.Netcode.NetworkDelivery delivery);
+        public delegate void hook_SendMessageToClient(BaseRpcTarget.orig_SendMessageToClient orig, global::Unity.Netcode.BaseRpcTarget self, global::Unity.Netcode.NetworkBehaviour behaviour, ulong clientId, ref global::Unity.Netcode.RpcMessage message, global::Unity.Netcode.NetworkDelivery delivery);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_CheckLockBeforeDispose(global::Unity.Netcode.BaseRpcTarget self);
         /// <summary>
