@@ -7,7 +7,7 @@ namespace On.Unity.Services.Relay.Models
     /// On hooks for ResponseLinks
     /// </summary>
 #pragma warning disable CS0436 // Type conflicts with imported type
-    public static class ResponseLinks
+    public static partial class ResponseLinks
     {
         /// <summary>
         /// Each orig delegate mirrors its target with the instance as the first argument. The
