@@ -7,7 +7,7 @@ namespace On.Unity.Services.Relay.Models
     /// On hooks for ResponseMeta
     /// </summary>
 #pragma warning disable CS0436 // Type conflicts with imported type
-    public static class ResponseMeta
+    public static partial class ResponseMeta
     {
         /// <summary>
         /// The instance comes first, then the original parameters. The returned dictionary type
