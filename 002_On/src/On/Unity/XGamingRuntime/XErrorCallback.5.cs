@@ -5,7 +5,7 @@ namespace On.Unity.XGamingRuntime {
     /// matching the game's member exactly. If the signature changes, GetConstructor or GetMethod
     /// returns null.
     /// </summary>
-    public static class XErrorCallback {
+    public static partial class XErrorCallback {
         /// <summary>
         /// Every delegate type has an (object, nint) constructor, taking the target object and a
         /// native method pointer.
