@@ -4,7 +4,7 @@ namespace On.Unity.XGamingRuntime {
     /// Interop.XGameInviteEventCallback, while the delegates below type that same parameter as
     /// MulticastDelegate. A handler must therefore cast it to reach that type's own members.
     /// </summary>
-    public static class XGameInviteRegistrationToken {
+    public static partial class XGameInviteRegistrationToken {
         /// <summary>
         /// Matches only the constructor that takes the interop callback followed by an nint
         /// context.
