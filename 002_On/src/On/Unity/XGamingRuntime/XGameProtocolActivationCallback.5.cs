@@ -12,7 +12,7 @@ namespace On.Unity.XGamingRuntime
     /// Hooks for a delegate type. The (object, IntPtr) constructor and Invoke, BeginInvoke and
     /// EndInvoke are the members every delegate type declares.
     /// </summary>
-    public static class XGameProtocolActivationCallback
+    public static partial class XGameProtocolActivationCallback
     {
         /// <summary>
         /// Instance members only, so a static member with the same name and parameters is never
