@@ -13,7 +13,7 @@ namespace On.Unity.XGamingRuntime
     /// The constructor is looked up by the interop callback type. The hook delegates declare that
     /// argument as MulticastDelegate, the base of every delegate type.
     /// </summary>
-    public static class XGameProtocolActivationToken
+    public static partial class XGameProtocolActivationToken
     {
         private const BindingFlags Flags = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance;
 
