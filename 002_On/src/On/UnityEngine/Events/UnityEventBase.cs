@@ -181,11 +181,11 @@ namespace On.UnityEngine.Events
             {
                 // AddCall is resolved by its BaseInvokableCall parameter, while both delegates for
                 // this hook expose that argument as object.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.UnityEngine.Events.UnityEventBase.hook_AddCall>(typeof(global::UnityEngine.Events.UnityEventBase).GetMethod("AddCall", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Events.BaseInvokableCall) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.UnityEngine.Events.UnityEventBase.hook_AddCall>(typeof(global::UnityEngine.Events.UnityEventBase).GetMethod("AddCall", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Events.UnityEventBase).Assembly.GetType("UnityEngine.Events.BaseInvokableCall") }, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.UnityEngine.Events.UnityEventBase.hook_AddCall>(typeof(global::UnityEngine.Events.UnityEventBase).GetMethod("AddCall", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Events.BaseInvokableCall) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.UnityEngine.Events.UnityEventBase.hook_AddCall>(typeof(global::UnityEngine.Events.UnityEventBase).GetMethod("AddCall", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Events.UnityEventBase).Assembly.GetType("UnityEngine.Events.BaseInvokableCall") }, null), value);
             }
         }
 
