@@ -9,7 +9,7 @@ using Object = UnityEngine.Object;
 
 namespace On.UnityEngine.Localization.Pseudo {
     /// <summary>Orig and hook delegates for Accenter.</summary>
-    public static class Accenter { // UnityEngine.Localization.Pseudo.Accenter
+    public static partial class Accenter { // UnityEngine.Localization.Pseudo.Accenter
         /// <summary>
         /// Fills in the default settings. A hook that skips orig leaves this Accenter without the
         /// default entries.
