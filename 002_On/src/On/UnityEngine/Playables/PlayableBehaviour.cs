@@ -38,46 +38,46 @@ public static class PlayableBehaviour
 	/// orig only if the changed copy is handed to it.
 	/// </summary>
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void orig_OnBehaviourDelay(global::UnityEngine.Playables.PlayableBehaviour self, Playable playable, FrameData info);
+	public delegate void orig_OnBehaviourDelay(global::UnityEngine.Playables.PlayableBehaviour self, global::UnityEngine.Playables.Playable playable, FrameData info);
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void hook_OnBehaviourDelay(orig_OnBehaviourDelay orig, global::UnityEngine.Playables.PlayableBehaviour self, Playable playable, FrameData info);
+	public delegate void hook_OnBehaviourDelay(orig_OnBehaviourDelay orig, global::UnityEngine.Playables.PlayableBehaviour self, global::UnityEngine.Playables.Playable playable, FrameData info);
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void orig_OnBehaviourPause(global::UnityEngine.Playables.PlayableBehaviour self, Playable playable, FrameData info);
+	public delegate void orig_OnBehaviourPause(global::UnityEngine.Playables.PlayableBehaviour self, global::UnityEngine.Playables.Playable playable, FrameData info);
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void hook_OnBehaviourPause(orig_OnBehaviourPause orig, global::UnityEngine.Playables.PlayableBehaviour self, Playable playable, FrameData info);
+	public delegate void hook_OnBehaviourPause(orig_OnBehaviourPause orig, global::UnityEngine.Playables.PlayableBehaviour self, global::UnityEngine.Playables.Playable playable, FrameData info);
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void orig_OnBehaviourPlay(global::UnityEngine.Playables.PlayableBehaviour self, Playable playable, FrameData info);
+	public delegate void orig_OnBehaviourPlay(global::UnityEngine.Playables.PlayableBehaviour self, global::UnityEngine.Playables.Playable playable, FrameData info);
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void hook_OnBehaviourPlay(orig_OnBehaviourPlay orig, global::UnityEngine.Playables.PlayableBehaviour self, Playable playable, FrameData info);
+	public delegate void hook_OnBehaviourPlay(orig_OnBehaviourPlay orig, global::UnityEngine.Playables.PlayableBehaviour self, global::UnityEngine.Playables.Playable playable, FrameData info);
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void orig_OnGraphStart(global::UnityEngine.Playables.PlayableBehaviour self, Playable playable);
+	public delegate void orig_OnGraphStart(global::UnityEngine.Playables.PlayableBehaviour self, global::UnityEngine.Playables.Playable playable);
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void hook_OnGraphStart(orig_OnGraphStart orig, global::UnityEngine.Playables.PlayableBehaviour self, Playable playable);
+	public delegate void hook_OnGraphStart(orig_OnGraphStart orig, global::UnityEngine.Playables.PlayableBehaviour self, global::UnityEngine.Playables.Playable playable);
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void orig_OnGraphStop(global::UnityEngine.Playables.PlayableBehaviour self, Playable playable);
+	public delegate void orig_OnGraphStop(global::UnityEngine.Playables.PlayableBehaviour self, global::UnityEngine.Playables.Playable playable);
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void hook_OnGraphStop(orig_OnGraphStop orig, global::UnityEngine.Playables.PlayableBehaviour self, Playable playable);
+	public delegate void hook_OnGraphStop(orig_OnGraphStop orig, global::UnityEngine.Playables.PlayableBehaviour self, global::UnityEngine.Playables.Playable playable);
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void orig_OnPlayableCreate(global::UnityEngine.Playables.PlayableBehaviour self, Playable playable);
+	public delegate void orig_OnPlayableCreate(global::UnityEngine.Playables.PlayableBehaviour self, global::UnityEngine.Playables.Playable playable);
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void hook_OnPlayableCreate(orig_OnPlayableCreate orig, global::UnityEngine.Playables.PlayableBehaviour self, Playable playable);
+	public delegate void hook_OnPlayableCreate(orig_OnPlayableCreate orig, global::UnityEngine.Playables.PlayableBehaviour self, global::UnityEngine.Playables.Playable playable);
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void orig_OnPlayableDestroy(global::UnityEngine.Playables.PlayableBehaviour self, Playable playable);
+	public delegate void orig_OnPlayableDestroy(global::UnityEngine.Playables.PlayableBehaviour self, global::UnityEngine.Playables.Playable playable);
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void hook_OnPlayableDestroy(orig_OnPlayableDestroy orig, global::UnityEngine.Playables.PlayableBehaviour self, Playable playable);
+	public delegate void hook_OnPlayableDestroy(orig_OnPlayableDestroy orig, global::UnityEngine.Playables.PlayableBehaviour self, global::UnityEngine.Playables.Playable playable);
 
 	/// <summary>
 	/// PrepareData, PrepareFrame and ProcessFrame share the arguments of the behaviour callbacks;
@@ -85,24 +85,24 @@ public static class PlayableBehaviour
 	/// output.
 	/// </summary>
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void orig_PrepareData(global::UnityEngine.Playables.PlayableBehaviour self, Playable playable, FrameData info);
+	public delegate void orig_PrepareData(global::UnityEngine.Playables.PlayableBehaviour self, global::UnityEngine.Playables.Playable playable, FrameData info);
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void hook_PrepareData(orig_PrepareData orig, global::UnityEngine.Playables.PlayableBehaviour self, Playable playable, FrameData info);
+	public delegate void hook_PrepareData(orig_PrepareData orig, global::UnityEngine.Playables.PlayableBehaviour self, global::UnityEngine.Playables.Playable playable, FrameData info);
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void orig_PrepareFrame(global::UnityEngine.Playables.PlayableBehaviour self, Playable playable, FrameData info);
+	public delegate void orig_PrepareFrame(global::UnityEngine.Playables.PlayableBehaviour self, global::UnityEngine.Playables.Playable playable, FrameData info);
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void hook_PrepareFrame(orig_PrepareFrame orig, global::UnityEngine.Playables.PlayableBehaviour self, Playable playable, FrameData info);
+	public delegate void hook_PrepareFrame(orig_PrepareFrame orig, global::UnityEngine.Playables.PlayableBehaviour self, global::UnityEngine.Playables.Playable playable, FrameData info);
 
 	/// <summary>
 	/// playerData is passed through unchanged; a hook that swaps it must pass the replacement to
 	/// orig for the base behaviour to see it.
 	/// </summary>
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void orig_ProcessFrame(global::UnityEngine.Playables.PlayableBehaviour self, Playable playable, FrameData info, object playerData);
+	public delegate void orig_ProcessFrame(global::UnityEngine.Playables.PlayableBehaviour self, global::UnityEngine.Playables.Playable playable, FrameData info, object playerData);
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void hook_ProcessFrame(orig_ProcessFrame orig, global::UnityEngine.Playables.PlayableBehaviour self, Playable playable, FrameData info, object playerData);
+	public delegate void hook_ProcessFrame(orig_ProcessFrame orig, global::UnityEngine.Playables.PlayableBehaviour self, global::UnityEngine.Playables.Playable playable, FrameData info, object playerData);
 }
