@@ -8,7 +8,7 @@ namespace On.UnityEngine.Rendering.PostProcessing
 	/// The attribute has two constructors, so each gets its own pair. The suffix lists the
 	/// parameter types, which tells the overloads apart.
 	/// </summary>
-	public static class PostProcessAttribute
+	public static partial class PostProcessAttribute
 	{
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate void orig_ctor_Type_string_bool(global::UnityEngine.Rendering.PostProcessing.PostProcessAttribute self, Type renderer, string menuItem, bool allowInSceneView);
