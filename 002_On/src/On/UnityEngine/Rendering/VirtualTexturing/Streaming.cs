@@ -5,7 +5,7 @@ namespace On.UnityEngine.Rendering.VirtualTexturing;
 /// <summary>
 /// Hook signatures for static streaming calls, which have no self parameter.
 /// </summary>
-public static class Streaming
+public static partial class Streaming
 {
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate void hook_EnableMipPreloading(orig_EnableMipPreloading orig, int texturesPerFrame, int mipCount);
