@@ -371,7 +371,7 @@ public static class TextGenerator
         bool generateOutOfBounds,
         bool alignByGeometry,
         [System.Runtime.InteropServices.Out]
-        int error
+        out global::UnityEngine.TextGenerationError error
     );
 
     [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -398,7 +398,7 @@ public static class TextGenerator
         bool generateOutOfBounds,
         bool alignByGeometry,
         [System.Runtime.InteropServices.Out]
-        int error
+        out global::UnityEngine.TextGenerationError error
     );
     /// <summary>
     /// Overloads share one method name, so the event name spells out the full parameter list to
