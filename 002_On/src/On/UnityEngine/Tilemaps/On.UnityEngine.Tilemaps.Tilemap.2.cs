@@ -1192,9 +1192,9 @@ namespace On.UnityEngine.Tilemaps
         public delegate void hook_GetLoopEndedForTileAnimationCallbackSettings(orig_GetLoopEndedForTileAnimationCallbackSettings orig, global::UnityEngine.Tilemaps.Tilemap self, ref bool hasEndLoopForTileAnimationCallback);
         
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_GetSyncTileCallbackSettings(global::UnityEngine.Tilemaps.Tilemap self, global::System.ValueType settings);
+        public delegate void orig_GetSyncTileCallbackSettings(global::UnityEngine.Tilemaps.Tilemap self, ref global::UnityEngine.Tilemaps.Tilemap.SyncTileCallbackSettings settings);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_GetSyncTileCallbackSettings(orig_GetSyncTileCallbackSettings orig, global::UnityEngine.Tilemaps.Tilemap self, global::System.ValueType settings);
+        public delegate void hook_GetSyncTileCallbackSettings(orig_GetSyncTileCallbackSettings orig, global::UnityEngine.Tilemaps.Tilemap self, ref global::UnityEngine.Tilemaps.Tilemap.SyncTileCallbackSettings settings);
         
         /// <summary>
         /// The orig takes only self.
