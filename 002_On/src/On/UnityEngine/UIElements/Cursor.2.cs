@@ -9,7 +9,7 @@ namespace On.UnityEngine.UIElements {
     /// Cursor is a struct, so its Equals, GetHashCode and ToString hooks receive self by ref. A
     /// hook that assigns to self changes the caller's cursor.
     /// </summary>
-    public static class Cursor {
+    public static partial class Cursor {
         /// <summary>
         /// Hooks on the Unity.Properties bag for Cursor. Here self is the Property or
         /// ContainerPropertyBag instance, not the cursor.
