@@ -8,7 +8,7 @@ namespace On.UnityEngine.UIElements {
     /// Constructor hook only. self already exists when the hook runs, and the constructor body runs
     /// only through orig.
     /// </summary>
-    public static class DragAndDropData {
+    public static partial class DragAndDropData {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::UnityEngine.UIElements.DragAndDropData self);
         
