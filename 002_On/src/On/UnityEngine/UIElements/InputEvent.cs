@@ -7,7 +7,7 @@ namespace On.UnityEngine.UIElements {
 	/// <summary>
 	/// InputEvent hooks cover Init, the static GetPooled and the constructor.
 	/// </summary>
-	public static class InputEvent {
+	public static partial class InputEvent {
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void orig_Init(global::UnityEngine.UIElements.InputEvent self);
 
