@@ -49,9 +49,9 @@ namespace On.UnityEngine.UIElements
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::UnityEngine.UIElements.BindingInfo hook_FromRequest(orig_FromRequest orig, global::UnityEngine.UIElements.VisualElement target, [global::System.Runtime.InteropServices.In] ref global::Unity.Properties.PropertyPath targetPath, global::UnityEngine.UIElements.Binding binding);
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.UIElements.BindingInfo orig_FromBindingData([global::System.Runtime.InteropServices.In] object bindingData);
+        public delegate global::UnityEngine.UIElements.BindingInfo orig_FromBindingData([global::System.Runtime.InteropServices.In] ref object bindingData);
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.UIElements.BindingInfo hook_FromBindingData(orig_FromBindingData orig, [global::System.Runtime.InteropServices.In] object bindingData);
+        public delegate global::UnityEngine.UIElements.BindingInfo hook_FromBindingData(orig_FromBindingData orig, [global::System.Runtime.InteropServices.In] ref object bindingData);
     }
 }
