@@ -85,11 +85,11 @@ namespace On.UnityEngine.UIElements {
         [EditorBrowsable( EditorBrowsableState.Never )]
         public delegate void hook_OnGenerateTextOverNative(orig_OnGenerateTextOverNative orig, global::UnityEngine.UIElements.TextElement self, global::UnityEngine.UIElements.MeshGenerationContext mgc);
         /// <summary>
-        /// This signature has no element parameter. The hook sees only mgc, and
-        /// orig_OnGenerateVisualContent is called with mgc alone.
+        /// This signature takes the element as self, then mgc. The hook sees both, and
+        /// orig_OnGenerateVisualContent is called with self and mgc.
         /// </summary>
         [EditorBrowsable( EditorBrowsableState.Never )]
-        public delegate void hook_OnGenerateVisualContent(orig_OnGenerateVisualContent orig, global::UnityEngine.UIElements.MeshGenerationContext mgc);
+        public delegate void hook_OnGenerateVisualContent(orig_OnGenerateVisualContent orig, global::UnityEngine.UIElements.TextElement self, global::UnityEngine.UIElements.MeshGenerationContext mgc);
         [EditorBrowsable( EditorBrowsableState.Never )]
         public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.UIElements.TextElement self);
         [EditorBrowsable( EditorBrowsableState.Never )]
@@ -109,7 +109,7 @@ namespace On.UnityEngine.UIElements {
         [EditorBrowsable( EditorBrowsableState.Never )]
         public delegate void orig_OnGenerateTextOverNative(global::UnityEngine.UIElements.TextElement self, global::UnityEngine.UIElements.MeshGenerationContext mgc);
         [EditorBrowsable( EditorBrowsableState.Never )]
-        public delegate void orig_OnGenerateVisualContent(global::UnityEngine.UIElements.MeshGenerationContext mgc);
+        public delegate void orig_OnGenerateVisualContent(global::UnityEngine.UIElements.TextElement self, global::UnityEngine.UIElements.MeshGenerationContext mgc);
         [EditorBrowsable( EditorBrowsableState.Never )]
         public delegate void orig_ctor(global::UnityEngine.UIElements.TextElement self);
     }
