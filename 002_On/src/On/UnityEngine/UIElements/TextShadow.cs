@@ -9,7 +9,7 @@ namespace On.UnityEngine.UIElements
     /// TextShadow is a struct, so instance methods receive self by ref; a hook that assigns to self
     /// writes into the caller's value rather than a copy.
     /// </summary>
-    public static class TextShadow
+    public static partial class TextShadow
     {
         /// <summary>
         /// Delegates for the generated property bag that exposes the struct's fields through
