@@ -7,7 +7,7 @@ public static partial class UQueryExtensions
 	/// <summary>
 	/// self is typed Exception because the hooked exception type is nested and not named here.
 	/// </summary>
-	public static class MissingVisualElementException
+	public static partial class MissingVisualElementException
 	{
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate void orig_ctor(global::System.Exception self);
