@@ -192,10 +192,10 @@ namespace On.UnityWebSocketSharp.Net
     /// typed as object.
     /// </summary>
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate bool orig_TryCreate(string name, string value, [global::System.Runtime.InteropServices.Out] object result);
+    public delegate bool orig_TryCreate(string name, string value, out object result);
 
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate bool hook_TryCreate(orig_TryCreate orig, string name, string value, [global::System.Runtime.InteropServices.Out] object result);
+    public delegate bool hook_TryCreate(orig_TryCreate orig, string name, string value, out object result);
 
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate void orig_cctor();
