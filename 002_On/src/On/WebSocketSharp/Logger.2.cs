@@ -6,7 +6,7 @@ namespace On.WebSocketSharp
     /// One pair per log level, plus constructors and output helpers. Each hook receives the Logger
     /// and the message and decides whether orig runs.
     /// </summary>
-    public static class Logger
+    public static partial class Logger
     {
         /// <summary>
         /// Not calling orig drops the message for that call. The hooks on each level method are
