@@ -4,7 +4,7 @@ namespace On.Zorro.Core.CLI.ParsableTypes;
 /// Same shape as the other parsers, wrapping the float parser's autocomplete, parse and
 /// constructor.
 /// </summary>
-public static class FloatCLIParser
+public static partial class FloatCLIParser
 {
     /// <summary>
     /// A hook can filter or extend orig's list, or build its own without calling orig.
