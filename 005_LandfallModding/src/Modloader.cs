@@ -81,13 +81,17 @@ namespace Landfall.Modding
             };
         }
 
+        private static bool _logsSubscribed = false;
         /// <summary>
-        /// Each call adds another handler, so every non-preload pass adds one more and each message
-        /// is stored once per handler added.
+        /// Only the first call adds the handler; later calls do nothing, so each message is
+        /// stored once.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         private static void SubscribeToLogs()
         {
+            if (_logsSubscribed)
+                return;
+            _logsSubscribed = true;
             Application.logMessageReceived += (string condition, string trace, LogType type) =>
             {
                 if (_modLogContext != PublishedFileId_t.Invalid)
@@ -233,7 +237,7 @@ namespace Landfall.Modding
                         continue;
                     }
 
-                    if ((state & EItemState.k_EItemStateNeedsUpdate) != 0)
+                    if ((state & EItemState.k_EItemStateNeedsUpdate) != 0 || (state & EItemState.k_EItemStateInstalled) == 0)
                     {
                         // A successful DownloadItem request means the item isn't ready yet; a
                         // false return falls through and loads whatever directory is present.
