@@ -274,8 +274,18 @@ namespace Landfall.Modding
 
                 Debug.Log($"Workshop item upload result: {submitResult.m_eResult} (needs legal={submitResult.m_bUserNeedsToAcceptWorkshopLegalAgreement})");
 
-                // The returned ID is whatever Steam reports, even when the submit result is not
-                // OK; callers should check CheckStatus for a recorded error.
+                // A submit result other than OK, or a pending legal agreement, is recorded as an
+                // error; the ID Steam reports is still returned, so the caller can open the item's
+                // page. Callers should check CheckStatus for a recorded error.
+                if (submitResult.m_eResult != EResult.k_EResultOK)
+                {
+                    _errorMessage = $"Workshop item upload failed: {submitResult.m_eResult}";
+                }
+                else if (submitResult.m_bUserNeedsToAcceptWorkshopLegalAgreement)
+                {
+                    _errorMessage = "The workshop legal agreement needs to be accepted";
+                }
+
                 return submitResult.m_nPublishedFileId;
             }
             finally
