@@ -75,7 +75,7 @@ public struct ChunkMeshGenerator : IMeshGenerator
                 z = z * ChunkData.ChunkSize / MeshResolution,
                 y = Sample(0, z * lod).Height
             },
-            texCoord0 = new(0, (float)z / (MeshResolution - 1))
+            texCoord0 = new(0, (float)z / MeshResolution)
         };
 
         streams.SetVertex(vi, vertex);
