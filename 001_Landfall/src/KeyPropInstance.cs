@@ -238,7 +238,7 @@ public struct KeyPropSpawnJob : IJob
             {
                 procSpawns.Add(new KeyPropSpawnBurst
                 {
-                    objectToSpawn = ExtSpline.Choice(random, config.objectsToSpawn),
+                    objectToSpawn = ExtSpline.Choice(ref random, config.objectsToSpawn),
                     splinePosition = pos.y,
                     xOffset = pos.x,
                     heightOffset = config.heightOffset,

@@ -126,7 +126,7 @@ public static class ExtSpline
             var posi = me.Spline.EvaluatePosition(stepSize * i).ToWorld(me.transform.localToWorldMatrix) + (float3)me.transform.position;
             posi.y = 0;
 
-            var distance = Vector3.Distance(posi, worldPosition);
+            var distance = Vector3.Distance(posi, new Vector3(worldPosition.x, 0, worldPosition.z));
         
             if (!(distance > closestDistance)) {
                 closestDistance = distance;
@@ -171,11 +171,11 @@ public static class ExtSpline
     }
     
     public static float2 ToFloat2XZ(this float3 me) {
-        return new float2(me.x, me.y);
+        return new float2(me.x, me.z);
     }
     
     public static float2 ToFloat2XZ(this Vector3 me) {
-        return new float2(me.x, me.y);
+        return new float2(me.x, me.z);
     }
     
     public static float3 PSetY(this float3 me, float y) {
@@ -195,7 +195,7 @@ public static class ExtSpline
     public static Vector2 GetRight(this Vector2 me) {
         Vector3 from = me.ToVec3XOY();
         Vector3 to = Vector3.up;
-        return Vector3.Cross(from.normalized, to);
+        return Vector3.Cross(from.normalized, to).ToVec2XZ();
     }
     
     /// <summary>
@@ -209,18 +209,18 @@ public static class ExtSpline
         return array[random.Next(array.Count)];
     }
     
-    public static T Choice<T>(this Unity.Mathematics.Random random, T[] array) {
+    public static T Choice<T>(this ref Unity.Mathematics.Random random, T[] array) {
         return array[random.NextInt(array.Length)];
     }
     
-    public static T Choice<T>(this Unity.Mathematics.Random random, System.Collections.Generic.List<T> array) {
+    public static T Choice<T>(this ref Unity.Mathematics.Random random, System.Collections.Generic.List<T> array) {
         return array[random.NextInt(array.Count)];
     }
 
-    public static T Choice<T>(this Unity.Mathematics.Random random, NativeArray<T> array) where T : struct  {
+    public static T Choice<T>(this ref Unity.Mathematics.Random random, NativeArray<T> array) where T : struct  {
         return array[random.NextInt(array.Length)];
     }
-    public static T Choice<T>(this Unity.Mathematics.Random random, NativeList<T> array) where T : unmanaged {
+    public static T Choice<T>(this ref Unity.Mathematics.Random random, NativeList<T> array) where T : unmanaged {
         return array[random.NextInt(array.Length)];
     }
 
