@@ -56,9 +56,9 @@ public struct HeightGeneretionJOBFromTexture : IJobParallelFor
         
         Debug.Log(worldPos);
 
-        // A coordinate of exactly 0 maps to u = 0, the texture edge, not to 0.5.
-        var u = split.x == 0 ? 0 : GetPart(split.x, BoundsSize.x);
-        var v = split.z == 0 ? 0 : GetPart(split.z, BoundsSize.y);
+        // A coordinate of exactly 0 maps to 0.5, the texture centre.
+        var u = split.x == 0 ? 0.5f : GetPart(split.x, BoundsSize.x);
+        var v = split.z == 0 ? 0.5f : GetPart(split.z, BoundsSize.y);
        
         var u_ = u * textureSize.x;
         var v_ = v * textureSize.y;
