@@ -93,8 +93,8 @@ namespace Landfall.WorldGen
             // The grid has resolution+1 vertices per side.
             int res = (int)resolution + 1;
 
-            samplePos.x = Mathf.Floor(samplePos.x * res);
-            samplePos.y = Mathf.Floor(samplePos.y * res);
+            samplePos.x = Mathf.Floor(samplePos.x * (int)resolution);
+            samplePos.y = Mathf.Floor(samplePos.y * (int)resolution);
             int vertNum = Mathf.RoundToInt(samplePos.y * res + samplePos.x);
 
             // Out-of-range positions return false with zeroed outputs. A position beyond one edge
