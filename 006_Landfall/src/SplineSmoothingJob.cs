@@ -17,9 +17,9 @@ public struct SplineSmoothingJob: IJobParallelFor {
     public NativeArray<float> heightEntries;
 
     public void Execute(int index) {
-        // Pixels at least radiusFromSplineToSmooth away are averaged; closer pixels are copied
+        // Pixels within radiusFromSplineToSmooth are averaged; pixels further away are copied
         // through unchanged.
-        if (radiusFromSplineToSmooth > closestDistanceToSpline[index]) {
+        if (closestDistanceToSpline[index] > radiusFromSplineToSmooth) {
             heightEntries[index] = heightMap.Heightmap[index].Height;
             return;
         }
