@@ -934,8 +934,12 @@ public partial class WorldGenerator : Singleton<WorldGenerator>
         {
             foreach (WorldGen.TaskID taskId in task.Dependecies)
             {
-                if (taskStateLookup.ContainsKey(taskId))
-                    return taskStateLookup[taskId];
+                if (taskStateLookup.TryGetValue(taskId, out var knownState))
+                {
+                    if (knownState != WorldGen.TaskState.Cached)
+                        return knownState;
+                    continue;
+                }
 
                 var hisTask = taskLookup[taskId];
                 var hisState = CheckDependencies(hisTask);
