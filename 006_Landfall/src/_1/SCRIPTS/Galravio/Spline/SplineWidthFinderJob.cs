@@ -89,10 +89,10 @@ namespace _1.SCRIPTS.Galravio.Spline
 
                 return -1;
             }
-            // The +1 direction is stored as right and -1 as left, yet the debug positions inside
-            // GetWidth are assigned with the opposite naming.
-            rightWidth = GetWidth(this, 1);
-            leftWidth = GetWidth(this, -1);
+            // The cross product points to the spline's left, so the +1 direction is stored as left
+            // and -1 as right, matching the debug positions inside GetWidth.
+            rightWidth = GetWidth(this, -1);
+            leftWidth = GetWidth(this, 1);
             
             leftRightWidths[0] = leftWidth;
             leftRightWidths[1] = rightWidth;
