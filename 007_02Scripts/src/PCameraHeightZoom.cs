@@ -42,12 +42,12 @@ public class PCameraHeightZoom : MonoBehaviour {
         }
         
         // Splits the frame into sub-steps of maxStepSize (never below 0.005) so the spring stays
-        // stable on long frames; the final partial step uses the whole frame delta.
+        // stable on long frames; the final partial step uses the remaining part of the frame delta.
         for (var dt = fUsedDt / Mathf.Max(maxStepSize, 0.005f); dt > 0; dt--) {
             if (dt > 1)
                 PhysStep(maxStepSize);
             else {
-                PhysStep(fUsedDt);
+                PhysStep(dt * Mathf.Max(maxStepSize, 0.005f));
             }
         }
 
