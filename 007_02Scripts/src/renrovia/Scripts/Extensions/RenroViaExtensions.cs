@@ -43,6 +43,7 @@ namespace renrovia.Scripts.Extensions
         private readonly MonoBehaviour host;
         private float counter;
         private Coroutine update;
+        private int runId;
 
         public PAlarm(MonoBehaviour host_, Action start_, Action end_)
         {
@@ -62,6 +63,7 @@ namespace renrovia.Scripts.Extensions
                 // Must be true before the coroutine starts, or its loop exits without ticking.
                 IsSet = true;
                 counter = time;
+                runId++;
                 update = host.StartCoroutine(Update());
             }
             else
@@ -73,7 +75,8 @@ namespace renrovia.Scripts.Extensions
 
         private IEnumerator Update()
         {
-            while (IsSet)
+            var id = runId;
+            while (IsSet && id == runId)
             {
                 Tick();
                 yield return null;
