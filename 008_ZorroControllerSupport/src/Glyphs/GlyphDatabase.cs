@@ -258,11 +258,11 @@ public class GlyphDatabase : DatabaseAsset<GlyphDatabase, GlyphDatabase.Entry>
 	}
 
 	/// <summary>
-	/// Controls are tried first; the bindings are searched only when any control lacks a sprite.
+	/// Controls are tried first; the bindings are searched when any control lacks a sprite or no control resolves.
 	/// </summary>
 	public bool TryGetGlyphsForInputAction(InputAction inputAction, out List<Sprite> sprites)
 	{
-		return TryGetGlyphsForInputActionViaControls(inputAction, out sprites) || TryGetGlyphsForInputActionViaBindings(inputAction, out sprites);
+		return (TryGetGlyphsForInputActionViaControls(inputAction, out sprites) && sprites.Count > 0) || TryGetGlyphsForInputActionViaBindings(inputAction, out sprites);
 	}
 
 	public bool TryGetGlyphForInputAction(InputAction inputAction, out Sprite sprite)
