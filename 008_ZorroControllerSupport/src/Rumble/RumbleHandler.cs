@@ -72,7 +72,14 @@ namespace Zorro.ControllerSupport.Rumble
 		private void LateUpdate()
 		{
 			if (!RumbleEnabled)
+			{
+				if (m_lastFrameGamepad != null)
+				{
+					m_lastFrameGamepad.SetMotorSpeeds(0, 0);
+					m_lastFrameGamepad = null;
+				}
 				return;
+			}
 
 			// Instances unregister themselves inside Rumble(), so iterating a copy keeps the live
 			// list from changing mid-loop.
