@@ -121,12 +121,12 @@ namespace Zorro.JiggleBones
 					FindParticlesRecursive(bone.GetChild(i), bone, length, boneLength);
 				}
 			}
-			if (childCount == 1)
+			if (childCount == 1 && particles.Length > length + 1)
 			{
 				particle.HasOneChild = true;
 				// With exactly one child, that child is the next particle added, so its index is
-				// length + 1. If that child is excluded, the index points to whatever particle
-				// comes next instead.
+				// length + 1. If that child is excluded, no particle was added after this one and
+				// the bone is treated as having no child.
 				particle.OnlyChildIndex = length + 1;
 				particles[length] = particle;
 			}
