@@ -180,9 +180,8 @@ namespace Zorro.JiggleBones
 					value.Position = value.Position + offset * (m_elasticity * deltaTime);
 					if (stiffness > 0f)
 					{
-						// Measures the limit from the bone's current Transform position, not from
-						// the particle itself.
-						offset = restPosition - bone.position;
+						// Measures the limit from the particle itself to the rest target.
+						offset = restPosition - value.Position;
 						float offsetLength = offset.magnitude;
 						// Stiffness 1 gives a limit of 0, which pulls the particle fully back to
 						// the target; stiffness 0 allows twice the rest length.
