@@ -43,9 +43,9 @@ namespace Zorro.JiggleBones
 				value.Position += offset * (elasticity * deltaTime);
 				if (stiffness > 0f)
 				{
-					// Limits distance from the rest target as captured in the snapshot; offsets
+					// Limits the particle's distance from the rest target; offsets
 					// longer than maxLength are shortened by the excess.
-					offset = restPosition - boneData[i].Position;
+					offset = restPosition - value.Position;
 					float offsetLength = math.length(offset);
 					float maxLength = restLength * 2f * (1f - stiffness);
 					if (offsetLength > maxLength)
