@@ -52,6 +52,7 @@ public class DesertSpike : MonoBehaviour
 		{
 			return;
 		}
+		triggered = true;
 
 		this.triggerEvent.Invoke();
 
