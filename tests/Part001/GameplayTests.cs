@@ -79,6 +79,26 @@ public class GameplayTests : System.IDisposable
 		Assert.Equal(0f, player.data.resource);
 	}
 
+	/// <summary>
+	/// The ascension effect that lowers spark value after bad landings hands the spark multiplier
+	/// back at its neutral 1 when it goes, so sparks gained afterwards count in full.
+	/// </summary>
+	[Fact]
+	public void SparksCountInFullAfterTheBadLandingsEffectIsGone()
+	{
+		Player player = RunPlayer();
+		GameObject effect = new GameObject("Ascension_LessCoinValue");
+		effect.AddComponent<Ascension_Effect_LessCoinValueOnBadLandings>().overRunIntensityCurve = AnimationCurve.Constant(0f, 1f, 1f);
+		EngineLoop.RunFrame();
+
+		UnityEngine.Object.Destroy(effect);
+		EngineLoop.RunFrame();
+		new AddVariable_Effect { variableType = VariableType.Resource, amount = 40f }.TriggerEffect(player, player);
+
+		Assert.Equal(1f, player.stats.sparkMultiplier.multiplier);
+		Assert.Equal(40f, player.data.resource);
+	}
+
 	private static EncounterEffect SetFact(string key, EncounterEffect.ProbabilityType type, float probability)
 	{
 		return new Enc_SetFact
