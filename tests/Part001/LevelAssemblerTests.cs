@@ -28,6 +28,24 @@ public class LevelAssemblerTests : DataFolderTest
 		base.Dispose();
 	}
 
+	/// <summary>
+	/// A prop's random variants asked for more than it lists switch on all it has, and the level
+	/// goes on.
+	/// </summary>
+	[Fact]
+	public void RandomVariantsAskedForMoreThanListedAreAllEnabled()
+	{
+		GameObject[] variants = { new GameObject("VariantA"), new GameObject("VariantB") };
+		EnableRandom enableRandom = new GameObject("Variants").AddComponent<EnableRandom>();
+		enableRandom.objects = variants;
+		enableRandom.numberOfObjectsToEnable = 3f;
+
+		System.Threading.Tasks.Task go = System.Threading.Tasks.Task.Run(() => enableRandom.Go(new System.Random(1)));
+
+		Assert.True(go.Wait(5000), "EnableRandom.Go did not return");
+		Assert.All(variants, variant => Assert.True(variant.activeSelf));
+	}
+
 	private static GameObject Biome(int difficulty)
 	{
 		GameObject biome = new GameObject("Biome");
