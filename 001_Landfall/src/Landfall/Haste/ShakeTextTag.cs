@@ -30,7 +30,7 @@ public class ShakeTextTag : InteractionTag
 		float num = Amount;
 		// Frequency grows with the square root of the amount: Amount 4 gives a=4.00 f=3.00.
 		float num2 = math.sqrt(Amount) * 1.5f;
-		line.Add($"<wiggle a={num:F} f={num2:F}>");
+		line.Add(string.Format(CultureInfo.InvariantCulture, "<wiggle a={0:F} f={1:F}>", num, num2));
 	}
 
 	public override void EndModifyText(PrintableLine line)
