@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using Landfall.Haste;
 using Xunit;
 using Zorro.Core;
@@ -23,5 +24,25 @@ public class TextTagTests
 		Assert.Equal(2f, ((WaveTextTag)tags[7]).Amount);
 		Assert.Equal(0.25f, ((BounceTextTag)tags[9]).Amount);
 		Assert.Throws<FormatException>(() => parser.ParseText("<delay=soon>", out tags));
+	}
+
+	[Fact]
+	public void MotionTagsWriteTheirValuesWithADecimalPointUnderAnyCulture()
+	{
+		CultureInfo culture = CultureInfo.CurrentCulture;
+		CultureInfo.CurrentCulture = new CultureInfo("de-DE");
+		try
+		{
+			PrintableLine line = new PrintableLine("");
+			new BounceTextTag { Amount = 2f }.StartModifyText(line);
+			new WaveTextTag { Amount = 2f }.StartModifyText(line);
+			new ShakeTextTag { Amount = 4f }.StartModifyText(line);
+
+			Assert.Equal("<bounce w=1.40 f=2.00 a=2.40><wave w=3.00 f=3.00 a=2.40><wiggle a=4.00 f=3.00>", line.line);
+		}
+		finally
+		{
+			CultureInfo.CurrentCulture = culture;
+		}
 	}
 }
