@@ -27,6 +27,7 @@ public class GameplayTests : System.IDisposable
 		PlayerVocalSFX.Instance = null;
 		GM_Shop.instance = null;
 		PlatformSelector.Platform = null;
+		MetaProgressionUI.Instance = null;
 		EngineLoop.Reset();
 	}
 
@@ -632,5 +633,25 @@ public class GameplayTests : System.IDisposable
 		Assert.Single(player.items);
 		Assert.True(removal.ItemOfferPopup.IsOpen);
 		Assert.Single(removal.ItemOfferPopup.IconContainer.GetComponentsInChildren<UI_ItemIcon>());
+	}
+
+	/// <summary>
+	/// The upgrade shop, once open, closes again on its back button.
+	/// </summary>
+	[Fact]
+	public void TheUpgradeShopClosesOnItsBackButton()
+	{
+		GameObject root = new GameObject("UpgradeShop", typeof(RectTransform));
+		root.SetActive(false);
+		MetaProgressionUI shop = root.AddComponent<MetaProgressionUI>();
+		shop.backButton = Part<Button>(root.transform, "Back");
+		shop.currentResourceCount = Part<TextMeshProUGUI>(root.transform, "Count");
+		shop.animator = root.AddComponent<Animator>();
+		root.SetActive(true);
+
+		shop.OpenUI();
+		Assert.True(MetaProgressionUI.IsOpen);
+		shop.backButton.onClick.Invoke();
+		Assert.False(MetaProgressionUI.IsOpen);
 	}
 }
