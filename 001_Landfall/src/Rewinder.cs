@@ -137,6 +137,11 @@ public class Rewinder : MonoBehaviour
 
 	private IEnumerator RewindRoutine(PlayerCharacter player)
 	{
+		if (savedPositions.Count == 0)
+		{
+			rewinding = false;
+			yield break;
+		}
 		player.data.forceFalling = true;
 		player.data.isGrounded = false;
 		float time = 0f;
@@ -154,7 +159,7 @@ public class Rewinder : MonoBehaviour
 		// Visits every fifth sample from the newest multiple of 5 down to sample 0; with 23
 		// samples, maxIndex 22 gives s = 4 and indices 20, 15, 10, 5, 0.
 		int moveDist = 5;
-		// With no samples maxIndex is -1 and indexing savedPositions fails.
+		// The list is known to be non-empty here, so maxIndex is at least 0.
 		int maxIndex = savedPositions.Count - 1;
 		int startIndex = maxIndex / moveDist;
 		int s = startIndex;
