@@ -5,6 +5,7 @@ public class Distance_IT : ItemTrigger
 {
     public float nrOfMetersThreshold = 300f;
     private Vector3 lastPos;
+    private float partialDistance;
 
     /// <summary>
     /// Adds whole meters moved since the last call. The first call measures from the origin,
@@ -16,9 +17,11 @@ public class Distance_IT : ItemTrigger
         DistanceEntry entry = item.GetEntry<DistanceEntry>(null);
         Vector3 pos = p.character.Center();
         float dist = Vector3.Distance(lastPos, pos);
-        // Flooring each step loses the fraction, so small per-frame moves below 1 meter add
-        // nothing.
-        entry.Value += Mathf.FloorToInt(dist);
+        // The fraction below a whole meter is carried over to the next call.
+        partialDistance += dist;
+        int wholeMeters = Mathf.FloorToInt(partialDistance);
+        entry.Value += wholeMeters;
+        partialDistance -= wholeMeters;
         item.SetCounter(entry.Value);
         lastPos = pos;
 
