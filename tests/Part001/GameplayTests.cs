@@ -159,6 +159,37 @@ public class GameplayTests : System.IDisposable
 		Assert.Equal(NGOPlayer.PlayerNodeStatus.EncounteringComplete, RunHandler.RunData.currentNodeStatus);
 	}
 
+	/// <summary>
+	/// In a run that is not endless, the unlock screen shows its rewards and then takes the
+	/// confirm press, which closes it and lets the run go on.
+	/// </summary>
+	[Fact]
+	public void TheUnlockScreenOfANormalRunCanBeConfirmed()
+	{
+		Player player = RunPlayer();
+		UnlockScreenScene();
+		UnlockScreen screen = UnlockScreen.me;
+		screen.recieveText = new GameObject("Receive").transform;
+		screen.extraChooseUI = new GameObject("Choose").transform;
+		GameObject row = new GameObject("VariableRow");
+		row.SetActive(false);
+		UnlockVariableChange change = row.AddComponent<UnlockVariableChange>();
+		change.variableName = new GameObject("Name").AddComponent<TextMeshProUGUI>();
+		change.amount = new GameObject("Amount").AddComponent<TextMeshProUGUI>();
+		change.image = row.AddComponent<Image>();
+		new GameObject("Scale").AddComponent<renrovia.Scripts.PPhys.PPhysScaleLocal>().transform.SetParent(row.transform);
+		screen.variableChangPref = row;
+		screen.AddVariableChange(new AddVariable_Effect { variableType = VariableType.Resource, amount = 150f });
+		bool completed = false;
+
+		screen.FinishAddingPhase(player, () => completed = true);
+		EngineLoop.RunForSeconds(1f);
+		Assert.True(screen.confirm.interactable);
+		screen.confirm.onClick.Invoke();
+		EngineLoop.RunForSeconds(1f);
+		Assert.True(completed);
+	}
+
 	private static PlayerStats NeutralStats()
 	{
 		PlayerStats stats = new PlayerStats();
