@@ -479,6 +479,23 @@ public class RunPlayTests : DataFolderTest
 		return character;
 	}
 
+	/// <summary>
+	/// A prop break drops time to 0.05 and holds it a moment, then eases it back to normal over
+	/// several frames rather than in one.
+	/// </summary>
+	[Fact]
+	public void APropBreakEasesTimeBackToNormal()
+	{
+		TimeHandler handler = new GameObject("TimeHandler").AddComponent<TimeHandler>();
+		handler.DoPropBreakTimeSlow(false);
+		EngineLoop.RunForSeconds(0.05f);
+		Assert.Equal(0.05f, handler.collisionTime);
+		EngineLoop.RunForSeconds(0.1f);
+		Assert.InRange(handler.collisionTime, 0.06f, 0.9f);
+		EngineLoop.RunForSeconds(0.5f);
+		Assert.Equal(1f, handler.collisionTime);
+	}
+
 	private static GameObject Inactive(string name)
 	{
 		GameObject gameObject = new GameObject(name);
