@@ -63,14 +63,14 @@ namespace IL.UnityEngine.Events {
       add => HookEndpointManager.Modify(
         typeof(global::UnityEngine.Events.UnityEventBase).GetMethod("FindMethod",
           BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
-          Type.DefaultBinder, new Type[]{ typeof(global::UnityEngine.Events.PersistentCall) }, null
+          Type.DefaultBinder, new Type[]{ typeof(global::UnityEngine.Events.UnityEventBase).Assembly.GetType("UnityEngine.Events.PersistentCall") }, null
         ),
         value
       );
       remove => HookEndpointManager.Unmodify(
         typeof(global::UnityEngine.Events.UnityEventBase).GetMethod("FindMethod",
           BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
-          Type.DefaultBinder, new Type[]{ typeof(global::UnityEngine.Events.PersistentCall) }, null
+          Type.DefaultBinder, new Type[]{ typeof(global::UnityEngine.Events.UnityEventBase).Assembly.GetType("UnityEngine.Events.PersistentCall") }, null
         ),
         value
       );
@@ -231,14 +231,14 @@ namespace IL.UnityEngine.Events {
       add => HookEndpointManager.Modify(
         typeof(global::UnityEngine.Events.UnityEventBase).GetMethod("AddCall",
           BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
-          Type.DefaultBinder, new Type[]{ typeof(global::UnityEngine.Events.BaseInvokableCall) }, null
+          Type.DefaultBinder, new Type[]{ typeof(global::UnityEngine.Events.UnityEventBase).Assembly.GetType("UnityEngine.Events.BaseInvokableCall") }, null
         ),
         value
       );
       remove => HookEndpointManager.Unmodify(
         typeof(global::UnityEngine.Events.UnityEventBase).GetMethod("AddCall",
           BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
-          Type.DefaultBinder, new Type[]{ typeof(global::UnityEngine.Events.BaseInvokableCall) }, null
+          Type.DefaultBinder, new Type[]{ typeof(global::UnityEngine.Events.UnityEventBase).Assembly.GetType("UnityEngine.Events.BaseInvokableCall") }, null
         ),
         value
       );
