@@ -128,7 +128,7 @@ namespace On.Steamworks {
         public delegate bool orig_SteamAPI_SteamNetworkingIdentity_SetGenericString(ref global::Steamworks.SteamNetworkingIdentity self, global::Steamworks.InteropHelp.UTF8StringHandle pszString);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate IntPtr orig_SteamAPI_SteamNetworkingIdentity_SetIPAddr(ref global::Steamworks.SteamNetworkingIdentity self, ref global::Steamworks.SteamNetworkingIPAddr addr);
+        public delegate void orig_SteamAPI_SteamNetworkingIdentity_SetIPAddr(ref global::Steamworks.SteamNetworkingIdentity self, ref global::Steamworks.SteamNetworkingIPAddr addr);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_SteamAPI_SteamNetworkingIdentity_SetIPv4Addr(ref global::Steamworks.SteamNetworkingIdentity self, uint nIPv4, ushort nPort);
