@@ -28,12 +28,11 @@ namespace On.Steamworks {
         public delegate bool hook_SteamAPI_SteamNetworkingIdentity_SetGenericString(orig_SteamAPI_SteamNetworkingIdentity_SetGenericString orig, ref global::Steamworks.SteamNetworkingIdentity self, global::Steamworks.InteropHelp.UTF8StringHandle pszString);
 
         /// <summary>
-        /// The return is a raw IntPtr, not a managed object. A hook that replaces it must hand back
-        /// a pointer the caller can use in the same way as the native result. addr is by ref, so
+        /// This returns nothing, like the other address setters. addr is by ref, so
         /// changes to it reach the caller as well.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-        public delegate IntPtr hook_SteamAPI_SteamNetworkingIdentity_SetIPAddr(orig_SteamAPI_SteamNetworkingIdentity_SetIPAddr orig, ref global::Steamworks.SteamNetworkingIdentity self, ref global::Steamworks.SteamNetworkingIPAddr addr);
+        public delegate void hook_SteamAPI_SteamNetworkingIdentity_SetIPAddr(orig_SteamAPI_SteamNetworkingIdentity_SetIPAddr orig, ref global::Steamworks.SteamNetworkingIdentity self, ref global::Steamworks.SteamNetworkingIPAddr addr);
 
         /// <summary>
         /// Both the address and the port are plain unsigned integers. Converting them to another
