@@ -5,7 +5,7 @@ using Unity.Jobs;
 namespace Landfall.Core.Jobs
 {
     /// <summary>
-    /// Writes the heights averaged by SplineSmoothingJob back into the chunk. Pixels within the
+    /// Writes the heights averaged by SplineSmoothingJob back into the chunk. Pixels beyond the
     /// smoothing radius of the spline were left unsmoothed there, so they are left alone here.
     /// </summary>
     [BurstCompile]
@@ -18,7 +18,7 @@ namespace Landfall.Core.Jobs
 
         public void Execute(int index)
         {
-            if (radiusFromSplineToSmooth > closestDistanceToSpline[index])
+            if (closestDistanceToSpline[index] > radiusFromSplineToSmooth)
             {
                 return;
             }
