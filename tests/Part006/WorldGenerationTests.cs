@@ -213,6 +213,48 @@ namespace Tests.Part006
 		}
 
 		[Fact]
+		public void SplineSmoothingBlursOnlyThePixelsWithinItsRadiusOfTheSpline()
+		{
+			var generator = MakeWorld(out var probe);
+			var noise = AddModifier<WG_Perlin>(generator, "Noise", Vector3.zero);
+			noise.str = 20;
+			noise.scale = 20;
+			var road = AddModifier<WG_SplineHeightmapModifierChunked>(generator, "Road", Vector3.zero);
+			road.AddSpline();
+			road.splineContainer.Spline.Add(new BezierKnot(new float3(-60, 10, 0), float3.zero, float3.zero, quaternion.identity));
+			road.splineContainer.Spline.Add(new BezierKnot(new float3(60, 10, 0), float3.zero, float3.zero, quaternion.identity));
+			road.splineSamplesPer1000Meter = 500;
+			road.applyType = WG_SplineHeightmapModifierChunked.APPLY_TYPE.set;
+			road.plateauWidth = 4;
+			road.rimRadius = 10;
+			road.smoothRadius = 10;
+
+			generator.FullGenerate();
+			var unsmoothed = new Dictionary<int2, (float3 pos, float height, byte biome)[]>(probe.Chunks);
+			road.neighbourhoodSize = 2;
+			generator.FullGenerate();
+
+			// Far from the road the heights stay as they were; near it some are averaged.
+			int changedNear = 0;
+			foreach (var (chunkID, pixels) in probe.Chunks)
+			{
+				for (int i = 0; i < pixels.Length; i++)
+				{
+					float change = math.abs(pixels[i].height - unsmoothed[chunkID][i].height);
+					if (math.abs(pixels[i].pos.z) > 30f)
+					{
+						Assert.True(change < 1e-4f, $"{chunkID} {i} at {pixels[i].pos} changed by {change}");
+					}
+					else if (math.abs(pixels[i].pos.z) < 10f && change > 1e-3f)
+					{
+						changedNear++;
+					}
+				}
+			}
+			Assert.True(changedNear > 0);
+		}
+
+		[Fact]
 		public void GrassIsAddedInsideItsRadiusAndRemovedInsideTheRemover()
 		{
 			var generator = MakeWorld(out _);
