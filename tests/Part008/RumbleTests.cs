@@ -61,5 +61,22 @@ namespace Tests.Part008
 			EngineLoop.RunFrame();
 			Assert.Equal(0f, second.lowFrequencyMotorSpeed);
 		}
+
+		[Fact]
+		public void TurningRumbleOffStopsAVibratingGamepadAndOnResumesIt()
+		{
+			Clip(10, RumbleClip.Mode.Max, 0.5f, 5f).Play();
+			EngineLoop.RunFrame();
+			Assert.Equal(0.5f, Pad.lowFrequencyMotorSpeed, 3);
+
+			RumbleHandler.Instance.RumbleEnabled = false;
+			EngineLoop.RunFrame();
+			Assert.Equal(0f, Pad.lowFrequencyMotorSpeed);
+			Assert.Equal(0f, Pad.highFrequencyMotorSpeed);
+
+			RumbleHandler.Instance.RumbleEnabled = true;
+			EngineLoop.RunFrame();
+			Assert.Equal(0.5f, Pad.lowFrequencyMotorSpeed, 3);
+		}
 	}
 }
