@@ -308,6 +308,16 @@ public class ModdingTests : IDisposable
 	}
 
 	[Fact]
+	public void Upload_ReportsFailureWhenSteamRejectsTheSubmittedUpdate()
+	{
+		var request = new WorkshopUploadRequest { PublishedFileId = new PublishedFileId_t(9801), ChangeNote = "update" };
+
+		Assert.Equal(new PublishedFileId_t(9801), Pump(request.Upload()));
+		Assert.Equal(WorkshopUploadRequest.Status.Failure, request.CheckStatus(out var why, out _));
+		Assert.Equal("Workshop item upload failed: k_EResultFileNotFound", why);
+	}
+
+	[Fact]
 	public void Upload_RefusesARequestThatFailsItsChecks()
 	{
 		var request = new WorkshopUploadRequest { SetTitle = true, Title = "Missing content", SetContent = true, ContentDirectory = Path.Combine(_scratch, "nowhere") };
