@@ -27,6 +27,7 @@ public class GameplayTests : System.IDisposable
 		PlayerVocalSFX.Instance = null;
 		GM_Shop.instance = null;
 		PlatformSelector.Platform = null;
+		MetaProgressionUI.Instance = null;
 		EngineLoop.Reset();
 	}
 
@@ -77,6 +78,26 @@ public class GameplayTests : System.IDisposable
 
 		EngineLoop.RunForSeconds(1.5f);
 		Assert.Equal(0f, player.data.resource);
+	}
+
+	/// <summary>
+	/// The ascension effect that lowers spark value after bad landings hands the spark multiplier
+	/// back at its neutral 1 when it goes, so sparks gained afterwards count in full.
+	/// </summary>
+	[Fact]
+	public void SparksCountInFullAfterTheBadLandingsEffectIsGone()
+	{
+		Player player = RunPlayer();
+		GameObject effect = new GameObject("Ascension_LessCoinValue");
+		effect.AddComponent<Ascension_Effect_LessCoinValueOnBadLandings>().overRunIntensityCurve = AnimationCurve.Constant(0f, 1f, 1f);
+		EngineLoop.RunFrame();
+
+		UnityEngine.Object.Destroy(effect);
+		EngineLoop.RunFrame();
+		new AddVariable_Effect { variableType = VariableType.Resource, amount = 40f }.TriggerEffect(player, player);
+
+		Assert.Equal(1f, player.stats.sparkMultiplier.multiplier);
+		Assert.Equal(40f, player.data.resource);
 	}
 
 	private static EncounterEffect SetFact(string key, EncounterEffect.ProbabilityType type, float probability)
@@ -136,6 +157,37 @@ public class GameplayTests : System.IDisposable
 		Assert.Equal(0f, FactSystem.GetFact(new Fact("encounter_test_chance_zero")));
 		EngineLoop.RunForSeconds(1f);
 		Assert.Equal(NGOPlayer.PlayerNodeStatus.EncounteringComplete, RunHandler.RunData.currentNodeStatus);
+	}
+
+	/// <summary>
+	/// In a run that is not endless, the unlock screen shows its rewards and then takes the
+	/// confirm press, which closes it and lets the run go on.
+	/// </summary>
+	[Fact]
+	public void TheUnlockScreenOfANormalRunCanBeConfirmed()
+	{
+		Player player = RunPlayer();
+		UnlockScreenScene();
+		UnlockScreen screen = UnlockScreen.me;
+		screen.recieveText = new GameObject("Receive").transform;
+		screen.extraChooseUI = new GameObject("Choose").transform;
+		GameObject row = new GameObject("VariableRow");
+		row.SetActive(false);
+		UnlockVariableChange change = row.AddComponent<UnlockVariableChange>();
+		change.variableName = new GameObject("Name").AddComponent<TextMeshProUGUI>();
+		change.amount = new GameObject("Amount").AddComponent<TextMeshProUGUI>();
+		change.image = row.AddComponent<Image>();
+		new GameObject("Scale").AddComponent<renrovia.Scripts.PPhys.PPhysScaleLocal>().transform.SetParent(row.transform);
+		screen.variableChangPref = row;
+		screen.AddVariableChange(new AddVariable_Effect { variableType = VariableType.Resource, amount = 150f });
+		bool completed = false;
+
+		screen.FinishAddingPhase(player, () => completed = true);
+		EngineLoop.RunForSeconds(1f);
+		Assert.True(screen.confirm.interactable);
+		screen.confirm.onClick.Invoke();
+		EngineLoop.RunForSeconds(1f);
+		Assert.True(completed);
 	}
 
 	private static PlayerStats NeutralStats()
@@ -612,5 +664,25 @@ public class GameplayTests : System.IDisposable
 		Assert.Single(player.items);
 		Assert.True(removal.ItemOfferPopup.IsOpen);
 		Assert.Single(removal.ItemOfferPopup.IconContainer.GetComponentsInChildren<UI_ItemIcon>());
+	}
+
+	/// <summary>
+	/// The upgrade shop, once open, closes again on its back button.
+	/// </summary>
+	[Fact]
+	public void TheUpgradeShopClosesOnItsBackButton()
+	{
+		GameObject root = new GameObject("UpgradeShop", typeof(RectTransform));
+		root.SetActive(false);
+		MetaProgressionUI shop = root.AddComponent<MetaProgressionUI>();
+		shop.backButton = Part<Button>(root.transform, "Back");
+		shop.currentResourceCount = Part<TextMeshProUGUI>(root.transform, "Count");
+		shop.animator = root.AddComponent<Animator>();
+		root.SetActive(true);
+
+		shop.OpenUI();
+		Assert.True(MetaProgressionUI.IsOpen);
+		shop.backButton.onClick.Invoke();
+		Assert.False(MetaProgressionUI.IsOpen);
 	}
 }
