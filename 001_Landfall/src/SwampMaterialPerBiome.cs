@@ -38,7 +38,7 @@ public class SwampMaterialPerBiome : MonoBehaviour
 	{
 		// Casts down from 500 units above so the ray starts over the terrain even when this object
 		// is below it.
-		RaycastHit groundPosRaycast = HelperFunctions.GetGroundPosRaycast(((Component)this).transform.position + Vector3.up * 500f, HelperFunctions.LayerType.Terrain, 0f);
+		RaycastHit groundPosRaycast = HelperFunctions.GetGroundPosRaycast(transform.position + Vector3.up * 500f, HelperFunctions.LayerType.Terrain, 0f);
 		switch ((int)WorldGenerator.GetBiomeTypeFromWorldPos(groundPosRaycast.point))
 		{
 		// Biome indices map to ground types; 3 and any unknown value both fall back to Default.

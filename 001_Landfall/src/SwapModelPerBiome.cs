@@ -32,7 +32,7 @@ public class SwapModelPerBiome : MonoBehaviour
 
 	private void CheckTerrain(System.Random random)
 	{
-		RaycastHit groundPosRaycast = HelperFunctions.GetGroundPosRaycast(((Component)this).transform.position + Vector3.up * 500f, HelperFunctions.LayerType.Terrain, 0f);
+		RaycastHit groundPosRaycast = HelperFunctions.GetGroundPosRaycast(transform.position + Vector3.up * 500f, HelperFunctions.LayerType.Terrain, 0f);
 		switch ((int)WorldGenerator.GetBiomeTypeFromWorldPos(groundPosRaycast.point))
 		{
 		case 0:
@@ -72,7 +72,7 @@ public class SwapModelPerBiome : MonoBehaviour
 		if (gameObject != null)
 		{
 			// Spawned as a child, so calling Go again adds another model.
-			Object.Instantiate<GameObject>(gameObject, ((Component)this).transform);
+			Object.Instantiate<GameObject>(gameObject, transform);
 		}
 	}
 }

@@ -31,10 +31,10 @@ public class TestTerrain : MonoBehaviour
 				stopwatch.Stop();
 				// The component is destroyed and rebuilt size.x·size.y times, so only the last
 				// terrain remains.
-				Object.DestroyImmediate(((Component)this).GetComponent<Terrain>());
-				Object.DestroyImmediate(((Component)this).GetComponent<TerrainCollider>());
+				Object.DestroyImmediate(GetComponent<Terrain>());
+				Object.DestroyImmediate(GetComponent<TerrainCollider>());
 				stopwatch.Start();
-				Terrain terrain = ((Component)this).gameObject.AddComponent<Terrain>();
+				Terrain terrain = gameObject.AddComponent<Terrain>();
 				TerrainData terrainData = new TerrainData();
 				// The resolution must be set before SetHeights, because the array is sized
 				// resolution by resolution.
@@ -44,7 +44,7 @@ public class TestTerrain : MonoBehaviour
 				terrainData.SetDetailResolution(0, 8);
 				terrain.terrainData = terrainData;
 				terrain.materialTemplate = material;
-				((Component)this).gameObject.AddComponent<TerrainCollider>().terrainData = terrain.terrainData;
+				gameObject.AddComponent<TerrainCollider>().terrainData = terrain.terrainData;
 			}
 		}
 		stopwatch.Stop();

@@ -20,15 +20,15 @@ public class TextAndSpriteDistanceFade : MonoBehaviour
 	private void Start()
 	{
 		// Children are gathered once, so ones added later are not faded.
-		texts = ((Component)this).GetComponentsInChildren<TextMeshPro>();
-		sprites = ((Component)this).GetComponentsInChildren<SpriteRenderer>();
+		texts = GetComponentsInChildren<TextMeshPro>();
+		sprites = GetComponentsInChildren<SpriteRenderer>();
 	}
 
 	private void Update()
 	{
 		// The argument order reverses the ramp. With 100/200, a distance of 150 gives alpha 0.5,
 		// and it is clamped to 0..1.
-		float num = Mathf.InverseLerp(max, min, Vector3.Distance(((Component)this).transform.position, ((Component)PlayerCharacter.localPlayer).transform.position));
+		float num = Mathf.InverseLerp(max, min, Vector3.Distance(transform.position, ((Component)PlayerCharacter.localPlayer).transform.position));
 		for (int i = 0; i < texts.Length; i++)
 		{
 			((Graphic)texts[i]).color = new Color(((Graphic)texts[i]).color.r, ((Graphic)texts[i]).color.g, ((Graphic)texts[i]).color.b, num);

@@ -25,7 +25,7 @@ public class TierIconDisplay : MonoBehaviour
 
 	public void CheckTier(float time, bool reset)
 	{
-		((Component)this).GetComponentInParent<PlayerList_Element>();
+		GetComponentInParent<PlayerList_Element>();
 		// Needs the run manager for tier thresholds; without it the display stays unchanged.
 		if (!GM_Run.instance)
 		{

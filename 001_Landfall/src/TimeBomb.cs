@@ -48,8 +48,8 @@ public class TimeBomb : MonoBehaviour
 		// restarts.
 		GM_API.LevelRestart += Reset;
 		// This expects the Animator to sit three parents up; another hierarchy gives null.
-		anim = ((Component)((Component)((Component)this).transform.parent).transform.parent).transform.parent.GetComponentInChildren<Animator>();
-		lookAtPlayer = ((Component)this).GetComponentInParent<LookAtPlayer>();
+		anim = ((Component)((Component)transform.parent).transform.parent).transform.parent.GetComponentInChildren<Animator>();
+		lookAtPlayer = GetComponentInParent<LookAtPlayer>();
 		startOuterScale = center.localScale.x;
 	}
 
@@ -60,7 +60,7 @@ public class TimeBomb : MonoBehaviour
 
 	private void Update()
 	{
-		float num = HelperFunctions.FlatDistance(((Component)this).transform.position, PlayerCharacter.localPlayer.Center());
+		float num = HelperFunctions.FlatDistance(transform.position, PlayerCharacter.localPlayer.Center());
 		// After it triggers, the bomb re-arms only once the player is more than 150 away.
 		if (triggered)
 		{
@@ -98,7 +98,7 @@ public class TimeBomb : MonoBehaviour
 			// speed.
 			startVel = componentInParent.refs.rig.linearVelocity;
 			Object.Instantiate(triggerVFX, componentInParent.Center(), Quaternion.LookRotation(componentInParent.refs.rig.linearVelocity.normalized), ((Component)componentInParent).transform);
-			_coroutine = ((MonoBehaviour)this).StartCoroutine(SlowEffect(componentInParent, stopDuration, fadeDuration));
+			_coroutine = StartCoroutine(SlowEffect(componentInParent, stopDuration, fadeDuration));
 		}
 	}
 
@@ -124,7 +124,7 @@ public class TimeBomb : MonoBehaviour
 			stopCounter += Time.deltaTime / stopDuration;
 			yield return null;
 		}
-		((Component)((Component)this).transform.parent).transform.localScale = new Vector3(0f, 0f, 0f);
+		((Component)transform.parent).transform.localScale = new Vector3(0f, 0f, 0f);
 		float fadeCounter = 0f;
 		while (fadeCounter < 1f)
 		{
@@ -149,13 +149,13 @@ public class TimeBomb : MonoBehaviour
 			PlayerCharacter.localPlayer.data.gravityDir = startGravdir;
 		}
 		triggered = false;
-		((Component)((Component)this).transform.parent).transform.localScale = new Vector3(1f, 1f, 1f);
+		((Component)transform.parent).transform.localScale = new Vector3(1f, 1f, 1f);
 		anim.SetBool("Play", false);
 		playEffect = false;
 		outer.localScale = new Vector3(startOuterScale, startOuterScale, startOuterScale);
 		if (_coroutine != null)
 		{
-			((MonoBehaviour)this).StopCoroutine(_coroutine);
+			StopCoroutine(_coroutine);
 		}
 	}
 }

@@ -25,8 +25,8 @@ public class TimeEvent : MonoBehaviour
 
 	public void CallEvent()
 	{
-		((MonoBehaviour)this).StopAllCoroutines();
-		((MonoBehaviour)this).StartCoroutine(CallAfterDelay());
+		StopAllCoroutines();
+		StartCoroutine(CallAfterDelay());
 	}
 
 	private IEnumerator CallAfterDelay()

@@ -34,8 +34,8 @@ public class TriggerCharacterShaderEffects : MonoBehaviour
 
 	private void Start()
 	{
-		handler = ((Component)this).GetComponent<CharacterShaderHandler>();
-		player = ((Component)this).GetComponentInParent<PlayerCharacter>();
+		handler = GetComponent<CharacterShaderHandler>();
+		player = GetComponentInParent<PlayerCharacter>();
 		player.player.HealthChangedAction += HPChanged;
 		player.player.resourceChangedAction += ResourceChanged;
 		player.player.takeDamageAction += TakeDamage;

@@ -59,7 +59,7 @@ public class TriggerEffectSlow : MonoBehaviour
 			// exiting stops a second exit coroutine from starting while one is still running.
 			if (!exiting)
 			{
-				((MonoBehaviour)this).StartCoroutine(OnExit(componentInParent));
+				StartCoroutine(OnExit(componentInParent));
 			}
 			exiting = true;
 			exitEvent?.Invoke();
@@ -83,7 +83,7 @@ public class TriggerEffectSlow : MonoBehaviour
 			if (damageCounter > Mathf.Lerp(damageFrequency * 5f, damageFrequency, timeInside))
 			{
 				// Each tick deals DPS·damageFrequency, for example 5·0.25 = 1.25.
-				componentInParent.TakeDamage(DPS * damageFrequency, ((Component)this).transform.parent, ((object)((Component)this).transform.parent).ToString(), EffectSource.Environment);
+				componentInParent.TakeDamage(DPS * damageFrequency, transform.parent, ((object)transform.parent).ToString(), EffectSource.Environment);
 				damageCounter = 0f;
 			}
 			// When airborne, a slight pull along gravity is added to the heading.

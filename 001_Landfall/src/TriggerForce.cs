@@ -48,9 +48,9 @@ public class TriggerForce : MonoBehaviour
 	{
 		if (direction == Direction.Forward)
 		{
-			return ((Component)this).transform.forward;
+			return transform.forward;
 		}
 		// Away uses the player's pivot. If it matches this position, the direction is zero.
-		return (((Component)player).transform.position - ((Component)this).transform.position).normalized;
+		return (((Component)player).transform.position - transform.position).normalized;
 	}
 }

@@ -13,7 +13,7 @@ public class VoidHeartTrigger : MonoBehaviour
 			// A disabled or inactive trigger also counts as triggered.
 			if (!done)
 			{
-				return !((Behaviour)this).isActiveAndEnabled;
+				return !isActiveAndEnabled;
 			}
 			return true;
 		}

@@ -15,7 +15,7 @@ public class InteractionSkinHandler : MonoBehaviour
 	{
 		if (!initialized)
 		{
-			skins = ((Component)this).GetComponentsInChildren<InteractionSkin>();
+			skins = GetComponentsInChildren<InteractionSkin>();
 			initialized = true;
 		}
 	}

@@ -25,6 +25,6 @@ public class NotificationMessage : MonoBehaviour
 		yield return new WaitForSeconds(duration - 1f);
 		ClosePopUp();
 		yield return new WaitForSeconds(1f);
-		Object.Destroy(((Component)this).gameObject);
+		Object.Destroy(gameObject);
 	}
 }
