@@ -52,10 +52,10 @@ public class CanvasScalerScaleUpOnly : CanvasScaler
 		{
 			// Example: 3840x2160 against a 1920x1080 reference gives log 1 on both axes, so scale
 			// 2 at any match weight.
-			float logWidth = Mathf.Log(displaySize.x / referenceResolution.x, 2f);
-			float logHeight = Mathf.Log(displaySize.y / referenceResolution.y, 2f);
+			float logWidth = Mathf.Log(displaySize.x / referenceResolution.x, kLogBase);
+			float logHeight = Mathf.Log(displaySize.y / referenceResolution.y, kLogBase);
 			float logWeighted = Mathf.Lerp(logWidth, logHeight, m_MatchWidthOrHeight);
-			scaleFactor = Mathf.Pow(2f, logWeighted);
+			scaleFactor = Mathf.Pow(kLogBase, logWeighted);
 			break;
 		}
 		case ScreenMatchMode.Expand:

@@ -392,7 +392,7 @@ public static class RunHandler
 	public static void TransitionToLevelSelectionScene()
 	{
 		RunData.currentNodeStatus = NGOPlayer.PlayerNodeStatus.LevelSelecting;
-		UI_TransitionHandler.instance.Transition(() => SceneManager.LoadSceneAsync("LevelSelection_Art"), "Dots", 0.3f, 0.5f, null);
+		UI_TransitionHandler.instance.Transition(() => SceneManager.LoadSceneAsync(LEVEL_SELECTION_SCENE), "Dots", 0.3f, 0.5f, null);
 	}
 
 	public static void TransitionOnLevelCompleted()

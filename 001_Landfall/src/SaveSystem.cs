@@ -267,7 +267,7 @@ public static class SaveSystem
 				if (statsJson != null)
 				{
 					byte[] bytes = Encoding.ASCII.GetBytes(statsJson);
-					array2 = new string[2] { fileName, "stats.haste" };
+					array2 = new string[2] { fileName, StatsFilename };
 					array3 = new byte[2][] { array, bytes };
 				}
 				else
