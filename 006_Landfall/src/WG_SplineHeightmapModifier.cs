@@ -250,12 +250,12 @@ public class WG_SplineHeightmapModifier : WorldModifier
 
         // The disposals are chained onto the job handle so the temporary native data is freed only
         // after the job finishes; the returned handle covers all of them.
-        var ccccc = natRimCurve.Dispose(completeLoopJobHandle);
-        var ccccccc = natSpline.Dispose(ccccc);
-        var cccccccc = nativePlateauCurve.Dispose(ccccccc);
-        var cccccccci = pd.heightAndDistances.Dispose(cccccccc);
+        var rimCurveDisposed = natRimCurve.Dispose(completeLoopJobHandle);
+        var splineDisposed = natSpline.Dispose(rimCurveDisposed);
+        var plateauCurveDisposed = nativePlateauCurve.Dispose(splineDisposed);
+        var allDisposed = pd.heightAndDistances.Dispose(plateauCurveDisposed);
 
-        return cccccccci;
+        return allDisposed;
     }
 
     public override void PostGenerate(WorldData worldData, int2 chunkID, int passIndex)
