@@ -87,19 +87,19 @@ public class Encounter : MonoBehaviour
     {
         EncounterReactions result;
         EncounterReactions[] allReactions = this.GetComponentsInChildren<EncounterReactions>();
-        Transform trnsform = null;
+        Transform reactionsParent = null;
         // The first reaction that has no EncounterOption above it marks the base group; its
         // parent's reactions are the pool.
         foreach (EncounterReactions reaction in allReactions)
         {
             if (!reaction.GetComponentInParent<EncounterOption>())
             {
-                trnsform = reaction.transform.parent;
+                reactionsParent = reaction.transform.parent;
                 break;
             }
         }
-        // If every reaction sits under an option, trnsform stays null and this throws.
-        result = SelectReacion(trnsform.GetComponentsInChildren<EncounterReactions>(), random);
+        // If every reaction sits under an option, reactionsParent stays null and this throws.
+        result = SelectReacion(reactionsParent.GetComponentsInChildren<EncounterReactions>(), random);
 
         return result;
     }
@@ -109,8 +109,8 @@ public class Encounter : MonoBehaviour
         EncounterReactions result;
         // optionID is a sibling index under the parent of the first option, so options must share
         // one parent in order.
-        Transform trnsform = this.GetComponentInChildren<EncounterOption>().transform.parent;
-        result = SelectReacion(trnsform.GetChild(optionID).GetComponentsInChildren<EncounterReactions>(), random);
+        Transform optionsParent = this.GetComponentInChildren<EncounterOption>().transform.parent;
+        result = SelectReacion(optionsParent.GetChild(optionID).GetComponentsInChildren<EncounterReactions>(), random);
 
         return result;
     }
