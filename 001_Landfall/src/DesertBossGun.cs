@@ -109,18 +109,18 @@ public class DesertBossGun : MonoBehaviour
         }
 
         desiredDir.Normalize();
-        RaycastHit loineCheck = HelperFunctions.LineCheck(this.transform.position, this.transform.position + desiredDir * 10000, HelperFunctions.LayerType.TerrainProp, 0);
-        if (loineCheck.transform && loineCheck.transform.IsChildOf(this.transform.root))
+        RaycastHit lineCheck = HelperFunctions.LineCheck(this.transform.position, this.transform.position + desiredDir * 10000, HelperFunctions.LayerType.TerrainProp, 0);
+        if (lineCheck.transform && lineCheck.transform.IsChildOf(this.transform.root))
         {
             return false;
         }
 
-        if (loineCheck.transform)
+        if (lineCheck.transform)
         {
             explo.transform.rotation = Quaternion.LookRotation(-desiredDir);
-            explo.transform.position = loineCheck.point;
-            targetPos = loineCheck.point;
-            transform.localScale = new Vector3(this.transform.localScale.x, this.transform.localScale.x, loineCheck.distance + 1);
+            explo.transform.position = lineCheck.point;
+            targetPos = lineCheck.point;
+            transform.localScale = new Vector3(this.transform.localScale.x, this.transform.localScale.x, lineCheck.distance + 1);
         }
         else
         {
