@@ -852,11 +852,11 @@ public class PlayerCharacter : MonoBehaviour
         AbilityKind val = (AbilityKind)Mathf.RoundToInt(obj);
         if (Array.IndexOf(Enum.GetValues(typeof(AbilityKind)), val) == -1)
         {
-            Debug.LogWarning((object)$"Active ability fact has invalid value, not setting: {val}");
+            Debug.LogWarning($"Active ability fact has invalid value, not setting: {val}");
             return;
         }
 
         ActiveAbility = val;
-        Debug.Log((object)("Set active ability to " + ActiveAbility));
+        Debug.Log("Set active ability to " + ActiveAbility);
     }
 }

@@ -48,7 +48,7 @@ public class TestTerrain : MonoBehaviour
 			}
 		}
 		stopwatch.Stop();
-		Debug.Log((object)$"totalWatch {stopwatch.ElapsedMilliseconds}");
+		Debug.Log($"totalWatch {stopwatch.ElapsedMilliseconds}");
 	}
 
 	private float[,] GenerateHeights()

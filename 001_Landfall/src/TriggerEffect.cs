@@ -57,7 +57,7 @@ public class TriggerEffect : MonoBehaviour
 			for (int i = 0; i < effects.Count; i++)
 			{
 				effects[i].TriggerEffect(componentInParent.player, this);
-				Debug.Log((object)"I DID DAMAGE", (Object)gameObject);
+				Debug.Log("I DID DAMAGE", gameObject);
 			}
 			OnTrigger.Invoke();
 		}

@@ -18,7 +18,7 @@ public class TriggerStayEvent : MonoBehaviour
 		PlayerCharacter componentInParent = ((Component)other).GetComponentInParent<PlayerCharacter>();
 		if ((bool)componentInParent && !other.isTrigger && (!onetime || !done))
 		{
-			Debug.Log((object)$"TriggerStayEvent me={this}, other={other}", (Object)this);
+			Debug.Log($"TriggerStayEvent me={this}, other={other}", this);
 			done = true;
 			triggerEvent.Invoke(componentInParent);
 		}

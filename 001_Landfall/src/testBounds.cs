@@ -26,7 +26,7 @@ public class testBounds : MonoBehaviour
 			bounds.Contains(base.transform.position);
 		}
 		stopwatch.Stop();
-		Debug.Log((object)$"StopWatch {stopwatch.ElapsedMilliseconds}");
+		Debug.Log($"StopWatch {stopwatch.ElapsedMilliseconds}");
 	}
 
 	private void Update()

@@ -26,7 +26,7 @@ public class AbilityUnlockScreen : MonoBehaviour
 		Icon.sprite = entry.icon;
 		Character = character;
 		Cost.text = entry.cost.ToString();
-		Debug.Log((object)$"Current Money: {MetaProgression.MetaProgressionResourceValue}");
+		Debug.Log($"Current Money: {MetaProgression.MetaProgressionResourceValue}");
 	}
 
 	/// <summary>
@@ -35,7 +35,7 @@ public class AbilityUnlockScreen : MonoBehaviour
 	/// </summary>
 	public void Unlock()
 	{
-		Debug.Log((object)"Unlock Ability");
+		Debug.Log("Unlock Ability");
 		base.gameObject.SetActive(false);
 		MetaProgression.AbilityEntry entry = SingletonAsset<MetaProgression>.Instance.GetEntry(Character.Ability);
 		MetaProgression.AddResource(-entry.cost);
@@ -46,7 +46,7 @@ public class AbilityUnlockScreen : MonoBehaviour
 
 	public void Cancel()
 	{
-		Debug.Log((object)"Cancel Unlocking");
+		Debug.Log("Cancel Unlocking");
 		base.gameObject.SetActive(false);
 	}
 

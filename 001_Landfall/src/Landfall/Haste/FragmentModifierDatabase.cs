@@ -99,7 +99,7 @@ public class FragmentModifierDatabase : MonoBehaviour
 				{
 					if (fragmentModifierEffect.Timing == FragmentModifierEffect.EffectTiming.Immediate)
 					{
-						Debug.Log((object)"Found immediate effect");
+						Debug.Log("Found immediate effect");
 						fragmentModifierEffect.ExecuteFragmentModifierEffect();
 					}
 				}
@@ -176,10 +176,10 @@ public class FragmentModifierDatabase : MonoBehaviour
 		}
 		if (itemInstance != null)
 		{
-			Debug.Log((object)("Found old item " + itemInstance));
+			Debug.Log("Found old item " + itemInstance);
 			Player.localPlayer.RemoveItem(itemInstance);
 		}
-		Debug.Log((object)("Found new item " + itemInstance2.itemName));
+		Debug.Log("Found new item " + itemInstance2.itemName);
 		Player.localPlayer.AddItem(itemInstance2);
 	}
 }

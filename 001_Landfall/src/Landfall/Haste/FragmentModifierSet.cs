@@ -36,7 +36,7 @@ public class FragmentModifierSet : ScriptableObject
 				return fragmentModifierSetEntry2.FragmentModifier;
 			}
 		}
-		Debug.LogWarning((object)"No fragment modifiers found for random roll!");
+		Debug.LogWarning("No fragment modifiers found for random roll!");
 		// Falls back to the first entry of the unfiltered list, which can be one the caller marked
 		// as incompatible.
 		return FragmentModifiers[0].FragmentModifier;

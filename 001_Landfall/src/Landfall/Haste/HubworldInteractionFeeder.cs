@@ -49,7 +49,7 @@ public class HubworldInteractionFeeder : MonoBehaviour
 			}
 			else
 			{
-				Debug.LogError((object)("No character found for interaction: " + ((Object)nextInteraction).name), nextInteraction);
+				Debug.LogError("No character found for interaction: " + ((Object)nextInteraction).name, nextInteraction);
 			}
 		}
 		else

@@ -58,7 +58,7 @@ public class Interaction : SerializedScriptableObject
 				return;
 			}
 		}
-		Debug.Log((object)"All lines have correct syntax");
+		Debug.Log("All lines have correct syntax");
 	}
 
 	/// <summary>

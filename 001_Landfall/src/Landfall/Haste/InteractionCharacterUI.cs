@@ -84,7 +84,7 @@ namespace Landfall.Haste
 
     public void SetDisplaying(bool b, bool immediate)
     {
-      Debug.Log((object) string.Format("Set Displaying on {0}: {1}", (object) this.gameObject.name, (object) b));
+      Debug.Log(string.Format("Set Displaying on {0}: {1}", (object) this.gameObject.name, (object) b));
       this.Init();
       // Whether skins are used is only decided here, so a skin handler assigned later is picked up
       // on the next call.

@@ -30,7 +30,7 @@ namespace Landfall.Haste
       }
       catch (Exception ex)
       {
-        Debug.LogError((object) (this.line.GetLocalizedString() + " has invalid syntax: " + ex.Message));
+        Debug.LogError(this.line.GetLocalizedString() + " has invalid syntax: " + ex.Message);
         return false;
       }
       return true;

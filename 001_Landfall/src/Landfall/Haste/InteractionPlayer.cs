@@ -224,7 +224,7 @@ namespace Landfall.Haste
         {
           this.holdingStartTime = Optionable<float>.None;
           this.shouldSkipInteraction = true;
-          Debug.Log((object) "SHOULD SKIP!");
+          Debug.Log("SHOULD SKIP!");
         }
       }
       else

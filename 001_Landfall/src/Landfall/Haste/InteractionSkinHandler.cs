@@ -22,7 +22,7 @@ public class InteractionSkinHandler : MonoBehaviour
 
 	public void SetSkinIllustrations()
 	{
-		Debug.Log((object)"Setting skins");
+		Debug.Log("Setting skins");
 		Initalize();
 		SkinManager.Skin headSkinFromFacts = SkinManager.GetHeadSkinFromFacts();
 		SkinManager.Skin bodySkinFromFacts = SkinManager.GetBodySkinFromFacts();

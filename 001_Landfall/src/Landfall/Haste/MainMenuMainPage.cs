@@ -44,7 +44,7 @@ public class MainMenuMainPage : UIPage, INavigationPage
 		((Component)quitButton).gameObject.SetActive(PlatformSelector.Platform.IsQuitAllowed);
 		hasSave = SaveSystem.Load() != null;
 		LocalizeUIText componentInChildren = ((Component)playButton).GetComponentInChildren<LocalizeUIText>();
-		Debug.Log((object)$"MainMenuMainPage has save: {hasSave}");
+		Debug.Log($"MainMenuMainPage has save: {hasSave}");
 		if (hasSave)
 		{
 			componentInChildren.SetString(@continue);
