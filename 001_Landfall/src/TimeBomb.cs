@@ -48,7 +48,7 @@ public class TimeBomb : MonoBehaviour
 		// restarts.
 		GM_API.LevelRestart += Reset;
 		// This expects the Animator to sit three parents up; another hierarchy gives null.
-		anim = ((Component)((Component)transform.parent).transform.parent).transform.parent.GetComponentInChildren<Animator>();
+		anim = transform.parent.transform.parent.transform.parent.GetComponentInChildren<Animator>();
 		lookAtPlayer = GetComponentInParent<LookAtPlayer>();
 		startOuterScale = center.localScale.x;
 	}
@@ -89,9 +89,9 @@ public class TimeBomb : MonoBehaviour
 
 	private void OnTriggerEnter(Collider other)
 	{
-		PlayerCharacter componentInParent = ((Component)other).GetComponentInParent<PlayerCharacter>();
+		PlayerCharacter componentInParent = other.GetComponentInParent<PlayerCharacter>();
 		// Items, dead or invulnerable players, and repeat hits while triggered are ignored.
-		if ((bool)componentInParent && !componentInParent.Invulnerable() && !componentInParent.data.dead && !((Component)other).GetComponentInParent<ItemInstance>() && !triggered)
+		if ((bool)componentInParent && !componentInParent.Invulnerable() && !componentInParent.data.dead && !other.GetComponentInParent<ItemInstance>() && !triggered)
 		{
 			triggered = true;
 			// The entry velocity is captured before any slowing, so the exit can restore that
@@ -124,7 +124,7 @@ public class TimeBomb : MonoBehaviour
 			stopCounter += Time.deltaTime / stopDuration;
 			yield return null;
 		}
-		((Component)transform.parent).transform.localScale = new Vector3(0f, 0f, 0f);
+		transform.parent.transform.localScale = new Vector3(0f, 0f, 0f);
 		float fadeCounter = 0f;
 		while (fadeCounter < 1f)
 		{
@@ -149,7 +149,7 @@ public class TimeBomb : MonoBehaviour
 			PlayerCharacter.localPlayer.data.gravityDir = startGravdir;
 		}
 		triggered = false;
-		((Component)transform.parent).transform.localScale = new Vector3(1f, 1f, 1f);
+		transform.parent.transform.localScale = new Vector3(1f, 1f, 1f);
 		anim.SetBool("Play", false);
 		playEffect = false;
 		outer.localScale = new Vector3(startOuterScale, startOuterScale, startOuterScale);

@@ -48,9 +48,9 @@ public class TriggerEffect : MonoBehaviour
 		{
 			return;
 		}
-		PlayerCharacter componentInParent = ((Component)other).GetComponentInParent<PlayerCharacter>();
+		PlayerCharacter componentInParent = other.GetComponentInParent<PlayerCharacter>();
 		// The cooldown is compared with game time, so it pauses when timeScale is 0.
-		if ((bool)componentInParent && !((Component)other).GetComponentInParent<ItemInstance>() && (!singleUse || !used) && !(Time.time < lastTrigger + cooldown) && CheckPlayerState(componentInParent))
+		if ((bool)componentInParent && !other.GetComponentInParent<ItemInstance>() && (!singleUse || !used) && !(Time.time < lastTrigger + cooldown) && CheckPlayerState(componentInParent))
 		{
 			lastTrigger = Time.time;
 			used = true;

@@ -36,7 +36,7 @@ public class TriggerEffectSlow : MonoBehaviour
 
 	private void OnTriggerEnter(Collider other)
 	{
-		PlayerCharacter componentInParent = ((Component)other).GetComponentInParent<PlayerCharacter>();
+		PlayerCharacter componentInParent = other.GetComponentInParent<PlayerCharacter>();
 		if ((bool)componentInParent)
 		{
 			enterEvent?.Invoke();
@@ -53,7 +53,7 @@ public class TriggerEffectSlow : MonoBehaviour
 
 	private void OnTriggerExit(Collider other)
 	{
-		PlayerCharacter componentInParent = ((Component)other).GetComponentInParent<PlayerCharacter>();
+		PlayerCharacter componentInParent = other.GetComponentInParent<PlayerCharacter>();
 		if ((bool)componentInParent)
 		{
 			// exiting stops a second exit coroutine from starting while one is still running.
@@ -73,7 +73,7 @@ public class TriggerEffectSlow : MonoBehaviour
 
 	private void OnTriggerStay(Collider other)
 	{
-		PlayerCharacter componentInParent = ((Component)other).GetComponentInParent<PlayerCharacter>();
+		PlayerCharacter componentInParent = other.GetComponentInParent<PlayerCharacter>();
 		if ((bool)componentInParent && !componentInParent.Invulnerable())
 		{
 			damageCounter += Time.deltaTime;

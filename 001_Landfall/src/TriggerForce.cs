@@ -29,7 +29,7 @@ public class TriggerForce : MonoBehaviour
 
 	private void OnTriggerEnter(Collider other)
 	{
-		PlayerCharacter componentInParent = ((Component)other).GetComponentInParent<PlayerCharacter>();
+		PlayerCharacter componentInParent = other.GetComponentInParent<PlayerCharacter>();
 		if ((bool)componentInParent && !other.isTrigger && (!onetime || !done) && !(counter < cooldown))
 		{
 			counter = 0f;

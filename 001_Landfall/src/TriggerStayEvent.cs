@@ -15,7 +15,7 @@ public class TriggerStayEvent : MonoBehaviour
 
 	private void OnTriggerStay(Collider other)
 	{
-		PlayerCharacter componentInParent = ((Component)other).GetComponentInParent<PlayerCharacter>();
+		PlayerCharacter componentInParent = other.GetComponentInParent<PlayerCharacter>();
 		if ((bool)componentInParent && !other.isTrigger && (!onetime || !done))
 		{
 			Debug.Log($"TriggerStayEvent me={this}, other={other}", this);

@@ -10,7 +10,7 @@ public class TriggerTutorialPopUp : MonoBehaviour
 	private void OnTriggerEnter(Collider other)
 	{
 		// Solid player colliders only, and only once per instance of this component.
-		if ((bool)((Component)other).GetComponentInParent<PlayerCharacter>() && !other.isTrigger && !played)
+		if ((bool)other.GetComponentInParent<PlayerCharacter>() && !other.isTrigger && !played)
 		{
 			played = true;
 			Singleton<TutorialPopUpHandler>.Instance.TriggerPopUp(tutorialTypeToTrigger);

@@ -23,7 +23,7 @@ public class VoidHeartTrigger : MonoBehaviour
 	{
 		// Only solid colliders under a player count, so the player's own trigger volumes are
 		// ignored.
-		if ((bool)((Component)other).GetComponentInParent<PlayerCharacter>() && !other.isTrigger)
+		if ((bool)other.GetComponentInParent<PlayerCharacter>() && !other.isTrigger)
 		{
 			if (onetime && done)
 			{

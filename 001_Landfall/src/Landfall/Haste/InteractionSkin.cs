@@ -75,7 +75,7 @@ public class InteractionSkin : MonoBehaviour
 		((Behaviour)NoseOverlayImage).enabled = true;
 		if (_facialExpressionHolder == null)
 		{
-			_facialExpressionHolder = ((Component)transform.parent.parent).GetComponent<InteractionCharacterFacialHolder>();
+			_facialExpressionHolder = transform.parent.parent.GetComponent<InteractionCharacterFacialHolder>();
 		}
 		_facialExpressionHolder.Clear();
 		InteractionCharacterFacialHolder facialExpressionHolder = _facialExpressionHolder;
