@@ -227,7 +227,7 @@ public abstract class MaskableWorldModifier: WorldModifier {
 	}
 
 	public override List<int2> GetEffectedChunks(WorldData world, int passIndex) {
-		var returnStuff = new List<int2>();
+		var effectedChunks = new List<int2>();
 		for (int j = 0; j < world.config.chunkCount.x; j++) {
 			for (int k = 0; k < world.config.chunkCount.y; k++) {
 				Bounds bounds = new Bounds {
@@ -247,16 +247,16 @@ public abstract class MaskableWorldModifier: WorldModifier {
 					}
 
 					if (add) {
-						returnStuff.Add(new int2(j, k));
+						effectedChunks.Add(new int2(j, k));
 					}
 				}
 				else {
-					returnStuff.Add(new int2(j, k));
+					effectedChunks.Add(new int2(j, k));
 				}
 			}
 		}
 
-		return returnStuff;
+		return effectedChunks;
 	}
 
 	public bool OnlyHasSet() {

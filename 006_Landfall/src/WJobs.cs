@@ -96,9 +96,9 @@ public struct WjUvNoise: IJobParallelFor {
 	public void Execute(int index) {
 		float3 worldPos = chunkData.GetWorldPos(index);
 
-		var stuff = UnityEngine.Mathf.PerlinNoise((worldPos.x + 1000f) * noiseScale * 0.005f, (worldPos.z + 1000f) * noiseScale * 0.005f) * 2 - 1;
-		stuff *= noiseStrength;
-		worldPos += new float3(stuff, 0, stuff);
+		var offset = UnityEngine.Mathf.PerlinNoise((worldPos.x + 1000f) * noiseScale * 0.005f, (worldPos.z + 1000f) * noiseScale * 0.005f) * 2 - 1;
+		offset *= noiseStrength;
+		worldPos += new float3(offset, 0, offset);
 
 		var sampledCoords = chunkData.GetCoordsFromWorldPosUnclamped(worldPos);
 		bool stealSuccess = neighbouringChunkData.AttemptSample(sampledCoords, chunkData.ChunkResolution, out HeightmapPixel value);
