@@ -42,8 +42,8 @@ public class CompositeGlyphIcons : MonoBehaviour
 				TextMeshProUGUI backup = backups[i];
 				// Extra slots beyond the returned sprites get null and are hidden.
 				Sprite sprite = ((i < sprites.Count) ? sprites[i] : null);
-				((Component)backup).gameObject.SetActive(false);
-				((Component)icon).gameObject.SetActive(sprite != null);
+				backup.gameObject.SetActive(false);
+				icon.gameObject.SetActive(sprite != null);
 				icon.sprite = sprite;
 			}
 			return;
@@ -57,8 +57,8 @@ public class CompositeGlyphIcons : MonoBehaviour
 			// Slots past the list get null and are hidden, although their text is still set to
 			// "[]".
 			string text = ((j < compositeDisplayStrings.Count) ? compositeDisplayStrings[j] : null);
-			((Component)icon).gameObject.SetActive(false);
-			((Component)backup).gameObject.SetActive(text != null);
+			icon.gameObject.SetActive(false);
+			backup.gameObject.SetActive(text != null);
 			((TMP_Text)backup).text = "[" + text + "]";
 		}
 	}

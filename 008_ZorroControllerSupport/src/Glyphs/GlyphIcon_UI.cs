@@ -69,21 +69,21 @@ public class GlyphIcon_UI : GlyphIconBase
 
 	public override void SetIcon(Sprite sprite)
 	{
-		((Component)icon).gameObject.SetActive(true);
-		((Component)backupText).gameObject.SetActive(false);
+		icon.gameObject.SetActive(true);
+		backupText.gameObject.SetActive(false);
 		icon.sprite = sprite;
 	}
 
 	public override void SetFallback(string text)
 	{
-		((Component)icon).gameObject.SetActive(false);
-		((Component)backupText).gameObject.SetActive(true);
+		icon.gameObject.SetActive(false);
+		backupText.gameObject.SetActive(true);
 		((TMP_Text)backupText).text = text;
 	}
 
 	public override void SetUnbound()
 	{
-		((Component)icon).gameObject.SetActive(false);
-		((Component)backupText).gameObject.SetActive(false);
+		icon.gameObject.SetActive(false);
+		backupText.gameObject.SetActive(false);
 	}
 }
