@@ -122,7 +122,7 @@ public class TimeHandler : MonoBehaviour
 
 	internal void DoPropBreakTimeSlow(bool invulnerable)
 	{
-		((MonoBehaviour)this).StartCoroutine(PropBreakTimeSlow(invulnerable));
+		StartCoroutine(PropBreakTimeSlow(invulnerable));
 	}
 
 	public float GetCurrentTimescale()

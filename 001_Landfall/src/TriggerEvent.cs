@@ -33,26 +33,26 @@ public class TriggerEvent : MonoBehaviour
 
 	private void OnTriggerEnter(Collider other)
 	{
-		PlayerCharacter componentInParent = ((Component)other).GetComponentInParent<PlayerCharacter>();
+		PlayerCharacter componentInParent = other.GetComponentInParent<PlayerCharacter>();
 		// Ignores items, trigger colliders, a player who was just re-enabled when asked to, and
 		// used one-time triggers.
-		if (!(bool)componentInParent || other.isTrigger || ((Component)other).GetComponentInParent<ItemInstance>() || (dontTriggerOnPlayerReEnable && componentInParent.data.justEnabled > 0) || (onetime && done))
+		if (!(bool)componentInParent || other.isTrigger || other.GetComponentInParent<ItemInstance>() || (dontTriggerOnPlayerReEnable && componentInParent.data.justEnabled > 0) || (onetime && done))
 		{
 			return;
 		}
 		if (delay > 0f)
 		{
 			done = true;
-			((MonoBehaviour)this).StartCoroutine(Delay(componentInParent));
+			StartCoroutine(Delay(componentInParent));
 			return;
 		}
-		Debug.Log((object)("About to trigger: " + ((Object)((Component)this).gameObject).name));
+		Debug.Log("About to trigger: " + gameObject.name);
 		Trigger(componentInParent);
 	}
 
 	private void OnTriggerExit(Collider other)
 	{
-		if ((bool)((Component)other).GetComponentInParent<PlayerCharacter>() && !other.isTrigger && reActivateOnExit)
+		if ((bool)other.GetComponentInParent<PlayerCharacter>() && !other.isTrigger && reActivateOnExit)
 		{
 			done = false;
 		}

@@ -137,11 +137,11 @@ public class GlyphDatabase : DatabaseAsset<GlyphDatabase, GlyphDatabase.Entry>
 		bool found = TryGetGlyphForInputControlNoCache(inputControl, out var matcherString, out sprite);
 		if (found)
 		{
-			Debug.Log((object)$"Fetched sprite for {inputControl}: matched {matcherString} to {sprite}");
+			Debug.Log($"Fetched sprite for {inputControl}: matched {matcherString} to {sprite}");
 		}
 		else
 		{
-			Debug.Log((object)$"Missing sprite for {inputControl}");
+			Debug.Log($"Missing sprite for {inputControl}");
 		}
 		_cache[inputControl] = sprite;
 		return found;

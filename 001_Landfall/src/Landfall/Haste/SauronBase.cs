@@ -54,7 +54,7 @@ public class SauronBase : MonoBehaviour
 	public void OnTriggerStay(Collider other)
 	{
 		// Filters out trigger colliders before reporting the player in the base.
-		if (!other.isTrigger && ((Component)other).GetComponentsInParent<PlayerCharacter>().Length > 0)
+		if (!other.isTrigger && other.GetComponentsInParent<PlayerCharacter>().Length > 0)
 		{
 			EyeOfSauron.me.PlayerInBase();
 		}
@@ -68,6 +68,6 @@ public class SauronBase : MonoBehaviour
 		{
 			yield return null;
 		}
-		((Component)this).GetComponentInChildren<PropDestroyer>().Go();
+		GetComponentInChildren<PropDestroyer>().Go();
 	}
 }

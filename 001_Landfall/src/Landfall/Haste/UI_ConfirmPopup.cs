@@ -30,13 +30,13 @@ namespace Landfall.Haste
 			confirmButton.onClick.AddListener(Confirm);
 			declineButton.onClick.AddListener(ClosePopup);
 			// Requires a child named "Background" under the confirm button.
-			confirmButtonImage = ((Component)confirmButton.transform.Find("Background")).GetComponent<Image>();
+			confirmButtonImage = confirmButton.transform.Find("Background").GetComponent<Image>();
 		}
 
 		public void OpenPopup(string headerText)
 		{
-			((Component)this).gameObject.SetActive(true);
-			curveAnimation = ((Component)this).GetComponent<CurveAnimation>();
+			gameObject.SetActive(true);
+			curveAnimation = GetComponent<CurveAnimation>();
 			// First throws unless an animation is marked Out; its end event hides the object once
 			// the exit animation finishes.
 			curveAnimation.animations.First((CurveAnimationInstance x) => x.animationUse == CurveAnimationUse.Out).endEvent.AddListener(new UnityAction(DeactivateObject));
@@ -46,14 +46,14 @@ namespace Landfall.Haste
 			((Selectable)declineButton).interactable = true;
 			IsOpen = true;
 			EventSystem.current.SetSelectedGameObject(null);
-			((MonoBehaviour)confirmButton).AutoselectIfController();
+			confirmButton.AutoselectIfController();
 		}
 
 		private void Update()
 		{
 			if (IsOpen)
 			{
-				((MonoBehaviour)this).AutoselectIfController();
+				this.AutoselectIfController();
 			}
 		}
 
@@ -76,13 +76,13 @@ namespace Landfall.Haste
 				curveAnimation.PlayOut();
 			}
 			IsOpen = false;
-			((Component)confirmButton).GetComponent<ButtonFeedback>().OverrideDeselect(false);
-			((Component)declineButton).GetComponent<ButtonFeedback>().OverrideDeselect(false);
+			confirmButton.GetComponent<ButtonFeedback>().OverrideDeselect(false);
+			declineButton.GetComponent<ButtonFeedback>().OverrideDeselect(false);
 		}
 
 		public void DeactivateObject()
 		{
-			((Component)this).gameObject.SetActive(false);
+			gameObject.SetActive(false);
 		}
 	}
 }
