@@ -161,7 +161,7 @@ namespace Melnero
 					// The last remainderCellCount children in order form the partial line and use
 					// its separate offset.
 					bool inRemainder = (i + 1) > (cellCount - remainderCellCount);
-					Vector2 poserwer = inRemainder ? subAxisStartOffset : startOffset;
+					Vector2 lineStartOffset = inRemainder ? subAxisStartOffset : startOffset;
 				
 				
 					if (startAxis == Axis.Horizontal)
@@ -180,8 +180,8 @@ namespace Melnero
 					if (cornerY == 1)
 						positionY = (inRemainder ? remainderRowCount : actualRowCount) - 1 - positionY;
 
-					SetChildAlongAxis(rectChildren[i], 0, poserwer.x + (cellSize[0] + spacing[0]) * positionX, cellSize[0]);
-					SetChildAlongAxis(rectChildren[i], 1, poserwer.y + (cellSize[1] + spacing[1]) * positionY, cellSize[1]);
+					SetChildAlongAxis(rectChildren[i], 0, lineStartOffset.x + (cellSize[0] + spacing[0]) * positionX, cellSize[0]);
+					SetChildAlongAxis(rectChildren[i], 1, lineStartOffset.y + (cellSize[1] + spacing[1]) * positionY, cellSize[1]);
 				}
 			}
 		}
