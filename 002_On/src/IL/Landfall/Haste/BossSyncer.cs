@@ -263,10 +263,10 @@ namespace On.Landfall.Haste
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hs(global::Landfall.Haste.DesertBossSyncer self, int p1, int p2);
+        public delegate void orig_OnNetworkSpawn_b__6_0(global::Landfall.Haste.DesertBossSyncer self, int p1, int p2);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void ht(hs orig, global::Landfall.Haste.DesertBossSyncer self, int p2, int p3);
-        public static event ht btu
+        public delegate void hook_OnNetworkSpawn_b__6_0(orig_OnNetworkSpawn_b__6_0 orig, global::Landfall.Haste.DesertBossSyncer self, int p2, int p3);
+        public static event hook_OnNetworkSpawn_b__6_0 btu
         {
             add
             {
@@ -274,7 +274,7 @@ namespace On.Landfall.Haste
                 // int). The "6" and "0" come from the compiled layout of DesertBossSyncer, so
                 // adding or reordering members or lambdas there can change the name, and this
                 // lookup then finds nothing.
-                HookEndpointManager.Add<ht>(typeof(global::Landfall.Haste.DesertBossSyncer).GetMethod("<OnNetworkSpawn>b__6_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[2]
+                HookEndpointManager.Add<hook_OnNetworkSpawn_b__6_0>(typeof(global::Landfall.Haste.DesertBossSyncer).GetMethod("<OnNetworkSpawn>b__6_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[2]
                 {
                     typeof(int),
                     typeof(int)
@@ -282,7 +282,7 @@ namespace On.Landfall.Haste
             }
             remove
             {
-                HookEndpointManager.Remove<ht>(typeof(global::Landfall.Haste.DesertBossSyncer).GetMethod("<OnNetworkSpawn>b__6_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[2]
+                HookEndpointManager.Remove<hook_OnNetworkSpawn_b__6_0>(typeof(global::Landfall.Haste.DesertBossSyncer).GetMethod("<OnNetworkSpawn>b__6_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[2]
                 {
                     typeof(int),
                     typeof(int)
@@ -291,17 +291,17 @@ namespace On.Landfall.Haste
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hu(global::Landfall.Haste.DesertBossSyncer self, Vector3 p1, Vector3 v);
+        public delegate void orig_OnNetworkSpawn_b__6_1(global::Landfall.Haste.DesertBossSyncer self, Vector3 p1, Vector3 v);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hv(hu orig, global::Landfall.Haste.DesertBossSyncer self, Vector3 p2, Vector3 v);
-        public static event hv btv
+        public delegate void hook_OnNetworkSpawn_b__6_1(orig_OnNetworkSpawn_b__6_1 orig, global::Landfall.Haste.DesertBossSyncer self, Vector3 p2, Vector3 v);
+        public static event hook_OnNetworkSpawn_b__6_1 btv
         {
             add
             {
                 // The Vector3 pair matches the (previous, current) shape of a value-change
                 // callback. The lookup asks for exactly two Vector3 parameters, so a lambda with a
                 // different signature under this name would not be found.
-                HookEndpointManager.Add<hv>(typeof(global::Landfall.Haste.DesertBossSyncer).GetMethod("<OnNetworkSpawn>b__6_1", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[2]
+                HookEndpointManager.Add<hook_OnNetworkSpawn_b__6_1>(typeof(global::Landfall.Haste.DesertBossSyncer).GetMethod("<OnNetworkSpawn>b__6_1", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[2]
                 {
                     typeof(Vector3),
                     typeof(Vector3)
@@ -309,7 +309,7 @@ namespace On.Landfall.Haste
             }
             remove
             {
-                HookEndpointManager.Remove<hv>(typeof(global::Landfall.Haste.DesertBossSyncer).GetMethod("<OnNetworkSpawn>b__6_1", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[2]
+                HookEndpointManager.Remove<hook_OnNetworkSpawn_b__6_1>(typeof(global::Landfall.Haste.DesertBossSyncer).GetMethod("<OnNetworkSpawn>b__6_1", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[2]
                 {
                     typeof(Vector3),
                     typeof(Vector3)
@@ -318,17 +318,17 @@ namespace On.Landfall.Haste
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hw(global::Landfall.Haste.DesertBossSyncer self, Vector3 p1, Vector3 v);
+        public delegate void orig_OnNetworkSpawn_b__6_2(global::Landfall.Haste.DesertBossSyncer self, Vector3 p1, Vector3 v);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hx(hw orig, global::Landfall.Haste.DesertBossSyncer self, Vector3 p2, Vector3 v);
-        public static event hx btw
+        public delegate void hook_OnNetworkSpawn_b__6_2(orig_OnNetworkSpawn_b__6_2 orig, global::Landfall.Haste.DesertBossSyncer self, Vector3 p2, Vector3 v);
+        public static event hook_OnNetworkSpawn_b__6_2 btw
         {
             add
             {
                 // This has the same signature as b__6_1 and differs only in its index. The two
                 // events are told apart purely by the generated name, so a swap of lambda order in
                 // the game code would silently attach handlers to the other callback.
-                HookEndpointManager.Add<hx>(typeof(global::Landfall.Haste.DesertBossSyncer).GetMethod("<OnNetworkSpawn>b__6_2", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[2]
+                HookEndpointManager.Add<hook_OnNetworkSpawn_b__6_2>(typeof(global::Landfall.Haste.DesertBossSyncer).GetMethod("<OnNetworkSpawn>b__6_2", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[2]
                 {
                     typeof(Vector3),
                     typeof(Vector3)
@@ -336,7 +336,7 @@ namespace On.Landfall.Haste
             }
             remove
             {
-                HookEndpointManager.Remove<hx>(typeof(global::Landfall.Haste.DesertBossSyncer).GetMethod("<OnNetworkSpawn>b__6_2", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[2]
+                HookEndpointManager.Remove<hook_OnNetworkSpawn_b__6_2>(typeof(global::Landfall.Haste.DesertBossSyncer).GetMethod("<OnNetworkSpawn>b__6_2", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[2]
                 {
                     typeof(Vector3),
                     typeof(Vector3)
@@ -345,16 +345,16 @@ namespace On.Landfall.Haste
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hy(global::Landfall.Haste.DesertBossSyncer self, Quaternion p1, Quaternion v);
+        public delegate void orig_OnNetworkSpawn_b__6_3(global::Landfall.Haste.DesertBossSyncer self, Quaternion p1, Quaternion v);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hz(hy orig, global::Landfall.Haste.DesertBossSyncer self, Quaternion p2, Quaternion v);
-        public static event hz btx
+        public delegate void hook_OnNetworkSpawn_b__6_3(orig_OnNetworkSpawn_b__6_3 orig, global::Landfall.Haste.DesertBossSyncer self, Quaternion p2, Quaternion v);
+        public static event hook_OnNetworkSpawn_b__6_3 btx
         {
             add
             {
                 // This is the fourth OnNetworkSpawn lambda and the only one taking a Quaternion
                 // pair. Its name still depends on lambda order, the same as its siblings.
-                HookEndpointManager.Add<hz>(typeof(global::Landfall.Haste.DesertBossSyncer).GetMethod("<OnNetworkSpawn>b__6_3", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[2]
+                HookEndpointManager.Add<hook_OnNetworkSpawn_b__6_3>(typeof(global::Landfall.Haste.DesertBossSyncer).GetMethod("<OnNetworkSpawn>b__6_3", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[2]
                 {
                     typeof(Quaternion),
                     typeof(Quaternion)
@@ -362,7 +362,7 @@ namespace On.Landfall.Haste
             }
             remove
             {
-                HookEndpointManager.Remove<hz>(typeof(global::Landfall.Haste.DesertBossSyncer).GetMethod("<OnNetworkSpawn>b__6_3", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[2]
+                HookEndpointManager.Remove<hook_OnNetworkSpawn_b__6_3>(typeof(global::Landfall.Haste.DesertBossSyncer).GetMethod("<OnNetworkSpawn>b__6_3", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[2]
                 {
                     typeof(Quaternion),
                     typeof(Quaternion)

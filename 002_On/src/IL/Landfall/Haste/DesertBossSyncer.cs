@@ -31,27 +31,27 @@ namespace IL.Landfall.Haste {
         public static event global::MonoMod.Cil.ILContext.Manipulator OnIntValueChanged {
             // The target is found by this exact name and an (int, int) signature, not by the
             // event's name. Any change to that name or to its parameter types breaks the lookup.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Landfall.Haste.DesertBossSyncer.ht>(typeof(global::Landfall.Haste.DesertBossSyncer).GetMethod("<OnNetworkSpawn>b__6_0", AllInstance, null, new System.Type[] { typeof(int), typeof(int) }, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Landfall.Haste.DesertBossSyncer.ht>(typeof(global::Landfall.Haste.DesertBossSyncer).GetMethod("<OnNetworkSpawn>b__6_0", AllInstance, null, new System.Type[] { typeof(int), typeof(int) }, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Landfall.Haste.DesertBossSyncer.hook_OnNetworkSpawn_b__6_0>(typeof(global::Landfall.Haste.DesertBossSyncer).GetMethod("<OnNetworkSpawn>b__6_0", AllInstance, null, new System.Type[] { typeof(int), typeof(int) }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Landfall.Haste.DesertBossSyncer.hook_OnNetworkSpawn_b__6_0>(typeof(global::Landfall.Haste.DesertBossSyncer).GetMethod("<OnNetworkSpawn>b__6_0", AllInstance, null, new System.Type[] { typeof(int), typeof(int) }, null), value);
         }
         public static event global::MonoMod.Cil.ILContext.Manipulator OnFirstVectorChanged {
             // This target has the same (Vector3, Vector3) signature as the one under
             // OnSecondVectorChanged, so the name string is the only thing that tells the two
             // apart.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Landfall.Haste.DesertBossSyncer.hv>(typeof(global::Landfall.Haste.DesertBossSyncer).GetMethod("<OnNetworkSpawn>b__6_1", AllInstance, null, new System.Type[] { typeof(global::UnityEngine.Vector3), typeof(global::UnityEngine.Vector3) }, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Landfall.Haste.DesertBossSyncer.hv>(typeof(global::Landfall.Haste.DesertBossSyncer).GetMethod("<OnNetworkSpawn>b__6_1", AllInstance, null, new System.Type[] { typeof(global::UnityEngine.Vector3), typeof(global::UnityEngine.Vector3) }, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Landfall.Haste.DesertBossSyncer.hook_OnNetworkSpawn_b__6_1>(typeof(global::Landfall.Haste.DesertBossSyncer).GetMethod("<OnNetworkSpawn>b__6_1", AllInstance, null, new System.Type[] { typeof(global::UnityEngine.Vector3), typeof(global::UnityEngine.Vector3) }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Landfall.Haste.DesertBossSyncer.hook_OnNetworkSpawn_b__6_1>(typeof(global::Landfall.Haste.DesertBossSyncer).GetMethod("<OnNetworkSpawn>b__6_1", AllInstance, null, new System.Type[] { typeof(global::UnityEngine.Vector3), typeof(global::UnityEngine.Vector3) }, null), value);
         }
         public static event global::MonoMod.Cil.ILContext.Manipulator OnSecondVectorChanged {
             // This is the same signature as the previous event, so the trailing index in the name
             // is what selects this callback rather than the other.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Landfall.Haste.DesertBossSyncer.hx>(typeof(global::Landfall.Haste.DesertBossSyncer).GetMethod("<OnNetworkSpawn>b__6_2", AllInstance, null, new System.Type[] { typeof(global::UnityEngine.Vector3), typeof(global::UnityEngine.Vector3) }, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Landfall.Haste.DesertBossSyncer.hx>(typeof(global::Landfall.Haste.DesertBossSyncer).GetMethod("<OnNetworkSpawn>b__6_2", AllInstance, null, new System.Type[] { typeof(global::UnityEngine.Vector3), typeof(global::UnityEngine.Vector3) }, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Landfall.Haste.DesertBossSyncer.hook_OnNetworkSpawn_b__6_2>(typeof(global::Landfall.Haste.DesertBossSyncer).GetMethod("<OnNetworkSpawn>b__6_2", AllInstance, null, new System.Type[] { typeof(global::UnityEngine.Vector3), typeof(global::UnityEngine.Vector3) }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Landfall.Haste.DesertBossSyncer.hook_OnNetworkSpawn_b__6_2>(typeof(global::Landfall.Haste.DesertBossSyncer).GetMethod("<OnNetworkSpawn>b__6_2", AllInstance, null, new System.Type[] { typeof(global::UnityEngine.Vector3), typeof(global::UnityEngine.Vector3) }, null), value);
         }
         public static event global::MonoMod.Cil.ILContext.Manipulator OnRotationChanged {
             // The Quaternion pair signature must match the callback exactly; a Vector3 or
             // single-argument overload would not be found.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Landfall.Haste.DesertBossSyncer.hz>(typeof(global::Landfall.Haste.DesertBossSyncer).GetMethod("<OnNetworkSpawn>b__6_3", AllInstance, null, new System.Type[] { typeof(global::UnityEngine.Quaternion), typeof(global::UnityEngine.Quaternion) }, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Landfall.Haste.DesertBossSyncer.hz>(typeof(global::Landfall.Haste.DesertBossSyncer).GetMethod("<OnNetworkSpawn>b__6_3", AllInstance, null, new System.Type[] { typeof(global::UnityEngine.Quaternion), typeof(global::UnityEngine.Quaternion) }, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Landfall.Haste.DesertBossSyncer.hook_OnNetworkSpawn_b__6_3>(typeof(global::Landfall.Haste.DesertBossSyncer).GetMethod("<OnNetworkSpawn>b__6_3", AllInstance, null, new System.Type[] { typeof(global::UnityEngine.Quaternion), typeof(global::UnityEngine.Quaternion) }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Landfall.Haste.DesertBossSyncer.hook_OnNetworkSpawn_b__6_3>(typeof(global::Landfall.Haste.DesertBossSyncer).GetMethod("<OnNetworkSpawn>b__6_3", AllInstance, null, new System.Type[] { typeof(global::UnityEngine.Quaternion), typeof(global::UnityEngine.Quaternion) }, null), value);
         }
         /// <summary>
         /// This event and the next two target network set-up methods on DesertBossSyncer. Their
