@@ -72,7 +72,7 @@ public static class EncounterFinalRender
     }
 
     /// <summary>
-    /// Targets the same generated name as On.EncounterFinalRender.bra and is keyed by its em
+    /// Targets the same generated name as On.EncounterFinalRender.bra and is keyed by its hook_FadeOut
     /// delegate. It edits only the method that builds the enumerator, not the state machine's
     /// MoveNext.
     /// </summary>
@@ -80,7 +80,7 @@ public static class EncounterFinalRender
     {
         // The string must match the compiler-generated name exactly; GetMethod returns null if the
         // name changes.
-        add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.EncounterFinalRender.em>(typeof(global::EncounterFinalRender).GetMethod("<StartFadeOut>g__FadeOut|21_0", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, global::System.Type.DefaultBinder, new global::System.Type[]{}, null), value);
-        remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.EncounterFinalRender.em>(typeof(global::EncounterFinalRender).GetMethod("<StartFadeOut>g__FadeOut|21_0", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, global::System.Type.DefaultBinder, new global::System.Type[]{}, null), value);
+        add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.EncounterFinalRender.hook_FadeOut>(typeof(global::EncounterFinalRender).GetMethod("<StartFadeOut>g__FadeOut|21_0", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, global::System.Type.DefaultBinder, new global::System.Type[]{}, null), value);
+        remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.EncounterFinalRender.hook_FadeOut>(typeof(global::EncounterFinalRender).GetMethod("<StartFadeOut>g__FadeOut|21_0", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, global::System.Type.DefaultBinder, new global::System.Type[]{}, null), value);
     }
 }

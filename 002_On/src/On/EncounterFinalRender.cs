@@ -121,21 +121,21 @@ public static class EncounterFinalRender
     /// IEnumerator.
     /// </summary>
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate global::System.Collections.IEnumerator el(global::EncounterFinalRender self);
+    public delegate global::System.Collections.IEnumerator orig_FadeOut(global::EncounterFinalRender self);
 
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate global::System.Collections.IEnumerator em(el orig, global::EncounterFinalRender self);
+    public delegate global::System.Collections.IEnumerator hook_FadeOut(orig_FadeOut orig, global::EncounterFinalRender self);
 
     /// <summary>
     /// The target name is a compiler-generated local-function name. It is looked up verbatim, so
     /// any change to StartFadeOut's source can rename it and make GetMethod return null.
     /// </summary>
-    public static event em bra
+    public static event hook_FadeOut bra
     {
         // Hooking here wraps only the creation of the enumerator; the code of each step runs later
         // in MoveNext, outside this detour.
-        add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<em>(typeof(global::EncounterFinalRender).GetMethod("<StartFadeOut>g__FadeOut|21_0", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, global::System.Type.DefaultBinder, new global::System.Type[]{}, null), value);
-        remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<em>(typeof(global::EncounterFinalRender).GetMethod("<StartFadeOut>g__FadeOut|21_0", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, global::System.Type.DefaultBinder, new global::System.Type[]{}, null), value);
+        add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_FadeOut>(typeof(global::EncounterFinalRender).GetMethod("<StartFadeOut>g__FadeOut|21_0", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, global::System.Type.DefaultBinder, new global::System.Type[]{}, null), value);
+        remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_FadeOut>(typeof(global::EncounterFinalRender).GetMethod("<StartFadeOut>g__FadeOut|21_0", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, global::System.Type.DefaultBinder, new global::System.Type[]{}, null), value);
     }
 }
 
