@@ -145,9 +145,9 @@ namespace IL
 		}
 
 		/// <summary>
-		/// Edits the IL of a lambda rather than a named method; the event name and the delegate
-		/// type fc do not describe the target, so the GetMethod string is the only reliable guide
-		/// to what is hooked.
+		/// Edits the IL of a lambda rather than a named method; the event name does not describe the
+		/// target, and the delegate type hook_Start_b__8_0 only repeats the GetMethod string, which is
+		/// the reliable guide to what is hooked.
 		/// </summary>
 		public static event ILContext.Manipulator brr
 		{
@@ -157,11 +157,11 @@ namespace IL
 				// suffix is assigned by the compiler, so reordering or adding lambdas in
 				// ItemInstanceExpiration can rename it, and GetMethod then returns null and the
 				// hook cannot attach.
-				HookEndpointManager.Modify<On.ItemInstanceExpiration.fc>(typeof(global::ItemInstanceExpiration).GetMethod("<Start>b__8_0", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+				HookEndpointManager.Modify<On.ItemInstanceExpiration.hook_Start_b__8_0>(typeof(global::ItemInstanceExpiration).GetMethod("<Start>b__8_0", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.ItemInstanceExpiration.fc>(typeof(global::ItemInstanceExpiration).GetMethod("<Start>b__8_0", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+				HookEndpointManager.Unmodify<On.ItemInstanceExpiration.hook_Start_b__8_0>(typeof(global::ItemInstanceExpiration).GetMethod("<Start>b__8_0", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 			}
 		}
 
@@ -172,11 +172,11 @@ namespace IL
 				// Targets the lambda inside IterateCounterAndCheckExpiration by its generated
 				// name; a rebuild of the game class can change that name, so the lookup must be
 				// rechecked whenever the hooked type changes.
-				HookEndpointManager.Modify<On.ItemInstanceExpiration.fe>(typeof(global::ItemInstanceExpiration).GetMethod("<IterateCounterAndCheckExpiration>b__12_0", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+				HookEndpointManager.Modify<On.ItemInstanceExpiration.hook_IterateCounterAndCheckExpiration_b__12_0>(typeof(global::ItemInstanceExpiration).GetMethod("<IterateCounterAndCheckExpiration>b__12_0", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.ItemInstanceExpiration.fe>(typeof(global::ItemInstanceExpiration).GetMethod("<IterateCounterAndCheckExpiration>b__12_0", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+				HookEndpointManager.Unmodify<On.ItemInstanceExpiration.hook_IterateCounterAndCheckExpiration_b__12_0>(typeof(global::ItemInstanceExpiration).GetMethod("<IterateCounterAndCheckExpiration>b__12_0", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 			}
 		}
 
@@ -187,11 +187,11 @@ namespace IL
 				// Targets the lambda inside GetString by its generated name; like the other lambda
 				// hooks, it only matches while the compiler keeps the same numbering for that
 				// method.
-				HookEndpointManager.Modify<On.ItemInstanceExpiration.fg>(typeof(global::ItemInstanceExpiration).GetMethod("<GetString>b__14_0", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+				HookEndpointManager.Modify<On.ItemInstanceExpiration.hook_GetString_b__14_0>(typeof(global::ItemInstanceExpiration).GetMethod("<GetString>b__14_0", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.ItemInstanceExpiration.fg>(typeof(global::ItemInstanceExpiration).GetMethod("<GetString>b__14_0", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+				HookEndpointManager.Unmodify<On.ItemInstanceExpiration.hook_GetString_b__14_0>(typeof(global::ItemInstanceExpiration).GetMethod("<GetString>b__14_0", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 			}
 		}
 

@@ -139,49 +139,49 @@ namespace On {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ctor(orig_ctor orig, global::ItemInstanceExpiration self);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::ItemInstanceExpiration.ItemExperitationEntry ff(global::ItemInstanceExpiration self);
+        public delegate global::ItemInstanceExpiration.ItemExperitationEntry orig_GetString_b__14_0(global::ItemInstanceExpiration self);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::ItemInstanceExpiration.ItemExperitationEntry fg(ff orig, global::ItemInstanceExpiration self);
+        public delegate global::ItemInstanceExpiration.ItemExperitationEntry hook_GetString_b__14_0(orig_GetString_b__14_0 orig, global::ItemInstanceExpiration self);
         /// <summary>
         /// Attaches by the exact method name below, which must match character for character, angle
         /// brackets included.
         /// </summary>
-        public static event fg brq {
+        public static event hook_GetString_b__14_0 brq {
             add {
                 // The target has no parameters and returns an ItemExperitationEntry. A hook must
                 // return an entry of that type, usually the one orig(self) produces.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<fg>((global::System.Reflection.MethodBase)typeof(global::ItemInstanceExpiration).GetMethod("<GetString>b__14_0", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetString_b__14_0>((global::System.Reflection.MethodBase)typeof(global::ItemInstanceExpiration).GetMethod("<GetString>b__14_0", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<fg>((global::System.Reflection.MethodBase)typeof(global::ItemInstanceExpiration).GetMethod("<GetString>b__14_0", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetString_b__14_0>((global::System.Reflection.MethodBase)typeof(global::ItemInstanceExpiration).GetMethod("<GetString>b__14_0", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
             }
         }
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::ItemInstanceExpiration.ItemExperitationEntry fd(global::ItemInstanceExpiration self);
+        public delegate global::ItemInstanceExpiration.ItemExperitationEntry orig_IterateCounterAndCheckExpiration_b__12_0(global::ItemInstanceExpiration self);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::ItemInstanceExpiration.ItemExperitationEntry fe(fd orig, global::ItemInstanceExpiration self);
-        public static event fe brp {
+        public delegate global::ItemInstanceExpiration.ItemExperitationEntry hook_IterateCounterAndCheckExpiration_b__12_0(orig_IterateCounterAndCheckExpiration_b__12_0 orig, global::ItemInstanceExpiration self);
+        public static event hook_IterateCounterAndCheckExpiration_b__12_0 brp {
             add {
                 // Same lookup rule as above, keyed to a different exact name. A hook here can
                 // substitute the entry the original would return.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<fe>((global::System.Reflection.MethodBase)typeof(global::ItemInstanceExpiration).GetMethod("<IterateCounterAndCheckExpiration>b__12_0", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_IterateCounterAndCheckExpiration_b__12_0>((global::System.Reflection.MethodBase)typeof(global::ItemInstanceExpiration).GetMethod("<IterateCounterAndCheckExpiration>b__12_0", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<fe>((global::System.Reflection.MethodBase)typeof(global::ItemInstanceExpiration).GetMethod("<IterateCounterAndCheckExpiration>b__12_0", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_IterateCounterAndCheckExpiration_b__12_0>((global::System.Reflection.MethodBase)typeof(global::ItemInstanceExpiration).GetMethod("<IterateCounterAndCheckExpiration>b__12_0", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
             }
         }
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::ItemInstanceExpiration.ItemExperitationEntry fb(global::ItemInstanceExpiration self);
+        public delegate global::ItemInstanceExpiration.ItemExperitationEntry orig_Start_b__8_0(global::ItemInstanceExpiration self);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::ItemInstanceExpiration.ItemExperitationEntry fc(fb orig, global::ItemInstanceExpiration self);
-        public static event fc bro {
+        public delegate global::ItemInstanceExpiration.ItemExperitationEntry hook_Start_b__8_0(orig_Start_b__8_0 orig, global::ItemInstanceExpiration self);
+        public static event hook_Start_b__8_0 bro {
             add {
                 // Same lookup rule again, with its own exact name. If nothing by that name exists
                 // on the type, GetMethod returns null.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<fc>((global::System.Reflection.MethodBase)typeof(global::ItemInstanceExpiration).GetMethod("<Start>b__8_0", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Start_b__8_0>((global::System.Reflection.MethodBase)typeof(global::ItemInstanceExpiration).GetMethod("<Start>b__8_0", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<fc>((global::System.Reflection.MethodBase)typeof(global::ItemInstanceExpiration).GetMethod("<Start>b__8_0", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Start_b__8_0>((global::System.Reflection.MethodBase)typeof(global::ItemInstanceExpiration).GetMethod("<Start>b__8_0", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
             }
         }
         /// <summary>
