@@ -170,11 +170,11 @@ namespace On.Newtonsoft.Json
             }
         }
         /// <summary>
-        /// orig is typed JsonWriter.pu here. The three events that follow each use their own orig
+        /// orig is typed JsonWriter.orig_AwaitProperty here. The three events that follow each use their own orig
         /// type, so the delegates cannot be swapped for one another.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::System.Threading.Tasks.Task hook_AwaitProperty(JsonWriter.pu orig, global::Newtonsoft.Json.JsonWriter self, global::System.Threading.Tasks.Task task, int LevelsToComplete, global::Newtonsoft.Json.JsonToken token, global::System.Threading.CancellationToken CancellationToken);
+        public delegate global::System.Threading.Tasks.Task hook_AwaitProperty(JsonWriter.orig_AwaitProperty orig, global::Newtonsoft.Json.JsonWriter self, global::System.Threading.Tasks.Task task, int LevelsToComplete, global::Newtonsoft.Json.JsonToken token, global::System.Threading.CancellationToken CancellationToken);
 
         /// <summary>
         /// The event name keeps only the part after the last "__"-style marker of the target name.
@@ -202,7 +202,7 @@ namespace On.Newtonsoft.Json
         /// and its target name differ.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::System.Threading.Tasks.Task hook_AwaitIndent(JsonWriter.pw orig, global::Newtonsoft.Json.JsonWriter self, global::System.Threading.Tasks.Task task, int LevelsToComplete, global::Newtonsoft.Json.JsonToken token, global::System.Threading.CancellationToken CancellationToken);
+        public delegate global::System.Threading.Tasks.Task hook_AwaitIndent(JsonWriter.orig_AwaitIndent orig, global::Newtonsoft.Json.JsonWriter self, global::System.Threading.Tasks.Task task, int LevelsToComplete, global::Newtonsoft.Json.JsonToken token, global::System.Threading.CancellationToken CancellationToken);
 
         public static event JsonWriter.hook_AwaitIndent AwaitIndent
         {
@@ -225,7 +225,7 @@ namespace On.Newtonsoft.Json
         /// entries, not four.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::System.Threading.Tasks.Task hook_AwaitEnd(JsonWriter.py orig, global::Newtonsoft.Json.JsonWriter self, global::System.Threading.Tasks.Task task, int LevelsToComplete, global::System.Threading.CancellationToken CancellationToken);
+        public delegate global::System.Threading.Tasks.Task hook_AwaitEnd(JsonWriter.orig_AwaitEnd orig, global::Newtonsoft.Json.JsonWriter self, global::System.Threading.Tasks.Task task, int LevelsToComplete, global::System.Threading.CancellationToken CancellationToken);
 
         public static event JsonWriter.hook_AwaitEnd AwaitEnd
         {
@@ -246,7 +246,7 @@ namespace On.Newtonsoft.Json
         /// hook_AwaitRemaining receives no Task, only the level count and the cancellation token.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::System.Threading.Tasks.Task hook_AwaitRemaining(JsonWriter.qa orig, global::Newtonsoft.Json.JsonWriter self, int LevelsToComplete, global::System.Threading.CancellationToken CancellationToken);
+        public delegate global::System.Threading.Tasks.Task hook_AwaitRemaining(JsonWriter.orig_AwaitRemaining orig, global::Newtonsoft.Json.JsonWriter self, int LevelsToComplete, global::System.Threading.CancellationToken CancellationToken);
 
         /// <summary>
         /// The returned Task stands in for the target's result. Returning orig's Task keeps its
