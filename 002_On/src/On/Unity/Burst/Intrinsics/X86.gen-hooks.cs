@@ -61,19 +61,19 @@ namespace On.Unity.Burst.Intrinsics
         }
 
         public delegate void orig_DoSetCSRTrampoline_BurstManaged(int bits);
-        public delegate void uw(orig_DoSetCSRTrampoline_BurstManaged orig, int bits);
+        public delegate void hook_DoSetCSRTrampoline_BurstManaged(orig_DoSetCSRTrampoline_BurstManaged orig, int bits);
         /// <summary>
         /// The engine method is named "DoSetCSRTrampoline$BurstManaged". Because '$' cannot appear
         /// in a C# identifier, the event uses '_' while the reflection string keeps the real name.
         /// Changing the string to match the event name would make the lookup miss.
         /// </summary>
-        public static event X86.uw DoSetCSRTrampoline_BurstManaged
+        public static event X86.hook_DoSetCSRTrampoline_BurstManaged DoSetCSRTrampoline_BurstManaged
         {
             add
             {
-                // uw is used as it stands. Add and Remove pass the same type argument and the same
+                // hook_DoSetCSRTrampoline_BurstManaged is used as it stands. Add and Remove pass the same type argument and the same
                 // lookup so that a removed hook is matched against the method it was added to.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<X86.uw>(
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<X86.hook_DoSetCSRTrampoline_BurstManaged>(
                     typeof(global::Unity.Burst.Intrinsics.X86)
                         .GetMethod("DoSetCSRTrampoline$BurstManaged", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | 
                                                  global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]{typeof(int)}, null), value);
@@ -81,7 +81,7 @@ namespace On.Unity.Burst.Intrinsics
             // The string here must keep the '$' exactly as in add.
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<X86.uw>(
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<X86.hook_DoSetCSRTrampoline_BurstManaged>(
                     typeof(global::Unity.Burst.Intrinsics.X86)
                         .GetMethod("DoSetCSRTrampoline$BurstManaged", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | 
                                                  global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]{typeof(int)}, null), value);
@@ -89,25 +89,25 @@ namespace On.Unity.Burst.Intrinsics
         }
 
         public delegate int orig_DoGetCSRTrampoline_BurstManaged();
-        public delegate int uy(orig_DoGetCSRTrampoline_BurstManaged orig);
+        public delegate int hook_DoGetCSRTrampoline_BurstManaged(orig_DoGetCSRTrampoline_BurstManaged orig);
         /// <summary>
         /// The same '$'-to-'_' rule applies as for the set trampoline. This target takes no
         /// parameters, so its types array is empty.
         /// </summary>
-        public static event X86.uy DoGetCSRTrampoline_BurstManaged
+        public static event X86.hook_DoGetCSRTrampoline_BurstManaged DoGetCSRTrampoline_BurstManaged
         {
             add
             {
                 // Pass an empty array, not null, to select the parameterless overload. GetMethod
                 // throws ArgumentNullException for a null types array.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<X86.uy>(
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<X86.hook_DoGetCSRTrampoline_BurstManaged>(
                     typeof(global::Unity.Burst.Intrinsics.X86)
                         .GetMethod("DoGetCSRTrampoline$BurstManaged", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | 
                                                  global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]{}, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<X86.uy>(
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<X86.hook_DoGetCSRTrampoline_BurstManaged>(
                     typeof(global::Unity.Burst.Intrinsics.X86)
                         .GetMethod("DoGetCSRTrampoline$BurstManaged", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | 
                                                  global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]{}, null), value);
