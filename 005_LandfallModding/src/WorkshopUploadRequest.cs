@@ -234,10 +234,10 @@ namespace Landfall.Modding
                     // as running while the title check and item creation are in flight.
                     _updateHandleNotYetCreated = true;
 
-                    // Check name
+                    // Check name; the item's own title, kept on an update, is no duplicate
                     if (SetTitle)
                     {
-                        if (await TitleAlreadyExists(Title))
+                        if (!string.Equals(Title, PublishedFileId.Title(), StringComparison.OrdinalIgnoreCase) && await TitleAlreadyExists(Title))
                         {
                             _errorMessage = "A workshop item with that title already exists";
                             return null;

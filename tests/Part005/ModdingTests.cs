@@ -305,6 +305,12 @@ public class ModdingTests : IDisposable
 		Assert.Null(Pump(again.Upload()));
 		Assert.Equal(WorkshopUploadRequest.Status.Failure, again.CheckStatus(out var why, out _));
 		Assert.Equal("A workshop item with that title already exists", why);
+
+		// An update of the item that keeps its own title is no duplicate.
+		Pump(ModManager.FetchUgcItems(new[] { id.Value }));
+		var update = new WorkshopUploadRequest { PublishedFileId = id.Value, SetTitle = true, Title = title, ChangeNote = "second" };
+		Assert.Equal(id, Pump(update.Upload()));
+		Assert.Equal(WorkshopUploadRequest.Status.Success, update.CheckStatus(out _, out _));
 	}
 
 	[Fact]
