@@ -30,7 +30,7 @@ public class WaveTextTag : InteractionTag
 		float num = Amount * 1.5f;
 		float num2 = Amount * 1.5f;
 		float num3 = Amount * 1.2f;
-		line.Add("<wave w=" + num.ToString("F", CultureInfo.InvariantCulture) + " f=" + num2.ToString("F", CultureInfo.InvariantCulture) + " a=" + num3.ToString("F", CultureInfo.InvariantCulture) + ">");
+		line.Add(string.Format(CultureInfo.InvariantCulture, "<wave w={0:F} f={1:F} a={2:F}>", num, num2, num3));
 	}
 
 	public override void EndModifyText(PrintableLine line)
