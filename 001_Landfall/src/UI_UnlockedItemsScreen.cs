@@ -26,8 +26,6 @@ public class UI_UnlockedItemsScreen : Singleton<UI_UnlockedItemsScreen>
 
 	public Button CloseButton;
 
-	private bool hasSpawnedIcons;
-
 	public static bool IsOpen
 	{
 		get
@@ -136,7 +134,6 @@ public class UI_UnlockedItemsScreen : Singleton<UI_UnlockedItemsScreen>
 					};
 				}
 			}
-			hasSpawnedIcons = true;
 		}
 	}
 
