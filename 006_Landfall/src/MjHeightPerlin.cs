@@ -27,9 +27,8 @@ public struct MjHeightPerlin: IJobParallelFor
         var uv = chunkData.GetWorldPos(index);
         var perl = WilhelmScream(uv.xz, args);
         var actualHeight = HeightThreshold;
-        // noiseStrength is multiplied here and again inside WilhelmScream, so the offset grows
-        // with its square.
-        actualHeight += perl * args.noiseStrength;
+        // WilhelmScream already scales the offset by noiseStrength.
+        actualHeight += perl;
         
         //select 
         if (ThresholdOperator == Operator.Greater && height > actualHeight)

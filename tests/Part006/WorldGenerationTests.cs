@@ -155,6 +155,32 @@ namespace Tests.Part006
 		}
 
 		[Fact]
+		public void PerlinHeightMaskShiftsItsThresholdByTheNoiseStrength()
+		{
+			var generator = MakeWorld(out var probe);
+			AddModifier<WG_Constant>(generator, "Ground", Vector3.zero).str = 10;
+			var hill = AddModifier<WG_Constant>(generator, "Hill", Vector3.zero);
+			hill.str = 50;
+			hill.m_operator = ModifierOperator.Add;
+			// Remapping (-1, 0) clamps every noise value to 1, so the threshold is 0 + 5 and the
+			// ground at 10 lies above it.
+			var mask = new MaskHeightPerlin { HeightThreshold = 0, Operator = MjHeightPerlin.Operator.Greater };
+			mask.argsC.remap = new Vector2(-1, 0);
+			mask.argsC.noiseStrength = 5;
+			SetMasks(hill, mask);
+
+			generator.FullGenerate();
+
+			foreach (var pixels in probe.Chunks.Values)
+			{
+				foreach (var pixel in pixels)
+				{
+					Assert.Equal(60f, pixel.height, 3);
+				}
+			}
+		}
+
+		[Fact]
 		public void RestoreUntilModifierBringsBackTheHeightsCachedAtThatStep()
 		{
 			var generator = MakeWorld(out var probe);
