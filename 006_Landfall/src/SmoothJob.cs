@@ -37,8 +37,7 @@ public struct SmoothJob: IJobParallelFor
         // If no sample succeeds, count is 0 and the result is NaN.
         totalHeight /= count;
         
-        // Writes straight into the heightmap it reads from, so results depend on what has already
-        // been overwritten.
+        // Writes into the chunk's cloned heightmap, not the arrays in the neighbour data it reads.
         chunkData.Heightmap[index] = new HeightmapPixel(totalHeight);
     }
 }
