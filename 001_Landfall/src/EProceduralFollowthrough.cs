@@ -132,7 +132,7 @@ public class EProceduralFollowthrough : MonoBehaviour
 				if ((bool)(Object)(object)audio)
 				{
 					audio.volume = Mathf.Abs(vector.x) + Mathf.Abs(vector.y) + Mathf.Abs(vector.z);
-					audio.pitch = (Mathf.Abs(vector.x) + Mathf.Abs(vector.y) + Mathf.Abs(vector.z) / 40f + 1f) * timeMod;
+					audio.pitch = ((Mathf.Abs(vector.x) + Mathf.Abs(vector.y) + Mathf.Abs(vector.z)) / 40f + 1f) * timeMod;
 				}
 				currentVelocity = Mathf.Abs(vector.x) + Mathf.Abs(vector.y) + Mathf.Abs(vector.z);
 				// A lag above 10 units, such as after a teleport, snaps the lagging point onto the
@@ -169,7 +169,7 @@ public class EProceduralFollowthrough : MonoBehaviour
 				if ((bool)(Object)(object)audio)
 				{
 					audio.volume = Mathf.Abs(vector2.x) + Mathf.Abs(vector2.y) + Mathf.Abs(vector2.z);
-					audio.pitch = (Mathf.Abs(vector2.x) + Mathf.Abs(vector2.y) + Mathf.Abs(vector2.z) / 40f + 1f) * timeMod;
+					audio.pitch = ((Mathf.Abs(vector2.x) + Mathf.Abs(vector2.y) + Mathf.Abs(vector2.z)) / 40f + 1f) * timeMod;
 				}
 				currentVelocity = Mathf.Abs(vector2.x) + Mathf.Abs(vector2.y) + Mathf.Abs(vector2.z);
 				if (currentVelocity > 10f)
@@ -221,7 +221,7 @@ public class EProceduralFollowthrough : MonoBehaviour
 			if ((bool)(Object)(object)audio)
 			{
 				audio.volume = Mathf.Abs(vector.x) + Mathf.Abs(vector.y) + Mathf.Abs(vector.z);
-				audio.pitch = (Mathf.Abs(vector.x) + Mathf.Abs(vector.y) + Mathf.Abs(vector.z) / 40f + 1f) * timeMod;
+				audio.pitch = ((Mathf.Abs(vector.x) + Mathf.Abs(vector.y) + Mathf.Abs(vector.z)) / 40f + 1f) * timeMod;
 			}
 			currentVelocity = Mathf.Abs(vector.x) + Mathf.Abs(vector.y) + Mathf.Abs(vector.z);
 			if (currentVelocity > 10f)
@@ -260,7 +260,7 @@ public class EProceduralFollowthrough : MonoBehaviour
 		if ((bool)(Object)(object)audio)
 		{
 			audio.volume = Mathf.Abs(vector2.x) + Mathf.Abs(vector2.y) + Mathf.Abs(vector2.z);
-			audio.pitch = (Mathf.Abs(vector2.x) + Mathf.Abs(vector2.y) + Mathf.Abs(vector2.z) / 40f + 1f) * timeMod;
+			audio.pitch = ((Mathf.Abs(vector2.x) + Mathf.Abs(vector2.y) + Mathf.Abs(vector2.z)) / 40f + 1f) * timeMod;
 		}
 		currentVelocity = Mathf.Abs(vector2.x) + Mathf.Abs(vector2.y) + Mathf.Abs(vector2.z);
 		if (currentVelocity > 10f)

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using UnityEngine;
 using Landfall.Haste.Music;
 using Xunit;
@@ -112,5 +113,24 @@ public class AudioTests : IDisposable
 		Assert.InRange(secondSource.volume, 0.01f, 0.99f);
 		EngineLoop.RunForSeconds(1f);
 		Assert.False(secondSource.isPlaying);
+	}
+
+	/// <summary>
+	/// A springy part's sound rises in pitch by a fortieth of its lag, whichever way it lags.
+	/// </summary>
+	[Fact]
+	public void ASpringyPartsPitchRisesByAFortiethOfItsSidewaysLag()
+	{
+		GameObject part = new GameObject("Part");
+		AudioSource source = part.AddComponent<AudioSource>();
+		EProceduralFollowthrough follow = part.AddComponent<EProceduralFollowthrough>();
+		follow.springBones = new Transform[0];
+		follow.localRot = new List<Vector3>();
+		EngineLoop.RunFrame();
+
+		part.transform.position = new Vector3(2f, 0f, 0f);
+		EngineLoop.RunFrame();
+		Assert.InRange(source.volume, 1.5f, 2f);
+		Assert.Equal(1f + source.volume / 40f, source.pitch, 3);
 	}
 }
