@@ -70,10 +70,11 @@ public class Trigger_GravitationPull : MonoBehaviour
 		{
 			return;
 		}
-		// counter is zeroed first, so the duration passed below is always zero.
-		counter = 0;
+		// The time spent inside scales how strongly the exit turns the player; counter is zeroed
+		// only after it has been passed on.
         Vector3 exitVel = transform.forward.normalized + enterDir.normalized * 0.2f;
         _redirectVelocity.RedirectVelGo(player, exitVel, exitCurve, counter * timeToPull, 1f);
+		counter = 0;
     }
 
     Vector3 enterDir;

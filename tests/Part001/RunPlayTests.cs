@@ -828,6 +828,30 @@ public class RunPlayTests : DataFolderTest
 		Assert.Equal(1f, Time.timeScale, 2);
 	}
 
+	/// <summary>
+	/// A courier that leaves a pull trigger after a second inside is turned toward the trigger's
+	/// forward by the trigger's redirect.
+	/// </summary>
+	[Fact]
+	public void LeavingAPullTriggerTurnsTheCourierTowardItsForward()
+	{
+		RunEndObjects();
+		PlayerCharacter courier = Courier();
+		GameObject pull = new GameObject("Pull");
+		pull.AddComponent<RedirectVelocity>();
+		Trigger_GravitationPull trigger = pull.AddComponent<Trigger_GravitationPull>();
+		trigger.exitCurve = AnimationCurve.Constant(0f, 1f, 1f);
+		EngineLoop.RunFrames(3);
+
+		courier.refs.rig.linearVelocity = new Vector3(10f, 0f, 0f);
+		trigger.counter = 1f;
+		pull.SendMessage("OnTriggerExit", courier.refs.collider);
+		EngineLoop.RunFrames(5);
+		Vector3 velocity = courier.refs.rig.linearVelocity;
+		Assert.True(velocity.z > 5f && velocity.x < 5f, "exit velocity " + velocity);
+		Assert.Equal(0f, trigger.counter);
+	}
+
 	// The boss scene's content: the courier, the fight (a boss challenge with its HUD) and the desert boss.
 	private static Challenge_DesertBoss DesertBossScene()
 	{
