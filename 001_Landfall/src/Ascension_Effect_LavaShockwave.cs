@@ -47,7 +47,7 @@ public class Ascension_Effect_LavaShockwave : MonoBehaviour
         }
 
         var spawnPos = new Vector3(0, -2, 0);
-        // There is one shared wave mesh, so waves that overlap in time drive the same material.
+        // There is one shared wave mesh and material, so a new wave replaces any wave still running.
         shockwave = Instantiate(SpawnPrefab, spawnPos, Quaternion.identity);
         waveMesh = shockwave.GetComponentInChildren<MeshRenderer>();
 
@@ -107,8 +107,9 @@ public class Ascension_Effect_LavaShockwave : MonoBehaviour
             return;
         }
 
-        // The cooldown keeps running between waves. damageCd limits hits to at most one per half
-        // second.
+        // The cooldown also runs while a wave does, so a cooldown shorter than a wave's run (10
+        // against 30 seconds by default) cuts that wave short. damageCd limits hits to at most one
+        // per half second.
         counter += Time.deltaTime;
         if (counter >= cooldown)
         {
@@ -142,6 +143,8 @@ public class Ascension_Effect_LavaShockwave : MonoBehaviour
 
     void DoWave(Vector3 impactPos)
     {
+        // Stops the running waves, which share this wave's mesh, before the new one starts.
+        OnRestart();
         var waveRoutine = StartCoroutine(IDoWave(impactPos));
         waveroutines.Add(waveRoutine);
     }
