@@ -508,6 +508,27 @@ public class GameplayTests : System.IDisposable
 		}
 	}
 
+	/// <summary>
+	/// A dialogue whose only line is unmet has nothing to show: it ends at once and calls back.
+	/// </summary>
+	[Fact]
+	public void ADialogueWithNoLineToShowEndsAtOnceAndCallsBack()
+	{
+		RunPlayer();
+		InteractionCharacter captain = Speaker("Captain");
+		DialogueScreen(captain);
+		Interaction interaction = ScriptableObject.CreateInstance<Interaction>();
+		interaction.name = "Captain_Unmet";
+		interaction.Lines = new[] { new InteractionLine { character = captain, line = new LocalizedString("Dialogue", "Hello"), requirements = new[] { new Landfall.Haste.FactRequirement { fact = "dialogue_test_unmet" } } } };
+		interaction.factsToSet = new FactSetter[0];
+		bool ended = false;
+
+		InteractionHandler.PlayInteraction(interaction, null, () => ended = true);
+
+		Assert.True(ended);
+		Assert.False(InteractionUI.IsOpen);
+	}
+
 	// A major item of the database with a 2D icon of its own and no stats.
 	private static ItemInstance IconItem(string name, Rarity rarity)
 	{

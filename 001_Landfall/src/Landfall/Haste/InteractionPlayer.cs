@@ -29,10 +29,10 @@ namespace Landfall.Haste
     public void PlayInteraction(Interaction interaction, InteractionCameraRig? cameraRig, Action onComplete)
     {
       this.m_enviromentAnimations = this.GetComponentsInChildren<InteractionEnviromentAnimation>();
-      this.StartCoroutine(this.InteractionCoroutine(interaction, cameraRig));
-      // The callback is stored after the coroutine starts; this is fine because the coroutine
-      // cannot reach its end on the first frame.
+      // Stored before the coroutine starts, as one with no camera rig and no line to show ends
+      // before StartCoroutine returns.
       this.m_onComplete = onComplete;
+      this.StartCoroutine(this.InteractionCoroutine(interaction, cameraRig));
     }
 
     private void OnDestroy() => InteractionPlayer.dontCloseNextInteaction = false;
