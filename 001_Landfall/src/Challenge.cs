@@ -291,12 +291,13 @@ public class Challenge : MonoBehaviour
 	public void StartPregame()
 	{
 		// Pregame is the same state as None, so Update runs the countdown either way; with
-		// noPregame the pregame UI is not shown and pauseTimer is never cleared here.
+		// noPregame the pregame UI is not shown, but the pause set for an interaction is still
+		// cleared.
+		this.pauseTimer = false;
 		if (!noPregame)
 		{
 			this.currentState = ChallengeState.Pregame;
 			ChallengeUI.instance.EnablePreGame();
-			this.pauseTimer = false;
 		}
 	}
 

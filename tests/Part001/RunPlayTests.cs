@@ -588,7 +588,8 @@ public class RunPlayTests : DataFolderTest
 
 	/// <summary>
 	/// A lone player's big-rings challenge with its pregame on counts down the pregame, then runs
-	/// its timer: collecting every star wins it, letting the time run out loses it.
+	/// its timer: collecting every star wins it, letting the time run out loses it. With no pregame
+	/// and an opening interaction, it does the same once the interaction has ended.
 	/// </summary>
 	[Fact]
 	public void ABigRingsChallengeCountsDownAndIsWonByItsStarsOrLostOnTime()
@@ -625,6 +626,34 @@ public class RunPlayTests : DataFolderTest
 		EngineLoop.RunForSeconds(4f);
 		Assert.Equal(ChallengeState.Lost, challenge.currentState);
 		Assert.True(ChallengeUI.instance.loseObj.activeSelf);
+
+		// With no pregame, one that opens with an interaction counts down and runs its timer once
+		// the interaction has ended (at once here, its one line being unmet).
+		challenge = PlayBigRings(3, stars: 1);
+		challenge.noPregame = true;
+		challenge.interaction = UnmetInteraction();
+		challenge.interactionDelay = 0.5f;
+		EngineLoop.RunForSeconds(7f);
+		Assert.Equal(ChallengeState.Game, challenge.currentState);
+		EngineLoop.RunForSeconds(10f);
+		Assert.Equal(ChallengeState.Lost, challenge.currentState);
+	}
+
+	// An interaction whose one line is unmet, with the level's MonoFunctions that delays it and the
+	// bare dialogue screen and tutorial pop-ups that playing it reaches.
+	private static Interaction UnmetInteraction()
+	{
+		new GameObject("MonoFunctions").AddComponent<MonoFunctions>();
+		new GameObject("TutorialPopUpHandler").AddComponent<TutorialPopUpHandler>();
+		InteractionUI screen = new GameObject("InteractionUI").AddComponent<InteractionUI>();
+		Fields.Set(screen, "m_characterContainer", new GameObject("Characters").transform);
+		Fields.Set(screen, "m_canvas", new GameObject("Canvas"));
+		Fields.Set(screen, "m_speakerUI", new GameObject("Speaker").AddComponent<SpeakerUI>());
+		Fields.Set(screen, "m_speakerText", new GameObject("SpeakerName").AddComponent<TextMeshProUGUI>());
+		Interaction interaction = ScriptableObject.CreateInstance<Interaction>();
+		interaction.Lines = new[] { new InteractionLine { character = ScriptableObject.CreateInstance<InteractionCharacter>(), requirements = new[] { new Landfall.Haste.FactRequirement { fact = "challenge_test_unmet" } } } };
+		interaction.factsToSet = new FactSetter[0];
+		return interaction;
 	}
 
 	// The level map of the run, as its scene holds it, generated once the scene has started.
