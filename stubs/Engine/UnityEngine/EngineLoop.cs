@@ -142,7 +142,9 @@ namespace UnityEngine
 		public static int ExitCode { get; private set; }
 
 		/// <summary>Frames run since the last Reset.</summary>
-		public static int FramesRun => Time.frameCount;
+		public static int FramesRun => Time.frameCount - s_FrameAtReset;
+
+		private static int s_FrameAtReset;
 
 		internal static bool IsMainThread => s_MainThread == null || Thread.CurrentThread == s_MainThread;
 
@@ -251,6 +253,7 @@ namespace UnityEngine
 			QuitRequested = false;
 			ExitCode = 0;
 			Time.Reset();
+			s_FrameAtReset = Time.frameCount;
 			Application.ResetEvents();
 			PlayerPrefs.Unload();
 			SceneManager.Reset();
