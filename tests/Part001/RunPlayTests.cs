@@ -881,6 +881,34 @@ public class RunPlayTests : DataFolderTest
 		Assert.Equal(0f, trigger.counter);
 	}
 
+	/// <summary>
+	/// With a cooldown (1.2 s) shorter than a wave's run (750 at 250 a second: 3 s), a new lava
+	/// shockwave replaces the running one, so the wave running after the first would have ended is
+	/// still shown at its full height.
+	/// </summary>
+	[Fact]
+	public void ANewLavaShockwaveReplacesTheRunningOne()
+	{
+		RunEndObjects();
+		RunHandler.InRun = true;
+		Courier();
+		new GameObject("LevelGenerator").AddComponent<WorldGenerator>().config = new WorldDataConfig { chunkSize = 512 };
+		GameObject prefab = new GameObject("LavaShockwave");
+		Child(prefab.transform, "Wave").gameObject.AddComponent<MeshRenderer>().material = new Material((Shader)null);
+		Ascension_Effect_LavaShockwave shockwave = new GameObject("Ascension_LavaShockwave").AddComponent<Ascension_Effect_LavaShockwave>();
+		shockwave.SpawnPrefab = prefab;
+		shockwave.cooldown = 1.2f;
+		shockwave.waveSpeed = 250f;
+		shockwave.waveDmg = 0f;
+		shockwave.waveSoundLoop = shockwave.gameObject.AddComponent<AudioSource>();
+
+		// Waves start at 1.2, 2.4 and 3.6 s; the first would end at about 4.2 s.
+		EngineLoop.RunForSeconds(4.5f);
+		MeshRenderer shown = GameObject.Find("LavaShockwave(Clone)").GetComponentInChildren<MeshRenderer>(true);
+		Assert.True(shown.gameObject.activeSelf);
+		Assert.Equal(25f, shown.material.GetFloat("_WaveHeight"));
+	}
+
 	// The boss scene's content: the courier, the fight (a boss challenge with its HUD) and the desert boss.
 	private static Challenge_DesertBoss DesertBossScene()
 	{

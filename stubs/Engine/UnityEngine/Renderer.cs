@@ -6,6 +6,7 @@ namespace UnityEngine
 {
 	public class Renderer : Component
 	{
+		[SerializeField]
 		private Material[] m_Materials = new Material[0];
 
 		private readonly MaterialPropertyBlock m_PropertyBlock = new MaterialPropertyBlock();
