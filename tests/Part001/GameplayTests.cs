@@ -407,7 +407,7 @@ public class GameplayTests : System.IDisposable
 	// The scene's dialogue screen: a portrait for each character that talks, the
 	// typewriter, the text box, the speaker's name and the continue button; and the tutorial pop-ups
 	// and the cursor it deals with.
-	private static HasteCustomTypewriter DialogueScreen(params InteractionCharacter[] characters)
+	internal static HasteCustomTypewriter DialogueScreen(params InteractionCharacter[] characters)
 	{
 		new GameObject("TutorialPopUpHandler").AddComponent<TutorialPopUpHandler>();
 		new GameObject("CursorHandler").AddComponent<CursorHandler>();

@@ -640,16 +640,11 @@ public class RunPlayTests : DataFolderTest
 	}
 
 	// An interaction whose one line is unmet, with the level's MonoFunctions that delays it and the
-	// bare dialogue screen and tutorial pop-ups that playing it reaches.
+	// dialogue screen that playing it reaches.
 	private static Interaction UnmetInteraction()
 	{
 		new GameObject("MonoFunctions").AddComponent<MonoFunctions>();
-		new GameObject("TutorialPopUpHandler").AddComponent<TutorialPopUpHandler>();
-		InteractionUI screen = new GameObject("InteractionUI").AddComponent<InteractionUI>();
-		Fields.Set(screen, "m_characterContainer", new GameObject("Characters").transform);
-		Fields.Set(screen, "m_canvas", new GameObject("Canvas"));
-		Fields.Set(screen, "m_speakerUI", new GameObject("Speaker").AddComponent<SpeakerUI>());
-		Fields.Set(screen, "m_speakerText", new GameObject("SpeakerName").AddComponent<TextMeshProUGUI>());
+		GameplayTests.DialogueScreen();
 		Interaction interaction = ScriptableObject.CreateInstance<Interaction>();
 		interaction.Lines = new[] { new InteractionLine { character = ScriptableObject.CreateInstance<InteractionCharacter>(), requirements = new[] { new Landfall.Haste.FactRequirement { fact = "challenge_test_unmet" } } } };
 		interaction.factsToSet = new FactSetter[0];
